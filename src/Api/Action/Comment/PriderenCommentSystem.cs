@@ -1,0 +1,214 @@
+using System;
+using System.Text;
+using Android.Runtime;
+using Java.Interop;
+
+using Com.Prideren.Listener.Comment;
+using Com.Prideren.Networks;
+
+namespace Com.Prideren.Api.Action.Comment {
+	[global::Android.Runtime.RegisterAttribute ("com/prideren/api/action/comment/PriderenCommentSystem", DoNotGenerateAcw=true)]
+	public partial class PriderenCommentSystem : global::Com.Prideren.Api.PriderenApi, global::Com.Prideren.Api.Action.Comment.ICommentSystem {
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/prideren/api/action/comment/PriderenCommentSystem", ref java_class_handle);
+			}
+		}
+		
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (PriderenCommentSystem); }
+		}
+
+		protected PriderenCommentSystem (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+		private static IntPtr id_ctor_Lcom_prideren_provider_PriderenProvider_;
+		private static Delegate cb_addComment_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Comment_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentListener_arrayLcom_prideren_networks_SocialNetwork_;
+		private static IntPtr id_addComment_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Comment_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentListener_arrayLcom_prideren_networks_SocialNetwork_;
+		private static Delegate GetAddComment_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Comment_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentListener_arrayLcom_prideren_networks_SocialNetwork_Handler ()
+		{
+			if (cb_addComment_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Comment_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentListener_arrayLcom_prideren_networks_SocialNetwork_ == null)
+				cb_addComment_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Comment_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentListener_arrayLcom_prideren_networks_SocialNetwork_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_AddComment_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Comment_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentListener_arrayLcom_prideren_networks_SocialNetwork_);
+			return cb_addComment_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Comment_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentListener_arrayLcom_prideren_networks_SocialNetwork_;
+		}
+
+		private static void n_AddComment_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Comment_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentListener_arrayLcom_prideren_networks_SocialNetwork_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3, IntPtr native_p4)
+		{
+			global::Com.Prideren.Api.Action.Comment.PriderenCommentSystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Comment.PriderenCommentSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Api.IPriderenSession p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Entity.Comment p1 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.Comment> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Api.Action.Comment.CommentOptions p2 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Comment.CommentOptions> (native_p2, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Listener.Comment.CommentListener p3 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Comment.CommentListener> (native_p3, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Networks.SocialNetwork[] p4 = (global::Com.Prideren.Networks.SocialNetwork[]) JNIEnv.GetArray (native_p4, JniHandleOwnership.DoNotTransfer, typeof (global::Com.Prideren.Networks.SocialNetwork));
+			__this.AddComment (p0, p1, p2, p3, p4);
+			if (p4 != null)
+				JNIEnv.CopyArray (p4, native_p4);
+		}
+		private static Delegate cb_addComment_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentListener_arrayLcom_prideren_networks_SocialNetwork_;
+		private static IntPtr id_addComment_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentListener_arrayLcom_prideren_networks_SocialNetwork_;
+		private static Delegate GetAddComment_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentListener_arrayLcom_prideren_networks_SocialNetwork_Handler ()
+		{
+			if (cb_addComment_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentListener_arrayLcom_prideren_networks_SocialNetwork_ == null)
+				cb_addComment_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentListener_arrayLcom_prideren_networks_SocialNetwork_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_AddComment_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentListener_arrayLcom_prideren_networks_SocialNetwork_);
+			return cb_addComment_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentListener_arrayLcom_prideren_networks_SocialNetwork_;
+		}
+
+		private static void n_AddComment_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentListener_arrayLcom_prideren_networks_SocialNetwork_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3, IntPtr native_p4, IntPtr native_p5)
+		{
+			global::Com.Prideren.Api.Action.Comment.PriderenCommentSystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Comment.PriderenCommentSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Api.IPriderenSession p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Entity.Entity p1 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.Entity> (native_p1, JniHandleOwnership.DoNotTransfer);
+			string p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Api.Action.Comment.CommentOptions p3 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Comment.CommentOptions> (native_p3, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Listener.Comment.CommentListener p4 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Comment.CommentListener> (native_p4, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Networks.SocialNetwork[] p5 = (global::Com.Prideren.Networks.SocialNetwork[]) JNIEnv.GetArray (native_p5, JniHandleOwnership.DoNotTransfer, typeof (global::Com.Prideren.Networks.SocialNetwork));
+			__this.AddComment (p0, p1, p2, p3, p4, p5);
+			if (p5 != null)
+				JNIEnv.CopyArray (p5, native_p5);
+		}
+		private static Delegate cb_deleteComment_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_comment_CommentListener_;
+		private static IntPtr id_deleteComment_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_comment_CommentListener_;
+		private static Delegate GetDeleteComment_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_comment_CommentListener_Handler ()
+		{
+			if (cb_deleteComment_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_comment_CommentListener_ == null)
+				cb_deleteComment_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_comment_CommentListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, long, IntPtr>) n_DeleteComment_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_comment_CommentListener_);
+			return cb_deleteComment_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_comment_CommentListener_;
+		}
+
+		private static void n_DeleteComment_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_comment_CommentListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, long p1, IntPtr native_p2)
+		{
+			global::Com.Prideren.Api.Action.Comment.PriderenCommentSystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Comment.PriderenCommentSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Api.IPriderenSession p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Listener.Comment.CommentListener p2 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Comment.CommentListener> (native_p2, JniHandleOwnership.DoNotTransfer);
+			__this.DeleteComment (p0, p1, p2);
+		}
+		private static Delegate cb_getComment_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_comment_CommentListener_;
+		private static IntPtr id_getComment_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_comment_CommentListener_;
+		private static Delegate GetGetComment_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_comment_CommentListener_Handler ()
+		{
+			if (cb_getComment_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_comment_CommentListener_ == null)
+				cb_getComment_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_comment_CommentListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, long, IntPtr>) n_GetComment_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_comment_CommentListener_);
+			return cb_getComment_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_comment_CommentListener_;
+		}
+
+		private static void n_GetComment_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_comment_CommentListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, long p1, IntPtr native_p2)
+		{
+			global::Com.Prideren.Api.Action.Comment.PriderenCommentSystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Comment.PriderenCommentSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Api.IPriderenSession p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Listener.Comment.CommentListener p2 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Comment.CommentListener> (native_p2, JniHandleOwnership.DoNotTransfer);
+			__this.GetComment (p0, p1, p2);
+		}
+		private static Delegate cb_getCommentsByApplication_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_comment_CommentListener_;
+		private static IntPtr id_getCommentsByApplication_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_comment_CommentListener_;
+		private static Delegate GetGetCommentsByApplication_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_comment_CommentListener_Handler ()
+		{
+			if (cb_getCommentsByApplication_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_comment_CommentListener_ == null)
+				cb_getCommentsByApplication_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_comment_CommentListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, int, int, IntPtr>) n_GetCommentsByApplication_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_comment_CommentListener_);
+			return cb_getCommentsByApplication_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_comment_CommentListener_;
+		}
+
+		private static void n_GetCommentsByApplication_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_comment_CommentListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, IntPtr native_p3)
+		{
+			global::Com.Prideren.Api.Action.Comment.PriderenCommentSystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Comment.PriderenCommentSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Api.IPriderenSession p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Listener.Comment.CommentListener p3 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Comment.CommentListener> (native_p3, JniHandleOwnership.DoNotTransfer);
+			__this.GetCommentsByApplication (p0, p1, p2, p3);
+		}
+		private static Delegate cb_getCommentsByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_comment_CommentListener_;
+		private static IntPtr id_getCommentsByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_comment_CommentListener_;
+		private static Delegate GetGetCommentsByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_comment_CommentListener_Handler ()
+		{
+			if (cb_getCommentsByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_comment_CommentListener_ == null)
+				cb_getCommentsByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_comment_CommentListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_GetCommentsByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_comment_CommentListener_);
+			return cb_getCommentsByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_comment_CommentListener_;
+		}
+
+		private static void n_GetCommentsByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_comment_CommentListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
+		{
+			global::Com.Prideren.Api.Action.Comment.PriderenCommentSystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Comment.PriderenCommentSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Api.IPriderenSession p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (native_p0, JniHandleOwnership.DoNotTransfer);
+			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Listener.Comment.CommentListener p2 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Comment.CommentListener> (native_p2, JniHandleOwnership.DoNotTransfer);
+			__this.GetCommentsByEntity (p0, p1, p2);
+		}
+		private static Delegate cb_getCommentsByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_IILcom_prideren_listener_comment_CommentListener_;
+		private static IntPtr id_getCommentsByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_IILcom_prideren_listener_comment_CommentListener_;
+		private static Delegate GetGetCommentsByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_IILcom_prideren_listener_comment_CommentListener_Handler ()
+		{
+			if (cb_getCommentsByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_IILcom_prideren_listener_comment_CommentListener_ == null)
+				cb_getCommentsByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_IILcom_prideren_listener_comment_CommentListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr, int, int, IntPtr>) n_GetCommentsByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_IILcom_prideren_listener_comment_CommentListener_);
+			return cb_getCommentsByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_IILcom_prideren_listener_comment_CommentListener_;
+		}
+
+		private static void n_GetCommentsByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_IILcom_prideren_listener_comment_CommentListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, int p2, int p3, IntPtr native_p4)
+		{
+			global::Com.Prideren.Api.Action.Comment.PriderenCommentSystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Comment.PriderenCommentSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Api.IPriderenSession p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (native_p0, JniHandleOwnership.DoNotTransfer);
+			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Listener.Comment.CommentListener p4 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Comment.CommentListener> (native_p4, JniHandleOwnership.DoNotTransfer);
+			__this.GetCommentsByEntity (p0, p1, p2, p3, p4);
+		}
+		private static Delegate cb_getCommentsById_Lcom_prideren_api_PriderenSession_Lcom_prideren_listener_comment_CommentListener_arrayJ;
+		private static IntPtr id_getCommentsById_Lcom_prideren_api_PriderenSession_Lcom_prideren_listener_comment_CommentListener_arrayJ;
+		private static Delegate GetGetCommentsById_Lcom_prideren_api_PriderenSession_Lcom_prideren_listener_comment_CommentListener_arrayJHandler ()
+		{
+			if (cb_getCommentsById_Lcom_prideren_api_PriderenSession_Lcom_prideren_listener_comment_CommentListener_arrayJ == null)
+				cb_getCommentsById_Lcom_prideren_api_PriderenSession_Lcom_prideren_listener_comment_CommentListener_arrayJ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_GetCommentsById_Lcom_prideren_api_PriderenSession_Lcom_prideren_listener_comment_CommentListener_arrayJ);
+			return cb_getCommentsById_Lcom_prideren_api_PriderenSession_Lcom_prideren_listener_comment_CommentListener_arrayJ;
+		}
+
+		private static void n_GetCommentsById_Lcom_prideren_api_PriderenSession_Lcom_prideren_listener_comment_CommentListener_arrayJ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
+		{
+			global::Com.Prideren.Api.Action.Comment.PriderenCommentSystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Comment.PriderenCommentSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Api.IPriderenSession p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Listener.Comment.CommentListener p1 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Comment.CommentListener> (native_p1, JniHandleOwnership.DoNotTransfer);
+			long[] p2 = (long[]) JNIEnv.GetArray (native_p2, JniHandleOwnership.DoNotTransfer, typeof (long));
+			__this.GetCommentsById (p0, p1, p2);
+			if (p2 != null)
+				JNIEnv.CopyArray (p2, native_p2);
+		}
+		private static Delegate cb_getCommentsByUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_comment_CommentListener_;
+		private static IntPtr id_getCommentsByUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_comment_CommentListener_;
+		private static Delegate GetGetCommentsByUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_comment_CommentListener_Handler ()
+		{
+			if (cb_getCommentsByUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_comment_CommentListener_ == null)
+				cb_getCommentsByUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_comment_CommentListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, long, IntPtr>) n_GetCommentsByUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_comment_CommentListener_);
+			return cb_getCommentsByUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_comment_CommentListener_;
+		}
+
+		private static void n_GetCommentsByUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_comment_CommentListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, long p1, IntPtr native_p2)
+		{
+			global::Com.Prideren.Api.Action.Comment.PriderenCommentSystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Comment.PriderenCommentSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Api.IPriderenSession p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Listener.Comment.CommentListener p2 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Comment.CommentListener> (native_p2, JniHandleOwnership.DoNotTransfer);
+			__this.GetCommentsByUser (p0, p1, p2);
+		}
+		private static Delegate cb_getCommentsByUser_Lcom_prideren_api_PriderenSession_JIILcom_prideren_listener_comment_CommentListener_;
+		private static IntPtr id_getCommentsByUser_Lcom_prideren_api_PriderenSession_JIILcom_prideren_listener_comment_CommentListener_;
+		private static Delegate GetGetCommentsByUser_Lcom_prideren_api_PriderenSession_JIILcom_prideren_listener_comment_CommentListener_Handler ()
+		{
+			if (cb_getCommentsByUser_Lcom_prideren_api_PriderenSession_JIILcom_prideren_listener_comment_CommentListener_ == null)
+				cb_getCommentsByUser_Lcom_prideren_api_PriderenSession_JIILcom_prideren_listener_comment_CommentListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, long, int, int, IntPtr>) n_GetCommentsByUser_Lcom_prideren_api_PriderenSession_JIILcom_prideren_listener_comment_CommentListener_);
+			return cb_getCommentsByUser_Lcom_prideren_api_PriderenSession_JIILcom_prideren_listener_comment_CommentListener_;
+		}
+
+		private static void n_GetCommentsByUser_Lcom_prideren_api_PriderenSession_JIILcom_prideren_listener_comment_CommentListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, long p1, int p2, int p3, IntPtr native_p4)
+		{
+			global::Com.Prideren.Api.Action.Comment.PriderenCommentSystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Comment.PriderenCommentSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Api.IPriderenSession p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Listener.Comment.CommentListener p4 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Comment.CommentListener> (native_p4, JniHandleOwnership.DoNotTransfer);
+			__this.GetCommentsByUser (p0, p1, p2, p3, p4);
+		}
+		
+		public static class InterfaceConsts {
+			
+			[global::Android.Runtime.RegisterAttribute ("ENDPOINT")]
+			public const string Endpoint = (string)"/comment/";
+		}
+	}
+}

@@ -1,0 +1,167 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Prideren.Api.Action.Comment {
+
+	[global::Android.Runtime.Register ("com/prideren/api/action/comment/PriderenSubscriptionSystem", DoNotGenerateAcw=true)]
+	public partial class PriderenSubscriptionSystem : PriderenApi, ISubscriptionSystem {
+		internal new static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/prideren/api/action/comment/PriderenSubscriptionSystem", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (PriderenSubscriptionSystem); }
+		}
+
+		protected PriderenSubscriptionSystem (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+#pragma warning disable 0169
+		static Delegate GetAddSubscription_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_Handler ()
+		{
+			if (cb_addSubscription_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_ == null)
+				cb_addSubscription_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_AddSubscription_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_);
+			return cb_addSubscription_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_;
+		}
+
+		static void n_AddSubscription_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3)
+		{
+			global::Com.Prideren.Api.Action.Comment.PriderenSubscriptionSystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Comment.PriderenSubscriptionSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			IPriderenSession p0 = global::Java.Lang.Object.GetObject<IPriderenSession> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Entity.Entity p1 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.Entity> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Notifications.NotificationType p2 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Notifications.NotificationType> (native_p2, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Listener.Subscription.SubscriptionListener p3 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Subscription.SubscriptionListener> (native_p3, JniHandleOwnership.DoNotTransfer);
+			__this.AddSubscription (p0, p1, p2, p3);
+		}
+#pragma warning restore 0169
+
+#pragma warning disable 0169
+		static Delegate GetDoSubscribe_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_ZHandler ()
+		{
+			if (cb_doSubscribe_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_Z == null)
+				cb_doSubscribe_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_Z = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, bool>) n_DoSubscribe_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_Z);
+			return cb_doSubscribe_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_Z;
+		}
+
+		static void n_DoSubscribe_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3, bool p4)
+		{
+			global::Com.Prideren.Api.Action.Comment.PriderenSubscriptionSystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Comment.PriderenSubscriptionSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			IPriderenSession p0 = global::Java.Lang.Object.GetObject<IPriderenSession> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Entity.Entity p1 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.Entity> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Notifications.NotificationType p2 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Notifications.NotificationType> (native_p2, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Listener.Subscription.SubscriptionListener p3 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Subscription.SubscriptionListener> (native_p3, JniHandleOwnership.DoNotTransfer);
+			__this.DoSubscribe (p0, p1, p2, p3, p4);
+		}
+#pragma warning restore 0169
+
+#pragma warning disable 0169
+		static Delegate GetGetSubscription_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_Handler ()
+		{
+			if (cb_getSubscription_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_ == null)
+				cb_getSubscription_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_GetSubscription_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_);
+			return cb_getSubscription_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_;
+		}
+
+		static void n_GetSubscription_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3)
+		{
+			global::Com.Prideren.Api.Action.Comment.PriderenSubscriptionSystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Comment.PriderenSubscriptionSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			IPriderenSession p0 = global::Java.Lang.Object.GetObject<IPriderenSession> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Entity.Entity p1 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.Entity> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Notifications.NotificationType p2 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Notifications.NotificationType> (native_p2, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Listener.Subscription.SubscriptionListener p3 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Subscription.SubscriptionListener> (native_p3, JniHandleOwnership.DoNotTransfer);
+			__this.GetSubscription (p0, p1, p2, p3);
+		}
+#pragma warning restore 0169
+
+#pragma warning disable 0169
+		static Delegate GetListSubscriptions_Lcom_prideren_api_PriderenSession_Lcom_prideren_listener_subscription_SubscriptionListener_Handler ()
+		{
+			if (cb_listSubscriptions_Lcom_prideren_api_PriderenSession_Lcom_prideren_listener_subscription_SubscriptionListener_ == null)
+				cb_listSubscriptions_Lcom_prideren_api_PriderenSession_Lcom_prideren_listener_subscription_SubscriptionListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_ListSubscriptions_Lcom_prideren_api_PriderenSession_Lcom_prideren_listener_subscription_SubscriptionListener_);
+			return cb_listSubscriptions_Lcom_prideren_api_PriderenSession_Lcom_prideren_listener_subscription_SubscriptionListener_;
+		}
+
+		static void n_ListSubscriptions_Lcom_prideren_api_PriderenSession_Lcom_prideren_listener_subscription_SubscriptionListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			global::Com.Prideren.Api.Action.Comment.PriderenSubscriptionSystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Comment.PriderenSubscriptionSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			IPriderenSession p0 = global::Java.Lang.Object.GetObject<IPriderenSession> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Listener.Subscription.SubscriptionListener p1 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Subscription.SubscriptionListener> (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.ListSubscriptions (p0, p1);
+		}
+#pragma warning restore 0169
+
+#pragma warning disable 0169
+		static Delegate GetListSubscriptions_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_subscription_SubscriptionListener_Handler ()
+		{
+			if (cb_listSubscriptions_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_subscription_SubscriptionListener_ == null)
+				cb_listSubscriptions_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_subscription_SubscriptionListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, int, int, IntPtr>) n_ListSubscriptions_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_subscription_SubscriptionListener_);
+			return cb_listSubscriptions_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_subscription_SubscriptionListener_;
+		}
+
+		static void n_ListSubscriptions_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_subscription_SubscriptionListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, IntPtr native_p3)
+		{
+			global::Com.Prideren.Api.Action.Comment.PriderenSubscriptionSystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Comment.PriderenSubscriptionSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			IPriderenSession p0 = global::Java.Lang.Object.GetObject<IPriderenSession> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Listener.Subscription.SubscriptionListener p3 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Subscription.SubscriptionListener> (native_p3, JniHandleOwnership.DoNotTransfer);
+			__this.ListSubscriptions (p0, p1, p2, p3);
+		}
+#pragma warning restore 0169
+
+#pragma warning disable 0169
+		static Delegate GetRemoveSubscription_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_Handler ()
+		{
+			if (cb_removeSubscription_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_ == null)
+				cb_removeSubscription_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_RemoveSubscription_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_);
+			return cb_removeSubscription_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_;
+		}
+
+		static void n_RemoveSubscription_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3)
+		{
+			global::Com.Prideren.Api.Action.Comment.PriderenSubscriptionSystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Comment.PriderenSubscriptionSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			IPriderenSession p0 = global::Java.Lang.Object.GetObject<IPriderenSession> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Entity.Entity p1 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.Entity> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Notifications.NotificationType p2 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Notifications.NotificationType> (native_p2, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Listener.Subscription.SubscriptionListener p3 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Subscription.SubscriptionListener> (native_p3, JniHandleOwnership.DoNotTransfer);
+			__this.RemoveSubscription (p0, p1, p2, p3);
+		}
+#pragma warning restore 0169
+
+
+		static IntPtr id_ctor_Lcom_prideren_provider_PriderenProvider_;
+
+		static Delegate cb_addSubscription_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_;
+		static IntPtr id_addSubscription_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_;
+
+		static Delegate cb_doSubscribe_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_Z;
+		static IntPtr id_doSubscribe_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_Z;
+
+		static Delegate cb_getSubscription_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_;
+		static IntPtr id_getSubscription_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_;
+
+		static Delegate cb_listSubscriptions_Lcom_prideren_api_PriderenSession_Lcom_prideren_listener_subscription_SubscriptionListener_;
+		static IntPtr id_listSubscriptions_Lcom_prideren_api_PriderenSession_Lcom_prideren_listener_subscription_SubscriptionListener_;
+
+		static Delegate cb_listSubscriptions_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_subscription_SubscriptionListener_;
+		static IntPtr id_listSubscriptions_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_subscription_SubscriptionListener_;
+
+		static Delegate cb_removeSubscription_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_;
+		static IntPtr id_removeSubscription_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_;
+
+		/// <summary>
+		/// Type-safe wrapper to aid in implementing constants defined within given interface.
+		/// </summary>
+		public static class InterfaceConsts {
+			/// <summary>
+			/// Field with value '/user/subscription/'
+			/// </summary>
+			[Register ("ENDPOINT")]
+			public const string Endpoint = "/user/subscription/";
+		}
+	}
+}

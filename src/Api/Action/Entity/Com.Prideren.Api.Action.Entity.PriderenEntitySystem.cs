@@ -1,0 +1,184 @@
+using System;
+using System.Runtime.CompilerServices;
+using Android.Runtime;
+
+namespace Com.Prideren.Api.Action.Entity {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.prideren.api.action.entity']/class[@name='PriderenEntitySystem']"
+	[global::Android.Runtime.Register ("com/prideren/api/action/entity/PriderenEntitySystem", DoNotGenerateAcw=true)]
+	public partial class PriderenEntitySystem : global::Com.Prideren.Api.PriderenApi, global::Com.Prideren.Api.IEntitySystem {
+		internal static new IntPtr java_class_handle;
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (PriderenEntitySystem); }
+		}
+
+		static IntPtr id_ctor_Lcom_prideren_provider_PriderenProvider_;
+
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/prideren/api/action/entity/PriderenEntitySystem", ref java_class_handle);
+			}
+		}
+
+		protected PriderenEntitySystem (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		static Delegate cb_addEntity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_listener_entity_EntityListener_;
+#pragma warning disable 0169
+		static Delegate GetAddEntity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_listener_entity_EntityListener_Handler ()
+		{
+			if (cb_addEntity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_listener_entity_EntityListener_ == null)
+				cb_addEntity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_listener_entity_EntityListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_AddEntity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_listener_entity_EntityListener_);
+			return cb_addEntity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_listener_entity_EntityListener_;
+		}
+
+		static void n_AddEntity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_listener_entity_EntityListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
+		{
+			global::Com.Prideren.Api.Action.Entity.PriderenEntitySystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Entity.PriderenEntitySystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Api.IPriderenSession p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Entity.Entity p1 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.Entity> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Listener.Entity.EntityListener p2 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Entity.EntityListener> (native_p2, JniHandleOwnership.DoNotTransfer);
+			__this.AddEntity (p0, p1, p2);
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_addEntity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_listener_entity_EntityListener_;
+
+		static Delegate cb_getEntities_Lcom_prideren_api_PriderenSession_Lcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListener_arrayLjava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetGetEntities_Lcom_prideren_api_PriderenSession_Lcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListener_arrayLjava_lang_String_Handler ()
+		{
+			if (cb_getEntities_Lcom_prideren_api_PriderenSession_Lcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListener_arrayLjava_lang_String_ == null)
+				cb_getEntities_Lcom_prideren_api_PriderenSession_Lcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListener_arrayLjava_lang_String_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_GetEntities_Lcom_prideren_api_PriderenSession_Lcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListener_arrayLjava_lang_String_);
+			return cb_getEntities_Lcom_prideren_api_PriderenSession_Lcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListener_arrayLjava_lang_String_;
+		}
+
+		static void n_GetEntities_Lcom_prideren_api_PriderenSession_Lcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListener_arrayLjava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3)
+		{
+			global::Com.Prideren.Api.Action.Entity.PriderenEntitySystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Entity.PriderenEntitySystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Api.IPriderenSession p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.EntityUtils.SortOrder p1 = global::Java.Lang.Object.GetObject<global::Com.Prideren.EntityUtils.SortOrder> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Listener.Entity.EntityListener p2 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Entity.EntityListener> (native_p2, JniHandleOwnership.DoNotTransfer);
+			string[] p3 = (string[]) JNIEnv.GetArray (native_p3, JniHandleOwnership.DoNotTransfer, typeof (string));
+			__this.GetEntities (p0, p1, p2, p3);
+			if (p3 != null)
+				JNIEnv.CopyArray (p3, native_p3);
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_getEntities_Lcom_prideren_api_PriderenSession_Lcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListener_arrayLjava_lang_String_;
+
+		static Delegate cb_getEntities_Lcom_prideren_api_PriderenSession_IILcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListener_;
+#pragma warning disable 0169
+		static Delegate GetGetEntities_Lcom_prideren_api_PriderenSession_IILcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListener_Handler ()
+		{
+			if (cb_getEntities_Lcom_prideren_api_PriderenSession_IILcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListener_ == null)
+				cb_getEntities_Lcom_prideren_api_PriderenSession_IILcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, int, int, IntPtr, IntPtr>) n_GetEntities_Lcom_prideren_api_PriderenSession_IILcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListener_);
+			return cb_getEntities_Lcom_prideren_api_PriderenSession_IILcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListener_;
+		}
+
+		static void n_GetEntities_Lcom_prideren_api_PriderenSession_IILcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, IntPtr native_p3, IntPtr native_p4)
+		{
+			global::Com.Prideren.Api.Action.Entity.PriderenEntitySystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Entity.PriderenEntitySystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Api.IPriderenSession p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.EntityUtils.SortOrder p3 = global::Java.Lang.Object.GetObject<global::Com.Prideren.EntityUtils.SortOrder> (native_p3, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Listener.Entity.EntityListener p4 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Entity.EntityListener> (native_p4, JniHandleOwnership.DoNotTransfer);
+			__this.GetEntities (p0, p1, p2, p3, p4);
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_getEntities_Lcom_prideren_api_PriderenSession_IILcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListener_;
+
+		static Delegate cb_getEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_entity_EntityListener_;
+#pragma warning disable 0169
+		static Delegate GetGetEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_entity_EntityListener_Handler ()
+		{
+			if (cb_getEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_entity_EntityListener_ == null)
+				cb_getEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_entity_EntityListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_GetEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_entity_EntityListener_);
+			return cb_getEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_entity_EntityListener_;
+		}
+
+		static void n_GetEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_entity_EntityListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
+		{
+			global::Com.Prideren.Api.Action.Entity.PriderenEntitySystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Entity.PriderenEntitySystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Api.IPriderenSession p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (native_p0, JniHandleOwnership.DoNotTransfer);
+			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Listener.Entity.EntityListener p2 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Entity.EntityListener> (native_p2, JniHandleOwnership.DoNotTransfer);
+			__this.GetEntity (p0, p1, p2);
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_getEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_entity_EntityListener_;
+
+		static Delegate cb_getEntity_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_entity_EntityListener_;
+#pragma warning disable 0169
+		static Delegate GetGetEntity_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_entity_EntityListener_Handler ()
+		{
+			if (cb_getEntity_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_entity_EntityListener_ == null)
+				cb_getEntity_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_entity_EntityListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, long, IntPtr>) n_GetEntity_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_entity_EntityListener_);
+			return cb_getEntity_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_entity_EntityListener_;
+		}
+
+		static void n_GetEntity_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_entity_EntityListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, long p1, IntPtr native_p2)
+		{
+			global::Com.Prideren.Api.Action.Entity.PriderenEntitySystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Entity.PriderenEntitySystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Api.IPriderenSession p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Listener.Entity.EntityListener p2 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Entity.EntityListener> (native_p2, JniHandleOwnership.DoNotTransfer);
+			__this.GetEntity (p0, p1, p2);
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_getEntity_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_entity_EntityListener_;
+
+		static Delegate cb_getEntitySynchronous_Lcom_prideren_api_PriderenSession_J;
+#pragma warning disable 0169
+		static Delegate GetGetEntitySynchronous_Lcom_prideren_api_PriderenSession_JHandler ()
+		{
+			if (cb_getEntitySynchronous_Lcom_prideren_api_PriderenSession_J == null)
+				cb_getEntitySynchronous_Lcom_prideren_api_PriderenSession_J = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, long, IntPtr>) n_GetEntitySynchronous_Lcom_prideren_api_PriderenSession_J);
+			return cb_getEntitySynchronous_Lcom_prideren_api_PriderenSession_J;
+		}
+
+		static IntPtr n_GetEntitySynchronous_Lcom_prideren_api_PriderenSession_J (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, long p1)
+		{
+			global::Com.Prideren.Api.Action.Entity.PriderenEntitySystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Entity.PriderenEntitySystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Api.IPriderenSession p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (native_p0, JniHandleOwnership.DoNotTransfer);
+			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetEntitySynchronous (p0, p1));
+			return __ret;
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_getEntitySynchronous_Lcom_prideren_api_PriderenSession_J;
+
+		static Delegate cb_getListenerForGet_Lcom_prideren_listener_entity_EntityListener_Ljava_lang_String_;
+#pragma warning disable 0169
+		static Delegate GetGetListenerForGet_Lcom_prideren_listener_entity_EntityListener_Ljava_lang_String_Handler ()
+		{
+			if (cb_getListenerForGet_Lcom_prideren_listener_entity_EntityListener_Ljava_lang_String_ == null)
+				cb_getListenerForGet_Lcom_prideren_listener_entity_EntityListener_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_GetListenerForGet_Lcom_prideren_listener_entity_EntityListener_Ljava_lang_String_);
+			return cb_getListenerForGet_Lcom_prideren_listener_entity_EntityListener_Ljava_lang_String_;
+		}
+
+		static IntPtr n_GetListenerForGet_Lcom_prideren_listener_entity_EntityListener_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			global::Com.Prideren.Api.Action.Entity.PriderenEntitySystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Entity.PriderenEntitySystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Listener.Entity.EntityListener p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Entity.EntityListener> (native_p0, JniHandleOwnership.DoNotTransfer);
+			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetListenerForGet (p0, p1));
+			return __ret;
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_getListenerForGet_Lcom_prideren_listener_entity_EntityListener_Ljava_lang_String_;
+
+		public static new class InterfaceConsts {
+			[global::Android.Runtime.Register ("ENDPOINT")]
+			public const string Endpoint = "/entity/";
+		}
+	}
+}

@@ -1,0 +1,263 @@
+using System;
+using System.Runtime.CompilerServices;
+
+using Android.Runtime;
+
+namespace Com.Prideren.Api.Action.Like {
+	[global::Android.Runtime.Register ("com/prideren/api/action/like/LikeSystem", DoNotGenerateAcw=true)]
+	internal partial class ILikeSystemInvoker : global::Java.Lang.Object, global::Com.Prideren.Api.Action.Like.ILikeSystem {
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/prideren/api/action/like/LikeSystem");
+
+		IntPtr class_ref;
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (ILikeSystemInvoker); }
+		}
+
+		public ILikeSystemInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		public static global::Com.Prideren.Api.Action.Like.ILikeSystem GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Like.ILikeSystem> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format (
+					"Unable to convert instance of type '{0}' to type '{1}'.",
+					JNIEnv.GetClassNameFromInstance (handle),
+					"com.prideren.api.action.like.LikeSystem"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (class_ref);
+			class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		static Delegate cb_addLike_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_like_LikeOptions_Lcom_prideren_listener_like_LikeListener_arrayLcom_prideren_networks_SocialNetwork_;
+#pragma warning disable 0169
+		static Delegate GetAddLike_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_like_LikeOptions_Lcom_prideren_listener_like_LikeListener_arrayLcom_prideren_networks_SocialNetwork_Handler ()
+		{
+			if (cb_addLike_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_like_LikeOptions_Lcom_prideren_listener_like_LikeListener_arrayLcom_prideren_networks_SocialNetwork_ == null)
+				cb_addLike_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_like_LikeOptions_Lcom_prideren_listener_like_LikeListener_arrayLcom_prideren_networks_SocialNetwork_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_AddLike_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_like_LikeOptions_Lcom_prideren_listener_like_LikeListener_arrayLcom_prideren_networks_SocialNetwork_);
+			return cb_addLike_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_like_LikeOptions_Lcom_prideren_listener_like_LikeListener_arrayLcom_prideren_networks_SocialNetwork_;
+		}
+
+		static void n_AddLike_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_like_LikeOptions_Lcom_prideren_listener_like_LikeListener_arrayLcom_prideren_networks_SocialNetwork_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3, IntPtr native_p4)
+		{
+			global::Com.Prideren.Api.Action.Like.ILikeSystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Like.ILikeSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Api.IPriderenSession p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Entity.Entity p1 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.Entity> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Api.Action.Like.LikeOptions p2 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Like.LikeOptions> (native_p2, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Listener.Like.LikeListener p3 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Like.LikeListener> (native_p3, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Networks.SocialNetwork[] p4 = (global::Com.Prideren.Networks.SocialNetwork[]) JNIEnv.GetArray (native_p4, JniHandleOwnership.DoNotTransfer, typeof (global::Com.Prideren.Networks.SocialNetwork));
+			__this.AddLike (p0, p1, p2, p3, p4);
+			if (p4 != null)
+				JNIEnv.CopyArray (p4, native_p4);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_addLike_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_like_LikeOptions_Lcom_prideren_listener_like_LikeListener_arrayLcom_prideren_networks_SocialNetwork_;
+
+		static Delegate cb_deleteLike_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_like_LikeListener_;
+#pragma warning disable 0169
+		static Delegate GetDeleteLike_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_like_LikeListener_Handler ()
+		{
+			if (cb_deleteLike_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_like_LikeListener_ == null)
+				cb_deleteLike_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_like_LikeListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, long, IntPtr>) n_DeleteLike_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_like_LikeListener_);
+			return cb_deleteLike_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_like_LikeListener_;
+		}
+
+		static void n_DeleteLike_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_like_LikeListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, long p1, IntPtr native_p2)
+		{
+			global::Com.Prideren.Api.Action.Like.ILikeSystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Like.ILikeSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Api.IPriderenSession p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Listener.Like.LikeListener p2 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Like.LikeListener> (native_p2, JniHandleOwnership.DoNotTransfer);
+			__this.DeleteLike (p0, p1, p2);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_deleteLike_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_like_LikeListener_;
+
+		static Delegate cb_getLike_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_like_LikeListener_;
+#pragma warning disable 0169
+		static Delegate GetGetLike_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_like_LikeListener_Handler ()
+		{
+			if (cb_getLike_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_like_LikeListener_ == null)
+				cb_getLike_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_like_LikeListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_GetLike_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_like_LikeListener_);
+			return cb_getLike_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_like_LikeListener_;
+		}
+
+		static void n_GetLike_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_like_LikeListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
+		{
+			global::Com.Prideren.Api.Action.Like.ILikeSystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Like.ILikeSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Api.IPriderenSession p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (native_p0, JniHandleOwnership.DoNotTransfer);
+			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Listener.Like.LikeListener p2 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Like.LikeListener> (native_p2, JniHandleOwnership.DoNotTransfer);
+			__this.GetLike (p0, p1, p2);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getLike_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_like_LikeListener_;
+
+		static Delegate cb_getLike_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_like_LikeListener_;
+#pragma warning disable 0169
+		static Delegate GetGetLike_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_like_LikeListener_Handler ()
+		{
+			if (cb_getLike_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_like_LikeListener_ == null)
+				cb_getLike_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_like_LikeListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, long, IntPtr>) n_GetLike_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_like_LikeListener_);
+			return cb_getLike_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_like_LikeListener_;
+		}
+
+		static void n_GetLike_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_like_LikeListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, long p1, IntPtr native_p2)
+		{
+			global::Com.Prideren.Api.Action.Like.ILikeSystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Like.ILikeSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Api.IPriderenSession p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Listener.Like.LikeListener p2 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Like.LikeListener> (native_p2, JniHandleOwnership.DoNotTransfer);
+			__this.GetLike (p0, p1, p2);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getLike_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_like_LikeListener_;
+
+		static Delegate cb_getLikesByApplication_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_like_LikeListener_;
+#pragma warning disable 0169
+		static Delegate GetGetLikesByApplication_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_like_LikeListener_Handler ()
+		{
+			if (cb_getLikesByApplication_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_like_LikeListener_ == null)
+				cb_getLikesByApplication_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_like_LikeListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, int, int, IntPtr>) n_GetLikesByApplication_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_like_LikeListener_);
+			return cb_getLikesByApplication_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_like_LikeListener_;
+		}
+
+		static void n_GetLikesByApplication_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_like_LikeListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, int p1, int p2, IntPtr native_p3)
+		{
+			global::Com.Prideren.Api.Action.Like.ILikeSystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Like.ILikeSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Api.IPriderenSession p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Listener.Like.LikeListener p3 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Like.LikeListener> (native_p3, JniHandleOwnership.DoNotTransfer);
+			__this.GetLikesByApplication (p0, p1, p2, p3);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getLikesByApplication_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_like_LikeListener_;
+
+		static Delegate cb_getLikesByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_like_LikeListener_;
+#pragma warning disable 0169
+		static Delegate GetGetLikesByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_like_LikeListener_Handler ()
+		{
+			if (cb_getLikesByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_like_LikeListener_ == null)
+				cb_getLikesByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_like_LikeListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_GetLikesByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_like_LikeListener_);
+			return cb_getLikesByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_like_LikeListener_;
+		}
+
+		static void n_GetLikesByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_like_LikeListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
+		{
+			global::Com.Prideren.Api.Action.Like.ILikeSystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Like.ILikeSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Api.IPriderenSession p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (native_p0, JniHandleOwnership.DoNotTransfer);
+			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Listener.Like.LikeListener p2 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Like.LikeListener> (native_p2, JniHandleOwnership.DoNotTransfer);
+			__this.GetLikesByEntity (p0, p1, p2);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getLikesByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_like_LikeListener_;
+
+		static Delegate cb_getLikesByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_IILcom_prideren_listener_like_LikeListener_;
+#pragma warning disable 0169
+		static Delegate GetGetLikesByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_IILcom_prideren_listener_like_LikeListener_Handler ()
+		{
+			if (cb_getLikesByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_IILcom_prideren_listener_like_LikeListener_ == null)
+				cb_getLikesByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_IILcom_prideren_listener_like_LikeListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr, int, int, IntPtr>) n_GetLikesByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_IILcom_prideren_listener_like_LikeListener_);
+			return cb_getLikesByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_IILcom_prideren_listener_like_LikeListener_;
+		}
+
+		static void n_GetLikesByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_IILcom_prideren_listener_like_LikeListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, int p2, int p3, IntPtr native_p4)
+		{
+			global::Com.Prideren.Api.Action.Like.ILikeSystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Like.ILikeSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Api.IPriderenSession p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (native_p0, JniHandleOwnership.DoNotTransfer);
+			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Listener.Like.LikeListener p4 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Like.LikeListener> (native_p4, JniHandleOwnership.DoNotTransfer);
+			__this.GetLikesByEntity (p0, p1, p2, p3, p4);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getLikesByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_IILcom_prideren_listener_like_LikeListener_;
+
+		static Delegate cb_getLikesById_Lcom_prideren_api_PriderenSession_Lcom_prideren_listener_like_LikeListener_arrayJ;
+#pragma warning disable 0169
+		static Delegate GetGetLikesById_Lcom_prideren_api_PriderenSession_Lcom_prideren_listener_like_LikeListener_arrayJHandler ()
+		{
+			if (cb_getLikesById_Lcom_prideren_api_PriderenSession_Lcom_prideren_listener_like_LikeListener_arrayJ == null)
+				cb_getLikesById_Lcom_prideren_api_PriderenSession_Lcom_prideren_listener_like_LikeListener_arrayJ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_GetLikesById_Lcom_prideren_api_PriderenSession_Lcom_prideren_listener_like_LikeListener_arrayJ);
+			return cb_getLikesById_Lcom_prideren_api_PriderenSession_Lcom_prideren_listener_like_LikeListener_arrayJ;
+		}
+
+		static void n_GetLikesById_Lcom_prideren_api_PriderenSession_Lcom_prideren_listener_like_LikeListener_arrayJ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
+		{
+			global::Com.Prideren.Api.Action.Like.ILikeSystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Like.ILikeSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Api.IPriderenSession p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Listener.Like.LikeListener p1 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Like.LikeListener> (native_p1, JniHandleOwnership.DoNotTransfer);
+			long[] p2 = (long[]) JNIEnv.GetArray (native_p2, JniHandleOwnership.DoNotTransfer, typeof (long));
+			__this.GetLikesById (p0, p1, p2);
+			if (p2 != null)
+				JNIEnv.CopyArray (p2, native_p2);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getLikesById_Lcom_prideren_api_PriderenSession_Lcom_prideren_listener_like_LikeListener_arrayJ;
+
+		static Delegate cb_getLikesByUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_like_LikeListener_;
+#pragma warning disable 0169
+		static Delegate GetGetLikesByUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_like_LikeListener_Handler ()
+		{
+			if (cb_getLikesByUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_like_LikeListener_ == null)
+				cb_getLikesByUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_like_LikeListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, long, IntPtr>) n_GetLikesByUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_like_LikeListener_);
+			return cb_getLikesByUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_like_LikeListener_;
+		}
+
+		static void n_GetLikesByUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_like_LikeListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, long p1, IntPtr native_p2)
+		{
+			global::Com.Prideren.Api.Action.Like.ILikeSystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Like.ILikeSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Api.IPriderenSession p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Listener.Like.LikeListener p2 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Like.LikeListener> (native_p2, JniHandleOwnership.DoNotTransfer);
+			__this.GetLikesByUser (p0, p1, p2);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getLikesByUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_like_LikeListener_;
+
+		static Delegate cb_getLikesByUser_Lcom_prideren_api_PriderenSession_JIILcom_prideren_listener_like_LikeListener_;
+#pragma warning disable 0169
+		static Delegate GetGetLikesByUser_Lcom_prideren_api_PriderenSession_JIILcom_prideren_listener_like_LikeListener_Handler ()
+		{
+			if (cb_getLikesByUser_Lcom_prideren_api_PriderenSession_JIILcom_prideren_listener_like_LikeListener_ == null)
+				cb_getLikesByUser_Lcom_prideren_api_PriderenSession_JIILcom_prideren_listener_like_LikeListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, long, int, int, IntPtr>) n_GetLikesByUser_Lcom_prideren_api_PriderenSession_JIILcom_prideren_listener_like_LikeListener_);
+			return cb_getLikesByUser_Lcom_prideren_api_PriderenSession_JIILcom_prideren_listener_like_LikeListener_;
+		}
+
+		static void n_GetLikesByUser_Lcom_prideren_api_PriderenSession_JIILcom_prideren_listener_like_LikeListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, long p1, int p2, int p3, IntPtr native_p4)
+		{
+			global::Com.Prideren.Api.Action.Like.ILikeSystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Like.ILikeSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Api.IPriderenSession p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Listener.Like.LikeListener p4 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Like.LikeListener> (native_p4, JniHandleOwnership.DoNotTransfer);
+			__this.GetLikesByUser (p0, p1, p2, p3, p4);
+		}
+#pragma warning restore 0169
+
+		IntPtr id_getLikesByUser_Lcom_prideren_api_PriderenSession_JIILcom_prideren_listener_like_LikeListener_;
+
+	}
+}

@@ -1,0 +1,145 @@
+using System;
+using Android.Runtime;
+
+#pragma warning disable 1591
+
+namespace Com.Prideren.Api.Event {
+	/// <java-name>
+	/// com/prideren/api/event/EventListener
+	/// </java-name>
+	[global::Android.Runtime.Register ("com/prideren/api/event/EventListener", DoNotGenerateAcw=true)]
+	public abstract partial class EventListener
+		: global::Java.Lang.Object, global::Com.Prideren.Listener.IPriderenActionListener, global::Com.Prideren.Listener.IPriderenListener {
+		internal static new IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/prideren/api/event/EventListener", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (EventListener); }
+		}
+
+		protected EventListener (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	static Delegate cb_onPost;
+#pragma warning disable 0169
+	static Delegate GetOnPostHandler ()
+	{
+		if (cb_onPost == null)
+			cb_onPost = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_OnPost);
+		return cb_onPost;
+	}
+
+	static void n_OnPost (IntPtr jnienv, IntPtr native__this)
+	{
+		global::Com.Prideren.Api.Event.EventListener __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Event.EventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		__this.OnPost ();
+	}
+#pragma warning restore 0169
+
+	static Delegate cb_onResult_Lcom_prideren_api_PriderenApi_RequestType_Lcom_prideren_api_PriderenResponse_;
+#pragma warning disable 0169
+	static Delegate GetOnResult_Lcom_prideren_api_PriderenApi_RequestType_Lcom_prideren_api_PriderenResponse_Handler ()
+	{
+		if (cb_onResult_Lcom_prideren_api_PriderenApi_RequestType_Lcom_prideren_api_PriderenResponse_ == null)
+			cb_onResult_Lcom_prideren_api_PriderenApi_RequestType_Lcom_prideren_api_PriderenResponse_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_OnResult_Lcom_prideren_api_PriderenApi_RequestType_Lcom_prideren_api_PriderenResponse_);
+		return cb_onResult_Lcom_prideren_api_PriderenApi_RequestType_Lcom_prideren_api_PriderenResponse_;
+	}
+
+	static void n_OnResult_Lcom_prideren_api_PriderenApi_RequestType_Lcom_prideren_api_PriderenResponse_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+	{
+		global::Com.Prideren.Api.Event.EventListener __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Event.EventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		global::Com.Prideren.Api.PriderenApi.RequestType p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.PriderenApi.RequestType> (native_p0, JniHandleOwnership.DoNotTransfer);
+		global::Com.Prideren.Api.IPriderenResponse p1 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenResponse> (native_p1, JniHandleOwnership.DoNotTransfer);
+		__this.OnResult (p0, p1);
+	}
+#pragma warning restore 0169
+
+	static Delegate cb_onError_Lcom_prideren_error_PriderenException_;
+#pragma warning disable 0169
+	static Delegate GetOnError_Lcom_prideren_error_PriderenException_Handler ()
+	{
+		if (cb_onError_Lcom_prideren_error_PriderenException_ == null)
+			cb_onError_Lcom_prideren_error_PriderenException_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnError_Lcom_prideren_error_PriderenException_);
+		return cb_onError_Lcom_prideren_error_PriderenException_;
+	}
+
+	static void n_OnError_Lcom_prideren_error_PriderenException_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+	{
+		global::Com.Prideren.Api.Event.EventListener __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Event.EventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+		global::Com.Prideren.Error.PriderenException p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Error.PriderenException> (native_p0, JniHandleOwnership.DoNotTransfer);
+		__this.OnError (p0);
+	}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.event']/class[@name='EventListener']/method[@name='onPost' and count(parameter)=0]"
+		[Register ("onPost", "()V", "GetOnPostHandler")]
+		public abstract void OnPost ();
+
+		static IntPtr id_onResult_Lcom_prideren_api_PriderenApi_RequestType_Lcom_prideren_api_PriderenResponse_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.event']/class[@name='EventListener']/method[@name='onError' and count(parameter)=1 and parameter[1][@type='com.prideren.error.PriderenException']]"
+		[Register ("onError", "(Lcom/prideren/error/PriderenException;)V", "GetOnError_Lcom_prideren_error_PriderenException_Handler")]
+		public abstract void OnError (global::Com.Prideren.Error.PriderenException p0);
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.api.event']/class[@name='EventListener']/constructor[@name='EventListener' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public unsafe EventListener ()
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				if (GetType () != typeof (EventListener)) {
+					SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "()V"),
+						JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
+					return;
+				}
+
+				if (id_ctor == IntPtr.Zero)
+					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
+			} finally {
+			}
+		}
+
+		static IntPtr id_ctor;
+	}
+
+	[global::Android.Runtime.Register ("com/prideren/api/event/EventListener", DoNotGenerateAcw=true)]
+	internal partial class EventListenerInvoker : EventListener {
+
+		public EventListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (EventListenerInvoker); }
+		}
+
+		static IntPtr id_onPost;
+		static IntPtr id_onError_Lcom_prideren_error_PriderenException_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.event']/class[@name='EventListener']/method[@name='onPost' and count(parameter)=0]"
+		[Register ("onPost", "()V", "GetOnPostHandler")]
+		public override unsafe void OnPost ()
+		{
+			if (id_onPost == IntPtr.Zero)
+				id_onPost = JNIEnv.GetMethodID (class_ref, "onPost", "()V");
+			try {
+				JNIEnv.CallVoidMethod  (Handle, id_onPost);
+			} finally {
+			}
+		}
+
+	}
+}
+#pragma warning restore 1591

@@ -1,0 +1,91 @@
+/*
+ * Wraps a Java background launcher task so Java can call its background step and its completion
+ * step on a .NET instance. The background step receives an array of Java.Lang.Void and returns an
+ * object; the completion step receives a Java.Lang.Boolean result. The Java class is found lazily
+ * through class_ref and cached in java_class_handle. Callback delegates are created once and kept
+ * in static cb_ fields.
+ */
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Prideren.Launcher {
+	[Register ("com/prideren/launcher/AsyncLauncher", DoNotGenerateAcw = true)]
+	public partial class AsyncLauncher : Com.Prideren.Concurrent.ManagedAsyncTask
+	{
+		internal static IntPtr java_class_handle;
+		static IntPtr id_ctor_Landroid_app_Activity_Lcom_prideren_launcher_Launcher_Landroid_os_Bundle_Lcom_prideren_launcher_LaunchListener_;
+		static Delegate cb_doInBackground_arrayLjava_lang_Void_;
+		static IntPtr id_doInBackground_arrayLjava_lang_Void_;
+		static Delegate cb_onPostExecuteManaged_Ljava_lang_Boolean_;
+		static IntPtr id_onPostExecuteManaged_Ljava_lang_Boolean_;
+
+		protected AsyncLauncher (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		protected override Java.Lang.Object DoInBackground (params Java.Lang.Object[] p0)
+		{
+			return base.DoInBackground (p0);
+		}
+
+		/// <summary>
+		/// The first call resolves the Java class and stores it in java_class_handle, so later
+		/// calls skip the lookup.
+		/// </summary>
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/prideren/launcher/AsyncLauncher", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override Type ThresholdType {
+			get { return typeof (AsyncLauncher); }
+		}
+
+		/// <summary>
+		/// The delegate is built on the first request and reused afterwards, so Java always
+		/// receives the same callback object.
+		/// </summary>
+		static Delegate GetDoInBackground_arrayLjava_lang_Void_Handler ()
+		{
+			if (cb_doInBackground_arrayLjava_lang_Void_ == null)
+				cb_doInBackground_arrayLjava_lang_Void_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_DoInBackground_arrayLjava_lang_Void_);
+			return cb_doInBackground_arrayLjava_lang_Void_;
+		}
+
+		static IntPtr n_DoInBackground_arrayLjava_lang_Void_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			AsyncLauncher __this = Java.Lang.Object.GetObject<AsyncLauncher> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			// p0 is null when Java passes no array, and then the copy-back after the call is
+			// skipped.
+			Java.Lang.Void[] p0 = (Java.Lang.Void[]) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (Java.Lang.Void));
+			// The .NET result is returned to Java as a local JNI reference. Any element changes to
+			// p0 are copied back into the Java array first.
+			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.DoInBackground (p0));
+			if (p0 != null)
+				JNIEnv.CopyArray<Java.Lang.Void> (p0, native_p0);
+			return __ret;
+		}
+
+		static Delegate GetOnPostExecuteManaged_Ljava_lang_Boolean_Handler ()
+		{
+			if (cb_onPostExecuteManaged_Ljava_lang_Boolean_ == null)
+				cb_onPostExecuteManaged_Ljava_lang_Boolean_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnPostExecuteManaged_Ljava_lang_Boolean_);
+			return cb_onPostExecuteManaged_Ljava_lang_Boolean_;
+		}
+
+		static void n_OnPostExecuteManaged_Ljava_lang_Boolean_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			AsyncLauncher __this = Java.Lang.Object.GetObject<AsyncLauncher> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			// The Boolean outcome from Java is wrapped without taking ownership and passed to
+			// OnPostExecuteManaged.
+			Java.Lang.Boolean p0 = Java.Lang.Object.GetObject<Java.Lang.Boolean> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnPostExecuteManaged (p0);
+		}
+	}
+}

@@ -1,0 +1,249 @@
+/*
+ * Wraps a Java background task that signs the user out of a social network and exposes its
+ * listener as two .NET events, Cancel and SignOut. Both events share one listener implementor,
+ * held weakly in weak_implementor_SetSignOutListener. The first handler added creates that
+ * implementor and hands it to SetSignOutListener, and the listener is cleared once no handlers
+ * remain. Java calls into overridable methods through static n_ callbacks, whose delegates are
+ * built once and cached in cb_ fields. Each callback wraps the JNI handles as .NET objects without
+ * taking ownership and forwards them to the instance method.
+ */
+using System;
+using Android.Runtime;
+using Java.Interop;
+
+namespace Com.Prideren.Networks {
+	[Register ("com/prideren/networks/SocialNetworkSignOutTask", DoNotGenerateAcw = true)]
+	public partial class SocialNetworkSignOutTask : Com.Prideren.Concurrent.ManagedAsyncTask, Com.Prideren.Util.IAsyncTask, IJavaObject, IDisposable
+	{
+		/// <summary>
+		/// Cached Java class reference for this task, filled in by class_ref on first use.
+		/// </summary>
+		internal static IntPtr java_class_handle;
+		static IntPtr id_ctor_Landroid_content_Context_;
+		static Delegate cb_doExecute_arrayLjava_lang_Void_;
+		static IntPtr id_doExecute_arrayLjava_lang_Void_;
+		static Delegate cb_doInBackground_arrayLjava_lang_Void_;
+		static IntPtr id_doInBackground_arrayLjava_lang_Void_;
+		static Delegate cb_onPostExecuteManaged_Ljava_lang_Void_;
+		static IntPtr id_onPostExecuteManaged_Ljava_lang_Void_;
+		static Delegate cb_setDialogFactory_Lcom_prideren_ui_dialog_ProgressDialogFactory_;
+		static IntPtr id_setDialogFactory_Lcom_prideren_ui_dialog_ProgressDialogFactory_;
+		static Delegate cb_setSignOutListener_Lcom_prideren_networks_SocialNetworkSignOutListener_;
+		static IntPtr id_setSignOutListener_Lcom_prideren_networks_SocialNetworkSignOutListener_;
+		static Delegate cb_setType_Lcom_prideren_auth_AuthProviderType_;
+		static IntPtr id_setType_Lcom_prideren_auth_AuthProviderType_;
+		static Delegate cb_setType_Ljava_lang_String_;
+		static IntPtr id_setType_Ljava_lang_String_;
+		/// <summary>
+		/// Shared by the Cancel and SignOut events, so handlers for both events hang off one Java
+		/// listener. Being a weak reference, this field alone does not keep the implementor alive.
+		/// </summary>
+		WeakReference weak_implementor_SetSignOutListener;
+
+		protected SocialNetworkSignOutTask (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		public virtual void DoExecute (params Java.Lang.Object[] p0)
+		{
+			DoExecute (p0);
+		}
+
+		protected override Java.Lang.Object DoInBackground (params Java.Lang.Object[] p0)
+		{
+			return base.DoInBackground (p0);
+		}
+		public event EventHandler Cancel {
+			add {
+				// On the first subscription the implementor is created through
+				// __CreateISocialNetworkSignOutListenerImplementor and registered with
+				// SetSignOutListener. Later subscriptions only add the handler to the existing
+				// implementor.
+				EventHelper.AddEventHandler<ISocialNetworkSignOutListener, ISocialNetworkSignOutListenerImplementor> (
+					ref weak_implementor_SetSignOutListener,
+					__CreateISocialNetworkSignOutListenerImplementor,
+					SetSignOutListener,
+					__h => __h.OnCancelHandler += value
+				);
+			}
+			remove {
+				// SetSignOutListener(null) runs only when __IsEmpty reports no handlers left.
+				// Removing the last Cancel handler therefore leaves the listener in place while
+				// any SignOut handler remains.
+				EventHelper.RemoveEventHandler<ISocialNetworkSignOutListener, ISocialNetworkSignOutListenerImplementor>(
+					ref weak_implementor_SetSignOutListener,
+					ISocialNetworkSignOutListenerImplementor.__IsEmpty,
+					__v => SetSignOutListener (null),
+					__h => __h.OnCancelHandler -= value
+				);
+			}
+		}
+
+		public event EventHandler SignOut {
+			add {
+				// Uses the same implementor as Cancel, so subscribing here after Cancel does not
+				// replace the listener already given to Java.
+				EventHelper.AddEventHandler<ISocialNetworkSignOutListener, ISocialNetworkSignOutListenerImplementor> (
+					ref weak_implementor_SetSignOutListener,
+					__CreateISocialNetworkSignOutListenerImplementor,
+					SetSignOutListener,
+					__h => __h.OnSignOutHandler += value
+				);
+			}
+			remove {
+				// The listener is cleared only when both OnSignOutHandler and OnCancelHandler are
+				// empty, as judged by __IsEmpty.
+				EventHelper.RemoveEventHandler<ISocialNetworkSignOutListener, ISocialNetworkSignOutListenerImplementor>(
+					ref weak_implementor_SetSignOutListener,
+					ISocialNetworkSignOutListenerImplementor.__IsEmpty,
+					__v => SetSignOutListener (null),
+					__h => __h.OnSignOutHandler -= value
+				);
+			}
+		}
+
+		/// <summary>
+		/// Factory that EventHelper calls when no live implementor exists; the new implementor
+		/// receives this task.
+		/// </summary>
+		ISocialNetworkSignOutListenerImplementor __CreateISocialNetworkSignOutListenerImplementor ()
+		{
+			return new ISocialNetworkSignOutListenerImplementor (this);
+		}
+
+		internal static IntPtr class_ref {
+			get {
+				// The first call resolves the class and stores it in java_class_handle; later
+				// calls return the stored reference.
+				return JNIEnv.FindClass ("com/prideren/networks/SocialNetworkSignOutTask", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override Type ThresholdType {
+			get { return typeof (SocialNetworkSignOutTask); }
+		}
+
+		static Delegate GetDoExecute_arrayLjava_lang_Void_Handler ()
+		{
+			if (cb_doExecute_arrayLjava_lang_Void_ == null)
+				cb_doExecute_arrayLjava_lang_Void_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_DoExecute_arrayLjava_lang_Void_);
+			return cb_doExecute_arrayLjava_lang_Void_;
+		}
+
+		static void n_DoExecute_arrayLjava_lang_Void_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			SocialNetworkSignOutTask __this = Java.Lang.Object.GetObject<SocialNetworkSignOutTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			// The Java array is turned into a .NET array of Java.Lang.Void. p0 is null when Java
+			// passes a null array, and then the copy-back below is skipped.
+			Java.Lang.Void[] p0 = (Java.Lang.Void[]) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (Java.Lang.Void));
+			__this.DoExecute (p0);
+			// Copies the elements back into the Java array, so element changes made during the
+			// .NET call are seen by the Java caller.
+			if (p0 != null)
+				JNIEnv.CopyArray<Java.Lang.Void> (p0, native_p0);
+		}
+
+		static Delegate GetDoInBackground_arrayLjava_lang_Void_Handler ()
+		{
+			if (cb_doInBackground_arrayLjava_lang_Void_ == null)
+				cb_doInBackground_arrayLjava_lang_Void_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_DoInBackground_arrayLjava_lang_Void_);
+			return cb_doInBackground_arrayLjava_lang_Void_;
+		}
+
+		static IntPtr n_DoInBackground_arrayLjava_lang_Void_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			SocialNetworkSignOutTask __this = Java.Lang.Object.GetObject<SocialNetworkSignOutTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			Java.Lang.Void[] p0 = (Java.Lang.Void[]) JNIEnv.GetArray (native_p0, JniHandleOwnership.DoNotTransfer, typeof (Java.Lang.Void));
+			// The .NET result becomes a local JNI reference, which is what Java receives as the
+			// return value. The argument array is copied back before returning.
+			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.DoInBackground (p0));
+			if (p0 != null)
+				JNIEnv.CopyArray<Java.Lang.Void> (p0, native_p0);
+			return __ret;
+		}
+
+		static Delegate GetOnPostExecuteManaged_Ljava_lang_Void_Handler ()
+		{
+			if (cb_onPostExecuteManaged_Ljava_lang_Void_ == null)
+				cb_onPostExecuteManaged_Ljava_lang_Void_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnPostExecuteManaged_Ljava_lang_Void_);
+			return cb_onPostExecuteManaged_Ljava_lang_Void_;
+		}
+
+		static void n_OnPostExecuteManaged_Ljava_lang_Void_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			SocialNetworkSignOutTask __this = Java.Lang.Object.GetObject<SocialNetworkSignOutTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			// The Void argument is wrapped without taking ownership and passed on to
+			// OnPostExecuteManaged.
+			Java.Lang.Void p0 = Java.Lang.Object.GetObject<Java.Lang.Void> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnPostExecuteManaged (p0);
+		}
+
+		static Delegate GetSetDialogFactory_Lcom_prideren_ui_dialog_ProgressDialogFactory_Handler ()
+		{
+			if (cb_setDialogFactory_Lcom_prideren_ui_dialog_ProgressDialogFactory_ == null)
+				cb_setDialogFactory_Lcom_prideren_ui_dialog_ProgressDialogFactory_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetDialogFactory_Lcom_prideren_ui_dialog_ProgressDialogFactory_);
+			return cb_setDialogFactory_Lcom_prideren_ui_dialog_ProgressDialogFactory_;
+		}
+
+		static void n_SetDialogFactory_Lcom_prideren_ui_dialog_ProgressDialogFactory_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			SocialNetworkSignOutTask __this = Java.Lang.Object.GetObject<SocialNetworkSignOutTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			// The Java dialog factory is wrapped as a .NET ProgressDialogFactory and handed to
+			// SetDialogFactory.
+			Com.Prideren.UI.Dialog.ProgressDialogFactory p0 = Java.Lang.Object.GetObject<Com.Prideren.UI.Dialog.ProgressDialogFactory> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetDialogFactory (p0);
+		}
+
+		static Delegate GetSetSignOutListener_Lcom_prideren_networks_SocialNetworkSignOutListener_Handler ()
+		{
+			if (cb_setSignOutListener_Lcom_prideren_networks_SocialNetworkSignOutListener_ == null)
+				cb_setSignOutListener_Lcom_prideren_networks_SocialNetworkSignOutListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetSignOutListener_Lcom_prideren_networks_SocialNetworkSignOutListener_);
+			return cb_setSignOutListener_Lcom_prideren_networks_SocialNetworkSignOutListener_;
+		}
+
+		static void n_SetSignOutListener_Lcom_prideren_networks_SocialNetworkSignOutListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			SocialNetworkSignOutTask __this = Java.Lang.Object.GetObject<SocialNetworkSignOutTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			// The Java listener is wrapped as the .NET interface. This path sets the listener
+			// directly, without going through the Cancel and SignOut events.
+			ISocialNetworkSignOutListener p0 = Java.Lang.Object.GetObject<ISocialNetworkSignOutListener> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetSignOutListener (p0);
+		}
+
+		static Delegate GetSetType_Lcom_prideren_auth_AuthProviderType_Handler ()
+		{
+			if (cb_setType_Lcom_prideren_auth_AuthProviderType_ == null)
+				cb_setType_Lcom_prideren_auth_AuthProviderType_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetType_Lcom_prideren_auth_AuthProviderType_);
+			return cb_setType_Lcom_prideren_auth_AuthProviderType_;
+		}
+
+		static void n_SetType_Lcom_prideren_auth_AuthProviderType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			SocialNetworkSignOutTask __this = Java.Lang.Object.GetObject<SocialNetworkSignOutTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			// One of two SetType overloads; this one receives an AuthProviderType object, and the
+			// other receives a string.
+			Com.Prideren.Auth.AuthProviderType p0 = Java.Lang.Object.GetObject<Com.Prideren.Auth.AuthProviderType> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetType (p0);
+		}
+
+		static Delegate GetSetType_Ljava_lang_String_Handler ()
+		{
+			if (cb_setType_Ljava_lang_String_ == null)
+				cb_setType_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetType_Ljava_lang_String_);
+			return cb_setType_Ljava_lang_String_;
+		}
+
+		static void n_SetType_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			SocialNetworkSignOutTask __this = Java.Lang.Object.GetObject<SocialNetworkSignOutTask> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			// The Java string is converted to a .NET string without taking over the JNI reference,
+			// then passed to the string overload of SetType.
+			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetType (p0);
+		}
+	}
+}

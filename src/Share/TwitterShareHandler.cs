@@ -1,0 +1,152 @@
+using System;
+using System.Runtime;
+using System.Runtime.CompilerServices;
+using Android.Content;
+using Android.Runtime;
+using Com.Prideren.Api.Action;
+using Com.Prideren.Networks.Twitter;
+using Com.Prideren.Share;
+
+namespace Com.Prideren.Share;
+
+[global::Android.Runtime.Register ("com/prideren/share/TwitterShareHandler", DoNotGenerateAcw=true)]
+public partial class TwitterShareHandler : global::Com.Prideren.Share.AbstractShareHandler {
+	internal static IntPtr java_class_handle;
+	internal static IntPtr class_ref {
+		get {
+			return JNIEnv.FindClass ("com/prideren/share/TwitterShareHandler", ref java_class_handle);
+		}
+	}
+
+	protected override IntPtr ThresholdClass {
+		get { return class_ref; }
+	}
+
+	protected override global::System.Type ThresholdType {
+		get { return typeof (TwitterShareHandler); }
+	}
+
+	protected TwitterShareHandler (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+	static IntPtr id_ctor;
+	[global::Android.Runtime.Register (".ctor", "()V", "")]
+	public unsafe TwitterShareHandler () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		if (Handle != IntPtr.Zero)
+			return;
+
+		try {
+			if (GetType () != typeof (TwitterShareHandler)) {
+				SetHandle (
+						JNIEnv.StartCreateInstance (GetType (), "()V"),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, "()V");
+				return;
+			}
+
+			if (id_ctor == IntPtr.Zero)
+				id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+			SetHandle (
+					JNIEnv.StartCreateInstance (class_ref, id_ctor),
+					JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
+		} finally {
+		}
+	}
+
+	static Delegate cb_getShareType;
+#pragma warning disable 0169
+	static Delegate GetGetShareTypeHandler ()
+	{
+		if (cb_getShareType == null)
+			cb_getShareType = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetShareType);
+		return cb_getShareType;
+	}
+
+	static IntPtr n_GetShareType (IntPtr jnienv, IntPtr native__this)
+	{
+		TwitterShareHandler __this = global::Java.Lang.Object.GetObject<TwitterShareHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		return JNIEnv.ToLocalJniHandle (__this.ShareType);
+	}
+#pragma warning restore 0169
+
+	static IntPtr id_getShareType;
+	protected unsafe override global::Com.Prideren.Api.Action.ShareType ShareType {
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.share']/class[@name='TwitterShareHandler']/method[@name='getShareType' and count(parameter)=0]"
+		[Register ("getShareType", "()Lcom/prideren/api/action/ShareType;", "GetGetShareTypeHandler")]
+		get {
+			if (id_getShareType == IntPtr.Zero)
+				id_getShareType = JNIEnv.GetMethodID (class_ref, "getShareType", "()Lcom/prideren/api/action/ShareType;");
+			try {
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.ShareType> (JNIEnv.CallObjectMethod (Handle, id_getShareType), JniHandleOwnership.TransferLocalRef)!;
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.ShareType> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getShareType", "()Lcom/prideren/api/action/ShareType;")), JniHandleOwnership.TransferLocalRef)!;
+			} finally {
+			}
+		}
+	}
+
+	static Delegate cb_handle_Landroid_app_Activity_Lcom_prideren_entity_PriderenAction_Ljava_lang_String_Lcom_prideren_entity_PropagationInfo_Lcom_prideren_networks_SocialNetworkListener_;
+#pragma warning disable 0169
+	static Delegate GetHandleShare_Landroid_app_Activity_Lcom_prideren_entity_PriderenAction_Ljava_lang_String_Lcom_prideren_entity_PropagationInfo_Lcom_prideren_networks_SocialNetworkListener_Handler ()
+	{
+		if (cb_handle_Landroid_app_Activity_Lcom_prideren_entity_PriderenAction_Ljava_lang_String_Lcom_prideren_entity_PropagationInfo_Lcom_prideren_networks_SocialNetworkListener_ == null)
+			cb_handle_Landroid_app_Activity_Lcom_prideren_entity_PriderenAction_Ljava_lang_String_Lcom_prideren_entity_PropagationInfo_Lcom_prideren_networks_SocialNetworkListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_HandleShare_Landroid_app_Activity_Lcom_prideren_entity_PriderenAction_Ljava_lang_String_Lcom_prideren_entity_PropagationInfo_Lcom_prideren_networks_SocialNetworkListener_);
+		return cb_handle_Landroid_app_Activity_Lcom_prideren_entity_PriderenAction_Ljava_lang_String_Lcom_prideren_entity_PropagationInfo_Lcom_prideren_networks_SocialNetworkListener_;
+	}
+
+	static void n_HandleShare_Landroid_app_Activity_Lcom_prideren_entity_PriderenAction_Ljava_lang_String_Lcom_prideren_entity_PropagationInfo_Lcom_prideren_networks_SocialNetworkListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2, IntPtr native_p3, IntPtr native_p4)
+	{
+		TwitterShareHandler __this = global::Java.Lang.Object.GetObject<TwitterShareHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		global::Android.App.Activity p0 = global::Java.Lang.Object.GetObject<global::Android.App.Activity> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Prideren.Entity.PriderenAction? p1 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.PriderenAction> (native_p1, JniHandleOwnership.DoNotTransfer);
+		string? p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
+		global::Com.Prideren.Entity.IPropagationInfo? p3 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.IPropagationInfo> (native_p3, JniHandleOwnership.DoNotTransfer);
+		global::Com.Prideren.Networks.ISocialNetworkListener p4 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Networks.ISocialNetworkListener> (native_p4, JniHandleOwnership.DoNotTransfer)!;
+		__this.HandleShare (p0, p1, p2, p3, p4);
+	}
+#pragma warning restore 0169
+
+	static IntPtr id_handle_Landroid_app_Activity_Lcom_prideren_entity_PriderenAction_Ljava_lang_String_Lcom_prideren_entity_PropagationInfo_Lcom_prideren_networks_SocialNetworkListener_;
+
+	static Delegate cb_isAvailableOnDevice_Landroid_content_Context_;
+#pragma warning disable 0169
+	static Delegate GetIsAvailableOnDevice_Landroid_content_Context_Handler ()
+	{
+		if (cb_isAvailableOnDevice_Landroid_content_Context_ == null)
+			cb_isAvailableOnDevice_Landroid_content_Context_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, bool>) n_IsAvailableOnDevice_Landroid_content_Context_);
+		return cb_isAvailableOnDevice_Landroid_content_Context_;
+	}
+
+	static bool n_IsAvailableOnDevice_Landroid_content_Context_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+	{
+		TwitterShareHandler __this = global::Java.Lang.Object.GetObject<TwitterShareHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+		bool __ret = __this.IsAvailableOnDevice (p0);
+		return __ret;
+	}
+#pragma warning restore 0169
+
+	static IntPtr id_isAvailableOnDevice_Landroid_content_Context_;
+
+	static Delegate cb_setTwitterSharer_Lcom_prideren_networks_twitter_TwitterSharer_;
+#pragma warning disable 0169
+	static Delegate GetSetTwitterSharer_Lcom_prideren_networks_twitter_TwitterSharer_Handler ()
+	{
+		if (cb_setTwitterSharer_Lcom_prideren_networks_twitter_TwitterSharer_ == null)
+			cb_setTwitterSharer_Lcom_prideren_networks_twitter_TwitterSharer_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetTwitterSharer_Lcom_prideren_networks_twitter_TwitterSharer_);
+		return cb_setTwitterSharer_Lcom_prideren_networks_twitter_TwitterSharer_;
+	}
+
+	static void n_SetTwitterSharer_Lcom_prideren_networks_twitter_TwitterSharer_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+	{
+		TwitterShareHandler __this = global::Java.Lang.Object.GetObject<TwitterShareHandler> (jnienv, native__this, JniHandleOwnership.DoNotTransfer)!;
+		global::Com.Prideren.Networks.Twitter.TwitterSharer p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Networks.Twitter.TwitterSharer> (native_p0, JniHandleOwnership.DoNotTransfer)!;
+		__this.SetTwitterSharer (p0);
+	}
+#pragma warning restore 0169
+
+	static IntPtr id_setTwitterSharer_Lcom_prideren_networks_twitter_TwitterSharer_;
+}

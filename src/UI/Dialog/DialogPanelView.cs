@@ -1,0 +1,79 @@
+using System;
+using Android.Runtime;
+using Android.Views;
+using Android.Widget;
+using Android.OS;
+using Java.Interop;
+
+
+namespace Com.Prideren.UI.Dialog
+{
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.prideren.ui.dialog']/class[@name='DialogPanelView']"
+	[global::Android.Runtime.Register ("com/prideren/ui/dialog/DialogPanelView", DoNotGenerateAcw=true)]
+	public partial class DialogPanelView : global::Com.Prideren.View.BaseView
+	{
+		static IntPtr dialog_jfieldId;
+
+		protected DialogPanelView (IntPtr javaReference, JniHandleOwnership transfer) : 
+				base (javaReference, transfer)
+		{
+		}
+
+		static IntPtr id_ctor_Landroid_content_Context_;
+		static IntPtr id_setDialog_Landroid_app_Dialog_;
+
+		// Metadata.xml XPath field reference: path="/api/package[@name='com.prideren.ui.dialog']/class[@name='DialogPanelView']/field[@name='dialog']"
+		[Register ("dialog")]
+		protected global::Android.App.Dialog Dialog {
+			get {
+				if (dialog_jfieldId == IntPtr.Zero)
+					dialog_jfieldId = JNIEnv.GetFieldID (class_ref, "dialog", "Landroid/app/Dialog;");
+				IntPtr __ret = JNIEnv.GetObjectField (Handle, dialog_jfieldId);
+				return global::Java.Lang.Object.GetObject<global::Android.App.Dialog> (__ret, JniHandleOwnership.TransferLocalRef);
+			}
+			set {
+				if (dialog_jfieldId == IntPtr.Zero)
+					dialog_jfieldId = JNIEnv.GetFieldID (class_ref, "dialog", "Landroid/app/Dialog;");
+				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
+				try {
+					JNIEnv.SetField (Handle, dialog_jfieldId, native_value);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
+		}
+
+		static Delegate cb_setDialog_Landroid_app_Dialog_;
+#pragma warning disable 0169
+		static Delegate GetSetDialog_Landroid_app_Dialog_Handler ()
+		{
+			if (cb_setDialog_Landroid_app_Dialog_ == null)
+				cb_setDialog_Landroid_app_Dialog_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetDialog_Landroid_app_Dialog_);
+			return cb_setDialog_Landroid_app_Dialog_;
+		}
+
+		static void n_SetDialog_Landroid_app_Dialog_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			DialogPanelView __this = global::Java.Lang.Object.GetObject<DialogPanelView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.App.Dialog p0 = global::Java.Lang.Object.GetObject<global::Android.App.Dialog> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetDialog (p0);
+		}
+#pragma warning restore 0169
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/prideren/ui/dialog/DialogPanelView", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (DialogPanelView); }
+		}
+
+	}
+}

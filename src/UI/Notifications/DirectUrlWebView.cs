@@ -1,0 +1,153 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Prideren.UI.Notifications
+{
+	[Register ("com/prideren/ui/notifications/DirectUrlWebView", DoNotGenerateAcw=true)]
+	public partial class DirectUrlWebView : Android.Webkit.WebView
+	{
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/prideren/ui/notifications/DirectUrlWebView", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override Type ThresholdType {
+			get { return typeof (DirectUrlWebView); }
+		}
+
+		protected DirectUrlWebView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		static IntPtr id_ctor_Landroid_content_Context_;
+
+		static Delegate cb_init;
+#pragma warning disable 0169
+		static Delegate GetInitHandler ()
+		{
+			if (cb_init == null)
+				cb_init = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_Init);
+			return cb_init;
+		}
+
+		static void n_Init (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Prideren.UI.Notifications.DirectUrlWebView __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Notifications.DirectUrlWebView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.Init ();
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_init;
+		[Register ("init", "()V", "GetInitHandler")]
+		public virtual void Init ()
+		{
+			if (id_init == IntPtr.Zero)
+				id_init = JNIEnv.GetMethodID (class_ref, "init", "()V");
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_init);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "init", "()V"));
+		}
+
+		static Delegate cb_newWebChromeClient;
+#pragma warning disable 0169
+		static Delegate GetNewWebChromeClientHandler ()
+		{
+			if (cb_newWebChromeClient == null)
+				cb_newWebChromeClient = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_NewWebChromeClient);
+			return cb_newWebChromeClient;
+		}
+
+		static IntPtr n_NewWebChromeClient (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Prideren.UI.Notifications.DirectUrlWebView __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Notifications.DirectUrlWebView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.NewWebChromeClient ());
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_newWebChromeClient;
+		[Register ("newWebChromeClient", "()Landroid/webkit/WebChromeClient;", "GetNewWebChromeClientHandler")]
+		protected virtual Android.Webkit.WebChromeClient NewWebChromeClient ()
+		{
+			if (id_newWebChromeClient == IntPtr.Zero)
+				id_newWebChromeClient = JNIEnv.GetMethodID (class_ref, "newWebChromeClient", "()Landroid/webkit/WebChromeClient;");
+			if (GetType () == ThresholdType)
+				return global::Java.Lang.Object.GetObject<Android.Webkit.WebChromeClient> (JNIEnv.CallObjectMethod (Handle, id_newWebChromeClient), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<Android.Webkit.WebChromeClient> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "newWebChromeClient", "()Landroid/webkit/WebChromeClient;")), JniHandleOwnership.TransferLocalRef);
+		}
+
+		static Delegate cb_newWebViewClient;
+#pragma warning disable 0169
+		static Delegate GetNewWebViewClientHandler ()
+		{
+			if (cb_newWebViewClient == null)
+				cb_newWebViewClient = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_NewWebViewClient);
+			return cb_newWebViewClient;
+		}
+
+		static IntPtr n_NewWebViewClient (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Prideren.UI.Notifications.DirectUrlWebView __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Notifications.DirectUrlWebView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.NewWebViewClient ());
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_newWebViewClient;
+		[Register ("newWebViewClient", "()Landroid/webkit/WebViewClient;", "GetNewWebViewClientHandler")]
+		protected virtual Android.Webkit.WebViewClient NewWebViewClient ()
+		{
+			if (id_newWebViewClient == IntPtr.Zero)
+				id_newWebViewClient = JNIEnv.GetMethodID (class_ref, "newWebViewClient", "()Landroid/webkit/WebViewClient;");
+			if (GetType () == ThresholdType)
+				return global::Java.Lang.Object.GetObject<Android.Webkit.WebViewClient> (JNIEnv.CallObjectMethod (Handle, id_newWebViewClient), JniHandleOwnership.TransferLocalRef);
+			return global::Java.Lang.Object.GetObject<Android.Webkit.WebViewClient> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "newWebViewClient", "()Landroid/webkit/WebViewClient;")), JniHandleOwnership.TransferLocalRef);
+		}
+
+		static Delegate cb_setListener_Lcom_prideren_ui_notifications_DirectUrlListener_;
+#pragma warning disable 0169
+		static Delegate GetSetListener_Lcom_prideren_ui_notifications_DirectUrlListener_Handler ()
+		{
+			if (cb_setListener_Lcom_prideren_ui_notifications_DirectUrlListener_ == null)
+				cb_setListener_Lcom_prideren_ui_notifications_DirectUrlListener_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetListener_Lcom_prideren_ui_notifications_DirectUrlListener_);
+			return cb_setListener_Lcom_prideren_ui_notifications_DirectUrlListener_;
+		}
+
+		static void n_SetListener_Lcom_prideren_ui_notifications_DirectUrlListener_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Prideren.UI.Notifications.DirectUrlWebView __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Notifications.DirectUrlWebView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.UI.Notifications.IDirectUrlListener p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Notifications.IDirectUrlListener> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetListener (p0);
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_setListener_Lcom_prideren_ui_notifications_DirectUrlListener_;
+
+		static Delegate cb_setLogger_Lcom_prideren_log_PriderenLogger_;
+#pragma warning disable 0169
+		static Delegate GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler ()
+		{
+			if (cb_setLogger_Lcom_prideren_log_PriderenLogger_ == null)
+				cb_setLogger_Lcom_prideren_log_PriderenLogger_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetLogger_Lcom_prideren_log_PriderenLogger_);
+			return cb_setLogger_Lcom_prideren_log_PriderenLogger_;
+		}
+
+		static void n_SetLogger_Lcom_prideren_log_PriderenLogger_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Prideren.UI.Notifications.DirectUrlWebView __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Notifications.DirectUrlWebView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Log.PriderenLogger p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Log.PriderenLogger> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetLogger (p0);
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_setLogger_Lcom_prideren_log_PriderenLogger_;
+
+		IDirectUrlListenerImplementor __CreateIDirectUrlListenerImplementor()
+		{
+			return new IDirectUrlListenerImplementor (this);
+		}
+	}
+}

@@ -1,0 +1,188 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Prideren.UI.Profile.Activity
+{
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.prideren.ui.profile.activity']/class[@name='UserActivityActionText']"
+	[global::Android.Runtime.Register ("com/prideren/ui/profile/activity/UserActivityActionText", DoNotGenerateAcw=true)]
+	public partial class UserActivityActionText : global::Android.Widget.TextView, global::Com.Prideren.UI.Profile.Activity.IUserActivityAction {
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/prideren/ui/profile/activity/UserActivityActionText", ref java_class_handle);
+			}
+		}
+
+		static IntPtr id_ctor_Landroid_content_Context_;
+
+		protected UserActivityActionText (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (UserActivityActionText); }
+		}
+
+#pragma warning disable 0169
+		static Delegate cb_doSetAction_Lcom_prideren_entity_PriderenAction_;
+#pragma warning restore 0169
+		static IntPtr id_doSetAction_Lcom_prideren_entity_PriderenAction_;
+		static Delegate GetDoSetAction_Lcom_prideren_entity_PriderenAction_Handler ()
+		{
+			if (cb_doSetAction_Lcom_prideren_entity_PriderenAction_ == null)
+				cb_doSetAction_Lcom_prideren_entity_PriderenAction_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_DoSetAction_Lcom_prideren_entity_PriderenAction_);
+			return cb_doSetAction_Lcom_prideren_entity_PriderenAction_;
+		}
+
+		static void n_DoSetAction_Lcom_prideren_entity_PriderenAction_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Prideren.UI.Profile.Activity.UserActivityActionText __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Profile.Activity.UserActivityActionText> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Entity.PriderenAction p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.PriderenAction> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.DoSetAction (p0);
+		}
+
+#pragma warning disable 0169
+		static Delegate cb_init;
+#pragma warning restore 0169
+		static Delegate GetInitHandler ()
+		{
+			if (cb_init == null)
+				cb_init = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_Init);
+			return cb_init;
+		}
+
+		static void n_Init (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Prideren.UI.Profile.Activity.UserActivityActionText __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Profile.Activity.UserActivityActionText> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.Init ();
+		}
+		
+		static IntPtr id_init;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.profile.activity']/class[@name='UserActivityActionText']/method[@name='init' and count(parameter)=0]"
+		[Register ("init", "()V", "GetInitHandler")]
+		public virtual unsafe void Init ()
+		{
+			if (id_init == IntPtr.Zero)
+				id_init = JNIEnv.GetMethodID (class_ref, "init", "()V");
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_init);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "init", "()V"));
+			} finally {
+			}
+		}
+
+#pragma warning disable 0169
+		static Delegate cb_setAction_Landroid_content_Context_Lcom_prideren_entity_PriderenAction_;
+#pragma warning restore 0169
+		static IntPtr id_setAction_Landroid_content_Context_Lcom_prideren_entity_PriderenAction_;
+		static Delegate GetSetAction_Landroid_content_Context_Lcom_prideren_entity_PriderenAction_Handler ()
+		{
+			if (cb_setAction_Landroid_content_Context_Lcom_prideren_entity_PriderenAction_ == null)
+				cb_setAction_Landroid_content_Context_Lcom_prideren_entity_PriderenAction_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_SetAction_Landroid_content_Context_Lcom_prideren_entity_PriderenAction_);
+			return cb_setAction_Landroid_content_Context_Lcom_prideren_entity_PriderenAction_;
+		}
+
+		static void n_SetAction_Landroid_content_Context_Lcom_prideren_entity_PriderenAction_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			global::Com.Prideren.UI.Profile.Activity.UserActivityActionText __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Profile.Activity.UserActivityActionText> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Entity.PriderenAction p1 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.PriderenAction> (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.SetAction (p0, p1);
+		}
+
+#pragma warning disable 0169
+		static Delegate cb_setColors_Lcom_prideren_ui_util_Colors_;
+#pragma warning restore 0169
+		static IntPtr id_setColors_Lcom_prideren_ui_util_Colors_;
+		static Delegate GetSetColors_Lcom_prideren_ui_util_Colors_Handler ()
+		{
+			if (cb_setColors_Lcom_prideren_ui_util_Colors_ == null)
+				cb_setColors_Lcom_prideren_ui_util_Colors_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetColors_Lcom_prideren_ui_util_Colors_);
+			return cb_setColors_Lcom_prideren_ui_util_Colors_;
+		}
+
+		static void n_SetColors_Lcom_prideren_ui_util_Colors_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Prideren.UI.Profile.Activity.UserActivityActionText __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Profile.Activity.UserActivityActionText> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.UI.Util.Colors p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Util.Colors> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetColors (p0);
+		}
+
+#pragma warning disable 0169
+		static Delegate cb_setContentFontSize_I;
+#pragma warning restore 0169
+		static IntPtr id_setContentFontSize_I;
+		static Delegate GetSetContentFontSize_IHandler ()
+		{
+			if (cb_setContentFontSize_I == null)
+				cb_setContentFontSize_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetContentFontSize_I);
+			return cb_setContentFontSize_I;
+		}
+
+		static void n_SetContentFontSize_I (IntPtr jnienv, IntPtr native__this, int p0)
+		{
+			global::Com.Prideren.UI.Profile.Activity.UserActivityActionText __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Profile.Activity.UserActivityActionText> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.SetContentFontSize (p0);
+		}
+
+#pragma warning disable 0169
+		static Delegate cb_setDisplayUtils_Lcom_prideren_util_DisplayUtils_;
+#pragma warning restore 0169
+		static IntPtr id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_;
+		static Delegate GetSetDisplayUtils_Lcom_prideren_util_DisplayUtils_Handler ()
+		{
+			if (cb_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ == null)
+				cb_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetDisplayUtils_Lcom_prideren_util_DisplayUtils_);
+			return cb_setDisplayUtils_Lcom_prideren_util_DisplayUtils_;
+		}
+
+		static void n_SetDisplayUtils_Lcom_prideren_util_DisplayUtils_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Prideren.UI.Profile.Activity.UserActivityActionText __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Profile.Activity.UserActivityActionText> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Util.DisplayUtils p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Util.DisplayUtils> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetDisplayUtils (p0);
+		}
+
+#pragma warning disable 0169
+		static Delegate cb_setLogger_Lcom_prideren_log_PriderenLogger_;
+#pragma warning restore 0169
+		static IntPtr id_setLogger_Lcom_prideren_log_PriderenLogger_;
+		static Delegate GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler ()
+		{
+			if (cb_setLogger_Lcom_prideren_log_PriderenLogger_ == null)
+				cb_setLogger_Lcom_prideren_log_PriderenLogger_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetLogger_Lcom_prideren_log_PriderenLogger_);
+			return cb_setLogger_Lcom_prideren_log_PriderenLogger_;
+		}
+
+		static void n_SetLogger_Lcom_prideren_log_PriderenLogger_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Prideren.UI.Profile.Activity.UserActivityActionText __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Profile.Activity.UserActivityActionText> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Log.PriderenLogger p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Log.PriderenLogger> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetLogger (p0);
+		}
+
+#pragma warning disable 0169
+		static Delegate cb_setTitleFontSize_I;
+#pragma warning restore 0169
+		static IntPtr id_setTitleFontSize_I;
+		static Delegate GetSetTitleFontSize_IHandler ()
+		{
+			if (cb_setTitleFontSize_I == null)
+				cb_setTitleFontSize_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetTitleFontSize_I);
+			return cb_setTitleFontSize_I;
+		}
+
+		static void n_SetTitleFontSize_I (IntPtr jnienv, IntPtr native__this, int p0)
+		{
+			global::Com.Prideren.UI.Profile.Activity.UserActivityActionText __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Profile.Activity.UserActivityActionText> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.SetTitleFontSize (p0);
+		}
+	}
+}

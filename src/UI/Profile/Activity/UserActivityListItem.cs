@@ -1,0 +1,401 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Prideren.UI.Profile.Activity
+{
+	[Register ("com/prideren/ui/profile/activity/UserActivityListItem", DoNotGenerateAcw = true)]
+	public partial class UserActivityListItem : global::Android.Widget.TableLayout
+	{
+
+		static IntPtr id_ctor_Landroid_content_Context_;
+		static IntPtr id_ctor_Landroid_content_Context_Z;
+
+		protected UserActivityListItem (IntPtr javaReference, JniHandleOwnership transfer)
+			: base (javaReference, transfer)
+		{
+		}
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/prideren/ui/profile/activity/UserActivityListItem", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (UserActivityListItem); }
+		}
+
+		static Delegate cb_createDate;
+#pragma warning disable 0169
+		static Delegate GetCreateDateHandler ()
+		{
+			if (cb_createDate == null)
+				cb_createDate = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_CreateDate);
+			return cb_createDate;
+		}
+
+		static IntPtr n_CreateDate (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Prideren.UI.Profile.Activity.UserActivityListItem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Profile.Activity.UserActivityListItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.CreateDate ());
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_createDate;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.profile.activity']/class[@name='UserActivityListItem']/method[@name='createDate' and count(parameter)=0]"
+		[Register ("createDate", "()Landroid/view/View;", "GetCreateDateHandler")]
+		protected virtual unsafe global::Android.Views.View CreateDate ()
+		{
+			if (id_createDate == IntPtr.Zero)
+				id_createDate = JNIEnv.GetMethodID (class_ref, "createDate", "()Landroid/view/View;");
+			try {
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod  (Handle, id_createDate), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "createDate", "()Landroid/view/View;")), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		static Delegate cb_createIcon;
+#pragma warning disable 0169
+		static Delegate GetCreateIconHandler ()
+		{
+			if (cb_createIcon == null)
+				cb_createIcon = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_CreateIcon);
+			return cb_createIcon;
+		}
+
+		static IntPtr n_CreateIcon (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Prideren.UI.Profile.Activity.UserActivityListItem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Profile.Activity.UserActivityListItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.CreateIcon ());
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_createIcon;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.profile.activity']/class[@name='UserActivityListItem']/method[@name='createIcon' and count(parameter)=0]"
+		[Register ("createIcon", "()Landroid/view/View;", "GetCreateIconHandler")]
+		protected virtual unsafe global::Android.Views.View CreateIcon ()
+		{
+			if (id_createIcon == IntPtr.Zero)
+				id_createIcon = JNIEnv.GetMethodID (class_ref, "createIcon", "()Landroid/view/View;");
+			try {
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod  (Handle, id_createIcon), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "createIcon", "()Landroid/view/View;")), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		static Delegate cb_createLocation;
+#pragma warning disable 0169
+		static Delegate GetCreateLocationHandler ()
+		{
+			if (cb_createLocation == null)
+				cb_createLocation = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_CreateLocation);
+			return cb_createLocation;
+		}
+
+		static IntPtr n_CreateLocation (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Prideren.UI.Profile.Activity.UserActivityListItem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Profile.Activity.UserActivityListItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.CreateLocation ());
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_createLocation;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.profile.activity']/class[@name='UserActivityListItem']/method[@name='createLocation' and count(parameter)=0]"
+		[Register ("createLocation", "()Landroid/view/View;", "GetCreateLocationHandler")]
+		protected virtual unsafe global::Android.Views.View CreateLocation ()
+		{
+			if (id_createLocation == IntPtr.Zero)
+				id_createLocation = JNIEnv.GetMethodID (class_ref, "createLocation", "()Landroid/view/View;");
+			try {
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod  (Handle, id_createLocation), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "createLocation", "()Landroid/view/View;")), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		static Delegate cb_createTitle;
+#pragma warning disable 0169
+		static Delegate GetCreateTitleHandler ()
+		{
+			if (cb_createTitle == null)
+				cb_createTitle = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_CreateTitle);
+			return cb_createTitle;
+		}
+
+		static IntPtr n_CreateTitle (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Prideren.UI.Profile.Activity.UserActivityListItem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Profile.Activity.UserActivityListItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.CreateTitle ());
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_createTitle;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.profile.activity']/class[@name='UserActivityListItem']/method[@name='createTitle' and count(parameter)=0]"
+		[Register ("createTitle", "()Landroid/view/View;", "GetCreateTitleHandler")]
+		protected virtual unsafe global::Android.Views.View CreateTitle ()
+		{
+			if (id_createTitle == IntPtr.Zero)
+				id_createTitle = JNIEnv.GetMethodID (class_ref, "createTitle", "()Landroid/view/View;");
+			try {
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod  (Handle, id_createTitle), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "createTitle", "()Landroid/view/View;")), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		static Delegate cb_init;
+#pragma warning disable 0169
+		static Delegate GetInitHandler ()
+		{
+			if (cb_init == null)
+				cb_init = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_Init);
+			return cb_init;
+		}
+
+		static void n_Init (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Prideren.UI.Profile.Activity.UserActivityListItem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Profile.Activity.UserActivityListItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.Init ();
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_init;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.profile.activity']/class[@name='UserActivityListItem']/method[@name='init' and count(parameter)=0]"
+		[Register ("init", "()V", "GetInitHandler")]
+		public virtual unsafe void Init ()
+		{
+			if (id_init == IntPtr.Zero)
+				id_init = JNIEnv.GetMethodID (class_ref, "init", "()V");
+			try {
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod  (Handle, id_init);
+				else
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "init", "()V"));
+			} finally {
+			}
+		}
+
+		static Delegate cb_makeColorDrawable_I;
+#pragma warning disable 0169
+		static Delegate GetMakeColorDrawable_IHandler ()
+		{
+			if (cb_makeColorDrawable_I == null)
+				cb_makeColorDrawable_I = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, int, IntPtr>) n_MakeColorDrawable_I);
+			return cb_makeColorDrawable_I;
+		}
+
+		static IntPtr n_MakeColorDrawable_I (IntPtr jnienv, IntPtr native__this, int p0)
+		{
+			global::Com.Prideren.UI.Profile.Activity.UserActivityListItem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Profile.Activity.UserActivityListItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.MakeColorDrawable (p0));
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_makeColorDrawable_I;
+
+		static Delegate cb_makeDefaultBackground;
+#pragma warning disable 0169
+		static Delegate GetMakeDefaultBackgroundHandler ()
+		{
+			if (cb_makeDefaultBackground == null)
+				cb_makeDefaultBackground = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_MakeDefaultBackground);
+			return cb_makeDefaultBackground;
+		}
+
+		static IntPtr n_MakeDefaultBackground (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Prideren.UI.Profile.Activity.UserActivityListItem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Profile.Activity.UserActivityListItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.MakeDefaultBackground ());
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_makeDefaultBackground;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.profile.activity']/class[@name='UserActivityListItem']/method[@name='makeDefaultBackground' and count(parameter)=0]"
+		[Register ("makeDefaultBackground", "()Landroid/graphics/drawable/Drawable;", "GetMakeDefaultBackgroundHandler")]
+		protected virtual unsafe global::Android.Graphics.Drawables.Drawable MakeDefaultBackground ()
+		{
+			if (id_makeDefaultBackground == IntPtr.Zero)
+				id_makeDefaultBackground = JNIEnv.GetMethodID (class_ref, "makeDefaultBackground", "()Landroid/graphics/drawable/Drawable;");
+			try {
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.Drawable> (JNIEnv.CallObjectMethod  (Handle, id_makeDefaultBackground), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.Drawable> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "makeDefaultBackground", "()Landroid/graphics/drawable/Drawable;")), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		static Delegate cb_setAction_Landroid_content_Context_Lcom_prideren_entity_PriderenAction_Ljava_util_Date_;
+#pragma warning disable 0169
+		static Delegate GetSetAction_Landroid_content_Context_Lcom_prideren_entity_PriderenAction_Ljava_util_Date_Handler ()
+		{
+			if (cb_setAction_Landroid_content_Context_Lcom_prideren_entity_PriderenAction_Ljava_util_Date_ == null)
+				cb_setAction_Landroid_content_Context_Lcom_prideren_entity_PriderenAction_Ljava_util_Date_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_SetAction_Landroid_content_Context_Lcom_prideren_entity_PriderenAction_Ljava_util_Date_);
+			return cb_setAction_Landroid_content_Context_Lcom_prideren_entity_PriderenAction_Ljava_util_Date_;
+		}
+
+		static void n_SetAction_Landroid_content_Context_Lcom_prideren_entity_PriderenAction_Ljava_util_Date_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
+		{
+			global::Com.Prideren.UI.Profile.Activity.UserActivityListItem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Profile.Activity.UserActivityListItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Entity.PriderenAction p1 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.PriderenAction> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Java.Util.Date p2 = global::Java.Lang.Object.GetObject<global::Java.Util.Date> (native_p2, JniHandleOwnership.DoNotTransfer);
+			__this.SetAction (p0, p1, p2);
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_setAction_Landroid_content_Context_Lcom_prideren_entity_PriderenAction_Ljava_util_Date_;
+
+		static Delegate cb_setBackground_Landroid_graphics_drawable_Drawable_;
+#pragma warning disable 0169
+		static Delegate GetSetBackground_Landroid_graphics_drawable_Drawable_Handler ()
+		{
+			if (cb_setBackground_Landroid_graphics_drawable_Drawable_ == null)
+				cb_setBackground_Landroid_graphics_drawable_Drawable_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetBackground_Landroid_graphics_drawable_Drawable_);
+			return cb_setBackground_Landroid_graphics_drawable_Drawable_;
+		}
+
+		static void n_SetBackground_Landroid_graphics_drawable_Drawable_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Prideren.UI.Profile.Activity.UserActivityListItem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Profile.Activity.UserActivityListItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.Graphics.Drawables.Drawable p0 = global::Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.Drawable> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetBackground (p0);
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_setBackground_Landroid_graphics_drawable_Drawable_;
+
+		static Delegate cb_setColors_Lcom_prideren_ui_util_Colors_;
+#pragma warning disable 0169
+		static Delegate GetSetColors_Lcom_prideren_ui_util_Colors_Handler ()
+		{
+			if (cb_setColors_Lcom_prideren_ui_util_Colors_ == null)
+				cb_setColors_Lcom_prideren_ui_util_Colors_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetColors_Lcom_prideren_ui_util_Colors_);
+			return cb_setColors_Lcom_prideren_ui_util_Colors_;
+		}
+
+		static void n_SetColors_Lcom_prideren_ui_util_Colors_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Prideren.UI.Profile.Activity.UserActivityListItem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Profile.Activity.UserActivityListItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.UI.Util.Colors p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Util.Colors> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetColors (p0);
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_setColors_Lcom_prideren_ui_util_Colors_;
+
+		static Delegate cb_setContentFontSize_I;
+#pragma warning disable 0169
+		static Delegate GetSetContentFontSize_IHandler ()
+		{
+			if (cb_setContentFontSize_I == null)
+				cb_setContentFontSize_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetContentFontSize_I);
+			return cb_setContentFontSize_I;
+		}
+
+		static void n_SetContentFontSize_I (IntPtr jnienv, IntPtr native__this, int p0)
+		{
+			global::Com.Prideren.UI.Profile.Activity.UserActivityListItem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Profile.Activity.UserActivityListItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.SetContentFontSize (p0);
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_setContentFontSize_I;
+
+		static Delegate cb_setDateUtils_Lcom_prideren_ui_util_DateUtils_;
+#pragma warning disable 0169
+		static Delegate GetSetDateUtils_Lcom_prideren_ui_util_DateUtils_Handler ()
+		{
+			if (cb_setDateUtils_Lcom_prideren_ui_util_DateUtils_ == null)
+				cb_setDateUtils_Lcom_prideren_ui_util_DateUtils_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetDateUtils_Lcom_prideren_ui_util_DateUtils_);
+			return cb_setDateUtils_Lcom_prideren_ui_util_DateUtils_;
+		}
+
+		static void n_SetDateUtils_Lcom_prideren_ui_util_DateUtils_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Prideren.UI.Profile.Activity.UserActivityListItem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Profile.Activity.UserActivityListItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.UI.Util.DateUtils p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Util.DateUtils> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetDateUtils (p0);
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_setDateUtils_Lcom_prideren_ui_util_DateUtils_;
+
+		static Delegate cb_setDisplayUtils_Lcom_prideren_util_DisplayUtils_;
+#pragma warning disable 0169
+		static Delegate GetSetDisplayUtils_Lcom_prideren_util_DisplayUtils_Handler ()
+		{
+			if (cb_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ == null)
+				cb_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetDisplayUtils_Lcom_prideren_util_DisplayUtils_);
+			return cb_setDisplayUtils_Lcom_prideren_util_DisplayUtils_;
+		}
+
+		static void n_SetDisplayUtils_Lcom_prideren_util_DisplayUtils_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Prideren.UI.Profile.Activity.UserActivityListItem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Profile.Activity.UserActivityListItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Util.DisplayUtils p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Util.DisplayUtils> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetDisplayUtils (p0);
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_;
+
+		static Delegate cb_setDrawables_Lcom_prideren_util_Drawables_;
+#pragma warning disable 0169
+		static Delegate GetSetDrawables_Lcom_prideren_util_Drawables_Handler ()
+		{
+			if (cb_setDrawables_Lcom_prideren_util_Drawables_ == null)
+				cb_setDrawables_Lcom_prideren_util_Drawables_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_SetDrawables_Lcom_prideren_util_Drawables_);
+			return cb_setDrawables_Lcom_prideren_util_Drawables_;
+		}
+
+		static void n_SetDrawables_Lcom_prideren_util_Drawables_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Prideren.UI.Profile.Activity.UserActivityListItem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Profile.Activity.UserActivityListItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Util.Drawables p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Util.Drawables> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetDrawables (p0);
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_setDrawables_Lcom_prideren_util_Drawables_;
+
+		static Delegate cb_setTitleFontSize_I;
+#pragma warning disable 0169
+		static Delegate GetSetTitleFontSize_IHandler ()
+		{
+			if (cb_setTitleFontSize_I == null)
+				cb_setTitleFontSize_I = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, int>) n_SetTitleFontSize_I);
+			return cb_setTitleFontSize_I;
+		}
+
+		static void n_SetTitleFontSize_I (IntPtr jnienv, IntPtr native__this, int p0)
+		{
+			global::Com.Prideren.UI.Profile.Activity.UserActivityListItem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Profile.Activity.UserActivityListItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.SetTitleFontSize (p0);
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_setTitleFontSize_I;
+	}
+}

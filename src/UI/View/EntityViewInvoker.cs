@@ -1,0 +1,46 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Prideren.UI.View {
+	/// <java-name>com/prideren/ui/view/EntityView</java-name>
+	[global::Android.Runtime.Register ("com/prideren/ui/view/EntityView", DoNotGenerateAcw=true)]
+	internal partial class EntityViewInvoker : EntityView {
+		static IntPtr id_getBundleKeys;
+
+		static IntPtr id_getView_Landroid_os_Bundle_arrayLjava_lang_Object_;
+
+		static IntPtr id_getLoadingView;
+
+		public EntityViewInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer)
+		{
+		}
+		protected override Type ThresholdType {
+			get { return typeof (EntityViewInvoker); }
+		}
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='EntityView']/method[@name='getBundleKeys' and count(parameter)=0]"
+		[global::Android.Runtime.Register ("getBundleKeys", "()[Ljava/lang/String;", "GetGetBundleKeysHandler")]
+		protected override unsafe string [] GetBundleKeys ()
+		{
+			if (id_getBundleKeys == IntPtr.Zero)
+				id_getBundleKeys = JNIEnv.GetMethodID (class_ref, "getBundleKeys", "()[Ljava/lang/String;");
+			try {
+				return (string[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod  (Handle, id_getBundleKeys), JniHandleOwnership.TransferLocalRef, typeof (string));
+			} finally {
+			}
+		}
+
+		public override unsafe global::Android.Views.View LoadingView {
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='EntityView']/method[@name='getLoadingView' and count(parameter)=0]"
+			[global::Android.Runtime.Register ("getLoadingView", "()Landroid/view/View;", "GetGetLoadingViewHandler")]
+			get {
+				if (id_getLoadingView == IntPtr.Zero)
+					id_getLoadingView = JNIEnv.GetMethodID (class_ref, "getLoadingView", "()Landroid/view/View;");
+				try {
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod  (Handle, id_getLoadingView), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+
+	}
+}

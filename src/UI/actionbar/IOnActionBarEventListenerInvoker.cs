@@ -1,0 +1,207 @@
+using System;
+using Android.Runtime;
+
+namespace com.prideren.ui.actionbar {
+	[global::Android.Runtime.Register ("com/prideren/ui/actionbar/OnActionBarEventListener", DoNotGenerateAcw=true)]
+	internal partial class IOnActionBarEventListenerInvoker : global::Java.Lang.Object, IOnActionBarEventListener {
+		IntPtr class_ref;
+
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/prideren/ui/actionbar/OnActionBarEventListener");
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (IOnActionBarEventListenerInvoker); }
+		}
+
+		public IOnActionBarEventListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		public static global::com.prideren.ui.actionbar.IOnActionBarEventListener GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<global::com.prideren.ui.actionbar.IOnActionBarEventListener> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new global::System.InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.prideren.ui.actionbar.OnActionBarEventListener"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (class_ref);
+			class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		static Delegate cb_onClick_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_ui_actionbar_OnActionBarEventListener_ActionBarEvent_;
+		IntPtr id_onClick_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_ui_actionbar_OnActionBarEventListener_ActionBarEvent_;
+#pragma warning disable 0169
+		static Delegate GetOnClick_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_ui_actionbar_OnActionBarEventListener_ActionBarEvent_Handler ()
+		{
+			if (cb_onClick_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_ui_actionbar_OnActionBarEventListener_ActionBarEvent_ == null)
+				cb_onClick_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_ui_actionbar_OnActionBarEventListener_ActionBarEvent_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr, bool>) n_OnClick_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_ui_actionbar_OnActionBarEventListener_ActionBarEvent_);
+			return cb_onClick_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_ui_actionbar_OnActionBarEventListener_ActionBarEvent_;
+		}
+
+		static bool n_OnClick_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_ui_actionbar_OnActionBarEventListener_ActionBarEvent_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			global::com.prideren.ui.actionbar.IOnActionBarEventListener __this = global::Java.Lang.Object.GetObject<global::com.prideren.ui.actionbar.IOnActionBarEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::com.prideren.ui.actionbar.ActionBarView p0 = global::Java.Lang.Object.GetObject<global::com.prideren.ui.actionbar.ActionBarView> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::com.prideren.ui.actionbar.OnActionBarEventListenerActionBarEvent p1 = global::Java.Lang.Object.GetObject<global::com.prideren.ui.actionbar.OnActionBarEventListenerActionBarEvent> (native_p1, JniHandleOwnership.DoNotTransfer);
+			bool __ret = __this.OnClick (p0, p1);
+			return __ret;
+		}
+
+		static Delegate cb_onGetEntity_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Entity_;
+		IntPtr id_onGetEntity_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Entity_;
+#pragma warning disable 0169
+		static Delegate GetOnGetEntity_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Entity_Handler ()
+		{
+			if (cb_onGetEntity_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Entity_ == null)
+				cb_onGetEntity_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Entity_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_OnGetEntity_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Entity_);
+			return cb_onGetEntity_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Entity_;
+		}
+
+		static void n_OnGetEntity_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Entity_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			global::com.prideren.ui.actionbar.IOnActionBarEventListener __this = global::Java.Lang.Object.GetObject<global::com.prideren.ui.actionbar.IOnActionBarEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::com.prideren.ui.actionbar.ActionBarView p0 = global::Java.Lang.Object.GetObject<global::com.prideren.ui.actionbar.ActionBarView> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Entity.Entity p1 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.Entity> (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.OnGetEntity (p0, p1);
+		}
+
+		static Delegate cb_onGetLike_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Like_;
+		IntPtr id_onGetLike_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Like_;
+#pragma warning disable 0169
+		static Delegate GetOnGetLike_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Like_Handler ()
+		{
+			if (cb_onGetLike_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Like_ == null)
+				cb_onGetLike_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Like_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_OnGetLike_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Like_);
+			return cb_onGetLike_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Like_;
+		}
+
+		static void n_OnGetLike_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Like_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			global::com.prideren.ui.actionbar.IOnActionBarEventListener __this = global::Java.Lang.Object.GetObject<global::com.prideren.ui.actionbar.IOnActionBarEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::com.prideren.ui.actionbar.ActionBarView p0 = global::Java.Lang.Object.GetObject<global::com.prideren.ui.actionbar.ActionBarView> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Entity.Like p1 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.Like> (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.OnGetLike (p0, p1);
+		}
+
+		static Delegate cb_onLoad_Lcom_prideren_ui_actionbar_ActionBarView_;
+		IntPtr id_onLoad_Lcom_prideren_ui_actionbar_ActionBarView_;
+#pragma warning disable 0169
+		static Delegate GetOnLoad_Lcom_prideren_ui_actionbar_ActionBarView_Handler ()
+		{
+			if (cb_onLoad_Lcom_prideren_ui_actionbar_ActionBarView_ == null)
+				cb_onLoad_Lcom_prideren_ui_actionbar_ActionBarView_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnLoad_Lcom_prideren_ui_actionbar_ActionBarView_);
+			return cb_onLoad_Lcom_prideren_ui_actionbar_ActionBarView_;
+		}
+
+		static void n_OnLoad_Lcom_prideren_ui_actionbar_ActionBarView_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::com.prideren.ui.actionbar.IOnActionBarEventListener __this = global::Java.Lang.Object.GetObject<global::com.prideren.ui.actionbar.IOnActionBarEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::com.prideren.ui.actionbar.ActionBarView p0 = global::Java.Lang.Object.GetObject<global::com.prideren.ui.actionbar.ActionBarView> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnLoad (p0);
+		}
+
+		static Delegate cb_onLoadFail_Ljava_lang_Exception_;
+		IntPtr id_onLoadFail_Ljava_lang_Exception_;
+#pragma warning disable 0169
+		static Delegate GetOnLoadFail_Ljava_lang_Exception_Handler ()
+		{
+			if (cb_onLoadFail_Ljava_lang_Exception_ == null)
+				cb_onLoadFail_Ljava_lang_Exception_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnLoadFail_Ljava_lang_Exception_);
+			return cb_onLoadFail_Ljava_lang_Exception_;
+		}
+
+		static void n_OnLoadFail_Ljava_lang_Exception_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::com.prideren.ui.actionbar.IOnActionBarEventListener __this = global::Java.Lang.Object.GetObject<global::com.prideren.ui.actionbar.IOnActionBarEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Exception p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Exception> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnLoadFail (p0);
+		}
+
+		static Delegate cb_onPostLike_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Like_;
+		IntPtr id_onPostLike_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Like_;
+#pragma warning disable 0169
+		static Delegate GetOnPostLike_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Like_Handler ()
+		{
+			if (cb_onPostLike_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Like_ == null)
+				cb_onPostLike_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Like_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_OnPostLike_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Like_);
+			return cb_onPostLike_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Like_;
+		}
+
+		static void n_OnPostLike_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Like_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			global::com.prideren.ui.actionbar.IOnActionBarEventListener __this = global::Java.Lang.Object.GetObject<global::com.prideren.ui.actionbar.IOnActionBarEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::com.prideren.ui.actionbar.ActionBarView p0 = global::Java.Lang.Object.GetObject<global::com.prideren.ui.actionbar.ActionBarView> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Entity.Like p1 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.Like> (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.OnPostLike (p0, p1);
+		}
+
+		static Delegate cb_onPostShare_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Share_;
+		IntPtr id_onPostShare_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Share_;
+#pragma warning disable 0169
+		static Delegate GetOnPostShare_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Share_Handler ()
+		{
+			if (cb_onPostShare_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Share_ == null)
+				cb_onPostShare_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Share_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_OnPostShare_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Share_);
+			return cb_onPostShare_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Share_;
+		}
+
+		static void n_OnPostShare_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Share_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			global::com.prideren.ui.actionbar.IOnActionBarEventListener __this = global::Java.Lang.Object.GetObject<global::com.prideren.ui.actionbar.IOnActionBarEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::com.prideren.ui.actionbar.ActionBarView p0 = global::Java.Lang.Object.GetObject<global::com.prideren.ui.actionbar.ActionBarView> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Entity.Share p1 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.Share> (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.OnPostShare (p0, p1);
+		}
+
+		static Delegate cb_onPostUnlike_Lcom_prideren_ui_actionbar_ActionBarView_;
+		IntPtr id_onPostUnlike_Lcom_prideren_ui_actionbar_ActionBarView_;
+#pragma warning disable 0169
+		static Delegate GetOnPostUnlike_Lcom_prideren_ui_actionbar_ActionBarView_Handler ()
+		{
+			if (cb_onPostUnlike_Lcom_prideren_ui_actionbar_ActionBarView_ == null)
+				cb_onPostUnlike_Lcom_prideren_ui_actionbar_ActionBarView_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnPostUnlike_Lcom_prideren_ui_actionbar_ActionBarView_);
+			return cb_onPostUnlike_Lcom_prideren_ui_actionbar_ActionBarView_;
+		}
+
+		static void n_OnPostUnlike_Lcom_prideren_ui_actionbar_ActionBarView_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::com.prideren.ui.actionbar.IOnActionBarEventListener __this = global::Java.Lang.Object.GetObject<global::com.prideren.ui.actionbar.IOnActionBarEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::com.prideren.ui.actionbar.ActionBarView p0 = global::Java.Lang.Object.GetObject<global::com.prideren.ui.actionbar.ActionBarView> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnPostUnlike (p0);
+		}
+
+		static Delegate cb_onUpdate_Lcom_prideren_ui_actionbar_ActionBarView_;
+		IntPtr id_onUpdate_Lcom_prideren_ui_actionbar_ActionBarView_;
+#pragma warning disable 0169
+		static Delegate GetOnUpdate_Lcom_prideren_ui_actionbar_ActionBarView_Handler ()
+		{
+			if (cb_onUpdate_Lcom_prideren_ui_actionbar_ActionBarView_ == null)
+				cb_onUpdate_Lcom_prideren_ui_actionbar_ActionBarView_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnUpdate_Lcom_prideren_ui_actionbar_ActionBarView_);
+			return cb_onUpdate_Lcom_prideren_ui_actionbar_ActionBarView_;
+		}
+
+		static void n_OnUpdate_Lcom_prideren_ui_actionbar_ActionBarView_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::com.prideren.ui.actionbar.IOnActionBarEventListener __this = global::Java.Lang.Object.GetObject<global::com.prideren.ui.actionbar.IOnActionBarEventListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::com.prideren.ui.actionbar.ActionBarView p0 = global::Java.Lang.Object.GetObject<global::com.prideren.ui.actionbar.ActionBarView> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnUpdate (p0);
+		}
+#pragma warning restore 0169
+	}
+}

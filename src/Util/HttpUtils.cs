@@ -1,0 +1,211 @@
+using System;
+using Android.Runtime;
+using Android.Content;
+using Com.Prideren.Log;
+using Com.Prideren.Error;
+using Org.Apache.Http;
+
+namespace Com.Prideren.Util
+{
+	[Register("com/prideren/util/HttpUtils", DoNotGenerateAcw=true)]
+	public partial class HttpUtils : Java.Lang.Object
+	{
+		internal static IntPtr java_class_handle;
+		static IntPtr id_ctor;
+		static Delegate cb_getMessageFor_I;
+		static IntPtr id_getMessageFor_I;
+		static Delegate cb_init_Landroid_content_Context_;
+		static IntPtr id_init_Landroid_content_Context_;
+		static Delegate cb_isAuthError_Lcom_prideren_error_PriderenException_;
+		static IntPtr id_isAuthError_Lcom_prideren_error_PriderenException_;
+		static Delegate cb_isAuthError_I;
+		static IntPtr id_isAuthError_I;
+		static Delegate cb_isAuthError_Lorg_apache_http_HttpResponse_;
+		static IntPtr id_isAuthError_Lorg_apache_http_HttpResponse_;
+		static Delegate cb_isHttpError_I;
+		static IntPtr id_isHttpError_I;
+		static Delegate cb_isHttpError_Lorg_apache_http_HttpResponse_;
+		static IntPtr id_isHttpError_Lorg_apache_http_HttpResponse_;
+		static Delegate cb_setLogger_Lcom_prideren_log_PriderenLogger_;
+		static IntPtr id_setLogger_Lcom_prideren_log_PriderenLogger_;
+		static Delegate cb_setResourceLocator_Lcom_prideren_util_ResourceLocator_;
+		static IntPtr id_setResourceLocator_Lcom_prideren_util_ResourceLocator_;
+		static Delegate cb_toURI_Ljava_lang_String_;
+		static IntPtr id_toURI_Ljava_lang_String_;
+
+		protected HttpUtils (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+
+		[Register (".ctor", "()V", "")]
+		public HttpUtils () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			if (GetType () != typeof (HttpUtils)) {
+				SetHandle (JNIEnv.StartCreateInstance (GetType (), "()V", new JValue [0]), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, "()V", new JValue [0]);
+				return;
+			}
+
+			if (id_ctor == IntPtr.Zero)
+				id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+			SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor, new JValue [0]), JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor, new JValue [0]);
+		}
+
+		internal static IntPtr class_ref {
+			get { return JNIEnv.FindClass ("com/prideren/util/HttpUtils", ref java_class_handle); }
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override Type ThresholdType {
+			get { return typeof (HttpUtils); }
+		}
+
+		static Delegate GetGetMessageFor_IHandler ()
+		{
+			if (cb_getMessageFor_I == null)
+				cb_getMessageFor_I = JNINativeWrapper.CreateDelegate (new Func<IntPtr, IntPtr, int, IntPtr> (n_GetMessageFor_I));
+			return cb_getMessageFor_I;
+		}
+
+		static IntPtr n_GetMessageFor_I (IntPtr jnienv, IntPtr native__this, int p0)
+		{
+			HttpUtils __this = Java.Lang.Object.GetObject<HttpUtils> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.NewString (__this.GetMessageFor (p0));
+		}
+
+		static Delegate GetInit_Landroid_content_Context_Handler ()
+		{
+			if (cb_init_Landroid_content_Context_ == null)
+				cb_init_Landroid_content_Context_ = JNINativeWrapper.CreateDelegate (new Action<IntPtr, IntPtr, IntPtr> (n_Init_Landroid_content_Context_));
+			return cb_init_Landroid_content_Context_;
+		}
+
+		static void n_Init_Landroid_content_Context_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			HttpUtils __this = Java.Lang.Object.GetObject<HttpUtils> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			Context p0 = Java.Lang.Object.GetObject<Context> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.Init (p0);
+		}
+
+		static Delegate GetIsAuthError_Lcom_prideren_error_PriderenException_Handler ()
+		{
+			if (cb_isAuthError_Lcom_prideren_error_PriderenException_ == null)
+				cb_isAuthError_Lcom_prideren_error_PriderenException_ = JNINativeWrapper.CreateDelegate (new Func<IntPtr, IntPtr, IntPtr, bool> (n_IsAuthError_Lcom_prideren_error_PriderenException_));
+			return cb_isAuthError_Lcom_prideren_error_PriderenException_;
+		}
+
+		static bool n_IsAuthError_Lcom_prideren_error_PriderenException_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			HttpUtils __this = Java.Lang.Object.GetObject<HttpUtils> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			PriderenException p0 = Java.Lang.Object.GetObject<PriderenException> (native_p0, JniHandleOwnership.DoNotTransfer);
+			bool __ret = __this.IsAuthError (p0);
+			return __ret;
+		}
+
+		static Delegate GetIsAuthError_IHandler ()
+		{
+			if (cb_isAuthError_I == null)
+				cb_isAuthError_I = JNINativeWrapper.CreateDelegate (new Func<IntPtr, IntPtr, int, bool> (n_IsAuthError_I));
+			return cb_isAuthError_I;
+		}
+
+		static bool n_IsAuthError_I (IntPtr jnienv, IntPtr native__this, int p0)
+		{
+			HttpUtils __this = Java.Lang.Object.GetObject<HttpUtils> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.IsAuthError (p0);
+		}
+
+		static Delegate GetIsAuthError_Lorg_apache_http_HttpResponse_Handler ()
+		{
+			if (cb_isAuthError_Lorg_apache_http_HttpResponse_ == null)
+				cb_isAuthError_Lorg_apache_http_HttpResponse_ = JNINativeWrapper.CreateDelegate (new Func<IntPtr, IntPtr, IntPtr, bool> (n_IsAuthError_Lorg_apache_http_HttpResponse_));
+			return cb_isAuthError_Lorg_apache_http_HttpResponse_;
+		}
+
+		static bool n_IsAuthError_Lorg_apache_http_HttpResponse_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			HttpUtils __this = Java.Lang.Object.GetObject<HttpUtils> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			IHttpResponse p0 = Java.Lang.Object.GetObject<IHttpResponse> (native_p0, JniHandleOwnership.DoNotTransfer);
+			bool __ret = __this.IsAuthError (p0);
+			return __ret;
+		}
+
+		static Delegate GetIsHttpError_IHandler ()
+		{
+			if (cb_isHttpError_I == null)
+				cb_isHttpError_I = JNINativeWrapper.CreateDelegate (new Func<IntPtr, IntPtr, int, bool> (n_IsHttpError_I));
+			return cb_isHttpError_I;
+		}
+
+		static bool n_IsHttpError_I (IntPtr jnienv, IntPtr native__this, int p0)
+		{
+			HttpUtils __this = Java.Lang.Object.GetObject<HttpUtils> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return __this.IsHttpError (p0);
+		}
+
+		static Delegate GetIsHttpError_Lorg_apache_http_HttpResponse_Handler ()
+		{
+			if (cb_isHttpError_Lorg_apache_http_HttpResponse_ == null)
+				cb_isHttpError_Lorg_apache_http_HttpResponse_ = JNINativeWrapper.CreateDelegate (new Func<IntPtr, IntPtr, IntPtr, bool> (n_IsHttpError_Lorg_apache_http_HttpResponse_));
+			return cb_isHttpError_Lorg_apache_http_HttpResponse_;
+		}
+
+		static bool n_IsHttpError_Lorg_apache_http_HttpResponse_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			HttpUtils __this = Java.Lang.Object.GetObject<HttpUtils> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			IHttpResponse p0 = Java.Lang.Object.GetObject<IHttpResponse> (native_p0, JniHandleOwnership.DoNotTransfer);
+			bool __ret = __this.IsHttpError (p0);
+			return __ret;
+		}
+
+		static Delegate GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler ()
+		{
+			if (cb_setLogger_Lcom_prideren_log_PriderenLogger_ == null)
+				cb_setLogger_Lcom_prideren_log_PriderenLogger_ = JNINativeWrapper.CreateDelegate (new Action<IntPtr, IntPtr, IntPtr> (n_SetLogger_Lcom_prideren_log_PriderenLogger_));
+			return cb_setLogger_Lcom_prideren_log_PriderenLogger_;
+		}
+
+		static void n_SetLogger_Lcom_prideren_log_PriderenLogger_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			HttpUtils __this = Java.Lang.Object.GetObject<HttpUtils> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			PriderenLogger p0 = Java.Lang.Object.GetObject<PriderenLogger> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetLogger (p0);
+		}
+
+		static Delegate GetSetResourceLocator_Lcom_prideren_util_ResourceLocator_Handler ()
+		{
+			if (cb_setResourceLocator_Lcom_prideren_util_ResourceLocator_ == null)
+				cb_setResourceLocator_Lcom_prideren_util_ResourceLocator_ = JNINativeWrapper.CreateDelegate (new Action<IntPtr, IntPtr, IntPtr> (n_SetResourceLocator_Lcom_prideren_util_ResourceLocator_));
+			return cb_setResourceLocator_Lcom_prideren_util_ResourceLocator_;
+		}
+
+		static void n_SetResourceLocator_Lcom_prideren_util_ResourceLocator_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			HttpUtils __this = Java.Lang.Object.GetObject<HttpUtils> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			ResourceLocator p0 = Java.Lang.Object.GetObject<ResourceLocator> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.SetResourceLocator (p0);
+		}
+
+		static Delegate GetToURI_Ljava_lang_String_Handler ()
+		{
+			if (cb_toURI_Ljava_lang_String_ == null)
+				cb_toURI_Ljava_lang_String_ = JNINativeWrapper.CreateDelegate (new Func<IntPtr, IntPtr, IntPtr, IntPtr> (n_ToURI_Ljava_lang_String_));
+			return cb_toURI_Ljava_lang_String_;
+		}
+
+		static IntPtr n_ToURI_Ljava_lang_String_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			HttpUtils __this = Java.Lang.Object.GetObject<HttpUtils> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
+			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ToURI (p0));
+			return __ret;
+		}
+	}
+}
