@@ -198,6 +198,21 @@ public abstract partial class PriderenActionFactory : global::Com.Prideren.Entit
 			} finally {
 			}
 		}
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.entity']/class[@name='PriderenActionFactory']/method[@name='setLogger' and count(parameter)=1 and parameter[1][@type='com.prideren.log.PriderenLogger']]"
+		[Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
+		set {
+			if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
+				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
+			} finally {
+			}
+		}
 	}
 
 	// Cached connector delegate for Java fromJSON(JSONObject, PriderenAction).
@@ -221,6 +236,23 @@ public abstract partial class PriderenActionFactory : global::Com.Prideren.Entit
 	}
 #pragma warning restore 0169
 	static IntPtr id_fromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_PriderenAction_;
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.entity']/class[@name='PriderenActionFactory']/method[@name='fromJSON' and count(parameter)=2 and parameter[1][@type='org.json.JSONObject'] and parameter[2][@type='com.prideren.entity.PriderenAction']]"
+	[Register ("fromJSON", "(Lorg/json/JSONObject;Lcom/prideren/entity/PriderenAction;)V", "GetFromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_PriderenAction_Handler")]
+	protected override unsafe void FromJSON (global::Org.Json.JSONObject p0, global::Java.Lang.Object p1)
+	{
+		if (id_fromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_PriderenAction_ == IntPtr.Zero)
+			id_fromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_PriderenAction_ = JNIEnv.GetMethodID (class_ref, "fromJSON", "(Lorg/json/JSONObject;Lcom/prideren/entity/PriderenAction;)V");
+		try {
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			if (((object) this).GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_fromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_PriderenAction_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "fromJSON", "(Lorg/json/JSONObject;Lcom/prideren/entity/PriderenAction;)V"), __args);
+		} finally {
+		}
+	}
 
 	static Delegate cb_newJSONArray;
 #pragma warning disable 0169
@@ -283,6 +315,22 @@ public abstract partial class PriderenActionFactory : global::Com.Prideren.Entit
 	}
 #pragma warning restore 0169
 	static IntPtr id_setApplicationFactory_Lcom_prideren_entity_ApplicationFactory_;
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.entity']/class[@name='PriderenActionFactory']/method[@name='setApplicationFactory' and count(parameter)=1 and parameter[1][@type='com.prideren.entity.ApplicationFactory']]"
+	[Register ("setApplicationFactory", "(Lcom/prideren/entity/ApplicationFactory;)V", "GetSetApplicationFactory_Lcom_prideren_entity_ApplicationFactory_Handler")]
+	public virtual unsafe void SetApplicationFactory (global::Com.Prideren.Entity.ApplicationFactory p0)
+	{
+		if (id_setApplicationFactory_Lcom_prideren_entity_ApplicationFactory_ == IntPtr.Zero)
+			id_setApplicationFactory_Lcom_prideren_entity_ApplicationFactory_ = JNIEnv.GetMethodID (class_ref, "setApplicationFactory", "(Lcom/prideren/entity/ApplicationFactory;)V");
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (((object) this).GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setApplicationFactory_Lcom_prideren_entity_ApplicationFactory_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setApplicationFactory", "(Lcom/prideren/entity/ApplicationFactory;)V"), __args);
+		} finally {
+		}
+	}
 
 	static Delegate cb_setEntityFactory_Lcom_prideren_entity_EntityFactory_;
 #pragma warning disable 0169
@@ -303,6 +351,22 @@ public abstract partial class PriderenActionFactory : global::Com.Prideren.Entit
 	}
 #pragma warning restore 0169
 	static IntPtr id_setEntityFactory_Lcom_prideren_entity_EntityFactory_;
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.entity']/class[@name='PriderenActionFactory']/method[@name='setEntityFactory' and count(parameter)=1 and parameter[1][@type='com.prideren.entity.EntityFactory']]"
+	[Register ("setEntityFactory", "(Lcom/prideren/entity/EntityFactory;)V", "GetSetEntityFactory_Lcom_prideren_entity_EntityFactory_Handler")]
+	public virtual unsafe void SetEntityFactory (global::Com.Prideren.Entity.EntityFactory p0)
+	{
+		if (id_setEntityFactory_Lcom_prideren_entity_EntityFactory_ == IntPtr.Zero)
+			id_setEntityFactory_Lcom_prideren_entity_EntityFactory_ = JNIEnv.GetMethodID (class_ref, "setEntityFactory", "(Lcom/prideren/entity/EntityFactory;)V");
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (((object) this).GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setEntityFactory_Lcom_prideren_entity_EntityFactory_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEntityFactory", "(Lcom/prideren/entity/EntityFactory;)V"), __args);
+		} finally {
+		}
+	}
 
 	static Delegate cb_setPropagationFactory_Lcom_prideren_entity_PropagationFactory_;
 #pragma warning disable 0169
@@ -324,6 +388,22 @@ public abstract partial class PriderenActionFactory : global::Com.Prideren.Entit
 	}
 #pragma warning restore 0169
 	static IntPtr id_setPropagationFactory_Lcom_prideren_entity_PropagationFactory_;
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.entity']/class[@name='PriderenActionFactory']/method[@name='setPropagationFactory' and count(parameter)=1 and parameter[1][@type='com.prideren.entity.PropagationFactory']]"
+	[Register ("setPropagationFactory", "(Lcom/prideren/entity/PropagationFactory;)V", "GetSetPropagationFactory_Lcom_prideren_entity_PropagationFactory_Handler")]
+	public virtual unsafe void SetPropagationFactory (global::Com.Prideren.Entity.PropagationFactory p0)
+	{
+		if (id_setPropagationFactory_Lcom_prideren_entity_PropagationFactory_ == IntPtr.Zero)
+			id_setPropagationFactory_Lcom_prideren_entity_PropagationFactory_ = JNIEnv.GetMethodID (class_ref, "setPropagationFactory", "(Lcom/prideren/entity/PropagationFactory;)V");
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (((object) this).GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setPropagationFactory_Lcom_prideren_entity_PropagationFactory_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPropagationFactory", "(Lcom/prideren/entity/PropagationFactory;)V"), __args);
+		} finally {
+		}
+	}
 
 	static Delegate cb_setPropagationInfoResponseFactory_Lcom_prideren_entity_PropagationInfoResponseFactory_;
 #pragma warning disable 0169
@@ -344,6 +424,22 @@ public abstract partial class PriderenActionFactory : global::Com.Prideren.Entit
 	}
 #pragma warning restore 0169
 	static IntPtr id_setPropagationInfoResponseFactory_Lcom_prideren_entity_PropagationInfoResponseFactory_;
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.entity']/class[@name='PriderenActionFactory']/method[@name='setPropagationInfoResponseFactory' and count(parameter)=1 and parameter[1][@type='com.prideren.entity.PropagationInfoResponseFactory']]"
+	[Register ("setPropagationInfoResponseFactory", "(Lcom/prideren/entity/PropagationInfoResponseFactory;)V", "GetSetPropagationInfoResponseFactory_Lcom_prideren_entity_PropagationInfoResponseFactory_Handler")]
+	public virtual unsafe void SetPropagationInfoResponseFactory (global::Com.Prideren.Entity.PropagationInfoResponseFactory p0)
+	{
+		if (id_setPropagationInfoResponseFactory_Lcom_prideren_entity_PropagationInfoResponseFactory_ == IntPtr.Zero)
+			id_setPropagationInfoResponseFactory_Lcom_prideren_entity_PropagationInfoResponseFactory_ = JNIEnv.GetMethodID (class_ref, "setPropagationInfoResponseFactory", "(Lcom/prideren/entity/PropagationInfoResponseFactory;)V");
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (((object) this).GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setPropagationInfoResponseFactory_Lcom_prideren_entity_PropagationInfoResponseFactory_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPropagationInfoResponseFactory", "(Lcom/prideren/entity/PropagationInfoResponseFactory;)V"), __args);
+		} finally {
+		}
+	}
 
 	static Delegate cb_setUserFactory_Lcom_prideren_entity_UserFactory_;
 #pragma warning disable 0169
@@ -364,6 +460,22 @@ public abstract partial class PriderenActionFactory : global::Com.Prideren.Entit
 	}
 #pragma warning restore 0169
 	static IntPtr id_setUserFactory_Lcom_prideren_entity_UserFactory_;
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.entity']/class[@name='PriderenActionFactory']/method[@name='setUserFactory' and count(parameter)=1 and parameter[1][@type='com.prideren.entity.UserFactory']]"
+	[Register ("setUserFactory", "(Lcom/prideren/entity/UserFactory;)V", "GetSetUserFactory_Lcom_prideren_entity_UserFactory_Handler")]
+	public virtual unsafe void SetUserFactory (global::Com.Prideren.Entity.UserFactory p0)
+	{
+		if (id_setUserFactory_Lcom_prideren_entity_UserFactory_ == IntPtr.Zero)
+			id_setUserFactory_Lcom_prideren_entity_UserFactory_ = JNIEnv.GetMethodID (class_ref, "setUserFactory", "(Lcom/prideren/entity/UserFactory;)V");
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (((object) this).GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setUserFactory_Lcom_prideren_entity_UserFactory_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUserFactory", "(Lcom/prideren/entity/UserFactory;)V"), __args);
+		} finally {
+		}
+	}
 
 	static Delegate cb_toJSON_Lcom_prideren_entity_PriderenAction_Lorg_json_JSONObject_;
 #pragma warning disable 0169
@@ -386,6 +498,23 @@ public abstract partial class PriderenActionFactory : global::Com.Prideren.Entit
 	}
 #pragma warning restore 0169
 	static IntPtr id_toJSON_Lcom_prideren_entity_PriderenAction_Lorg_json_JSONObject_;
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.entity']/class[@name='PriderenActionFactory']/method[@name='toJSON' and count(parameter)=2 and parameter[1][@type='com.prideren.entity.PriderenAction'] and parameter[2][@type='org.json.JSONObject']]"
+	[Register ("toJSON", "(Lcom/prideren/entity/PriderenAction;Lorg/json/JSONObject;)V", "GetToJSON_Lcom_prideren_entity_PriderenAction_Lorg_json_JSONObject_Handler")]
+	protected override unsafe void ToJSON (global::Java.Lang.Object p0, global::Org.Json.JSONObject p1)
+	{
+		if (id_toJSON_Lcom_prideren_entity_PriderenAction_Lorg_json_JSONObject_ == IntPtr.Zero)
+			id_toJSON_Lcom_prideren_entity_PriderenAction_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "toJSON", "(Lcom/prideren/entity/PriderenAction;Lorg/json/JSONObject;)V");
+		try {
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			if (((object) this).GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_toJSON_Lcom_prideren_entity_PriderenAction_Lorg_json_JSONObject_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "toJSON", "(Lcom/prideren/entity/PriderenAction;Lorg/json/JSONObject;)V"), __args);
+		} finally {
+		}
+	}
 }
 
 /// <summary>
@@ -414,6 +543,18 @@ internal class PriderenActionFactoryInvoker : global::Com.Prideren.Entity.Prider
 	/// </summary>
 	protected override global::System.Type ThresholdType {
 		get { return typeof (PriderenActionFactoryInvoker); }
+	}
+
+	public override unsafe global::Java.Lang.Object InstantiateObject (global::Org.Json.JSONObject p0)
+	{
+		if (id_instantiateObject_Lorg_json_JSONObject_ == IntPtr.Zero)
+			id_instantiateObject_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "instantiateObject", "(Lorg/json/JSONObject;)Ljava/lang/Object;");
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_instantiateObject_Lorg_json_JSONObject_, __args), JniHandleOwnership.TransferLocalRef);
+		} finally {
+		}
 	}
 }
 
@@ -552,6 +693,21 @@ public partial class PriderenObject : global::Java.Lang.Object, global::Java.IO.
 					return global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (JNIEnv.CallObjectMethod (Handle, id_getId), JniHandleOwnership.TransferLocalRef);
 				else
 					return global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getId", "()Ljava/lang/Long;")), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.entity']/class[@name='PriderenObject']/method[@name='setId' and count(parameter)=1 and parameter[1][@type='java.lang.Long']]"
+		[Register ("setId", "(Ljava/lang/Long;)V", "GetSetId_Ljava_lang_Long_Handler")]
+		set {
+			if (id_setId_Ljava_lang_Long_ == IntPtr.Zero)
+				id_setId_Ljava_lang_Long_ = JNIEnv.GetMethodID (class_ref, "setId", "(Ljava/lang/Long;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setId_Ljava_lang_Long_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setId", "(Ljava/lang/Long;)V"), __args);
 			} finally {
 			}
 		}

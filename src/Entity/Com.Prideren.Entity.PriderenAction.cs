@@ -272,6 +272,20 @@ namespace Com.Prideren.Entity {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.RegisterAttribute ("setApplication", "(Lcom/prideren/entity/Application;)V", "GetSetApplication_Lcom_prideren_entity_Application_Handler")]
+			set {
+				if (id_setApplication_Lcom_prideren_entity_Application_ == IntPtr.Zero)
+					id_setApplication_Lcom_prideren_entity_Application_ = JNIEnv.GetMethodID (class_ref, "setApplication", "(Lcom/prideren/entity/Application;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setApplication_Lcom_prideren_entity_Application_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setApplication", "(Lcom/prideren/entity/Application;)V"), __args);
+				} finally {
+				}
+			}
 		}
 #pragma warning disable 0169
 		/// <summary>
@@ -333,6 +347,20 @@ namespace Com.Prideren.Entity {
 						return global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (JNIEnv.CallObjectMethod  (Handle, id_getDate), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Java.Lang.Long> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDate", "()Ljava/lang/Long;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			[global::Android.Runtime.RegisterAttribute ("setDate", "(Ljava/lang/Long;)V", "GetSetDate_Ljava_lang_Long_Handler")]
+			set {
+				if (id_setDate_Ljava_lang_Long_ == IntPtr.Zero)
+					id_setDate_Ljava_lang_Long_ = JNIEnv.GetMethodID (class_ref, "setDate", "(Ljava/lang/Long;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setDate_Ljava_lang_Long_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDate", "(Ljava/lang/Long;)V"), __args);
 				} finally {
 				}
 			}
@@ -435,6 +463,20 @@ namespace Com.Prideren.Entity {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.RegisterAttribute ("setEntity", "(Lcom/prideren/entity/Entity;)V", "GetSetEntity_Lcom_prideren_entity_Entity_Handler")]
+			set {
+				if (id_setEntity_Lcom_prideren_entity_Entity_ == IntPtr.Zero)
+					id_setEntity_Lcom_prideren_entity_Entity_ = JNIEnv.GetMethodID (class_ref, "setEntity", "(Lcom/prideren/entity/Entity;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setEntity_Lcom_prideren_entity_Entity_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEntity", "(Lcom/prideren/entity/Entity;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 #pragma warning disable 0169
@@ -525,6 +567,22 @@ namespace Com.Prideren.Entity {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getEntityKey", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			[global::Android.Runtime.RegisterAttribute ("setEntityKey", "(Ljava/lang/String;)V", "GetSetEntityKey_Ljava_lang_String_Handler")]
+			set {
+				if (id_setEntityKey_Ljava_lang_String_ == IntPtr.Zero)
+					id_setEntityKey_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setEntityKey", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setEntityKey_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEntityKey", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -622,6 +680,20 @@ namespace Com.Prideren.Entity {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.RegisterAttribute ("setLat", "(Ljava/lang/Double;)V", "GetSetLat_Ljava_lang_Double_Handler")]
+			set {
+				if (id_setLat_Ljava_lang_Double_ == IntPtr.Zero)
+					id_setLat_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "setLat", "(Ljava/lang/Double;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setLat_Ljava_lang_Double_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLat", "(Ljava/lang/Double;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 #pragma warning disable 0169
@@ -678,6 +750,20 @@ namespace Com.Prideren.Entity {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.RegisterAttribute ("setLocationShared", "(Z)V", "GetSetLocationShared_ZHandler")]
+			set {
+				if (id_setLocationShared_Z == IntPtr.Zero)
+					id_setLocationShared_Z = JNIEnv.GetMethodID (class_ref, "setLocationShared", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setLocationShared_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLocationShared", "(Z)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 #pragma warning disable 0169
@@ -727,6 +813,20 @@ namespace Com.Prideren.Entity {
 						return global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (JNIEnv.CallObjectMethod  (Handle, id_getLon), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Java.Lang.Double> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLon", "()Ljava/lang/Double;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			[global::Android.Runtime.RegisterAttribute ("setLon", "(Ljava/lang/Double;)V", "GetSetLon_Ljava_lang_Double_Handler")]
+			set {
+				if (id_setLon_Ljava_lang_Double_ == IntPtr.Zero)
+					id_setLon_Ljava_lang_Double_ = JNIEnv.GetMethodID (class_ref, "setLon", "(Ljava/lang/Double;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setLon_Ljava_lang_Double_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLon", "(Ljava/lang/Double;)V"), __args);
 				} finally {
 				}
 			}
@@ -787,6 +887,20 @@ namespace Com.Prideren.Entity {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.RegisterAttribute ("setNotificationsEnabled", "(Z)V", "GetSetNotificationsEnabled_ZHandler")]
+			set {
+				if (id_setNotificationsEnabled_Z == IntPtr.Zero)
+					id_setNotificationsEnabled_Z = JNIEnv.GetMethodID (class_ref, "setNotificationsEnabled", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setNotificationsEnabled_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNotificationsEnabled", "(Z)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 #pragma warning disable 0169
@@ -839,6 +953,20 @@ namespace Com.Prideren.Entity {
 						return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.Propagation> (JNIEnv.CallObjectMethod  (Handle, id_getPropagation), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.Propagation> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPropagation", "()Lcom/prideren/entity/Propagation;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			[global::Android.Runtime.RegisterAttribute ("setPropagation", "(Lcom/prideren/entity/Propagation;)V", "GetSetPropagation_Lcom_prideren_entity_Propagation_Handler")]
+			set {
+				if (id_setPropagation_Lcom_prideren_entity_Propagation_ == IntPtr.Zero)
+					id_setPropagation_Lcom_prideren_entity_Propagation_ = JNIEnv.GetMethodID (class_ref, "setPropagation", "(Lcom/prideren/entity/Propagation;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setPropagation_Lcom_prideren_entity_Propagation_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPropagation", "(Lcom/prideren/entity/Propagation;)V"), __args);
 				} finally {
 				}
 			}
@@ -898,6 +1026,20 @@ namespace Com.Prideren.Entity {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.RegisterAttribute ("setPropagationInfoRequest", "(Lcom/prideren/entity/Propagation;)V", "GetSetPropagationInfoRequest_Lcom_prideren_entity_Propagation_Handler")]
+			set {
+				if (id_setPropagationInfoRequest_Lcom_prideren_entity_Propagation_ == IntPtr.Zero)
+					id_setPropagationInfoRequest_Lcom_prideren_entity_Propagation_ = JNIEnv.GetMethodID (class_ref, "setPropagationInfoRequest", "(Lcom/prideren/entity/Propagation;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setPropagationInfoRequest_Lcom_prideren_entity_Propagation_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPropagationInfoRequest", "(Lcom/prideren/entity/Propagation;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 #pragma warning disable 0169
@@ -951,6 +1093,20 @@ namespace Com.Prideren.Entity {
 						return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.PropagationInfoResponse> (JNIEnv.CallObjectMethod  (Handle, id_getPropagationInfoResponse), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.PropagationInfoResponse> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPropagationInfoResponse", "()Lcom/prideren/entity/PropagationInfoResponse;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			[global::Android.Runtime.RegisterAttribute ("setPropagationInfoResponse", "(Lcom/prideren/entity/PropagationInfoResponse;)V", "GetSetPropagationInfoResponse_Lcom_prideren_entity_PropagationInfoResponse_Handler")]
+			set {
+				if (id_setPropagationInfoResponse_Lcom_prideren_entity_PropagationInfoResponse_ == IntPtr.Zero)
+					id_setPropagationInfoResponse_Lcom_prideren_entity_PropagationInfoResponse_ = JNIEnv.GetMethodID (class_ref, "setPropagationInfoResponse", "(Lcom/prideren/entity/PropagationInfoResponse;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setPropagationInfoResponse_Lcom_prideren_entity_PropagationInfoResponse_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPropagationInfoResponse", "(Lcom/prideren/entity/PropagationInfoResponse;)V"), __args);
 				} finally {
 				}
 			}
@@ -1008,6 +1164,20 @@ namespace Com.Prideren.Entity {
 				} finally {
 				}
 			}
+			[global::Android.Runtime.RegisterAttribute ("setUser", "(Lcom/prideren/entity/User;)V", "GetSetUser_Lcom_prideren_entity_User_Handler")]
+			set {
+				if (id_setUser_Lcom_prideren_entity_User_ == IntPtr.Zero)
+					id_setUser_Lcom_prideren_entity_User_ = JNIEnv.GetMethodID (class_ref, "setUser", "(Lcom/prideren/entity/User;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setUser_Lcom_prideren_entity_User_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUser", "(Lcom/prideren/entity/User;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 #pragma warning disable 0169
@@ -1033,5 +1203,21 @@ namespace Com.Prideren.Entity {
 			__this.SetEntitySafe (p0);
 		}
 #pragma warning restore 0169
+
+		[global::Android.Runtime.RegisterAttribute ("setEntitySafe", "(Lcom/prideren/entity/Entity;)V", "GetSetEntitySafe_Lcom_prideren_entity_Entity_Handler")]
+		public virtual unsafe void SetEntitySafe (global::Com.Prideren.Entity.Entity p0)
+		{
+			if (id_setEntitySafe_Lcom_prideren_entity_Entity_ == IntPtr.Zero)
+				id_setEntitySafe_Lcom_prideren_entity_Entity_ = JNIEnv.GetMethodID (class_ref, "setEntitySafe", "(Lcom/prideren/entity/Entity;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setEntitySafe_Lcom_prideren_entity_Entity_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEntitySafe", "(Lcom/prideren/entity/Entity;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

@@ -173,6 +173,23 @@ namespace Com.Prideren.Entity
 #pragma warning restore 0169
 
 		static IntPtr id_postFromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_Subscription_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.entity']/class[@name='SubscriptionFactory']/method[@name='postFromJSON' and count(parameter)=2 and parameter[1][@type='org.json.JSONObject'] and parameter[2][@type='com.prideren.entity.Subscription']]"
+		[Register ("postFromJSON", "(Lorg/json/JSONObject;Lcom/prideren/entity/Subscription;)V", "GetPostFromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_Subscription_Handler")]
+		public virtual unsafe void PostFromJSON (global::Org.Json.JSONObject p0, global::Com.Prideren.Entity.Subscription p1)
+		{
+			if (id_postFromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_Subscription_ == IntPtr.Zero)
+				id_postFromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_Subscription_ = JNIEnv.GetMethodID (class_ref, "postFromJSON", "(Lorg/json/JSONObject;Lcom/prideren/entity/Subscription;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_postFromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_Subscription_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "postFromJSON", "(Lorg/json/JSONObject;Lcom/prideren/entity/Subscription;)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Cached delegate for Java's postToJSON, created once and then reused.
@@ -205,7 +222,7 @@ namespace Com.Prideren.Entity
 		static IntPtr id_postToJSON_Lcom_prideren_entity_Subscription_Lorg_json_JSONObject_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.entity']/class[@name='SubscriptionFactory']/method[@name='postToJSON' and count(parameter)=2 and parameter[1][@type='com.prideren.entity.Subscription'] and parameter[2][@type='org.json.JSONObject']]"
 		[Register ("postToJSON", "(Lcom/prideren/entity/Subscription;Lorg/json/JSONObject;)V", "GetPostToJSON_Lcom_prideren_entity_Subscription_Lorg_json_JSONObject_Handler")]
-		public override unsafe void PostToJSON (global::Com.Prideren.Entity.Subscription p0, global::Org.Json.JSONObject p1)
+		public virtual unsafe void PostToJSON (global::Com.Prideren.Entity.Subscription p0, global::Org.Json.JSONObject p1)
 		{
 			if (id_postToJSON_Lcom_prideren_entity_Subscription_Lorg_json_JSONObject_ == IntPtr.Zero)
 				id_postToJSON_Lcom_prideren_entity_Subscription_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "postToJSON", "(Lcom/prideren/entity/Subscription;Lorg/json/JSONObject;)V");
@@ -243,6 +260,22 @@ namespace Com.Prideren.Entity
 #pragma warning restore 0169
 
 		static IntPtr id_setEntityFactory_Lcom_prideren_entity_EntityFactory_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.entity']/class[@name='SubscriptionFactory']/method[@name='setEntityFactory' and count(parameter)=1 and parameter[1][@type='com.prideren.entity.EntityFactory']]"
+		[Register ("setEntityFactory", "(Lcom/prideren/entity/EntityFactory;)V", "GetSetEntityFactory_Lcom_prideren_entity_EntityFactory_Handler")]
+		public virtual unsafe void SetEntityFactory (global::Com.Prideren.Entity.EntityFactory p0)
+		{
+			if (id_setEntityFactory_Lcom_prideren_entity_EntityFactory_ == IntPtr.Zero)
+				id_setEntityFactory_Lcom_prideren_entity_EntityFactory_ = JNIEnv.GetMethodID (class_ref, "setEntityFactory", "(Lcom/prideren/entity/EntityFactory;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setEntityFactory_Lcom_prideren_entity_EntityFactory_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEntityFactory", "(Lcom/prideren/entity/EntityFactory;)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Cached delegate for Java's setLogger, created on first request.
@@ -269,6 +302,22 @@ namespace Com.Prideren.Entity
 #pragma warning restore 0169
 
 		static IntPtr id_setLogger_Lcom_prideren_log_PriderenLogger_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.entity']/class[@name='SubscriptionFactory']/method[@name='setLogger' and count(parameter)=1 and parameter[1][@type='com.prideren.log.PriderenLogger']]"
+		[Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
+		public virtual unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
+		{
+			if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
+				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Cached delegate for Java's setUserFactory, created on first request.
@@ -295,5 +344,21 @@ namespace Com.Prideren.Entity
 #pragma warning restore 0169
 
 		static IntPtr id_setUserFactory_Lcom_prideren_entity_UserFactory_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.entity']/class[@name='SubscriptionFactory']/method[@name='setUserFactory' and count(parameter)=1 and parameter[1][@type='com.prideren.entity.UserFactory']]"
+		[Register ("setUserFactory", "(Lcom/prideren/entity/UserFactory;)V", "GetSetUserFactory_Lcom_prideren_entity_UserFactory_Handler")]
+		public virtual unsafe void SetUserFactory (global::Com.Prideren.Entity.UserFactory p0)
+		{
+			if (id_setUserFactory_Lcom_prideren_entity_UserFactory_ == IntPtr.Zero)
+				id_setUserFactory_Lcom_prideren_entity_UserFactory_ = JNIEnv.GetMethodID (class_ref, "setUserFactory", "(Lcom/prideren/entity/UserFactory;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setUserFactory_Lcom_prideren_entity_UserFactory_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUserFactory", "(Lcom/prideren/entity/UserFactory;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

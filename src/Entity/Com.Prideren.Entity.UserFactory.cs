@@ -232,6 +232,21 @@ namespace Com.Prideren.Entity
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.entity']/class[@name='UserFactory']/method[@name='setStatsFactory' and count(parameter)=1 and parameter[1][@type='com.prideren.entity.StatsFactory']]"
+			[Register ("setStatsFactory", "(Lcom/prideren/entity/StatsFactory;)V", "GetSetStatsFactory_Lcom_prideren_entity_StatsFactory_Handler")]
+			set {
+				if (id_setStatsFactory_Lcom_prideren_entity_StatsFactory_ == IntPtr.Zero)
+					id_setStatsFactory_Lcom_prideren_entity_StatsFactory_ = JNIEnv.GetMethodID (class_ref, "setStatsFactory", "(Lcom/prideren/entity/StatsFactory;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setStatsFactory_Lcom_prideren_entity_StatsFactory_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStatsFactory", "(Lcom/prideren/entity/StatsFactory;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		/// <summary>
@@ -305,6 +320,21 @@ namespace Com.Prideren.Entity
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.entity']/class[@name='UserFactory']/method[@name='setUserAuthDataFactory' and count(parameter)=1 and parameter[1][@type='com.prideren.entity.UserAuthDataFactory']]"
+			[Register ("setUserAuthDataFactory", "(Lcom/prideren/entity/UserAuthDataFactory;)V", "GetSetUserAuthDataFactory_Lcom_prideren_entity_UserAuthDataFactory_Handler")]
+			set {
+				if (id_setUserAuthDataFactory_Lcom_prideren_entity_UserAuthDataFactory_ == IntPtr.Zero)
+					id_setUserAuthDataFactory_Lcom_prideren_entity_UserAuthDataFactory_ = JNIEnv.GetMethodID (class_ref, "setUserAuthDataFactory", "(Lcom/prideren/entity/UserAuthDataFactory;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setUserAuthDataFactory_Lcom_prideren_entity_UserAuthDataFactory_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUserAuthDataFactory", "(Lcom/prideren/entity/UserAuthDataFactory;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		/// <summary>
@@ -336,6 +366,22 @@ namespace Com.Prideren.Entity
 #pragma warning restore 0169
 
 		static IntPtr id_instantiateObject_Lorg_json_JSONObject_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.entity']/class[@name='UserFactory']/method[@name='instantiateObject' and count(parameter)=1 and parameter[1][@type='org.json.JSONObject']]"
+		[Register ("instantiateObject", "(Lorg/json/JSONObject;)Ljava/lang/Object;", "GetInstantiateObject_Lorg_json_JSONObject_Handler")]
+		public override unsafe global::Java.Lang.Object InstantiateObject (global::Org.Json.JSONObject p0)
+		{
+			if (id_instantiateObject_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_instantiateObject_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "instantiateObject", "(Lorg/json/JSONObject;)Ljava/lang/Object;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_instantiateObject_Lorg_json_JSONObject_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "instantiateObject", "(Lorg/json/JSONObject;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Delegate for postFromJSON(JSONObject, User). It is an Action because the Java method
@@ -364,6 +410,23 @@ namespace Com.Prideren.Entity
 #pragma warning restore 0169
 
 		static IntPtr id_postFromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_User_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.entity']/class[@name='UserFactory']/method[@name='postFromJSON' and count(parameter)=2 and parameter[1][@type='org.json.JSONObject'] and parameter[2][@type='com.prideren.entity.User']]"
+		[Register ("postFromJSON", "(Lorg/json/JSONObject;Lcom/prideren/entity/User;)V", "GetPostFromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_User_Handler")]
+		public virtual unsafe void PostFromJSON (global::Org.Json.JSONObject p0, global::Com.Prideren.Entity.User p1)
+		{
+			if (id_postFromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_User_ == IntPtr.Zero)
+				id_postFromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_User_ = JNIEnv.GetMethodID (class_ref, "postFromJSON", "(Lorg/json/JSONObject;Lcom/prideren/entity/User;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_postFromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_User_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "postFromJSON", "(Lorg/json/JSONObject;Lcom/prideren/entity/User;)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Delegate for postToJSON, whose arguments come the other way round from postFromJSON:
@@ -392,6 +455,23 @@ namespace Com.Prideren.Entity
 #pragma warning restore 0169
 
 		static IntPtr id_postToJSON_Lcom_prideren_entity_User_Lorg_json_JSONObject_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.entity']/class[@name='UserFactory']/method[@name='postToJSON' and count(parameter)=2 and parameter[1][@type='com.prideren.entity.User'] and parameter[2][@type='org.json.JSONObject']]"
+		[Register ("postToJSON", "(Lcom/prideren/entity/User;Lorg/json/JSONObject;)V", "GetPostToJSON_Lcom_prideren_entity_User_Lorg_json_JSONObject_Handler")]
+		public virtual unsafe void PostToJSON (global::Com.Prideren.Entity.User p0, global::Org.Json.JSONObject p1)
+		{
+			if (id_postToJSON_Lcom_prideren_entity_User_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_postToJSON_Lcom_prideren_entity_User_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "postToJSON", "(Lcom/prideren/entity/User;Lorg/json/JSONObject;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_postToJSON_Lcom_prideren_entity_User_Lorg_json_JSONObject_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "postToJSON", "(Lcom/prideren/entity/User;Lorg/json/JSONObject;)V"), __args);
+			} finally {
+			}
+		}
 
 	}
 }

@@ -103,6 +103,22 @@ namespace Com.Prideren.Entity
 #pragma warning restore 0169
 
 		static IntPtr id_instantiateObject_Lorg_json_JSONObject_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.entity']/class[@name='ViewFactory']/method[@name='instantiateObject' and count(parameter)=1 and parameter[1][@type='org.json.JSONObject']]"
+		[Register ("instantiateObject", "(Lorg/json/JSONObject;)Ljava/lang/Object;", "GetInstantiateObject_Lorg_json_JSONObject_Handler")]
+		public override unsafe global::Java.Lang.Object InstantiateObject (global::Org.Json.JSONObject p0)
+		{
+			if (id_instantiateObject_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_instantiateObject_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "instantiateObject", "(Lorg/json/JSONObject;)Ljava/lang/Object;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_instantiateObject_Lorg_json_JSONObject_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "instantiateObject", "(Lorg/json/JSONObject;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Delegate for postFromJSON(JSONObject, View). It is an Action because the Java method
@@ -131,6 +147,23 @@ namespace Com.Prideren.Entity
 #pragma warning restore 0169
 
 		static IntPtr id_postFromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_View_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.entity']/class[@name='ViewFactory']/method[@name='postFromJSON' and count(parameter)=2 and parameter[1][@type='org.json.JSONObject'] and parameter[2][@type='com.prideren.entity.View']]"
+		[Register ("postFromJSON", "(Lorg/json/JSONObject;Lcom/prideren/entity/View;)V", "GetPostFromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_View_Handler")]
+		public virtual unsafe void PostFromJSON (global::Org.Json.JSONObject p0, global::Com.Prideren.Entity.View p1)
+		{
+			if (id_postFromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_View_ == IntPtr.Zero)
+				id_postFromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_View_ = JNIEnv.GetMethodID (class_ref, "postFromJSON", "(Lorg/json/JSONObject;Lcom/prideren/entity/View;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_postFromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_View_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "postFromJSON", "(Lorg/json/JSONObject;Lcom/prideren/entity/View;)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Delegate for postToJSON(View, JSONObject), whose argument order is the reverse of
@@ -159,6 +192,23 @@ namespace Com.Prideren.Entity
 #pragma warning restore 0169
 
 		static IntPtr id_postToJSON_Lcom_prideren_entity_View_Lorg_json_JSONObject_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.entity']/class[@name='ViewFactory']/method[@name='postToJSON' and count(parameter)=2 and parameter[1][@type='com.prideren.entity.View'] and parameter[2][@type='org.json.JSONObject']]"
+		[Register ("postToJSON", "(Lcom/prideren/entity/View;Lorg/json/JSONObject;)V", "GetPostToJSON_Lcom_prideren_entity_View_Lorg_json_JSONObject_Handler")]
+		public virtual unsafe void PostToJSON (global::Com.Prideren.Entity.View p0, global::Org.Json.JSONObject p1)
+		{
+			if (id_postToJSON_Lcom_prideren_entity_View_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_postToJSON_Lcom_prideren_entity_View_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "postToJSON", "(Lcom/prideren/entity/View;Lorg/json/JSONObject;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_postToJSON_Lcom_prideren_entity_View_Lorg_json_JSONObject_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "postToJSON", "(Lcom/prideren/entity/View;Lorg/json/JSONObject;)V"), __args);
+			} finally {
+			}
+		}
 
 	}
 }

@@ -149,6 +149,24 @@ namespace Com.Prideren.Entity
                 // returned local reference once it has been converted to a string.
                 return JNIEnv.GetString(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "getRegistrationId", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
             }
+            [Register("setRegistrationId", "(Ljava/lang/String;)V", "GetSetRegistrationId_Ljava_lang_String_Handler")]
+            set
+            {
+                if (id_setRegistrationId_Ljava_lang_String_ == IntPtr.Zero)
+                    id_setRegistrationId_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "setRegistrationId", "(Ljava/lang/String;)V");
+                IntPtr native_value = JNIEnv.NewString(value);
+                try
+                {
+                    if (GetType() == ThresholdType)
+                        JNIEnv.CallVoidMethod(Handle, id_setRegistrationId_Ljava_lang_String_, new JValue(native_value));
+                    else
+                        JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setRegistrationId", "(Ljava/lang/String;)V"), new JValue(native_value));
+                }
+                finally
+                {
+                    JNIEnv.DeleteLocalRef(native_value);
+                }
+            }
         }
     }
 
@@ -211,6 +229,38 @@ namespace Com.Prideren.Entity
         protected override Type ThresholdType
         {
             get { return typeof(DeviceRegistrationFactory); }
+        }
+
+        [Register("instantiateObject", "(Lorg/json/JSONObject;)Ljava/lang/Object;", "GetInstantiateObject_Lorg_json_JSONObject_Handler")]
+        public override Java.Lang.Object InstantiateObject(Org.Json.JSONObject p0)
+        {
+            if (id_instantiateObject_Lorg_json_JSONObject_ == IntPtr.Zero)
+                id_instantiateObject_Lorg_json_JSONObject_ = JNIEnv.GetMethodID(class_ref, "instantiateObject", "(Lorg/json/JSONObject;)Ljava/lang/Object;");
+            if (GetType() == ThresholdType)
+                return Java.Lang.Object.GetObject<Java.Lang.Object>(JNIEnv.CallObjectMethod(Handle, id_instantiateObject_Lorg_json_JSONObject_, new JValue(p0)), JniHandleOwnership.TransferLocalRef);
+            return Java.Lang.Object.GetObject<Java.Lang.Object>(JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "instantiateObject", "(Lorg/json/JSONObject;)Ljava/lang/Object;"), new JValue(p0)), JniHandleOwnership.TransferLocalRef);
+        }
+
+        [Register("postFromJSON", "(Lorg/json/JSONObject;Lcom/prideren/entity/DeviceRegistration;)V", "GetPostFromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_DeviceRegistration_Handler")]
+        public virtual void PostFromJSON(Org.Json.JSONObject p0, DeviceRegistration p1)
+        {
+            if (id_postFromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_DeviceRegistration_ == IntPtr.Zero)
+                id_postFromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_DeviceRegistration_ = JNIEnv.GetMethodID(class_ref, "postFromJSON", "(Lorg/json/JSONObject;Lcom/prideren/entity/DeviceRegistration;)V");
+            if (GetType() == ThresholdType)
+                JNIEnv.CallVoidMethod(Handle, id_postFromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_DeviceRegistration_, new JValue(p0), new JValue(p1));
+            else
+                JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "postFromJSON", "(Lorg/json/JSONObject;Lcom/prideren/entity/DeviceRegistration;)V"), new JValue(p0), new JValue(p1));
+        }
+
+        [Register("postToJSON", "(Lcom/prideren/entity/DeviceRegistration;Lorg/json/JSONObject;)V", "GetPostToJSON_Lcom_prideren_entity_DeviceRegistration_Lorg_json_JSONObject_Handler")]
+        public virtual void PostToJSON(DeviceRegistration p0, Org.Json.JSONObject p1)
+        {
+            if (id_postToJSON_Lcom_prideren_entity_DeviceRegistration_Lorg_json_JSONObject_ == IntPtr.Zero)
+                id_postToJSON_Lcom_prideren_entity_DeviceRegistration_Lorg_json_JSONObject_ = JNIEnv.GetMethodID(class_ref, "postToJSON", "(Lcom/prideren/entity/DeviceRegistration;Lorg/json/JSONObject;)V");
+            if (GetType() == ThresholdType)
+                JNIEnv.CallVoidMethod(Handle, id_postToJSON_Lcom_prideren_entity_DeviceRegistration_Lorg_json_JSONObject_, new JValue(p0), new JValue(p1));
+            else
+                JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "postToJSON", "(Lcom/prideren/entity/DeviceRegistration;Lorg/json/JSONObject;)V"), new JValue(p0), new JValue(p1));
         }
 
         private static Delegate GetInstantiateObject_Lorg_json_JSONObject_Handler()

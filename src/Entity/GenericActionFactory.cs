@@ -72,6 +72,21 @@ namespace Com.Prideren.Entity
 #pragma warning restore 0169
 
 		static IntPtr id_instantiateObject_Lorg_json_JSONObject_;
+		[global::Android.Runtime.RegisterAttribute ("instantiateObject", "(Lorg/json/JSONObject;)Ljava/lang/Object;", "GetInstantiateObject_Lorg_json_JSONObject_Handler")]
+		public override unsafe global::Java.Lang.Object InstantiateObject (global::Org.Json.JSONObject p0)
+		{
+			if (id_instantiateObject_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_instantiateObject_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "instantiateObject", "(Lorg/json/JSONObject;)Ljava/lang/Object;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_instantiateObject_Lorg_json_JSONObject_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "instantiateObject", "(Lorg/json/JSONObject;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_postFromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_PriderenAction_;
 #pragma warning disable 0169
@@ -92,6 +107,22 @@ namespace Com.Prideren.Entity
 #pragma warning restore 0169
 
 		static IntPtr id_postFromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_PriderenAction_;
+		[global::Android.Runtime.RegisterAttribute ("postFromJSON", "(Lorg/json/JSONObject;Lcom/prideren/entity/PriderenAction;)V", "GetPostFromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_PriderenAction_Handler")]
+		public virtual unsafe void PostFromJSON (global::Org.Json.JSONObject p0, global::Com.Prideren.Entity.PriderenAction p1)
+		{
+			if (id_postFromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_PriderenAction_ == IntPtr.Zero)
+				id_postFromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_PriderenAction_ = JNIEnv.GetMethodID (class_ref, "postFromJSON", "(Lorg/json/JSONObject;Lcom/prideren/entity/PriderenAction;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_postFromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_PriderenAction_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "postFromJSON", "(Lorg/json/JSONObject;Lcom/prideren/entity/PriderenAction;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_postToJSON_Lcom_prideren_entity_PriderenAction_Lorg_json_JSONObject_;
 #pragma warning disable 0169
@@ -112,6 +143,22 @@ namespace Com.Prideren.Entity
 #pragma warning restore 0169
 
 		static IntPtr id_postToJSON_Lcom_prideren_entity_PriderenAction_Lorg_json_JSONObject_;
+		[global::Android.Runtime.RegisterAttribute ("postToJSON", "(Lcom/prideren/entity/PriderenAction;Lorg/json/JSONObject;)V", "GetPostToJSON_Lcom_prideren_entity_PriderenAction_Lorg_json_JSONObject_Handler")]
+		public virtual unsafe void PostToJSON (global::Com.Prideren.Entity.PriderenAction p0, global::Org.Json.JSONObject p1)
+		{
+			if (id_postToJSON_Lcom_prideren_entity_PriderenAction_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_postToJSON_Lcom_prideren_entity_PriderenAction_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "postToJSON", "(Lcom/prideren/entity/PriderenAction;Lorg/json/JSONObject;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_postToJSON_Lcom_prideren_entity_PriderenAction_Lorg_json_JSONObject_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "postToJSON", "(Lcom/prideren/entity/PriderenAction;Lorg/json/JSONObject;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setCommentFactory_Lcom_prideren_entity_CommentFactory_;
 #pragma warning disable 0169
@@ -131,6 +178,21 @@ namespace Com.Prideren.Entity
 #pragma warning restore 0169
 
 		static IntPtr id_setCommentFactory_Lcom_prideren_entity_CommentFactory_;
+		[global::Android.Runtime.RegisterAttribute ("setCommentFactory", "(Lcom/prideren/entity/CommentFactory;)V", "GetSetCommentFactory_Lcom_prideren_entity_CommentFactory_Handler")]
+		public virtual unsafe void SetCommentFactory (global::Com.Prideren.Entity.CommentFactory p0)
+		{
+			if (id_setCommentFactory_Lcom_prideren_entity_CommentFactory_ == IntPtr.Zero)
+				id_setCommentFactory_Lcom_prideren_entity_CommentFactory_ = JNIEnv.GetMethodID (class_ref, "setCommentFactory", "(Lcom/prideren/entity/CommentFactory;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setCommentFactory_Lcom_prideren_entity_CommentFactory_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCommentFactory", "(Lcom/prideren/entity/CommentFactory;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setLikeFactory_Lcom_prideren_entity_LikeFactory_;
 #pragma warning disable 0169
@@ -150,6 +212,21 @@ namespace Com.Prideren.Entity
 #pragma warning restore 0169
 
 		static IntPtr id_setLikeFactory_Lcom_prideren_entity_LikeFactory_;
+		[global::Android.Runtime.RegisterAttribute ("setLikeFactory", "(Lcom/prideren/entity/LikeFactory;)V", "GetSetLikeFactory_Lcom_prideren_entity_LikeFactory_Handler")]
+		public virtual unsafe void SetLikeFactory (global::Com.Prideren.Entity.LikeFactory p0)
+		{
+			if (id_setLikeFactory_Lcom_prideren_entity_LikeFactory_ == IntPtr.Zero)
+				id_setLikeFactory_Lcom_prideren_entity_LikeFactory_ = JNIEnv.GetMethodID (class_ref, "setLikeFactory", "(Lcom/prideren/entity/LikeFactory;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLikeFactory_Lcom_prideren_entity_LikeFactory_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLikeFactory", "(Lcom/prideren/entity/LikeFactory;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setShareFactory_Lcom_prideren_entity_ShareFactory_;
 #pragma warning disable 0169
@@ -169,6 +246,21 @@ namespace Com.Prideren.Entity
 #pragma warning restore 0169
 
 		static IntPtr id_setShareFactory_Lcom_prideren_entity_ShareFactory_;
+		[global::Android.Runtime.RegisterAttribute ("setShareFactory", "(Lcom/prideren/entity/ShareFactory;)V", "GetSetShareFactory_Lcom_prideren_entity_ShareFactory_Handler")]
+		public virtual unsafe void SetShareFactory (global::Com.Prideren.Entity.ShareFactory p0)
+		{
+			if (id_setShareFactory_Lcom_prideren_entity_ShareFactory_ == IntPtr.Zero)
+				id_setShareFactory_Lcom_prideren_entity_ShareFactory_ = JNIEnv.GetMethodID (class_ref, "setShareFactory", "(Lcom/prideren/entity/ShareFactory;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setShareFactory_Lcom_prideren_entity_ShareFactory_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setShareFactory", "(Lcom/prideren/entity/ShareFactory;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setViewFactory_Lcom_prideren_entity_ViewFactory_;
 #pragma warning disable 0169
@@ -188,6 +280,21 @@ namespace Com.Prideren.Entity
 #pragma warning restore 0169
 
 		static IntPtr id_setViewFactory_Lcom_prideren_entity_ViewFactory_;
+		[global::Android.Runtime.RegisterAttribute ("setViewFactory", "(Lcom/prideren/entity/ViewFactory;)V", "GetSetViewFactory_Lcom_prideren_entity_ViewFactory_Handler")]
+		public virtual unsafe void SetViewFactory (global::Com.Prideren.Entity.ViewFactory p0)
+		{
+			if (id_setViewFactory_Lcom_prideren_entity_ViewFactory_ == IntPtr.Zero)
+				id_setViewFactory_Lcom_prideren_entity_ViewFactory_ = JNIEnv.GetMethodID (class_ref, "setViewFactory", "(Lcom/prideren/entity/ViewFactory;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setViewFactory_Lcom_prideren_entity_ViewFactory_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setViewFactory", "(Lcom/prideren/entity/ViewFactory;)V"), __args);
+			} finally {
+			}
+		}
 
 	}
 }

@@ -48,10 +48,60 @@ namespace Com.Prideren.Entity
 		static IntPtr id_setThirdParties_Ljava_util_List_;
 		static Delegate cb_addExtraParam_Ljava_lang_String_Ljava_lang_String_;
 		static IntPtr id_addExtraParam_Ljava_lang_String_Ljava_lang_String_;
+		[Register ("addExtraParam", "(Ljava/lang/String;Ljava/lang/String;)V", "GetAddExtraParam_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe void AddExtraParam (string p0, string p1)
+		{
+			if (id_addExtraParam_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_addExtraParam_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "addExtraParam", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addExtraParam_Ljava_lang_String_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addExtraParam", "(Ljava/lang/String;Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 		static Delegate cb_addThirdParty_Lcom_prideren_api_action_ShareType_;
 		static IntPtr id_addThirdParty_Lcom_prideren_api_action_ShareType_;
+		[Register ("addThirdParty", "(Lcom/prideren/api/action/ShareType;)V", "GetAddThirdParty_Lcom_prideren_api_action_ShareType_Handler")]
+		public virtual unsafe void AddThirdParty (global::Com.Prideren.Api.Action.ShareType p0)
+		{
+			if (id_addThirdParty_Lcom_prideren_api_action_ShareType_ == IntPtr.Zero)
+				id_addThirdParty_Lcom_prideren_api_action_ShareType_ = JNIEnv.GetMethodID (class_ref, "addThirdParty", "(Lcom/prideren/api/action/ShareType;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addThirdParty_Lcom_prideren_api_action_ShareType_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addThirdParty", "(Lcom/prideren/api/action/ShareType;)V"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_addThirdParty_Lcom_prideren_networks_SocialNetwork_;
 		static IntPtr id_addThirdParty_Lcom_prideren_networks_SocialNetwork_;
+		[Register ("addThirdParty", "(Lcom/prideren/networks/SocialNetwork;)V", "GetAddThirdParty_Lcom_prideren_networks_SocialNetwork_Handler")]
+		public virtual unsafe void AddThirdParty (global::Com.Prideren.Networks.SocialNetwork p0)
+		{
+			if (id_addThirdParty_Lcom_prideren_networks_SocialNetwork_ == IntPtr.Zero)
+				id_addThirdParty_Lcom_prideren_networks_SocialNetwork_ = JNIEnv.GetMethodID (class_ref, "addThirdParty", "(Lcom/prideren/networks/SocialNetwork;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addThirdParty_Lcom_prideren_networks_SocialNetwork_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addThirdParty", "(Lcom/prideren/networks/SocialNetwork;)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Wraps an existing Java object; transfer says whether this wrapper takes over the passed

@@ -27,10 +27,57 @@ namespace Com.Prideren.Entity
 		/// </summary>
 		static Delegate cb_fromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_Propagation_;
 		static IntPtr id_fromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_Propagation_;
+		[Register ("fromJSON", "(Lorg/json/JSONObject;Lcom/prideren/entity/Propagation;)V", "GetFromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_Propagation_Handler")]
+		protected override unsafe void FromJSON (global::Org.Json.JSONObject p0, global::Java.Lang.Object p1)
+		{
+			if (id_fromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_Propagation_ == IntPtr.Zero)
+				id_fromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_Propagation_ = JNIEnv.GetMethodID (class_ref, "fromJSON", "(Lorg/json/JSONObject;Lcom/prideren/entity/Propagation;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_fromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_Propagation_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "fromJSON", "(Lorg/json/JSONObject;Lcom/prideren/entity/Propagation;)V"), __args);
+			} finally {
+			}
+		}
 		static Delegate cb_instantiateObject_Lorg_json_JSONObject_;
 		static IntPtr id_instantiateObject_Lorg_json_JSONObject_;
+		[Register ("instantiateObject", "(Lorg/json/JSONObject;)Ljava/lang/Object;", "GetInstantiateObject_Lorg_json_JSONObject_Handler")]
+		public override unsafe global::Java.Lang.Object InstantiateObject (global::Org.Json.JSONObject p0)
+		{
+			if (id_instantiateObject_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_instantiateObject_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "instantiateObject", "(Lorg/json/JSONObject;)Ljava/lang/Object;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_instantiateObject_Lorg_json_JSONObject_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "instantiateObject", "(Lorg/json/JSONObject;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		static Delegate cb_toJSON_Lcom_prideren_entity_Propagation_Lorg_json_JSONObject_;
 		static IntPtr id_toJSON_Lcom_prideren_entity_Propagation_Lorg_json_JSONObject_;
+		[Register ("toJSON", "(Lcom/prideren/entity/Propagation;Lorg/json/JSONObject;)V", "GetToJSON_Lcom_prideren_entity_Propagation_Lorg_json_JSONObject_Handler")]
+		protected override unsafe void ToJSON (global::Java.Lang.Object p0, global::Org.Json.JSONObject p1)
+		{
+			if (id_toJSON_Lcom_prideren_entity_Propagation_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_toJSON_Lcom_prideren_entity_Propagation_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "toJSON", "(Lcom/prideren/entity/Propagation;Lorg/json/JSONObject;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_toJSON_Lcom_prideren_entity_Propagation_Lorg_json_JSONObject_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "toJSON", "(Lcom/prideren/entity/Propagation;Lorg/json/JSONObject;)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Wraps an existing Java factory; transfer says whether this wrapper takes over the

@@ -160,6 +160,23 @@ namespace Com.Prideren.Entity
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.entity']/class[@name='PropagationInfoResponse']/method[@name='setUrlSets' and count(parameter)=1 and parameter[1][@type='java.util.Map&lt;com.prideren.api.action.ShareType, com.prideren.entity.PropagationInfo&gt;']]"
+			[global::Android.Runtime.Register ("setUrlSets", "(Ljava/util/Map;)V", "GetSetUrlSets_Ljava_util_Map_Handler")]
+			set {
+				if (id_setUrlSets_Ljava_util_Map_ == IntPtr.Zero)
+					id_setUrlSets_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "setUrlSets", "(Ljava/util/Map;)V");
+				IntPtr native_value = JavaDictionary<Com.Prideren.Api.Action.ShareType, IPropagationInfo>.ToLocalJniHandle (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setUrlSets_Ljava_util_Map_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUrlSets", "(Ljava/util/Map;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_addUrlSet_Lcom_prideren_api_action_ShareType_Lcom_prideren_entity_PropagationInfo_;
@@ -187,6 +204,23 @@ namespace Com.Prideren.Entity
 
 #pragma warning disable 0169
 		static IntPtr id_addUrlSet_Lcom_prideren_api_action_ShareType_Lcom_prideren_entity_PropagationInfo_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.entity']/class[@name='PropagationInfoResponse']/method[@name='addUrlSet' and count(parameter)=2 and parameter[1][@type='com.prideren.api.action.ShareType'] and parameter[2][@type='com.prideren.entity.PropagationInfo']]"
+		[Register ("addUrlSet", "(Lcom/prideren/api/action/ShareType;Lcom/prideren/entity/PropagationInfo;)V", "GetAddUrlSet_Lcom_prideren_api_action_ShareType_Lcom_prideren_entity_PropagationInfo_Handler")]
+		public virtual unsafe void AddUrlSet (global::Com.Prideren.Api.Action.ShareType p0, global::Com.Prideren.Entity.IPropagationInfo p1)
+		{
+			if (id_addUrlSet_Lcom_prideren_api_action_ShareType_Lcom_prideren_entity_PropagationInfo_ == IntPtr.Zero)
+				id_addUrlSet_Lcom_prideren_api_action_ShareType_Lcom_prideren_entity_PropagationInfo_ = JNIEnv.GetMethodID (class_ref, "addUrlSet", "(Lcom/prideren/api/action/ShareType;Lcom/prideren/entity/PropagationInfo;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addUrlSet_Lcom_prideren_api_action_ShareType_Lcom_prideren_entity_PropagationInfo_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addUrlSet", "(Lcom/prideren/api/action/ShareType;Lcom/prideren/entity/PropagationInfo;)V"), __args);
+			} finally {
+			}
+		}
 #pragma warning restore 0169
 
 		static Delegate cb_getPropagationInfo_Lcom_prideren_api_action_ShareType_;
@@ -214,6 +248,22 @@ namespace Com.Prideren.Entity
 
 #pragma warning disable 0169
 		static IntPtr id_getPropagationInfo_Lcom_prideren_api_action_ShareType_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.entity']/class[@name='PropagationInfoResponse']/method[@name='getPropagationInfo' and count(parameter)=1 and parameter[1][@type='com.prideren.api.action.ShareType']]"
+		[Register ("getPropagationInfo", "(Lcom/prideren/api/action/ShareType;)Lcom/prideren/entity/PropagationInfo;", "GetGetPropagationInfo_Lcom_prideren_api_action_ShareType_Handler")]
+		public virtual unsafe global::Com.Prideren.Entity.IPropagationInfo GetPropagationInfo (global::Com.Prideren.Api.Action.ShareType p0)
+		{
+			if (id_getPropagationInfo_Lcom_prideren_api_action_ShareType_ == IntPtr.Zero)
+				id_getPropagationInfo_Lcom_prideren_api_action_ShareType_ = JNIEnv.GetMethodID (class_ref, "getPropagationInfo", "(Lcom/prideren/api/action/ShareType;)Lcom/prideren/entity/PropagationInfo;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.IPropagationInfo> (JNIEnv.CallObjectMethod (Handle, id_getPropagationInfo_Lcom_prideren_api_action_ShareType_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.IPropagationInfo> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPropagationInfo", "(Lcom/prideren/api/action/ShareType;)Lcom/prideren/entity/PropagationInfo;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 #pragma warning restore 0169
 
 		static Delegate cb_getPropagationInfo_Lcom_prideren_networks_SocialNetwork_;
@@ -240,6 +290,22 @@ namespace Com.Prideren.Entity
 
 #pragma warning disable 0169
 		static IntPtr id_getPropagationInfo_Lcom_prideren_networks_SocialNetwork_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.entity']/class[@name='PropagationInfoResponse']/method[@name='getPropagationInfo' and count(parameter)=1 and parameter[1][@type='com.prideren.networks.SocialNetwork']]"
+		[Register ("getPropagationInfo", "(Lcom/prideren/networks/SocialNetwork;)Lcom/prideren/entity/PropagationInfo;", "GetGetPropagationInfo_Lcom_prideren_networks_SocialNetwork_Handler")]
+		public virtual unsafe global::Com.Prideren.Entity.IPropagationInfo GetPropagationInfo (global::Com.Prideren.Networks.SocialNetwork p0)
+		{
+			if (id_getPropagationInfo_Lcom_prideren_networks_SocialNetwork_ == IntPtr.Zero)
+				id_getPropagationInfo_Lcom_prideren_networks_SocialNetwork_ = JNIEnv.GetMethodID (class_ref, "getPropagationInfo", "(Lcom/prideren/networks/SocialNetwork;)Lcom/prideren/entity/PropagationInfo;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.IPropagationInfo> (JNIEnv.CallObjectMethod (Handle, id_getPropagationInfo_Lcom_prideren_networks_SocialNetwork_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.IPropagationInfo> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPropagationInfo", "(Lcom/prideren/networks/SocialNetwork;)Lcom/prideren/entity/PropagationInfo;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 #pragma warning restore 0169
 
     }

@@ -113,6 +113,23 @@ namespace Com.Prideren.Entity
 
 #pragma warning disable 0169
 		static IntPtr id_fromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_PropagationInfoResponse_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.entity']/class[@name='PropagationInfoResponseFactory']/method[@name='fromJSON' and count(parameter)=2 and parameter[1][@type='org.json.JSONObject'] and parameter[2][@type='com.prideren.entity.PropagationInfoResponse']]"
+		[Register ("fromJSON", "(Lorg/json/JSONObject;Lcom/prideren/entity/PropagationInfoResponse;)V", "GetFromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_PropagationInfoResponse_Handler")]
+		protected override unsafe void FromJSON (global::Org.Json.JSONObject p0, global::Java.Lang.Object p1)
+		{
+			if (id_fromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_PropagationInfoResponse_ == IntPtr.Zero)
+				id_fromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_PropagationInfoResponse_ = JNIEnv.GetMethodID (class_ref, "fromJSON", "(Lorg/json/JSONObject;Lcom/prideren/entity/PropagationInfoResponse;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_fromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_PropagationInfoResponse_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "fromJSON", "(Lorg/json/JSONObject;Lcom/prideren/entity/PropagationInfoResponse;)V"), __args);
+			} finally {
+			}
+		}
 #pragma warning restore 0169
 
 		static Delegate cb_instantiateObject_Lorg_json_JSONObject_;
@@ -139,6 +156,22 @@ namespace Com.Prideren.Entity
 
 #pragma warning disable 0169
 		static IntPtr id_instantiateObject_Lorg_json_JSONObject_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.entity']/class[@name='PropagationInfoResponseFactory']/method[@name='instantiateObject' and count(parameter)=1 and parameter[1][@type='org.json.JSONObject']]"
+		[Register ("instantiateObject", "(Lorg/json/JSONObject;)Ljava/lang/Object;", "GetInstantiateObject_Lorg_json_JSONObject_Handler")]
+		public override unsafe global::Java.Lang.Object InstantiateObject (global::Org.Json.JSONObject p0)
+		{
+			if (id_instantiateObject_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_instantiateObject_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "instantiateObject", "(Lorg/json/JSONObject;)Ljava/lang/Object;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_instantiateObject_Lorg_json_JSONObject_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "instantiateObject", "(Lorg/json/JSONObject;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 #pragma warning restore 0169
 
 		static Delegate cb_setLogger_Lcom_prideren_log_PriderenLogger_;
@@ -164,6 +197,22 @@ namespace Com.Prideren.Entity
 
 #pragma warning disable 0169
 		static IntPtr id_setLogger_Lcom_prideren_log_PriderenLogger_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.entity']/class[@name='PropagationInfoResponseFactory']/method[@name='setLogger' and count(parameter)=1 and parameter[1][@type='com.prideren.log.PriderenLogger']]"
+		[Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
+		public virtual unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
+		{
+			if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
+				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
+			} finally {
+			}
+		}
 #pragma warning restore 0169
 
 		static Delegate cb_toJSON_Lcom_prideren_entity_PropagationInfoResponse_Lorg_json_JSONObject_;
@@ -191,6 +240,23 @@ namespace Com.Prideren.Entity
 
 #pragma warning disable 0169
 		static IntPtr id_toJSON_Lcom_prideren_entity_PropagationInfoResponse_Lorg_json_JSONObject_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.entity']/class[@name='PropagationInfoResponseFactory']/method[@name='toJSON' and count(parameter)=2 and parameter[1][@type='com.prideren.entity.PropagationInfoResponse'] and parameter[2][@type='org.json.JSONObject']]"
+		[Register ("toJSON", "(Lcom/prideren/entity/PropagationInfoResponse;Lorg/json/JSONObject;)V", "GetToJSON_Lcom_prideren_entity_PropagationInfoResponse_Lorg_json_JSONObject_Handler")]
+		protected override unsafe void ToJSON (global::Java.Lang.Object p0, global::Org.Json.JSONObject p1)
+		{
+			if (id_toJSON_Lcom_prideren_entity_PropagationInfoResponse_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_toJSON_Lcom_prideren_entity_PropagationInfoResponse_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "toJSON", "(Lcom/prideren/entity/PropagationInfoResponse;Lorg/json/JSONObject;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_toJSON_Lcom_prideren_entity_PropagationInfoResponse_Lorg_json_JSONObject_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "toJSON", "(Lcom/prideren/entity/PropagationInfoResponse;Lorg/json/JSONObject;)V"), __args);
+			} finally {
+			}
+		}
 #pragma warning restore 0169
     }
 }

@@ -201,6 +201,21 @@ namespace Com.Prideren.Entity
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.entity']/class[@name='Share']/method[@name='setShareType' and count(parameter)=1 and parameter[1][@type='com.prideren.api.action.ShareType']]"
+			[Register ("setShareType", "(Lcom/prideren/api/action/ShareType;)V", "GetSetShareType_Lcom_prideren_api_action_ShareType_Handler")]
+			set {
+				if (id_setShareType_Lcom_prideren_api_action_ShareType_ == IntPtr.Zero)
+					id_setShareType_Lcom_prideren_api_action_ShareType_ = JNIEnv.GetMethodID (class_ref, "setShareType", "(Lcom/prideren/api/action/ShareType;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setShareType_Lcom_prideren_api_action_ShareType_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setShareType", "(Lcom/prideren/api/action/ShareType;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getText;
@@ -264,6 +279,23 @@ namespace Com.Prideren.Entity
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getText", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.entity']/class[@name='Share']/method[@name='setText' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setText", "(Ljava/lang/String;)V", "GetSetText_Ljava_lang_String_Handler")]
+			set {
+				if (id_setText_Ljava_lang_String_ == IntPtr.Zero)
+					id_setText_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setText", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setText_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setText", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}

@@ -152,7 +152,54 @@ namespace Com.Prideren.Entity {
 		/// </summary>
 		static IntPtr id_ctor;
 		static IntPtr id_instantiateObject_Lorg_json_JSONObject_;
+		[Register ("instantiateObject", "(Lorg/json/JSONObject;)Ljava/lang/Object;", "GetInstantiateObject_Lorg_json_JSONObject_Handler")]
+		public override unsafe global::Java.Lang.Object InstantiateObject (global::Org.Json.JSONObject p0)
+		{
+			if (id_instantiateObject_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_instantiateObject_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "instantiateObject", "(Lorg/json/JSONObject;)Ljava/lang/Object;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_instantiateObject_Lorg_json_JSONObject_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "instantiateObject", "(Lorg/json/JSONObject;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		static IntPtr id_postFromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_Share_;
+		[Register ("postFromJSON", "(Lorg/json/JSONObject;Lcom/prideren/entity/Share;)V", "GetPostFromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_Share_Handler")]
+		public virtual unsafe void PostFromJSON (global::Org.Json.JSONObject p0, global::Com.Prideren.Entity.Share p1)
+		{
+			if (id_postFromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_Share_ == IntPtr.Zero)
+				id_postFromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_Share_ = JNIEnv.GetMethodID (class_ref, "postFromJSON", "(Lorg/json/JSONObject;Lcom/prideren/entity/Share;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_postFromJSON_Lorg_json_JSONObject_Lcom_prideren_entity_Share_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "postFromJSON", "(Lorg/json/JSONObject;Lcom/prideren/entity/Share;)V"), __args);
+			} finally {
+			}
+		}
 		static IntPtr id_postToJSON_Lcom_prideren_entity_Share_Lorg_json_JSONObject_;
+		[Register ("postToJSON", "(Lcom/prideren/entity/Share;Lorg/json/JSONObject;)V", "GetPostToJSON_Lcom_prideren_entity_Share_Lorg_json_JSONObject_Handler")]
+		public virtual unsafe void PostToJSON (global::Com.Prideren.Entity.Share p0, global::Org.Json.JSONObject p1)
+		{
+			if (id_postToJSON_Lcom_prideren_entity_Share_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_postToJSON_Lcom_prideren_entity_Share_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "postToJSON", "(Lcom/prideren/entity/Share;Lorg/json/JSONObject;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_postToJSON_Lcom_prideren_entity_Share_Lorg_json_JSONObject_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "postToJSON", "(Lcom/prideren/entity/Share;Lorg/json/JSONObject;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }
