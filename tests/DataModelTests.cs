@@ -17,6 +17,12 @@ namespace Prideren.Android.Tests
 		public void HostObjectsOfTheModelClassesAreWrappedAsTheirCSharpTypes ()
 		{
 			JavaCalls.Clear ();
+			Assert.IsType<Com.Prideren.Entity.Entity> (Wrap<Java.Lang.Object> ("com/prideren/entity/Entity"));
+			Assert.IsType<Com.Prideren.Entity.User> (Wrap<Java.Lang.Object> ("com/prideren/entity/User"));
+			Assert.IsType<Com.Prideren.Entity.Comment> (Wrap<Com.Prideren.Entity.PriderenAction> ("com/prideren/entity/Comment"));
+			Assert.IsType<Com.Prideren.Entity.Like> (Wrap<Com.Prideren.Entity.PriderenAction> ("com/prideren/entity/Like"));
+			Assert.IsType<Com.Prideren.Entity.Subscription> (Wrap<Com.Prideren.Entity.PriderenObject> ("com/prideren/entity/Subscription"));
+			Assert.IsType<Com.Prideren.Entity.Application> (Wrap<Com.Prideren.Entity.PriderenObject> ("com/prideren/entity/Application"));
 			Assert.IsType<Com.Prideren.Entity.ListResult> (Wrap<Java.Lang.Object> ("com/prideren/entity/ListResult"));
 			Assert.IsType<Com.Prideren.Auth.AuthProviderData> (Wrap<Java.Lang.Object> ("com/prideren/auth/AuthProviderData"));
 			Assert.IsType<Com.Prideren.UI.Profile.UserSettings> (Wrap<Java.Lang.Object> ("com/prideren/ui/profile/UserSettings"));
@@ -24,6 +30,7 @@ namespace Prideren.Android.Tests
 			Assert.IsType<Com.Prideren.Entity.StatsFactory> (Wrap<Com.Prideren.Entity.JSONFactory> ("com/prideren/entity/StatsFactory"));
 			// Abstract classes and interfaces come back as their Invokers.
 			Assert.IsAssignableFrom<Com.Prideren.Entity.JSONFactory> (Wrap<Com.Prideren.Entity.JSONFactory> ("com/prideren/entity/JSONFactory"));
+			Assert.IsAssignableFrom<Com.Prideren.Entity.PriderenObjectFactory> (Wrap<Com.Prideren.Entity.PriderenObjectFactory> ("com/prideren/entity/PriderenObjectFactory"));
 			Assert.IsAssignableFrom<Com.Prideren.Entity.IActivity> (Wrap<Com.Prideren.Entity.IActivity> ("com/prideren/entity/IActivity"));
 			Assert.IsAssignableFrom<Com.Prideren.Error.IPriderenError> (Wrap<Com.Prideren.Error.IPriderenError> ("com/prideren/error/PriderenError"));
 			Assert.Equal ("FACEBOOK", Com.Prideren.Networks.SocialNetwork.Facebook.Name ());

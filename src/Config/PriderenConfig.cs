@@ -1703,5 +1703,406 @@ namespace Com.Prideren.Config {
 			return cb_trimValues_Ljava_util_Properties_;
 		}
 
+		[Register ("getBooleanProperty", "(Ljava/lang/String;Z)Z", "GetGetBooleanProperty_Ljava_lang_String_ZHandler")]
+		public virtual unsafe bool GetBooleanProperty (string p0, bool p1)
+		{
+			if (id_getBooleanProperty_Ljava_lang_String_Z == IntPtr.Zero)
+				id_getBooleanProperty_Ljava_lang_String_Z = JNIEnv.GetMethodID (class_ref, "getBooleanProperty", "(Ljava/lang/String;Z)Z");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_getBooleanProperty_Ljava_lang_String_Z, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBooleanProperty", "(Ljava/lang/String;Z)Z"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("getIntProperty", "(Ljava/lang/String;I)I", "GetGetIntProperty_Ljava_lang_String_IHandler")]
+		public virtual unsafe int GetIntProperty (string p0, int p1)
+		{
+			if (id_getIntProperty_Ljava_lang_String_I == IntPtr.Zero)
+				id_getIntProperty_Ljava_lang_String_I = JNIEnv.GetMethodID (class_ref, "getIntProperty", "(Ljava/lang/String;I)I");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (Handle, id_getIntProperty_Ljava_lang_String_I, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getIntProperty", "(Ljava/lang/String;I)I"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("getLocalProperty", "(Ljava/lang/String;)Ljava/lang/String;", "GetGetLocalProperty_Ljava_lang_String_Handler")]
+		public virtual unsafe string GetLocalProperty (string p0)
+		{
+			if (id_getLocalProperty_Ljava_lang_String_ == IntPtr.Zero)
+				id_getLocalProperty_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getLocalProperty", "(Ljava/lang/String;)Ljava/lang/String;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getLocalProperty_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLocalProperty", "(Ljava/lang/String;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("getLocalProperty", "(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;", "GetGetLocalProperty_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe string GetLocalProperty (string p0, string p1)
+		{
+			if (id_getLocalProperty_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_getLocalProperty_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getLocalProperty", "(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getLocalProperty_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLocalProperty", "(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		[Register ("getLongProperty", "(Ljava/lang/String;J)J", "GetGetLongProperty_Ljava_lang_String_JHandler")]
+		public virtual unsafe long GetLongProperty (string p0, long p1)
+		{
+			if (id_getLongProperty_Ljava_lang_String_J == IntPtr.Zero)
+				id_getLongProperty_Ljava_lang_String_J = JNIEnv.GetMethodID (class_ref, "getLongProperty", "(Ljava/lang/String;J)J");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallLongMethod (Handle, id_getLongProperty_Ljava_lang_String_J, __args);
+				else
+					return JNIEnv.CallNonvirtualLongMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLongProperty", "(Ljava/lang/String;J)J"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("getProperty", "(Ljava/lang/String;)Ljava/lang/String;", "GetGetProperty_Ljava_lang_String_Handler")]
+		public virtual unsafe string GetProperty (string p0)
+		{
+			if (id_getProperty_Ljava_lang_String_ == IntPtr.Zero)
+				id_getProperty_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getProperty", "(Ljava/lang/String;)Ljava/lang/String;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getProperty_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getProperty", "(Ljava/lang/String;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("getProperty", "(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;", "GetGetProperty_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe string GetProperty (string p0, string p1)
+		{
+			if (id_getProperty_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_getProperty_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getProperty", "(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getProperty_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getProperty", "(Ljava/lang/String;Ljava/lang/String;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		[Register ("init", "(Landroid/content/Context;)V", "GetInit_Landroid_content_Context_Handler")]
+		public virtual unsafe void Init (global::Android.Content.Context p0)
+		{
+			if (id_init_Landroid_content_Context_ == IntPtr.Zero)
+				id_init_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "init", "(Landroid/content/Context;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_init_Landroid_content_Context_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "init", "(Landroid/content/Context;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("init", "(Landroid/content/Context;Z)V", "GetInit_Landroid_content_Context_ZHandler")]
+		public virtual unsafe void Init (global::Android.Content.Context p0, bool p1)
+		{
+			if (id_init_Landroid_content_Context_Z == IntPtr.Zero)
+				id_init_Landroid_content_Context_Z = JNIEnv.GetMethodID (class_ref, "init", "(Landroid/content/Context;Z)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_init_Landroid_content_Context_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "init", "(Landroid/content/Context;Z)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("merge", "(Lcom/prideren/config/PriderenConfig;)V", "GetMerge_Lcom_prideren_config_PriderenConfig_Handler")]
+		public virtual unsafe void Merge (global::Com.Prideren.Config.PriderenConfig p0)
+		{
+			if (id_merge_Lcom_prideren_config_PriderenConfig_ == IntPtr.Zero)
+				id_merge_Lcom_prideren_config_PriderenConfig_ = JNIEnv.GetMethodID (class_ref, "merge", "(Lcom/prideren/config/PriderenConfig;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_merge_Lcom_prideren_config_PriderenConfig_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "merge", "(Lcom/prideren/config/PriderenConfig;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("merge", "(Ljava/util/Properties;Ljava/util/Set;)V", "GetMerge_Ljava_util_Properties_Ljava_util_Set_Handler")]
+		public virtual unsafe void Merge (global::Java.Util.Properties p0, global::System.Collections.Generic.ICollection<string> p1)
+		{
+			if (id_merge_Ljava_util_Properties_Ljava_util_Set_ == IntPtr.Zero)
+				id_merge_Ljava_util_Properties_Ljava_util_Set_ = JNIEnv.GetMethodID (class_ref, "merge", "(Ljava/util/Properties;Ljava/util/Set;)V");
+			IntPtr native_p1 = global::Android.Runtime.JavaSet<string>.ToLocalJniHandle (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_merge_Ljava_util_Properties_Ljava_util_Set_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "merge", "(Ljava/util/Properties;Ljava/util/Set;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		[Register ("setDiagnosticLoggingEnabled", "(Landroid/content/Context;Z)V", "GetSetDiagnosticLoggingEnabled_Landroid_content_Context_ZHandler")]
+		public virtual unsafe void SetDiagnosticLoggingEnabled (global::Android.Content.Context p0, bool p1)
+		{
+			if (id_setDiagnosticLoggingEnabled_Landroid_content_Context_Z == IntPtr.Zero)
+				id_setDiagnosticLoggingEnabled_Landroid_content_Context_Z = JNIEnv.GetMethodID (class_ref, "setDiagnosticLoggingEnabled", "(Landroid/content/Context;Z)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDiagnosticLoggingEnabled_Landroid_content_Context_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDiagnosticLoggingEnabled", "(Landroid/content/Context;Z)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setEntityLoaderCheckEnabled", "(Z)V", "GetSetEntityLoaderCheckEnabled_ZHandler")]
+		public virtual unsafe void SetEntityLoaderCheckEnabled (bool p0)
+		{
+			if (id_setEntityLoaderCheckEnabled_Z == IntPtr.Zero)
+				id_setEntityLoaderCheckEnabled_Z = JNIEnv.GetMethodID (class_ref, "setEntityLoaderCheckEnabled", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setEntityLoaderCheckEnabled_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEntityLoaderCheckEnabled", "(Z)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setFacebookAppId", "(Ljava/lang/String;)V", "GetSetFacebookAppId_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetFacebookAppId (string p0)
+		{
+			if (id_setFacebookAppId_Ljava_lang_String_ == IntPtr.Zero)
+				id_setFacebookAppId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setFacebookAppId", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setFacebookAppId_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFacebookAppId", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("setFacebookSingleSignOnEnabled", "(Z)V", "GetSetFacebookSingleSignOnEnabled_ZHandler")]
+		public virtual unsafe void SetFacebookSingleSignOnEnabled (bool p0)
+		{
+			if (id_setFacebookSingleSignOnEnabled_Z == IntPtr.Zero)
+				id_setFacebookSingleSignOnEnabled_Z = JNIEnv.GetMethodID (class_ref, "setFacebookSingleSignOnEnabled", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setFacebookSingleSignOnEnabled_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFacebookSingleSignOnEnabled", "(Z)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setFacebookUserCredentials", "(Ljava/lang/String;Ljava/lang/String;)V", "GetSetFacebookUserCredentials_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetFacebookUserCredentials (string p0, string p1)
+		{
+			if (id_setFacebookUserCredentials_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_setFacebookUserCredentials_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setFacebookUserCredentials", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setFacebookUserCredentials_Ljava_lang_String_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFacebookUserCredentials", "(Ljava/lang/String;Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		[Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
+		public virtual unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
+		{
+			if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
+				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setProperty", "(Ljava/lang/String;Ljava/lang/String;)V", "GetSetProperty_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetProperty (string p0, string p1)
+		{
+			if (id_setProperty_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_setProperty_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setProperty", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setProperty_Ljava_lang_String_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setProperty", "(Ljava/lang/String;Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		[Register ("setResourceLocator", "(Lcom/prideren/util/ResourceLocator;)V", "GetSetResourceLocator_Lcom_prideren_util_ResourceLocator_Handler")]
+		public virtual unsafe void SetResourceLocator (global::Com.Prideren.Util.ResourceLocator p0)
+		{
+			if (id_setResourceLocator_Lcom_prideren_util_ResourceLocator_ == IntPtr.Zero)
+				id_setResourceLocator_Lcom_prideren_util_ResourceLocator_ = JNIEnv.GetMethodID (class_ref, "setResourceLocator", "(Lcom/prideren/util/ResourceLocator;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setResourceLocator_Lcom_prideren_util_ResourceLocator_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setResourceLocator", "(Lcom/prideren/util/ResourceLocator;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setPriderenCredentials", "(Ljava/lang/String;Ljava/lang/String;)V", "GetSetPriderenCredentials_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetPriderenCredentials (string p0, string p1)
+		{
+			if (id_setPriderenCredentials_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_setPriderenCredentials_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setPriderenCredentials", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setPriderenCredentials_Ljava_lang_String_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPriderenCredentials", "(Ljava/lang/String;Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		[Register ("setTwitterKeySecret", "(Ljava/lang/String;Ljava/lang/String;)V", "GetSetTwitterKeySecret_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetTwitterKeySecret (string p0, string p1)
+		{
+			if (id_setTwitterKeySecret_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_setTwitterKeySecret_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setTwitterKeySecret", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setTwitterKeySecret_Ljava_lang_String_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTwitterKeySecret", "(Ljava/lang/String;Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		[Register ("trimValues", "(Ljava/util/Properties;)V", "GetTrimValues_Ljava_util_Properties_Handler")]
+		public virtual unsafe void TrimValues (global::Java.Util.Properties p0)
+		{
+			if (id_trimValues_Ljava_util_Properties_ == IntPtr.Zero)
+				id_trimValues_Ljava_util_Properties_ = JNIEnv.GetMethodID (class_ref, "trimValues", "(Ljava/util/Properties;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_trimValues_Ljava_util_Properties_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "trimValues", "(Ljava/util/Properties;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

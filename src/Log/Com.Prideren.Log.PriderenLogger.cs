@@ -277,6 +277,18 @@ namespace Com.Prideren.Log
 				// so subclass calls pay an extra lookup each time.
 				return Java.Lang.Object.GetObject<IExternalLogger> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getExternalLogger", "()Lcom/prideren/log/ExternalLogger;")), JniHandleOwnership.TransferLocalRef);
 			}
+			[Register ("setExternalLogger", "(Lcom/prideren/log/ExternalLogger;)V", "GetSetExternalLogger_Lcom_prideren_log_ExternalLogger_Handler")]
+			set {
+				if (id_setExternalLogger_Lcom_prideren_log_ExternalLogger_ == IntPtr.Zero)
+					id_setExternalLogger_Lcom_prideren_log_ExternalLogger_ = JNIEnv.GetMethodID (class_ref, "setExternalLogger", "(Lcom/prideren/log/ExternalLogger;)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setExternalLogger_Lcom_prideren_log_ExternalLogger_, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExternalLogger", "(Lcom/prideren/log/ExternalLogger;)V"), new JValue (value));
+				} finally {
+				}
+			}
 		}
 
 		/// <summary>
@@ -487,6 +499,18 @@ namespace Com.Prideren.Log
 				if (GetType () == ThresholdType)
 					return JNIEnv.CallBooleanMethod (Handle, id_isLogThread);
 				return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isLogThread", "()Z"));
+			}
+			[Register ("setLogThread", "(Z)V", "GetSetLogThread_ZHandler")]
+			set {
+				if (id_setLogThread_Z == IntPtr.Zero)
+					id_setLogThread_Z = JNIEnv.GetMethodID (class_ref, "setLogThread", "(Z)V");
+				try {
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setLogThread_Z, new JValue (value));
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogThread", "(Z)V"), new JValue (value));
+				} finally {
+				}
 			}
 		}
 
@@ -1040,6 +1064,300 @@ namespace Com.Prideren.Log
 				// copies it into a managed LogLevel array, wrapping each element, and
 				// TransferLocalRef releases the array reference afterwards.
 				return (PriderenLogger.LogLevel[]) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod (class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof (PriderenLogger.LogLevel));
+			}
+		}
+
+		[Register ("debug", "(I)V", "GetDebug_IHandler")]
+		public virtual unsafe void Debug (int p0)
+		{
+			if (id_debug_I == IntPtr.Zero)
+				id_debug_I = JNIEnv.GetMethodID (class_ref, "debug", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_debug_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "debug", "(I)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("debug", "(Ljava/lang/String;)V", "GetDebug_Ljava_lang_String_Handler")]
+		public virtual unsafe void Debug (string p0)
+		{
+			if (id_debug_Ljava_lang_String_ == IntPtr.Zero)
+				id_debug_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "debug", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_debug_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "debug", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("debug", "(Ljava/lang/String;Ljava/lang/Throwable;)V", "GetDebug_Ljava_lang_String_Ljava_lang_Throwable_Handler")]
+		public virtual unsafe void Debug (string p0, global::Java.Lang.Throwable p1)
+		{
+			if (id_debug_Ljava_lang_String_Ljava_lang_Throwable_ == IntPtr.Zero)
+				id_debug_Ljava_lang_String_Ljava_lang_Throwable_ = JNIEnv.GetMethodID (class_ref, "debug", "(Ljava/lang/String;Ljava/lang/Throwable;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_debug_Ljava_lang_String_Ljava_lang_Throwable_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "debug", "(Ljava/lang/String;Ljava/lang/Throwable;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("error", "(I)V", "GetError_IHandler")]
+		public virtual unsafe void Error (int p0)
+		{
+			if (id_error_I == IntPtr.Zero)
+				id_error_I = JNIEnv.GetMethodID (class_ref, "error", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_error_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "error", "(I)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("error", "(ILjava/lang/Throwable;)V", "GetError_ILjava_lang_Throwable_Handler")]
+		public virtual unsafe void Error (int p0, global::Java.Lang.Throwable p1)
+		{
+			if (id_error_ILjava_lang_Throwable_ == IntPtr.Zero)
+				id_error_ILjava_lang_Throwable_ = JNIEnv.GetMethodID (class_ref, "error", "(ILjava/lang/Throwable;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_error_ILjava_lang_Throwable_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "error", "(ILjava/lang/Throwable;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("error", "(Ljava/lang/String;)V", "GetError_Ljava_lang_String_Handler")]
+		public virtual unsafe void Error (string p0)
+		{
+			if (id_error_Ljava_lang_String_ == IntPtr.Zero)
+				id_error_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "error", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_error_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "error", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("error", "(Ljava/lang/String;Ljava/lang/Throwable;)V", "GetError_Ljava_lang_String_Ljava_lang_Throwable_Handler")]
+		public virtual unsafe void Error (string p0, global::Java.Lang.Throwable p1)
+		{
+			if (id_error_Ljava_lang_String_Ljava_lang_Throwable_ == IntPtr.Zero)
+				id_error_Ljava_lang_String_Ljava_lang_Throwable_ = JNIEnv.GetMethodID (class_ref, "error", "(Ljava/lang/String;Ljava/lang/Throwable;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_error_Ljava_lang_String_Ljava_lang_Throwable_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "error", "(Ljava/lang/String;Ljava/lang/Throwable;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("info", "(I)V", "GetInfo_IHandler")]
+		public virtual unsafe void Info (int p0)
+		{
+			if (id_info_I == IntPtr.Zero)
+				id_info_I = JNIEnv.GetMethodID (class_ref, "info", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_info_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "info", "(I)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("info", "(Ljava/lang/String;)V", "GetInfo_Ljava_lang_String_Handler")]
+		public virtual unsafe void Info (string p0)
+		{
+			if (id_info_Ljava_lang_String_ == IntPtr.Zero)
+				id_info_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "info", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_info_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "info", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("warn", "(I)V", "GetWarn_IHandler")]
+		public virtual unsafe void Warn (int p0)
+		{
+			if (id_warn_I == IntPtr.Zero)
+				id_warn_I = JNIEnv.GetMethodID (class_ref, "warn", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_warn_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "warn", "(I)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("warn", "(ILjava/lang/Throwable;)V", "GetWarn_ILjava_lang_Throwable_Handler")]
+		public virtual unsafe void Warn (int p0, global::Java.Lang.Throwable p1)
+		{
+			if (id_warn_ILjava_lang_Throwable_ == IntPtr.Zero)
+				id_warn_ILjava_lang_Throwable_ = JNIEnv.GetMethodID (class_ref, "warn", "(ILjava/lang/Throwable;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_warn_ILjava_lang_Throwable_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "warn", "(ILjava/lang/Throwable;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("warn", "(Ljava/lang/String;)V", "GetWarn_Ljava_lang_String_Handler")]
+		public virtual unsafe void Warn (string p0)
+		{
+			if (id_warn_Ljava_lang_String_ == IntPtr.Zero)
+				id_warn_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "warn", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_warn_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "warn", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("warn", "(Ljava/lang/String;Ljava/lang/Throwable;)V", "GetWarn_Ljava_lang_String_Ljava_lang_Throwable_Handler")]
+		public virtual unsafe void Warn (string p0, global::Java.Lang.Throwable p1)
+		{
+			if (id_warn_Ljava_lang_String_Ljava_lang_Throwable_ == IntPtr.Zero)
+				id_warn_Ljava_lang_String_Ljava_lang_Throwable_ = JNIEnv.GetMethodID (class_ref, "warn", "(Ljava/lang/String;Ljava/lang/Throwable;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_warn_Ljava_lang_String_Ljava_lang_Throwable_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "warn", "(Ljava/lang/String;Ljava/lang/Throwable;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("getMessage", "(I)Ljava/lang/String;", "GetGetMessage_IHandler")]
+		public virtual unsafe string GetMessage (int p0)
+		{
+			if (id_getMessage_I == IntPtr.Zero)
+				id_getMessage_I = JNIEnv.GetMethodID (class_ref, "getMessage", "(I)Ljava/lang/String;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getMessage_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMessage", "(I)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("getMessage", "(Ljava/lang/String;)Ljava/lang/String;", "GetGetMessage_Ljava_lang_String_Handler")]
+		public virtual unsafe string GetMessage (string p0)
+		{
+			if (id_getMessage_Ljava_lang_String_ == IntPtr.Zero)
+				id_getMessage_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getMessage", "(Ljava/lang/String;)Ljava/lang/String;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getMessage_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMessage", "(Ljava/lang/String;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("init", "(Landroid/content/Context;Lcom/prideren/config/PriderenConfig;)V", "GetInit_Landroid_content_Context_Lcom_prideren_config_PriderenConfig_Handler")]
+		public virtual unsafe void Init (global::Android.Content.Context p0, global::Com.Prideren.Config.PriderenConfig p1)
+		{
+			if (id_init_Landroid_content_Context_Lcom_prideren_config_PriderenConfig_ == IntPtr.Zero)
+				id_init_Landroid_content_Context_Lcom_prideren_config_PriderenConfig_ = JNIEnv.GetMethodID (class_ref, "init", "(Landroid/content/Context;Lcom/prideren/config/PriderenConfig;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_init_Landroid_content_Context_Lcom_prideren_config_PriderenConfig_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "init", "(Landroid/content/Context;Lcom/prideren/config/PriderenConfig;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setLogLevel", "(Lcom/prideren/log/PriderenLogger$LogLevel;)V", "GetSetLogLevel_Lcom_prideren_log_PriderenLogger_LogLevel_Handler")]
+		public virtual unsafe void SetLogLevel (global::Com.Prideren.Log.PriderenLogger.LogLevel p0)
+		{
+			if (id_setLogLevel_Lcom_prideren_log_PriderenLogger_LogLevel_ == IntPtr.Zero)
+				id_setLogLevel_Lcom_prideren_log_PriderenLogger_LogLevel_ = JNIEnv.GetMethodID (class_ref, "setLogLevel", "(Lcom/prideren/log/PriderenLogger$LogLevel;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLogLevel_Lcom_prideren_log_PriderenLogger_LogLevel_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogLevel", "(Lcom/prideren/log/PriderenLogger$LogLevel;)V"), __args);
+			} finally {
 			}
 		}
 	}

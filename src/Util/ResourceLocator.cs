@@ -174,6 +174,21 @@ namespace Com.Prideren.Util {
                 } finally {
                 }
             }
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.util']/class[@name='ResourceLocator']/method[@name='setClassLoaderProvider' and count(parameter)=1 and parameter[1][@type='com.prideren.util.ClassLoaderProvider']]"
+            [Register ("setClassLoaderProvider", "(Lcom/prideren/util/ClassLoaderProvider;)V", "GetSetClassLoaderProvider_Lcom_prideren_util_ClassLoaderProvider_Handler")]
+            set {
+            	if (id_setClassLoaderProvider_Lcom_prideren_util_ClassLoaderProvider_ == IntPtr.Zero)
+            		id_setClassLoaderProvider_Lcom_prideren_util_ClassLoaderProvider_ = JNIEnv.GetMethodID (class_ref, "setClassLoaderProvider", "(Lcom/prideren/util/ClassLoaderProvider;)V");
+            	try {
+            		JValue* __args = stackalloc JValue [1];
+            		__args [0] = new JValue (value);
+            		if (GetType () == ThresholdType)
+            			JNIEnv.CallVoidMethod (Handle, id_setClassLoaderProvider_Lcom_prideren_util_ClassLoaderProvider_, __args);
+            		else
+            			JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setClassLoaderProvider", "(Lcom/prideren/util/ClassLoaderProvider;)V"), __args);
+            	} finally {
+            	}
+            }
         }
 
         /// <summary>
@@ -241,6 +256,21 @@ namespace Com.Prideren.Util {
                 } finally {
                 }
             }
+            // Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.util']/class[@name='ResourceLocator']/method[@name='setLogger' and count(parameter)=1 and parameter[1][@type='com.prideren.log.PriderenLogger']]"
+            [Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
+            set {
+            	if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
+            		id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
+            	try {
+            		JValue* __args = stackalloc JValue [1];
+            		__args [0] = new JValue (value);
+            		if (GetType () == ThresholdType)
+            			JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+            		else
+            			JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
+            	} finally {
+            	}
+            }
         }
 
         /// <summary>
@@ -297,9 +327,9 @@ namespace Com.Prideren.Util {
                 // nonvirtual branch serves managed subclasses as explained for
                 // ClassLoaderProvider.
                 if (GetType () == ThresholdType)
-                    return global::Android.Runtime.InputStreamAdapter.ToInputStream (JNIEnv.CallObjectMethod  (Handle, id_locate_Landroid_content_Context_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                    return global::Android.Runtime.InputStreamInvoker.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_locate_Landroid_content_Context_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
                 else
-                    return global::Android.Runtime.InputStreamAdapter.ToInputStream (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "locate", "(Landroid/content/Context;Ljava/lang/String;)Ljava/io/InputStream;"), __args), JniHandleOwnership.TransferLocalRef);
+                    return global::Android.Runtime.InputStreamInvoker.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "locate", "(Landroid/content/Context;Ljava/lang/String;)Ljava/io/InputStream;"), __args), JniHandleOwnership.TransferLocalRef);
 
             } finally {
                 // Runs even when the Java call throws, so each call releases its temporary Java
@@ -354,9 +384,9 @@ namespace Com.Prideren.Util {
                 // Same dispatch and stream-ownership rules as Locate, applied to the Java
                 // locateInAssets method.
                 if (GetType () == ThresholdType)
-                    return global::Android.Runtime.InputStreamAdapter.ToInputStream (JNIEnv.CallObjectMethod  (Handle, id_locateInAssets_Landroid_content_Context_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                    return global::Android.Runtime.InputStreamInvoker.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_locateInAssets_Landroid_content_Context_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
                 else
-                    return global::Android.Runtime.InputStreamAdapter.ToInputStream (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "locateInAssets", "(Landroid/content/Context;Ljava/lang/String;)Ljava/io/InputStream;"), __args), JniHandleOwnership.TransferLocalRef);
+                    return global::Android.Runtime.InputStreamInvoker.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "locateInAssets", "(Landroid/content/Context;Ljava/lang/String;)Ljava/io/InputStream;"), __args), JniHandleOwnership.TransferLocalRef);
 
             } finally {
                 // Deleting the temporary string here keeps repeated calls from using up local
@@ -411,9 +441,9 @@ namespace Com.Prideren.Util {
                 // Same dispatch and stream-ownership rules as Locate, applied to
                 // locateInClassPath.
                 if (GetType () == ThresholdType)
-                    return global::Android.Runtime.InputStreamAdapter.ToInputStream (JNIEnv.CallObjectMethod  (Handle, id_locateInClassPath_Landroid_content_Context_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                    return global::Android.Runtime.InputStreamInvoker.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_locateInClassPath_Landroid_content_Context_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
                 else
-                    return global::Android.Runtime.InputStreamAdapter.ToInputStream (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "locateInClassPath", "(Landroid/content/Context;Ljava/lang/String;)Ljava/io/InputStream;"), __args), JniHandleOwnership.TransferLocalRef);
+                    return global::Android.Runtime.InputStreamInvoker.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "locateInClassPath", "(Landroid/content/Context;Ljava/lang/String;)Ljava/io/InputStream;"), __args), JniHandleOwnership.TransferLocalRef);
 
             } finally {
                 // Releases the temporary Java string whether or not the call succeeded.
@@ -467,9 +497,9 @@ namespace Com.Prideren.Util {
                 // Same dispatch and stream-ownership rules as Locate, applied to
                 // locateInLocalStorage.
                 if (GetType () == ThresholdType)
-                    return global::Android.Runtime.InputStreamAdapter.ToInputStream (JNIEnv.CallObjectMethod  (Handle, id_locateInLocalStorage_Landroid_content_Context_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                    return global::Android.Runtime.InputStreamInvoker.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_locateInLocalStorage_Landroid_content_Context_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
                 else
-                    return global::Android.Runtime.InputStreamAdapter.ToInputStream (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "locateInLocalStorage", "(Landroid/content/Context;Ljava/lang/String;)Ljava/io/InputStream;"), __args), JniHandleOwnership.TransferLocalRef);
+                    return global::Android.Runtime.InputStreamInvoker.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "locateInLocalStorage", "(Landroid/content/Context;Ljava/lang/String;)Ljava/io/InputStream;"), __args), JniHandleOwnership.TransferLocalRef);
 
             } finally {
                 // Frees the temporary string even when the Java call throws.

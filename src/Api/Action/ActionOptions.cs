@@ -193,5 +193,21 @@ namespace Com.Prideren.Api.Action
 			__this.Merge (p0);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action']/class[@name='ActionOptions']/method[@name='merge' and count(parameter)=1 and parameter[1][@type='com.prideren.api.action.ActionOptions']]"
+		[Register ("merge", "(Lcom/prideren/api/action/ActionOptions;)V", "GetMerge_Lcom_prideren_api_action_ActionOptions_Handler")]
+		public virtual unsafe void Merge (global::Com.Prideren.Api.Action.ActionOptions p0)
+		{
+			if (id_merge_Lcom_prideren_api_action_ActionOptions_ == IntPtr.Zero)
+				id_merge_Lcom_prideren_api_action_ActionOptions_ = JNIEnv.GetMethodID (class_ref, "merge", "(Lcom/prideren/api/action/ActionOptions;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_merge_Lcom_prideren_api_action_ActionOptions_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "merge", "(Lcom/prideren/api/action/ActionOptions;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }
