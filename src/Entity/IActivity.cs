@@ -1,9 +1,9 @@
-using System;
 using Android.Runtime;
 
-namespace Com.Prideren.Entity
-{
-	[Register ("com/prideren/entity/IActivity", "", "Com.Prideren.Entity.IActivityInvoker")]
+namespace Com.Prideren.Entity {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.prideren.entity']/interface[@name='Activity']"
+	[Register ("com/prideren/entity/Activity", "", "Com.Prideren.Entity.IActivityInvoker")]
 	public partial interface IActivity : IJavaObject {
 	}
 }

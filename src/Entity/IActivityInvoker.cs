@@ -3,11 +3,11 @@ using Android.Runtime;
 
 namespace Com.Prideren.Entity
 {
-	/// <java-name>com/prideren/entity/IActivity</java-name>
-	[global::Android.Runtime.Register ("com/prideren/entity/IActivity", DoNotGenerateAcw=true)]
+	/// <java-name>com/prideren/entity/Activity</java-name>
+	[global::Android.Runtime.Register ("com/prideren/entity/Activity", DoNotGenerateAcw=true)]
 	internal class IActivityInvoker : global::Java.Lang.Object, IActivity {
 
-		static IntPtr java_class_ref = JNIEnv.FindClass ("com/prideren/entity/IActivity");
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/prideren/entity/Activity");
 		IntPtr class_ref;
 
 		public IActivityInvoker (IntPtr handle, global::Android.Runtime.JniHandleOwnership transfer) : base (Validate (handle), transfer)
@@ -34,7 +34,7 @@ namespace Com.Prideren.Entity
 		{
 			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
 				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
-						JNIEnv.GetClassNameFromInstance (handle), "com.prideren.entity.IActivity"));
+						JNIEnv.GetClassNameFromInstance (handle), "com.prideren.entity.Activity"));
 			return handle;
 		}
 
