@@ -8,6 +8,64 @@
 
 namespace Com.Prideren
 {
+	public partial class CreateEventArgs : global::System.EventArgs
+	{
+		public CreateEventArgs (global::Android.App.Activity p0, global::Android.OS.Bundle p1)
+		{
+			this.p0 = p0;
+			this.p1 = p1;
+		}
+
+		global::Android.App.Activity p0;
+		public global::Android.App.Activity P0 {
+			get { return p0; }
+		}
+
+		global::Android.OS.Bundle p1;
+		public global::Android.OS.Bundle P1 {
+			get { return p1; }
+		}
+	}
+
+	public partial class DestroyEventArgs : global::System.EventArgs
+	{
+		public DestroyEventArgs (global::Android.App.Activity p0)
+		{
+			this.p0 = p0;
+		}
+
+		global::Android.App.Activity p0;
+		public global::Android.App.Activity P0 {
+			get { return p0; }
+		}
+	}
+
+	public partial class PauseEventArgs : global::System.EventArgs
+	{
+		public PauseEventArgs (global::Android.App.Activity p0)
+		{
+			this.p0 = p0;
+		}
+
+		global::Android.App.Activity p0;
+		public global::Android.App.Activity P0 {
+			get { return p0; }
+		}
+	}
+
+	public partial class ResumeEventArgs : global::System.EventArgs
+	{
+		public ResumeEventArgs (global::Android.App.Activity p0)
+		{
+			this.p0 = p0;
+		}
+
+		global::Android.App.Activity p0;
+		public global::Android.App.Activity P0 {
+			get { return p0; }
+		}
+	}
+
 	[global::Android.Runtime.Register ("mono/com/prideren/PriderenLifecycleListenerImplementor")]
 	internal sealed class IPriderenLifecycleListenerImplementor
 		: global::Java.Lang.Object

@@ -137,6 +137,20 @@ namespace Com.Prideren
 			}
 		}
 
+		static IntPtr id_setPriderenLifecycleListener_Lcom_prideren_PriderenLifecycleListener_;
+		[Register ("setPriderenLifecycleListener", "(Lcom/prideren/PriderenLifecycleListener;)V", "")]
+		public unsafe void SetPriderenLifecycleListener (global::Com.Prideren.IPriderenLifecycleListener p0)
+		{
+			if (id_setPriderenLifecycleListener_Lcom_prideren_PriderenLifecycleListener_ == IntPtr.Zero)
+				id_setPriderenLifecycleListener_Lcom_prideren_PriderenLifecycleListener_ = JNIEnv.GetMethodID (class_ref, "setPriderenLifecycleListener", "(Lcom/prideren/PriderenLifecycleListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_setPriderenLifecycleListener_Lcom_prideren_PriderenLifecycleListener_, __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Factory that EventHelper calls when it holds no live listener; the new listener is given
 		/// this instance.
