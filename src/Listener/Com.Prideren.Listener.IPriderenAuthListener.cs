@@ -97,6 +97,15 @@ namespace Com.Prideren.Listener
 			__this.OnAuthFail (p0);
 		}
 
+		public unsafe void OnAuthFail (global::Com.Prideren.Error.PriderenException p0)
+		{
+			if (id_onAuthFail_Lcom_prideren_error_PriderenException_ == IntPtr.Zero)
+				id_onAuthFail_Lcom_prideren_error_PriderenException_ = JNIEnv.GetMethodID (class_ref, "onAuthFail", "(Lcom/prideren/error/PriderenException;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (Handle, id_onAuthFail_Lcom_prideren_error_PriderenException_, __args);
+		}
+
 		static Delegate cb_onAuthSuccess_Lcom_prideren_api_PriderenSession_;
 		IntPtr id_onAuthSuccess_Lcom_prideren_api_PriderenSession_;
 		static Delegate GetOnAuthSuccess_Lcom_prideren_api_PriderenSession_Handler ()
@@ -115,6 +124,15 @@ namespace Com.Prideren.Listener
 			global::Com.Prideren.Listener.IPriderenAuthListener __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.IPriderenAuthListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Prideren.Api.IPriderenSession p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.OnAuthSuccess (p0);
+		}
+
+		public unsafe void OnAuthSuccess (global::Com.Prideren.Api.IPriderenSession p0)
+		{
+			if (id_onAuthSuccess_Lcom_prideren_api_PriderenSession_ == IntPtr.Zero)
+				id_onAuthSuccess_Lcom_prideren_api_PriderenSession_ = JNIEnv.GetMethodID (class_ref, "onAuthSuccess", "(Lcom/prideren/api/PriderenSession;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (Handle, id_onAuthSuccess_Lcom_prideren_api_PriderenSession_, __args);
 		}
 
 		static Delegate cb_onCancel;
@@ -166,6 +184,15 @@ namespace Com.Prideren.Listener
 			global::Com.Prideren.Listener.IPriderenAuthListener __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.IPriderenAuthListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Prideren.Error.PriderenException p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Error.PriderenException> (native_p0, JniHandleOwnership.DoNotTransfer);
 			((global::Com.Prideren.Listener.IPriderenListener) __this).OnError (p0);
+		}
+
+		public unsafe void OnError (global::Com.Prideren.Error.PriderenException p0)
+		{
+			if (id_onError_Lcom_prideren_error_PriderenException_ == IntPtr.Zero)
+				id_onError_Lcom_prideren_error_PriderenException_ = JNIEnv.GetMethodID (class_ref, "onError", "(Lcom/prideren/error/PriderenException;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (Handle, id_onError_Lcom_prideren_error_PriderenException_, __args);
 		}
 
 	}

@@ -86,5 +86,14 @@ namespace Com.Prideren.Listener
 		}
 #pragma warning restore 0169
 
+		public unsafe void OnError (global::Com.Prideren.Error.PriderenException p0)
+		{
+			if (id_onError_Lcom_prideren_error_PriderenException_ == IntPtr.Zero)
+				id_onError_Lcom_prideren_error_PriderenException_ = JNIEnv.GetMethodID (class_ref, "onError", "(Lcom/prideren/error/PriderenException;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (Handle, id_onError_Lcom_prideren_error_PriderenException_, __args);
+		}
+
 	}
 }

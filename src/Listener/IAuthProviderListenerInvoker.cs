@@ -92,6 +92,15 @@ namespace Com.Prideren.Listener {
 			__this.OnAuthFail (p0);
 		}
 
+		public unsafe void OnAuthFail (global::Com.Prideren.Error.PriderenException p0)
+		{
+			if (id_onAuthFail_Lcom_prideren_error_PriderenException_ == IntPtr.Zero)
+				id_onAuthFail_Lcom_prideren_error_PriderenException_ = JNIEnv.GetMethodID (class_ref, "onAuthFail", "(Lcom/prideren/error/PriderenException;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (Handle, id_onAuthFail_Lcom_prideren_error_PriderenException_, __args);
+		}
+
 		IntPtr id_onAuthSuccess_Lcom_prideren_auth_AuthProviderResponse_;
 		private static Delegate cb_onAuthSuccess_Lcom_prideren_auth_AuthProviderResponse_;
 		private static Delegate GetOnAuthSuccess_Lcom_prideren_auth_AuthProviderResponse_Handler ()
@@ -108,6 +117,15 @@ namespace Com.Prideren.Listener {
 			// argument gives the wrapper nothing to wrap.
 			var p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.AuthProviderResponse> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.OnAuthSuccess (p0);
+		}
+
+		public unsafe void OnAuthSuccess (global::Com.Prideren.Auth.AuthProviderResponse p0)
+		{
+			if (id_onAuthSuccess_Lcom_prideren_auth_AuthProviderResponse_ == IntPtr.Zero)
+				id_onAuthSuccess_Lcom_prideren_auth_AuthProviderResponse_ = JNIEnv.GetMethodID (class_ref, "onAuthSuccess", "(Lcom/prideren/auth/AuthProviderResponse;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (Handle, id_onAuthSuccess_Lcom_prideren_auth_AuthProviderResponse_, __args);
 		}
 
 		/// <summary>
@@ -154,6 +172,15 @@ namespace Com.Prideren.Listener {
 			// than through IAuthProviderListener.
 			var p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Error.PriderenException> (native_p0, JniHandleOwnership.DoNotTransfer);
 			((global::Com.Prideren.Listener.IPriderenListener) __this).OnError (p0);
+		}
+
+		public unsafe void OnError (global::Com.Prideren.Error.PriderenException p0)
+		{
+			if (id_onError_Lcom_prideren_error_PriderenException_ == IntPtr.Zero)
+				id_onError_Lcom_prideren_error_PriderenException_ = JNIEnv.GetMethodID (class_ref, "onError", "(Lcom/prideren/error/PriderenException;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (Handle, id_onError_Lcom_prideren_error_PriderenException_, __args);
 		}
 	}
 }

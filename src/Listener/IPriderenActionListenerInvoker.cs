@@ -94,6 +94,16 @@ namespace Com.Prideren.Listener {
 			__this.OnResult (p0, p1);
 		}
 
+		public unsafe void OnResult (global::Com.Prideren.Api.PriderenApi.RequestType p0, global::Com.Prideren.Api.IPriderenResponse p1)
+		{
+			if (id_onResult_Lcom_prideren_api_PriderenApi_RequestType_Lcom_prideren_api_PriderenResponse_ == IntPtr.Zero)
+				id_onResult_Lcom_prideren_api_PriderenApi_RequestType_Lcom_prideren_api_PriderenResponse_ = JNIEnv.GetMethodID (class_ref, "onResult", "(Lcom/prideren/api/PriderenApi$RequestType;Lcom/prideren/api/PriderenResponse;)V");
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			JNIEnv.CallVoidMethod (Handle, id_onResult_Lcom_prideren_api_PriderenApi_RequestType_Lcom_prideren_api_PriderenResponse_, __args);
+		}
+
 		IntPtr id_onError_Lcom_prideren_error_PriderenException_;
 		private static Delegate cb_onError_Lcom_prideren_error_PriderenException_;
 		private static Delegate GetOnError_Lcom_prideren_error_PriderenException_Handler ()
@@ -112,6 +122,15 @@ namespace Com.Prideren.Listener {
 			// than through IPriderenActionListener.
 			var p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Error.PriderenException> (native_p0, JniHandleOwnership.DoNotTransfer);
 			((global::Com.Prideren.Listener.IPriderenListener) __this).OnError (p0);
+		}
+
+		public unsafe void OnError (global::Com.Prideren.Error.PriderenException p0)
+		{
+			if (id_onError_Lcom_prideren_error_PriderenException_ == IntPtr.Zero)
+				id_onError_Lcom_prideren_error_PriderenException_ = JNIEnv.GetMethodID (class_ref, "onError", "(Lcom/prideren/error/PriderenException;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			JNIEnv.CallVoidMethod (Handle, id_onError_Lcom_prideren_error_PriderenException_, __args);
 		}
 	}
 }

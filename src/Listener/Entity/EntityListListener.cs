@@ -69,6 +69,45 @@ namespace Com.Prideren.Listener.Entity {
 			}
 		}
 
+		[Register ("onCreate", "(Lcom/prideren/entity/Entity;)V", "")]
+		public sealed override unsafe void OnCreate (global::Com.Prideren.Entity.Entity p0)
+		{
+			if (id_onCreate_Lcom_prideren_entity_Entity_ == IntPtr.Zero)
+				id_onCreate_Lcom_prideren_entity_Entity_ = JNIEnv.GetMethodID (class_ref, "onCreate", "(Lcom/prideren/entity/Entity;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod  (Handle, id_onCreate_Lcom_prideren_entity_Entity_, __args);
+			} finally {
+			}
+		}
+
+		[Register ("onGet", "(Lcom/prideren/entity/Entity;)V", "")]
+		public sealed override unsafe void OnGet (global::Com.Prideren.Entity.Entity p0)
+		{
+			if (id_onGet_Lcom_prideren_entity_Entity_ == IntPtr.Zero)
+				id_onGet_Lcom_prideren_entity_Entity_ = JNIEnv.GetMethodID (class_ref, "onGet", "(Lcom/prideren/entity/Entity;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod  (Handle, id_onGet_Lcom_prideren_entity_Entity_, __args);
+			} finally {
+			}
+		}
+
+		[Register ("onUpdate", "(Lcom/prideren/entity/Entity;)V", "")]
+		public sealed override unsafe void OnUpdate (global::Com.Prideren.Entity.Entity p0)
+		{
+			if (id_onUpdate_Lcom_prideren_entity_Entity_ == IntPtr.Zero)
+				id_onUpdate_Lcom_prideren_entity_Entity_ = JNIEnv.GetMethodID (class_ref, "onUpdate", "(Lcom/prideren/entity/Entity;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod  (Handle, id_onUpdate_Lcom_prideren_entity_Entity_, __args);
+			} finally {
+			}
+		}
+
 		protected EntityListListener (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {
 		}
 
@@ -99,6 +138,32 @@ namespace Com.Prideren.Listener.Entity {
 		static IntPtr id_onGet_Lcom_prideren_entity_PriderenObject_;
 		static IntPtr id_onList_Lcom_prideren_entity_ListResult_;
 		static IntPtr id_onUpdate_Lcom_prideren_entity_PriderenObject_;
+
+		[Register ("onError", "(Lcom/prideren/error/PriderenException;)V", "GetOnError_Lcom_prideren_error_PriderenException_Handler")]
+		public override unsafe void OnError (global::Com.Prideren.Error.PriderenException p0)
+		{
+			if (id_onError_Lcom_prideren_error_PriderenException_ == IntPtr.Zero)
+				id_onError_Lcom_prideren_error_PriderenException_ = JNIEnv.GetMethodID (class_ref, "onError", "(Lcom/prideren/error/PriderenException;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod  (Handle, id_onError_Lcom_prideren_error_PriderenException_, __args);
+			} finally {
+			}
+		}
+
+		[Register ("onList", "(Lcom/prideren/entity/ListResult;)V", "GetOnList_Lcom_prideren_entity_ListResult_Handler")]
+		public override unsafe void OnList (global::Com.Prideren.Entity.ListResult p0)
+		{
+			if (id_onList_Lcom_prideren_entity_ListResult_ == IntPtr.Zero)
+				id_onList_Lcom_prideren_entity_ListResult_ = JNIEnv.GetMethodID (class_ref, "onList", "(Lcom/prideren/entity/ListResult;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod  (Handle, id_onList_Lcom_prideren_entity_ListResult_, __args);
+			} finally {
+			}
+		}
 
 		protected override global::System.Type ThresholdType {
 			get { return typeof (EntityListListenerInvoker); }

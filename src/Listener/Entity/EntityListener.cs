@@ -61,6 +61,86 @@ namespace Com.Prideren.Listener.Entity {
 			get { return typeof (EntityListener); }
 		}
 
+		static Delegate cb_onCreate_Lcom_prideren_entity_Entity_;
+#pragma warning disable 0169
+		static Delegate GetOnCreate_Lcom_prideren_entity_Entity_Handler ()
+		{
+			if (cb_onCreate_Lcom_prideren_entity_Entity_ == null)
+				cb_onCreate_Lcom_prideren_entity_Entity_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnCreate_Lcom_prideren_entity_Entity_);
+			return cb_onCreate_Lcom_prideren_entity_Entity_;
+		}
+
+		static void n_OnCreate_Lcom_prideren_entity_Entity_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Prideren.Listener.Entity.EntityListener __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Entity.EntityListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Entity.Entity p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.Entity> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnCreate (p0);
+		}
+#pragma warning restore 0169
+
+		[Register ("onCreate", "(Lcom/prideren/entity/Entity;)V", "GetOnCreate_Lcom_prideren_entity_Entity_Handler")]
+		public abstract void OnCreate (global::Com.Prideren.Entity.Entity p0);
+
+		static Delegate cb_onGet_Lcom_prideren_entity_Entity_;
+#pragma warning disable 0169
+		static Delegate GetOnGet_Lcom_prideren_entity_Entity_Handler ()
+		{
+			if (cb_onGet_Lcom_prideren_entity_Entity_ == null)
+				cb_onGet_Lcom_prideren_entity_Entity_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnGet_Lcom_prideren_entity_Entity_);
+			return cb_onGet_Lcom_prideren_entity_Entity_;
+		}
+
+		static void n_OnGet_Lcom_prideren_entity_Entity_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Prideren.Listener.Entity.EntityListener __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Entity.EntityListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Entity.Entity p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.Entity> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnGet (p0);
+		}
+#pragma warning restore 0169
+
+		[Register ("onGet", "(Lcom/prideren/entity/Entity;)V", "GetOnGet_Lcom_prideren_entity_Entity_Handler")]
+		public abstract void OnGet (global::Com.Prideren.Entity.Entity p0);
+
+		static Delegate cb_onList_Lcom_prideren_entity_ListResult_;
+#pragma warning disable 0169
+		static Delegate GetOnList_Lcom_prideren_entity_ListResult_Handler ()
+		{
+			if (cb_onList_Lcom_prideren_entity_ListResult_ == null)
+				cb_onList_Lcom_prideren_entity_ListResult_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnList_Lcom_prideren_entity_ListResult_);
+			return cb_onList_Lcom_prideren_entity_ListResult_;
+		}
+
+		static void n_OnList_Lcom_prideren_entity_ListResult_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Prideren.Listener.Entity.EntityListener __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Entity.EntityListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Entity.ListResult p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.ListResult> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnList (p0);
+		}
+#pragma warning restore 0169
+
+		[Register ("onList", "(Lcom/prideren/entity/ListResult;)V", "GetOnList_Lcom_prideren_entity_ListResult_Handler")]
+		public abstract void OnList (global::Com.Prideren.Entity.ListResult p0);
+
+		static Delegate cb_onUpdate_Lcom_prideren_entity_Entity_;
+#pragma warning disable 0169
+		static Delegate GetOnUpdate_Lcom_prideren_entity_Entity_Handler ()
+		{
+			if (cb_onUpdate_Lcom_prideren_entity_Entity_ == null)
+				cb_onUpdate_Lcom_prideren_entity_Entity_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnUpdate_Lcom_prideren_entity_Entity_);
+			return cb_onUpdate_Lcom_prideren_entity_Entity_;
+		}
+
+		static void n_OnUpdate_Lcom_prideren_entity_Entity_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Prideren.Listener.Entity.EntityListener __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Entity.EntityListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Entity.Entity p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.Entity> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnUpdate (p0);
+		}
+#pragma warning restore 0169
+
+		[Register ("onUpdate", "(Lcom/prideren/entity/Entity;)V", "GetOnUpdate_Lcom_prideren_entity_Entity_Handler")]
+		public abstract void OnUpdate (global::Com.Prideren.Entity.Entity p0);
+
 	}
 
 	[global::Android.Runtime.Register ("com/prideren/listener/entity/EntityListener", DoNotGenerateAcw=true)]
@@ -91,6 +171,71 @@ namespace Com.Prideren.Listener.Entity {
 		/// Reports the invoker type so the runtime treats the wrapper itself as the threshold, not
 		/// EntityListener.
 		/// </summary>
+		[Register ("onCreate", "(Lcom/prideren/entity/Entity;)V", "GetOnCreate_Lcom_prideren_entity_Entity_Handler")]
+		public override unsafe void OnCreate (global::Com.Prideren.Entity.Entity p0)
+		{
+			if (id_onCreate_Lcom_prideren_entity_PriderenObject_ == IntPtr.Zero)
+				id_onCreate_Lcom_prideren_entity_PriderenObject_ = JNIEnv.GetMethodID (class_ref, "onCreate", "(Lcom/prideren/entity/PriderenObject;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod  (Handle, id_onCreate_Lcom_prideren_entity_PriderenObject_, __args);
+			} finally {
+			}
+		}
+
+		[Register ("onError", "(Lcom/prideren/error/PriderenException;)V", "GetOnError_Lcom_prideren_error_PriderenException_Handler")]
+		public override unsafe void OnError (global::Com.Prideren.Error.PriderenException p0)
+		{
+			if (id_onError_Lcom_prideren_error_PriderenException_ == IntPtr.Zero)
+				id_onError_Lcom_prideren_error_PriderenException_ = JNIEnv.GetMethodID (class_ref, "onError", "(Lcom/prideren/error/PriderenException;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod  (Handle, id_onError_Lcom_prideren_error_PriderenException_, __args);
+			} finally {
+			}
+		}
+
+		[Register ("onGet", "(Lcom/prideren/entity/Entity;)V", "GetOnGet_Lcom_prideren_entity_Entity_Handler")]
+		public override unsafe void OnGet (global::Com.Prideren.Entity.Entity p0)
+		{
+			if (id_onGet_Lcom_prideren_entity_PriderenObject_ == IntPtr.Zero)
+				id_onGet_Lcom_prideren_entity_PriderenObject_ = JNIEnv.GetMethodID (class_ref, "onGet", "(Lcom/prideren/entity/PriderenObject;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod  (Handle, id_onGet_Lcom_prideren_entity_PriderenObject_, __args);
+			} finally {
+			}
+		}
+
+		[Register ("onList", "(Lcom/prideren/entity/ListResult;)V", "GetOnList_Lcom_prideren_entity_ListResult_Handler")]
+		public override unsafe void OnList (global::Com.Prideren.Entity.ListResult p0)
+		{
+			if (id_onList_Lcom_prideren_entity_ListResult_ == IntPtr.Zero)
+				id_onList_Lcom_prideren_entity_ListResult_ = JNIEnv.GetMethodID (class_ref, "onList", "(Lcom/prideren/entity/ListResult;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod  (Handle, id_onList_Lcom_prideren_entity_ListResult_, __args);
+			} finally {
+			}
+		}
+
+		[Register ("onUpdate", "(Lcom/prideren/entity/Entity;)V", "GetOnUpdate_Lcom_prideren_entity_Entity_Handler")]
+		public override unsafe void OnUpdate (global::Com.Prideren.Entity.Entity p0)
+		{
+			if (id_onUpdate_Lcom_prideren_entity_PriderenObject_ == IntPtr.Zero)
+				id_onUpdate_Lcom_prideren_entity_PriderenObject_ = JNIEnv.GetMethodID (class_ref, "onUpdate", "(Lcom/prideren/entity/PriderenObject;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod  (Handle, id_onUpdate_Lcom_prideren_entity_PriderenObject_, __args);
+			} finally {
+			}
+		}
+
 		protected override global::System.Type ThresholdType {
 			get { return typeof (EntityListenerInvoker); }
 		}

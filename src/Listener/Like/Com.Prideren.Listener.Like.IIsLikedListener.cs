@@ -104,6 +104,24 @@ namespace Com.Prideren.Listener.Like
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.listener.like']/class[@name='IsLikedListener']/method[@name='onError' and count(parameter)=1 and parameter[1][@type='com.prideren.error.PriderenException']]"
+		[Register ("onError", "(Lcom/prideren/error/PriderenException;)V", "GetOnError_Lcom_prideren_error_PriderenException_Handler")]
+		public override unsafe void OnError (global::Com.Prideren.Error.PriderenException p0)
+		{
+			if (id_onError_Lcom_prideren_error_PriderenException_ == IntPtr.Zero)
+				id_onError_Lcom_prideren_error_PriderenException_ = JNIEnv.GetMethodID (class_ref, "onError", "(Lcom/prideren/error/PriderenException;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onError_Lcom_prideren_error_PriderenException_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onError", "(Lcom/prideren/error/PriderenException;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_onGet_Lcom_prideren_entity_Like_;
 #pragma warning disable 0169
 		static IntPtr id_onGet_Lcom_prideren_entity_Like_;
@@ -124,6 +142,24 @@ namespace Com.Prideren.Listener.Like
 			__this.OnGet (p0);
 		}
 #pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.listener.like']/class[@name='IsLikedListener']/method[@name='onGet' and count(parameter)=1 and parameter[1][@type='com.prideren.entity.Like']]"
+		[Register ("onGet", "(Lcom/prideren/entity/Like;)V", "GetOnGet_Lcom_prideren_entity_Like_Handler")]
+		public override unsafe void OnGet (global::Com.Prideren.Entity.Like p0)
+		{
+			if (id_onGet_Lcom_prideren_entity_Like_ == IntPtr.Zero)
+				id_onGet_Lcom_prideren_entity_Like_ = JNIEnv.GetMethodID (class_ref, "onGet", "(Lcom/prideren/entity/Like;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onGet_Lcom_prideren_entity_Like_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onGet", "(Lcom/prideren/entity/Like;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_onLiked_Lcom_prideren_entity_Like_;
 		static Delegate GetOnLiked_Lcom_prideren_entity_Like_Handler ()
@@ -185,6 +221,19 @@ namespace Com.Prideren.Listener.Like
 
 		protected override global::System.Type ThresholdType {
 			get { return typeof (IsLikedListenerInvoker); }
+		}
+
+		[Register ("onLiked", "(Lcom/prideren/entity/Like;)V", "GetOnLiked_Lcom_prideren_entity_Like_Handler")]
+		public override unsafe void OnLiked (global::Com.Prideren.Entity.Like p0)
+		{
+			if (id_onLiked_Lcom_prideren_entity_Like_ == IntPtr.Zero)
+				id_onLiked_Lcom_prideren_entity_Like_ = JNIEnv.GetMethodID (class_ref, "onLiked", "(Lcom/prideren/entity/Like;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod  (Handle, id_onLiked_Lcom_prideren_entity_Like_, __args);
+			} finally {
+			}
 		}
 
 		[Register ("onNotLiked", "()V", "GetOnNotLikedHandler")]

@@ -82,6 +82,26 @@ namespace Com.Prideren.Listener.Like
 
 		static Delegate cb_onAfterPost_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Lorg_json_JSONObject_;
 		static IntPtr id_onAfterPost_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Lorg_json_JSONObject_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.listener.like']/class[@name='LikeAddListener']/method[@name='onAfterPost' and count(parameter)=3 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='com.prideren.networks.SocialNetwork'] and parameter[3][@type='org.json.JSONObject']]"
+		[Register ("onAfterPost", "(Landroid/app/Activity;Lcom/prideren/networks/SocialNetwork;Lorg/json/JSONObject;)V", "GetOnAfterPost_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Lorg_json_JSONObject_Handler")]
+		public virtual unsafe void OnAfterPost (global::Android.App.Activity p0, global::Com.Prideren.Networks.SocialNetwork p1, global::Org.Json.JSONObject p2)
+		{
+			if (id_onAfterPost_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_onAfterPost_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "onAfterPost", "(Landroid/app/Activity;Lcom/prideren/networks/SocialNetwork;Lorg/json/JSONObject;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onAfterPost_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Lorg_json_JSONObject_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onAfterPost", "(Landroid/app/Activity;Lcom/prideren/networks/SocialNetwork;Lorg/json/JSONObject;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Built once with a five-argument Action signature: the JNI environment, the listener, and
 		/// the three post arguments.
@@ -108,6 +128,26 @@ namespace Com.Prideren.Listener.Like
 
 		static Delegate cb_onBeforePost_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Lcom_prideren_networks_PostData_;
 		static IntPtr id_onBeforePost_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Lcom_prideren_networks_PostData_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.listener.like']/class[@name='LikeAddListener']/method[@name='onBeforePost' and count(parameter)=3 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='com.prideren.networks.SocialNetwork'] and parameter[3][@type='com.prideren.networks.PostData']]"
+		[Register ("onBeforePost", "(Landroid/app/Activity;Lcom/prideren/networks/SocialNetwork;Lcom/prideren/networks/PostData;)Z", "GetOnBeforePost_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Lcom_prideren_networks_PostData_Handler")]
+		public virtual unsafe bool OnBeforePost (global::Android.App.Activity p0, global::Com.Prideren.Networks.SocialNetwork p1, global::Com.Prideren.Networks.IPostData p2)
+		{
+			if (id_onBeforePost_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Lcom_prideren_networks_PostData_ == IntPtr.Zero)
+				id_onBeforePost_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Lcom_prideren_networks_PostData_ = JNIEnv.GetMethodID (class_ref, "onBeforePost", "(Landroid/app/Activity;Lcom/prideren/networks/SocialNetwork;Lcom/prideren/networks/PostData;)Z");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_onBeforePost_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Lcom_prideren_networks_PostData_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onBeforePost", "(Landroid/app/Activity;Lcom/prideren/networks/SocialNetwork;Lcom/prideren/networks/PostData;)Z"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Unlike the other callbacks, this delegate is a Func returning bool, because Java expects
 		/// a result from onBeforePost.
@@ -133,6 +173,38 @@ namespace Com.Prideren.Listener.Like
 			return __ret;
 		}
 
+		static Delegate cb_onCancel;
+#pragma warning disable 0169
+		static Delegate GetOnCancelHandler ()
+		{
+			if (cb_onCancel == null)
+				cb_onCancel = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_OnCancel);
+			return cb_onCancel;
+		}
+
+		static void n_OnCancel (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Prideren.Listener.Like.LikeAddListener __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Like.LikeAddListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.OnCancel ();
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_onCancel;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.listener.like']/class[@name='LikeAddListener']/method[@name='onCancel' and count(parameter)=0]"
+		[Register ("onCancel", "()V", "GetOnCancelHandler")]
+		public virtual void OnCancel ()
+		{
+			if (id_onCancel == IntPtr.Zero)
+				id_onCancel = JNIEnv.GetMethodID (class_ref, "onCancel", "()V");
+			try {
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onCancel);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCancel", "()V"));
+			} finally {
+			}
+		}
+
 		static IntPtr id_onDelete;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.listener.like']/class[@name='LikeAddListener']/method[@name='onDelete' and count(parameter)=0]"
 		[Register ("onDelete", "()V", "")]
@@ -150,7 +222,34 @@ namespace Com.Prideren.Listener.Like
 		}
 
 		static IntPtr id_onGet_Lcom_prideren_entity_Like_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.listener.like']/class[@name='LikeAddListener']/method[@name='onGet' and count(parameter)=1 and parameter[1][@type='com.prideren.entity.Like']]"
+		[Register ("onGet", "(Lcom/prideren/entity/Like;)V", "")]
+		public sealed override unsafe void OnGet (global::Com.Prideren.Entity.Like p0)
+		{
+			if (id_onGet_Lcom_prideren_entity_Like_ == IntPtr.Zero)
+				id_onGet_Lcom_prideren_entity_Like_ = JNIEnv.GetMethodID (class_ref, "onGet", "(Lcom/prideren/entity/Like;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod  (Handle, id_onGet_Lcom_prideren_entity_Like_, __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_onList_Lcom_prideren_entity_ListResult_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.listener.like']/class[@name='LikeAddListener']/method[@name='onList' and count(parameter)=1 and parameter[1][@type='com.prideren.entity.ListResult']]"
+		[Register ("onList", "(Lcom/prideren/entity/ListResult;)V", "")]
+		public sealed override unsafe void OnList (global::Com.Prideren.Entity.ListResult p0)
+		{
+			if (id_onList_Lcom_prideren_entity_ListResult_ == IntPtr.Zero)
+				id_onList_Lcom_prideren_entity_ListResult_ = JNIEnv.GetMethodID (class_ref, "onList", "(Lcom/prideren/entity/ListResult;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod  (Handle, id_onList_Lcom_prideren_entity_ListResult_, __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_onNetworkError_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Ljava_lang_Exception_;
 		static IntPtr id_onNetworkError_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Ljava_lang_Exception_;
@@ -174,7 +273,76 @@ namespace Com.Prideren.Listener.Like
 			__this.OnNetworkError (p0, p1, p2);
 		}
 
-		static IntPtr id_onUpdate_Lcom_prideren_entity_Like_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.listener.like']/class[@name='LikeAddListener']/method[@name='onNetworkError' and count(parameter)=3 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='com.prideren.networks.SocialNetwork'] and parameter[3][@type='java.lang.Exception']]"
+		[Register ("onNetworkError", "(Landroid/app/Activity;Lcom/prideren/networks/SocialNetwork;Ljava/lang/Exception;)V", "GetOnNetworkError_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Ljava_lang_Exception_Handler")]
+		public virtual unsafe void OnNetworkError (global::Android.App.Activity p0, global::Com.Prideren.Networks.SocialNetwork p1, global::Java.Lang.Exception p2)
+		{
+			if (id_onNetworkError_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Ljava_lang_Exception_ == IntPtr.Zero)
+				id_onNetworkError_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "onNetworkError", "(Landroid/app/Activity;Lcom/prideren/networks/SocialNetwork;Ljava/lang/Exception;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
 
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onNetworkError_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Ljava_lang_Exception_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onNetworkError", "(Landroid/app/Activity;Lcom/prideren/networks/SocialNetwork;Ljava/lang/Exception;)V"), __args);
+			} finally {
+			}
+		}
+
+		static IntPtr id_onUpdate_Lcom_prideren_entity_Like_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.listener.like']/class[@name='LikeAddListener']/method[@name='onUpdate' and count(parameter)=1 and parameter[1][@type='com.prideren.entity.Like']]"
+		[Register ("onUpdate", "(Lcom/prideren/entity/Like;)V", "")]
+		public sealed override unsafe void OnUpdate (global::Com.Prideren.Entity.Like p0)
+		{
+			if (id_onUpdate_Lcom_prideren_entity_Like_ == IntPtr.Zero)
+				id_onUpdate_Lcom_prideren_entity_Like_ = JNIEnv.GetMethodID (class_ref, "onUpdate", "(Lcom/prideren/entity/Like;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod  (Handle, id_onUpdate_Lcom_prideren_entity_Like_, __args);
+			} finally {
+			}
+		}
+	}
+
+	[global::Android.Runtime.Register ("com/prideren/listener/like/LikeAddListener", DoNotGenerateAcw=true)]
+	internal partial class LikeAddListenerInvoker : LikeAddListener {
+		public LikeAddListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (LikeAddListenerInvoker); }
+		}
+
+		static IntPtr id_onCreate_Lcom_prideren_entity_PriderenObject_;
+		[Register ("onCreate", "(Lcom/prideren/entity/Like;)V", "GetOnCreate_Lcom_prideren_entity_Like_Handler")]
+		public override unsafe void OnCreate (global::Com.Prideren.Entity.Like p0)
+		{
+			if (id_onCreate_Lcom_prideren_entity_PriderenObject_ == IntPtr.Zero)
+				id_onCreate_Lcom_prideren_entity_PriderenObject_ = JNIEnv.GetMethodID (class_ref, "onCreate", "(Lcom/prideren/entity/PriderenObject;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod  (Handle, id_onCreate_Lcom_prideren_entity_PriderenObject_, __args);
+			} finally {
+			}
+		}
+
+		static IntPtr id_onError_Lcom_prideren_error_PriderenException_;
+		[Register ("onError", "(Lcom/prideren/error/PriderenException;)V", "GetOnError_Lcom_prideren_error_PriderenException_Handler")]
+		public override unsafe void OnError (global::Com.Prideren.Error.PriderenException p0)
+		{
+			if (id_onError_Lcom_prideren_error_PriderenException_ == IntPtr.Zero)
+				id_onError_Lcom_prideren_error_PriderenException_ = JNIEnv.GetMethodID (class_ref, "onError", "(Lcom/prideren/error/PriderenException;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod  (Handle, id_onError_Lcom_prideren_error_PriderenException_, __args);
+			} finally {
+			}
+		}
 	}
 }

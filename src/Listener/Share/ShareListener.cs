@@ -1,0 +1,244 @@
+/*
+ * Base class of the listeners told the outcome of calls on shares. It binds the Java class of
+ * the same name, which extends AbstractPriderenListener for Share. The static n_ methods take
+ * Java calls of onCreate, onGet, onList and onUpdate and call the managed overrides.
+ * ShareListenerInvoker wraps a Java instance that has no managed subclass behind it.
+ */
+using System;
+using Android.Runtime;
+
+namespace Com.Prideren.Listener.Share
+{
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.prideren.listener.share']/class[@name='ShareListener']"
+	[global::Android.Runtime.Register ("com/prideren/listener/share/ShareListener", DoNotGenerateAcw=true)]
+	public abstract partial class ShareListener : global::Com.Prideren.Listener.AbstractPriderenListener
+	{
+		/// <summary>
+		/// Holds the Java class handle, filled on the first read of class_ref.
+		/// </summary>
+		internal new static IntPtr java_class_handle;
+		static IntPtr id_ctor;
+
+		/// <summary>
+		/// Wraps a Java object that already exists; no new Java object is created.
+		/// </summary>
+		protected ShareListener (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.listener.share']/class[@name='ShareListener']/constructor[@name='ShareListener' and count(parameter)=0]"
+		[Register (".ctor", "()V", "")]
+		public unsafe ShareListener () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				// A managed subclass gets a Java object of its own Java class, so that Java calls
+				// reach its overrides.
+				if (GetType () != typeof (ShareListener)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "()V"), 
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "()V");
+					return;
+				}
+
+				if (id_ctor == IntPtr.Zero)
+					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor), 
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
+			} finally {
+			}
+		}
+
+		internal static new IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/prideren/listener/share/ShareListener", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (ShareListener); }
+		}
+
+		static Delegate cb_onCreate_Lcom_prideren_entity_Share_;
+#pragma warning disable 0169
+		static Delegate GetOnCreate_Lcom_prideren_entity_Share_Handler ()
+		{
+			if (cb_onCreate_Lcom_prideren_entity_Share_ == null)
+				cb_onCreate_Lcom_prideren_entity_Share_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnCreate_Lcom_prideren_entity_Share_);
+			return cb_onCreate_Lcom_prideren_entity_Share_;
+		}
+
+		static void n_OnCreate_Lcom_prideren_entity_Share_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Prideren.Listener.Share.ShareListener __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Share.ShareListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Entity.Share p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.Share> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnCreate (p0);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.listener.share']/class[@name='ShareListener']/method[@name='onCreate' and count(parameter)=1 and parameter[1][@type='com.prideren.entity.Share']]"
+		[Register ("onCreate", "(Lcom/prideren/entity/Share;)V", "GetOnCreate_Lcom_prideren_entity_Share_Handler")]
+		public abstract void OnCreate (global::Com.Prideren.Entity.Share p0);
+
+		static Delegate cb_onGet_Lcom_prideren_entity_Share_;
+#pragma warning disable 0169
+		static Delegate GetOnGet_Lcom_prideren_entity_Share_Handler ()
+		{
+			if (cb_onGet_Lcom_prideren_entity_Share_ == null)
+				cb_onGet_Lcom_prideren_entity_Share_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnGet_Lcom_prideren_entity_Share_);
+			return cb_onGet_Lcom_prideren_entity_Share_;
+		}
+
+		static void n_OnGet_Lcom_prideren_entity_Share_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Prideren.Listener.Share.ShareListener __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Share.ShareListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Entity.Share p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.Share> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnGet (p0);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.listener.share']/class[@name='ShareListener']/method[@name='onGet' and count(parameter)=1 and parameter[1][@type='com.prideren.entity.Share']]"
+		[Register ("onGet", "(Lcom/prideren/entity/Share;)V", "GetOnGet_Lcom_prideren_entity_Share_Handler")]
+		public abstract void OnGet (global::Com.Prideren.Entity.Share p0);
+
+		static Delegate cb_onList_Lcom_prideren_entity_ListResult_;
+#pragma warning disable 0169
+		static Delegate GetOnList_Lcom_prideren_entity_ListResult_Handler ()
+		{
+			if (cb_onList_Lcom_prideren_entity_ListResult_ == null)
+				cb_onList_Lcom_prideren_entity_ListResult_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnList_Lcom_prideren_entity_ListResult_);
+			return cb_onList_Lcom_prideren_entity_ListResult_;
+		}
+
+		static void n_OnList_Lcom_prideren_entity_ListResult_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Prideren.Listener.Share.ShareListener __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Share.ShareListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Entity.ListResult p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.ListResult> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnList (p0);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.listener.share']/class[@name='ShareListener']/method[@name='onList' and count(parameter)=1 and parameter[1][@type='com.prideren.entity.ListResult']]"
+		[Register ("onList", "(Lcom/prideren/entity/ListResult;)V", "GetOnList_Lcom_prideren_entity_ListResult_Handler")]
+		public abstract void OnList (global::Com.Prideren.Entity.ListResult p0);
+
+		static Delegate cb_onUpdate_Lcom_prideren_entity_Share_;
+#pragma warning disable 0169
+		static Delegate GetOnUpdate_Lcom_prideren_entity_Share_Handler ()
+		{
+			if (cb_onUpdate_Lcom_prideren_entity_Share_ == null)
+				cb_onUpdate_Lcom_prideren_entity_Share_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnUpdate_Lcom_prideren_entity_Share_);
+			return cb_onUpdate_Lcom_prideren_entity_Share_;
+		}
+
+		static void n_OnUpdate_Lcom_prideren_entity_Share_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Prideren.Listener.Share.ShareListener __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Share.ShareListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Entity.Share p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.Share> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnUpdate (p0);
+		}
+#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.listener.share']/class[@name='ShareListener']/method[@name='onUpdate' and count(parameter)=1 and parameter[1][@type='com.prideren.entity.Share']]"
+		[Register ("onUpdate", "(Lcom/prideren/entity/Share;)V", "GetOnUpdate_Lcom_prideren_entity_Share_Handler")]
+		public abstract void OnUpdate (global::Com.Prideren.Entity.Share p0);
+	}
+
+	[global::Android.Runtime.Register ("com/prideren/listener/share/ShareListener", DoNotGenerateAcw=true)]
+	internal partial class ShareListenerInvoker : ShareListener {
+		public ShareListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (ShareListenerInvoker); }
+		}
+
+		static IntPtr id_onCreate_Lcom_prideren_entity_PriderenObject_;
+		[Register ("onCreate", "(Lcom/prideren/entity/Share;)V", "GetOnCreate_Lcom_prideren_entity_Share_Handler")]
+		public override unsafe void OnCreate (global::Com.Prideren.Entity.Share p0)
+		{
+			if (id_onCreate_Lcom_prideren_entity_PriderenObject_ == IntPtr.Zero)
+				id_onCreate_Lcom_prideren_entity_PriderenObject_ = JNIEnv.GetMethodID (class_ref, "onCreate", "(Lcom/prideren/entity/PriderenObject;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod  (Handle, id_onCreate_Lcom_prideren_entity_PriderenObject_, __args);
+			} finally {
+			}
+		}
+
+		static IntPtr id_onDelete;
+		[Register ("onDelete", "()V", "GetOnDeleteHandler")]
+		public override void OnDelete ()
+		{
+			if (id_onDelete == IntPtr.Zero)
+				id_onDelete = JNIEnv.GetMethodID (class_ref, "onDelete", "()V");
+			try {
+				JNIEnv.CallVoidMethod  (Handle, id_onDelete);
+			} finally {
+			}
+		}
+
+		static IntPtr id_onError_Lcom_prideren_error_PriderenException_;
+		[Register ("onError", "(Lcom/prideren/error/PriderenException;)V", "GetOnError_Lcom_prideren_error_PriderenException_Handler")]
+		public override unsafe void OnError (global::Com.Prideren.Error.PriderenException p0)
+		{
+			if (id_onError_Lcom_prideren_error_PriderenException_ == IntPtr.Zero)
+				id_onError_Lcom_prideren_error_PriderenException_ = JNIEnv.GetMethodID (class_ref, "onError", "(Lcom/prideren/error/PriderenException;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod  (Handle, id_onError_Lcom_prideren_error_PriderenException_, __args);
+			} finally {
+			}
+		}
+
+		static IntPtr id_onGet_Lcom_prideren_entity_PriderenObject_;
+		[Register ("onGet", "(Lcom/prideren/entity/Share;)V", "GetOnGet_Lcom_prideren_entity_Share_Handler")]
+		public override unsafe void OnGet (global::Com.Prideren.Entity.Share p0)
+		{
+			if (id_onGet_Lcom_prideren_entity_PriderenObject_ == IntPtr.Zero)
+				id_onGet_Lcom_prideren_entity_PriderenObject_ = JNIEnv.GetMethodID (class_ref, "onGet", "(Lcom/prideren/entity/PriderenObject;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod  (Handle, id_onGet_Lcom_prideren_entity_PriderenObject_, __args);
+			} finally {
+			}
+		}
+
+		static IntPtr id_onList_Lcom_prideren_entity_ListResult_;
+		[Register ("onList", "(Lcom/prideren/entity/ListResult;)V", "GetOnList_Lcom_prideren_entity_ListResult_Handler")]
+		public override unsafe void OnList (global::Com.Prideren.Entity.ListResult p0)
+		{
+			if (id_onList_Lcom_prideren_entity_ListResult_ == IntPtr.Zero)
+				id_onList_Lcom_prideren_entity_ListResult_ = JNIEnv.GetMethodID (class_ref, "onList", "(Lcom/prideren/entity/ListResult;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod  (Handle, id_onList_Lcom_prideren_entity_ListResult_, __args);
+			} finally {
+			}
+		}
+
+		static IntPtr id_onUpdate_Lcom_prideren_entity_PriderenObject_;
+		[Register ("onUpdate", "(Lcom/prideren/entity/Share;)V", "GetOnUpdate_Lcom_prideren_entity_Share_Handler")]
+		public override unsafe void OnUpdate (global::Com.Prideren.Entity.Share p0)
+		{
+			if (id_onUpdate_Lcom_prideren_entity_PriderenObject_ == IntPtr.Zero)
+				id_onUpdate_Lcom_prideren_entity_PriderenObject_ = JNIEnv.GetMethodID (class_ref, "onUpdate", "(Lcom/prideren/entity/PriderenObject;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod  (Handle, id_onUpdate_Lcom_prideren_entity_PriderenObject_, __args);
+			} finally {
+			}
+		}
+	}
+}
