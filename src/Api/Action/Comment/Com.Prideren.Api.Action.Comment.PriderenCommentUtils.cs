@@ -682,5 +682,433 @@ namespace Com.Prideren.Api.Action.Comment {
 			__this.ShowCommentView (p0, p1, p2);
 		}
 
+		[Register ("addComment", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Ljava/lang/String;Lcom/prideren/api/action/comment/CommentOptions;Lcom/prideren/listener/comment/CommentAddListener;[Lcom/prideren/networks/SocialNetwork;)V", "GetAddComment_Landroid_app_Activity_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentAddListener_arrayLcom_prideren_networks_SocialNetwork_Handler")]
+		public virtual unsafe void AddComment (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1, string p2, global::Com.Prideren.Api.Action.Comment.CommentOptions p3, global::Com.Prideren.Listener.Comment.CommentAddListener p4, global::Com.Prideren.Networks.SocialNetwork[] p5)
+		{
+			if (id_addComment_Landroid_app_Activity_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentAddListener_arrayLcom_prideren_networks_SocialNetwork_ == IntPtr.Zero)
+				id_addComment_Landroid_app_Activity_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentAddListener_arrayLcom_prideren_networks_SocialNetwork_ = JNIEnv.GetMethodID (class_ref, "addComment", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Ljava/lang/String;Lcom/prideren/api/action/comment/CommentOptions;Lcom/prideren/listener/comment/CommentAddListener;[Lcom/prideren/networks/SocialNetwork;)V");
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p5 = JNIEnv.NewArray (p5);
+			try {
+				JValue* __args = stackalloc JValue [6];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+				__args [5] = new JValue (native_p5);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addComment_Landroid_app_Activity_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentAddListener_arrayLcom_prideren_networks_SocialNetwork_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addComment", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Ljava/lang/String;Lcom/prideren/api/action/comment/CommentOptions;Lcom/prideren/listener/comment/CommentAddListener;[Lcom/prideren/networks/SocialNetwork;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p2);
+				if (p5 != null) {
+					JNIEnv.CopyArray (native_p5, p5);
+					JNIEnv.DeleteLocalRef (native_p5);
+				}
+			}
+		}
+
+		[Register ("addComment", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Ljava/lang/String;Lcom/prideren/listener/comment/CommentAddListener;)V", "GetAddComment_Landroid_app_Activity_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_listener_comment_CommentAddListener_Handler")]
+		public virtual unsafe void AddComment (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1, string p2, global::Com.Prideren.Listener.Comment.CommentAddListener p3)
+		{
+			if (id_addComment_Landroid_app_Activity_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_listener_comment_CommentAddListener_ == IntPtr.Zero)
+				id_addComment_Landroid_app_Activity_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_listener_comment_CommentAddListener_ = JNIEnv.GetMethodID (class_ref, "addComment", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Ljava/lang/String;Lcom/prideren/listener/comment/CommentAddListener;)V");
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addComment_Landroid_app_Activity_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_listener_comment_CommentAddListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addComment", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Ljava/lang/String;Lcom/prideren/listener/comment/CommentAddListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
+		[Register ("deleteComment", "(Landroid/app/Activity;JLcom/prideren/listener/comment/CommentDeleteListener;)V", "GetDeleteComment_Landroid_app_Activity_JLcom_prideren_listener_comment_CommentDeleteListener_Handler")]
+		public virtual unsafe void DeleteComment (global::Android.App.Activity p0, long p1, global::Com.Prideren.Listener.Comment.CommentDeleteListener p2)
+		{
+			if (id_deleteComment_Landroid_app_Activity_JLcom_prideren_listener_comment_CommentDeleteListener_ == IntPtr.Zero)
+				id_deleteComment_Landroid_app_Activity_JLcom_prideren_listener_comment_CommentDeleteListener_ = JNIEnv.GetMethodID (class_ref, "deleteComment", "(Landroid/app/Activity;JLcom/prideren/listener/comment/CommentDeleteListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_deleteComment_Landroid_app_Activity_JLcom_prideren_listener_comment_CommentDeleteListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "deleteComment", "(Landroid/app/Activity;JLcom/prideren/listener/comment/CommentDeleteListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("doCommentWithShareDialog", "(Landroid/app/Activity;Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Ljava/lang/String;Lcom/prideren/api/action/comment/CommentOptions;Lcom/prideren/listener/comment/CommentAddListener;)V", "GetDoCommentWithShareDialog_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentAddListener_Handler")]
+		public virtual unsafe void DoCommentWithShareDialog (global::Android.App.Activity p0, global::Com.Prideren.Api.IPriderenSession p1, global::Com.Prideren.Entity.Entity p2, string p3, global::Com.Prideren.Api.Action.Comment.CommentOptions p4, global::Com.Prideren.Listener.Comment.CommentAddListener p5)
+		{
+			if (id_doCommentWithShareDialog_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentAddListener_ == IntPtr.Zero)
+				id_doCommentWithShareDialog_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentAddListener_ = JNIEnv.GetMethodID (class_ref, "doCommentWithShareDialog", "(Landroid/app/Activity;Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Ljava/lang/String;Lcom/prideren/api/action/comment/CommentOptions;Lcom/prideren/listener/comment/CommentAddListener;)V");
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			try {
+				JValue* __args = stackalloc JValue [6];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (native_p3);
+				__args [4] = new JValue (p4);
+				__args [5] = new JValue (p5);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_doCommentWithShareDialog_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentAddListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "doCommentWithShareDialog", "(Landroid/app/Activity;Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Ljava/lang/String;Lcom/prideren/api/action/comment/CommentOptions;Lcom/prideren/listener/comment/CommentAddListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
+		}
+
+		[Register ("doCommentWithoutShareDialog", "(Landroid/app/Activity;Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Ljava/lang/String;Lcom/prideren/api/action/comment/CommentOptions;Lcom/prideren/listener/comment/CommentAddListener;)V", "GetDoCommentWithoutShareDialog_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentAddListener_Handler")]
+		public virtual unsafe void DoCommentWithoutShareDialog (global::Android.App.Activity p0, global::Com.Prideren.Api.IPriderenSession p1, global::Com.Prideren.Entity.Entity p2, string p3, global::Com.Prideren.Api.Action.Comment.CommentOptions p4, global::Com.Prideren.Listener.Comment.CommentAddListener p5)
+		{
+			if (id_doCommentWithoutShareDialog_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentAddListener_ == IntPtr.Zero)
+				id_doCommentWithoutShareDialog_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentAddListener_ = JNIEnv.GetMethodID (class_ref, "doCommentWithoutShareDialog", "(Landroid/app/Activity;Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Ljava/lang/String;Lcom/prideren/api/action/comment/CommentOptions;Lcom/prideren/listener/comment/CommentAddListener;)V");
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			try {
+				JValue* __args = stackalloc JValue [6];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (native_p3);
+				__args [4] = new JValue (p4);
+				__args [5] = new JValue (p5);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_doCommentWithoutShareDialog_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentAddListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "doCommentWithoutShareDialog", "(Landroid/app/Activity;Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Ljava/lang/String;Lcom/prideren/api/action/comment/CommentOptions;Lcom/prideren/listener/comment/CommentAddListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
+		}
+
+		[Register ("doCommentWithoutShareDialog", "(Landroid/app/Activity;Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Ljava/lang/String;Lcom/prideren/api/action/comment/CommentOptions;Lcom/prideren/listener/comment/CommentAddListener;[Lcom/prideren/networks/SocialNetwork;)V", "GetDoCommentWithoutShareDialog_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentAddListener_arrayLcom_prideren_networks_SocialNetwork_Handler")]
+		public virtual unsafe void DoCommentWithoutShareDialog (global::Android.App.Activity p0, global::Com.Prideren.Api.IPriderenSession p1, global::Com.Prideren.Entity.Entity p2, string p3, global::Com.Prideren.Api.Action.Comment.CommentOptions p4, global::Com.Prideren.Listener.Comment.CommentAddListener p5, global::Com.Prideren.Networks.SocialNetwork[] p6)
+		{
+			if (id_doCommentWithoutShareDialog_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentAddListener_arrayLcom_prideren_networks_SocialNetwork_ == IntPtr.Zero)
+				id_doCommentWithoutShareDialog_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentAddListener_arrayLcom_prideren_networks_SocialNetwork_ = JNIEnv.GetMethodID (class_ref, "doCommentWithoutShareDialog", "(Landroid/app/Activity;Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Ljava/lang/String;Lcom/prideren/api/action/comment/CommentOptions;Lcom/prideren/listener/comment/CommentAddListener;[Lcom/prideren/networks/SocialNetwork;)V");
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			IntPtr native_p6 = JNIEnv.NewArray (p6);
+			try {
+				JValue* __args = stackalloc JValue [7];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (native_p3);
+				__args [4] = new JValue (p4);
+				__args [5] = new JValue (p5);
+				__args [6] = new JValue (native_p6);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_doCommentWithoutShareDialog_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentAddListener_arrayLcom_prideren_networks_SocialNetwork_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "doCommentWithoutShareDialog", "(Landroid/app/Activity;Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Ljava/lang/String;Lcom/prideren/api/action/comment/CommentOptions;Lcom/prideren/listener/comment/CommentAddListener;[Lcom/prideren/networks/SocialNetwork;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p3);
+				if (p6 != null) {
+					JNIEnv.CopyArray (native_p6, p6);
+					JNIEnv.DeleteLocalRef (native_p6);
+				}
+			}
+		}
+
+		[Register ("getComment", "(Landroid/app/Activity;JLcom/prideren/listener/comment/CommentGetListener;)V", "GetGetComment_Landroid_app_Activity_JLcom_prideren_listener_comment_CommentGetListener_Handler")]
+		public virtual unsafe void GetComment (global::Android.App.Activity p0, long p1, global::Com.Prideren.Listener.Comment.CommentGetListener p2)
+		{
+			if (id_getComment_Landroid_app_Activity_JLcom_prideren_listener_comment_CommentGetListener_ == IntPtr.Zero)
+				id_getComment_Landroid_app_Activity_JLcom_prideren_listener_comment_CommentGetListener_ = JNIEnv.GetMethodID (class_ref, "getComment", "(Landroid/app/Activity;JLcom/prideren/listener/comment/CommentGetListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_getComment_Landroid_app_Activity_JLcom_prideren_listener_comment_CommentGetListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getComment", "(Landroid/app/Activity;JLcom/prideren/listener/comment/CommentGetListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("getComments", "(Landroid/app/Activity;Lcom/prideren/listener/comment/CommentListListener;[J)V", "GetGetComments_Landroid_app_Activity_Lcom_prideren_listener_comment_CommentListListener_arrayJHandler")]
+		public virtual unsafe void GetComments (global::Android.App.Activity p0, global::Com.Prideren.Listener.Comment.CommentListListener p1, long[] p2)
+		{
+			if (id_getComments_Landroid_app_Activity_Lcom_prideren_listener_comment_CommentListListener_arrayJ == IntPtr.Zero)
+				id_getComments_Landroid_app_Activity_Lcom_prideren_listener_comment_CommentListListener_arrayJ = JNIEnv.GetMethodID (class_ref, "getComments", "(Landroid/app/Activity;Lcom/prideren/listener/comment/CommentListListener;[J)V");
+			IntPtr native_p2 = JNIEnv.NewArray (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_getComments_Landroid_app_Activity_Lcom_prideren_listener_comment_CommentListListener_arrayJ, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getComments", "(Landroid/app/Activity;Lcom/prideren/listener/comment/CommentListListener;[J)V"), __args);
+			} finally {
+				if (p2 != null) {
+					JNIEnv.CopyArray (native_p2, p2);
+					JNIEnv.DeleteLocalRef (native_p2);
+				}
+			}
+		}
+
+		[Register ("getCommentsByApplication", "(Landroid/app/Activity;IILcom/prideren/listener/comment/CommentListListener;)V", "GetGetCommentsByApplication_Landroid_app_Activity_IILcom_prideren_listener_comment_CommentListListener_Handler")]
+		public virtual unsafe void GetCommentsByApplication (global::Android.App.Activity p0, int p1, int p2, global::Com.Prideren.Listener.Comment.CommentListListener p3)
+		{
+			if (id_getCommentsByApplication_Landroid_app_Activity_IILcom_prideren_listener_comment_CommentListListener_ == IntPtr.Zero)
+				id_getCommentsByApplication_Landroid_app_Activity_IILcom_prideren_listener_comment_CommentListListener_ = JNIEnv.GetMethodID (class_ref, "getCommentsByApplication", "(Landroid/app/Activity;IILcom/prideren/listener/comment/CommentListListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_getCommentsByApplication_Landroid_app_Activity_IILcom_prideren_listener_comment_CommentListListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCommentsByApplication", "(Landroid/app/Activity;IILcom/prideren/listener/comment/CommentListListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("getCommentsByEntity", "(Landroid/app/Activity;Ljava/lang/String;IILcom/prideren/listener/comment/CommentListListener;)V", "GetGetCommentsByEntity_Landroid_app_Activity_Ljava_lang_String_IILcom_prideren_listener_comment_CommentListListener_Handler")]
+		public virtual unsafe void GetCommentsByEntity (global::Android.App.Activity p0, string p1, int p2, int p3, global::Com.Prideren.Listener.Comment.CommentListListener p4)
+		{
+			if (id_getCommentsByEntity_Landroid_app_Activity_Ljava_lang_String_IILcom_prideren_listener_comment_CommentListListener_ == IntPtr.Zero)
+				id_getCommentsByEntity_Landroid_app_Activity_Ljava_lang_String_IILcom_prideren_listener_comment_CommentListListener_ = JNIEnv.GetMethodID (class_ref, "getCommentsByEntity", "(Landroid/app/Activity;Ljava/lang/String;IILcom/prideren/listener/comment/CommentListListener;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_getCommentsByEntity_Landroid_app_Activity_Ljava_lang_String_IILcom_prideren_listener_comment_CommentListListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCommentsByEntity", "(Landroid/app/Activity;Ljava/lang/String;IILcom/prideren/listener/comment/CommentListListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		[Register ("getCommentsByUser", "(Landroid/app/Activity;Lcom/prideren/entity/User;IILcom/prideren/listener/comment/CommentListListener;)V", "GetGetCommentsByUser_Landroid_app_Activity_Lcom_prideren_entity_User_IILcom_prideren_listener_comment_CommentListListener_Handler")]
+		public virtual unsafe void GetCommentsByUser (global::Android.App.Activity p0, global::Com.Prideren.Entity.User p1, int p2, int p3, global::Com.Prideren.Listener.Comment.CommentListListener p4)
+		{
+			if (id_getCommentsByUser_Landroid_app_Activity_Lcom_prideren_entity_User_IILcom_prideren_listener_comment_CommentListListener_ == IntPtr.Zero)
+				id_getCommentsByUser_Landroid_app_Activity_Lcom_prideren_entity_User_IILcom_prideren_listener_comment_CommentListListener_ = JNIEnv.GetMethodID (class_ref, "getCommentsByUser", "(Landroid/app/Activity;Lcom/prideren/entity/User;IILcom/prideren/listener/comment/CommentListListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_getCommentsByUser_Landroid_app_Activity_Lcom_prideren_entity_User_IILcom_prideren_listener_comment_CommentListListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCommentsByUser", "(Landroid/app/Activity;Lcom/prideren/entity/User;IILcom/prideren/listener/comment/CommentListListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("getUserCommentOptions", "(Landroid/content/Context;)Lcom/prideren/api/action/comment/CommentOptions;", "GetGetUserCommentOptions_Landroid_content_Context_Handler")]
+		public virtual unsafe global::Com.Prideren.Api.Action.Comment.CommentOptions GetUserCommentOptions (global::Android.Content.Context p0)
+		{
+			if (id_getUserCommentOptions_Landroid_content_Context_ == IntPtr.Zero)
+				id_getUserCommentOptions_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "getUserCommentOptions", "(Landroid/content/Context;)Lcom/prideren/api/action/comment/CommentOptions;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Comment.CommentOptions> (JNIEnv.CallObjectMethod (Handle, id_getUserCommentOptions_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Comment.CommentOptions> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUserCommentOptions", "(Landroid/content/Context;)Lcom/prideren/api/action/comment/CommentOptions;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("newIntent", "(Landroid/app/Activity;Ljava/lang/Class;)Landroid/content/Intent;", "GetNewIntent_Landroid_app_Activity_Ljava_lang_Class_Handler")]
+		public virtual unsafe global::Android.Content.Intent NewIntent (global::Android.App.Activity p0, global::Java.Lang.Class p1)
+		{
+			if (id_newIntent_Landroid_app_Activity_Ljava_lang_Class_ == IntPtr.Zero)
+				id_newIntent_Landroid_app_Activity_Ljava_lang_Class_ = JNIEnv.GetMethodID (class_ref, "newIntent", "(Landroid/app/Activity;Ljava/lang/Class;)Landroid/content/Intent;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Content.Intent> (JNIEnv.CallObjectMethod (Handle, id_newIntent_Landroid_app_Activity_Ljava_lang_Class_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Content.Intent> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "newIntent", "(Landroid/app/Activity;Ljava/lang/Class;)Landroid/content/Intent;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("preloadCommentView", "(Landroid/app/Activity;)V", "GetPreloadCommentView_Landroid_app_Activity_Handler")]
+		public virtual unsafe void PreloadCommentView (global::Android.App.Activity p0)
+		{
+			if (id_preloadCommentView_Landroid_app_Activity_ == IntPtr.Zero)
+				id_preloadCommentView_Landroid_app_Activity_ = JNIEnv.GetMethodID (class_ref, "preloadCommentView", "(Landroid/app/Activity;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_preloadCommentView_Landroid_app_Activity_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "preloadCommentView", "(Landroid/app/Activity;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setAuthDialogFactory", "(Lcom/prideren/ui/auth/IAuthDialogFactory;)V", "GetSetAuthDialogFactory_Lcom_prideren_ui_auth_IAuthDialogFactory_Handler")]
+		public virtual unsafe void SetAuthDialogFactory (global::Com.Prideren.UI.Auth.IAuthDialogFactory p0)
+		{
+			if (id_setAuthDialogFactory_Lcom_prideren_ui_auth_IAuthDialogFactory_ == IntPtr.Zero)
+				id_setAuthDialogFactory_Lcom_prideren_ui_auth_IAuthDialogFactory_ = JNIEnv.GetMethodID (class_ref, "setAuthDialogFactory", "(Lcom/prideren/ui/auth/IAuthDialogFactory;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setAuthDialogFactory_Lcom_prideren_ui_auth_IAuthDialogFactory_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAuthDialogFactory", "(Lcom/prideren/ui/auth/IAuthDialogFactory;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setCommentSystem", "(Lcom/prideren/api/action/comment/CommentSystem;)V", "GetSetCommentSystem_Lcom_prideren_api_action_comment_CommentSystem_Handler")]
+		public virtual unsafe void SetCommentSystem (global::Com.Prideren.Api.Action.Comment.ICommentSystem p0)
+		{
+			if (id_setCommentSystem_Lcom_prideren_api_action_comment_CommentSystem_ == IntPtr.Zero)
+				id_setCommentSystem_Lcom_prideren_api_action_comment_CommentSystem_ = JNIEnv.GetMethodID (class_ref, "setCommentSystem", "(Lcom/prideren/api/action/comment/CommentSystem;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setCommentSystem_Lcom_prideren_api_action_comment_CommentSystem_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCommentSystem", "(Lcom/prideren/api/action/comment/CommentSystem;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setListenerHolder", "(Lcom/prideren/listener/ListenerHolder;)V", "GetSetListenerHolder_Lcom_prideren_listener_ListenerHolder_Handler")]
+		public virtual unsafe void SetListenerHolder (global::Com.Prideren.Listener.ListenerHolder p0)
+		{
+			if (id_setListenerHolder_Lcom_prideren_listener_ListenerHolder_ == IntPtr.Zero)
+				id_setListenerHolder_Lcom_prideren_listener_ListenerHolder_ = JNIEnv.GetMethodID (class_ref, "setListenerHolder", "(Lcom/prideren/listener/ListenerHolder;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setListenerHolder_Lcom_prideren_listener_ListenerHolder_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setListenerHolder", "(Lcom/prideren/listener/ListenerHolder;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
+		public virtual unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
+		{
+			if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
+				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setShareDialogFactory", "(Lcom/prideren/ui/share/IShareDialogFactory;)V", "GetSetShareDialogFactory_Lcom_prideren_ui_share_IShareDialogFactory_Handler")]
+		public virtual unsafe void SetShareDialogFactory (global::Com.Prideren.UI.Share.IShareDialogFactory p0)
+		{
+			if (id_setShareDialogFactory_Lcom_prideren_ui_share_IShareDialogFactory_ == IntPtr.Zero)
+				id_setShareDialogFactory_Lcom_prideren_ui_share_IShareDialogFactory_ = JNIEnv.GetMethodID (class_ref, "setShareDialogFactory", "(Lcom/prideren/ui/share/IShareDialogFactory;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setShareDialogFactory_Lcom_prideren_ui_share_IShareDialogFactory_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setShareDialogFactory", "(Lcom/prideren/ui/share/IShareDialogFactory;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("showCommentView", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;)V", "GetShowCommentView_Landroid_app_Activity_Lcom_prideren_entity_Entity_Handler")]
+		public virtual unsafe void ShowCommentView (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1)
+		{
+			if (id_showCommentView_Landroid_app_Activity_Lcom_prideren_entity_Entity_ == IntPtr.Zero)
+				id_showCommentView_Landroid_app_Activity_Lcom_prideren_entity_Entity_ = JNIEnv.GetMethodID (class_ref, "showCommentView", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_showCommentView_Landroid_app_Activity_Lcom_prideren_entity_Entity_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "showCommentView", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("showCommentView", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/ui/comment/OnCommentViewActionListener;)V", "GetShowCommentView_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_ui_comment_OnCommentViewActionListener_Handler")]
+		public virtual unsafe void ShowCommentView (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1, global::Com.Prideren.UI.Comment.IOnCommentViewActionListener p2)
+		{
+			if (id_showCommentView_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_ui_comment_OnCommentViewActionListener_ == IntPtr.Zero)
+				id_showCommentView_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_ui_comment_OnCommentViewActionListener_ = JNIEnv.GetMethodID (class_ref, "showCommentView", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/ui/comment/OnCommentViewActionListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_showCommentView_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_ui_comment_OnCommentViewActionListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "showCommentView", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/ui/comment/OnCommentViewActionListener;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

@@ -39,36 +39,4 @@ namespace Com.Prideren.Api.Action.Comment
 		void GetCommentsByUser (Com.Prideren.Api.IPriderenSession p0, long p1, int p2, int p3, Com.Prideren.Listener.Comment.CommentListener p4);
 
 	}
-
-
-	 
-	[global::Android.Runtime.Register ("com/prideren/api/action/comment/SubscriptionSystem", DoNotGenerateAcw=true)]
-
-	partial class ISubscriptionSystemInvoker : Java.Lang.Object, ISubscriptionSystem
-	{
-
-		static IntPtr java_class_ref = JNIEnv.FindClass ("com/prideren/api/action/comment/SubscriptionSystem");
-		IntPtr class_ref;
-		public static ISubscriptionSystem GetObject (IntPtr handle, JniHandleOwnership transfer)
-		{
-			return Java.Lang.Object.GetObject<ISubscriptionSystem> (handle, transfer);
-		}
-
-		static IntPtr Validate (IntPtr handle)
-		{
-			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
-				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.", 
-							JNIEnv.GetClassNameFromInstance (handle), "com.prideren.api.action.comment.SubscriptionSystem"));
-			return handle;
-		}
-
-		protected override void Dispose (bool disposing)
-		{
-			if (class_ref != IntPtr.Zero)
-				JNIEnv.DeleteGlobalRef (class_ref);
-			class_ref = IntPtr.Zero;
-			base.Dispose (disposing);
-		}
-
-	} // class Com.Prideren.Api.Action.Comment.ISubscriptionSystemInvoker
 }

@@ -241,5 +241,176 @@ namespace Com.Prideren.Api.Action.Comment
 			__this.GetCommentsByUser (p0, p1, p2, p3, p4);
 		}
 #pragma warning restore 0169
+
+		public unsafe void AddComment (global::Com.Prideren.Api.IPriderenSession p0, global::Com.Prideren.Entity.Comment p1, global::Com.Prideren.Api.Action.Comment.CommentOptions p2, global::Com.Prideren.Listener.Comment.CommentListener p3, params global::Com.Prideren.Networks.SocialNetwork[] p4)
+		{
+			if (id_addComment_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Comment_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentListener_arrayLcom_prideren_networks_SocialNetwork_ == IntPtr.Zero)
+				id_addComment_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Comment_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentListener_arrayLcom_prideren_networks_SocialNetwork_ = JNIEnv.GetMethodID (class_ref, "addComment", "(Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Comment;Lcom/prideren/api/action/comment/CommentOptions;Lcom/prideren/listener/comment/CommentListener;[Lcom/prideren/networks/SocialNetwork;)V");
+			IntPtr native_p4 = JNIEnv.NewArray (p4);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (native_p4);
+				JNIEnv.CallVoidMethod (Handle, id_addComment_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Comment_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentListener_arrayLcom_prideren_networks_SocialNetwork_, __args);
+			} finally {
+				if (p4 != null) {
+					JNIEnv.CopyArray (native_p4, p4);
+					JNIEnv.DeleteLocalRef (native_p4);
+				}
+			}
+		}
+
+		public unsafe void AddComment (global::Com.Prideren.Api.IPriderenSession p0, global::Com.Prideren.Entity.Entity p1, string p2, global::Com.Prideren.Api.Action.Comment.CommentOptions p3, global::Com.Prideren.Listener.Comment.CommentListener p4, params global::Com.Prideren.Networks.SocialNetwork[] p5)
+		{
+			if (id_addComment_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentListener_arrayLcom_prideren_networks_SocialNetwork_ == IntPtr.Zero)
+				id_addComment_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentListener_arrayLcom_prideren_networks_SocialNetwork_ = JNIEnv.GetMethodID (class_ref, "addComment", "(Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Ljava/lang/String;Lcom/prideren/api/action/comment/CommentOptions;Lcom/prideren/listener/comment/CommentListener;[Lcom/prideren/networks/SocialNetwork;)V");
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p5 = JNIEnv.NewArray (p5);
+			try {
+				JValue* __args = stackalloc JValue [6];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+				__args [5] = new JValue (native_p5);
+				JNIEnv.CallVoidMethod (Handle, id_addComment_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentListener_arrayLcom_prideren_networks_SocialNetwork_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p2);
+				if (p5 != null) {
+					JNIEnv.CopyArray (native_p5, p5);
+					JNIEnv.DeleteLocalRef (native_p5);
+				}
+			}
+		}
+
+		public unsafe void DeleteComment (global::Com.Prideren.Api.IPriderenSession p0, long p1, global::Com.Prideren.Listener.Comment.CommentListener p2)
+		{
+			if (id_deleteComment_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_comment_CommentListener_ == IntPtr.Zero)
+				id_deleteComment_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_comment_CommentListener_ = JNIEnv.GetMethodID (class_ref, "deleteComment", "(Lcom/prideren/api/PriderenSession;JLcom/prideren/listener/comment/CommentListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				JNIEnv.CallVoidMethod (Handle, id_deleteComment_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_comment_CommentListener_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void GetComment (global::Com.Prideren.Api.IPriderenSession p0, long p1, global::Com.Prideren.Listener.Comment.CommentListener p2)
+		{
+			if (id_getComment_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_comment_CommentListener_ == IntPtr.Zero)
+				id_getComment_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_comment_CommentListener_ = JNIEnv.GetMethodID (class_ref, "getComment", "(Lcom/prideren/api/PriderenSession;JLcom/prideren/listener/comment/CommentListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				JNIEnv.CallVoidMethod (Handle, id_getComment_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_comment_CommentListener_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void GetCommentsByApplication (global::Com.Prideren.Api.IPriderenSession p0, int p1, int p2, global::Com.Prideren.Listener.Comment.CommentListener p3)
+		{
+			if (id_getCommentsByApplication_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_comment_CommentListener_ == IntPtr.Zero)
+				id_getCommentsByApplication_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_comment_CommentListener_ = JNIEnv.GetMethodID (class_ref, "getCommentsByApplication", "(Lcom/prideren/api/PriderenSession;IILcom/prideren/listener/comment/CommentListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				JNIEnv.CallVoidMethod (Handle, id_getCommentsByApplication_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_comment_CommentListener_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void GetCommentsByEntity (global::Com.Prideren.Api.IPriderenSession p0, string p1, global::Com.Prideren.Listener.Comment.CommentListener p2)
+		{
+			if (id_getCommentsByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_comment_CommentListener_ == IntPtr.Zero)
+				id_getCommentsByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_comment_CommentListener_ = JNIEnv.GetMethodID (class_ref, "getCommentsByEntity", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Lcom/prideren/listener/comment/CommentListener;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				JNIEnv.CallVoidMethod (Handle, id_getCommentsByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_comment_CommentListener_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		public unsafe void GetCommentsByEntity (global::Com.Prideren.Api.IPriderenSession p0, string p1, int p2, int p3, global::Com.Prideren.Listener.Comment.CommentListener p4)
+		{
+			if (id_getCommentsByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_IILcom_prideren_listener_comment_CommentListener_ == IntPtr.Zero)
+				id_getCommentsByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_IILcom_prideren_listener_comment_CommentListener_ = JNIEnv.GetMethodID (class_ref, "getCommentsByEntity", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;IILcom/prideren/listener/comment/CommentListener;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+				JNIEnv.CallVoidMethod (Handle, id_getCommentsByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_IILcom_prideren_listener_comment_CommentListener_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		public unsafe void GetCommentsById (global::Com.Prideren.Api.IPriderenSession p0, global::Com.Prideren.Listener.Comment.CommentListener p1, params long[] p2)
+		{
+			if (id_getCommentsById_Lcom_prideren_api_PriderenSession_Lcom_prideren_listener_comment_CommentListener_arrayJ == IntPtr.Zero)
+				id_getCommentsById_Lcom_prideren_api_PriderenSession_Lcom_prideren_listener_comment_CommentListener_arrayJ = JNIEnv.GetMethodID (class_ref, "getCommentsById", "(Lcom/prideren/api/PriderenSession;Lcom/prideren/listener/comment/CommentListener;[J)V");
+			IntPtr native_p2 = JNIEnv.NewArray (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				JNIEnv.CallVoidMethod (Handle, id_getCommentsById_Lcom_prideren_api_PriderenSession_Lcom_prideren_listener_comment_CommentListener_arrayJ, __args);
+			} finally {
+				if (p2 != null) {
+					JNIEnv.CopyArray (native_p2, p2);
+					JNIEnv.DeleteLocalRef (native_p2);
+				}
+			}
+		}
+
+		public unsafe void GetCommentsByUser (global::Com.Prideren.Api.IPriderenSession p0, long p1, global::Com.Prideren.Listener.Comment.CommentListener p2)
+		{
+			if (id_getCommentsByUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_comment_CommentListener_ == IntPtr.Zero)
+				id_getCommentsByUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_comment_CommentListener_ = JNIEnv.GetMethodID (class_ref, "getCommentsByUser", "(Lcom/prideren/api/PriderenSession;JLcom/prideren/listener/comment/CommentListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				JNIEnv.CallVoidMethod (Handle, id_getCommentsByUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_comment_CommentListener_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void GetCommentsByUser (global::Com.Prideren.Api.IPriderenSession p0, long p1, int p2, int p3, global::Com.Prideren.Listener.Comment.CommentListener p4)
+		{
+			if (id_getCommentsByUser_Lcom_prideren_api_PriderenSession_JIILcom_prideren_listener_comment_CommentListener_ == IntPtr.Zero)
+				id_getCommentsByUser_Lcom_prideren_api_PriderenSession_JIILcom_prideren_listener_comment_CommentListener_ = JNIEnv.GetMethodID (class_ref, "getCommentsByUser", "(Lcom/prideren/api/PriderenSession;JIILcom/prideren/listener/comment/CommentListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+				JNIEnv.CallVoidMethod (Handle, id_getCommentsByUser_Lcom_prideren_api_PriderenSession_JIILcom_prideren_listener_comment_CommentListener_, __args);
+			} finally {
+			}
+		}
 	}
 }

@@ -141,5 +141,78 @@ namespace Com.Prideren.Api.Action.Comment {
 		}
 		
 		static IntPtr java_class_ref = JNIEnv.FindClass ("com/prideren/api/action/comment/SubscriptionSystem");
+
+		public unsafe void AddSubscription (global::Com.Prideren.Api.IPriderenSession p0, global::Com.Prideren.Entity.Entity p1, global::Com.Prideren.Notifications.NotificationType p2, global::Com.Prideren.Listener.Subscription.SubscriptionListener p3)
+		{
+			if (id_addSubscription_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_ == IntPtr.Zero)
+				id_addSubscription_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_ = JNIEnv.GetMethodID (class_ref, "addSubscription", "(Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Lcom/prideren/notifications/NotificationType;Lcom/prideren/listener/subscription/SubscriptionListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				JNIEnv.CallVoidMethod (Handle, id_addSubscription_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void GetSubscription (global::Com.Prideren.Api.IPriderenSession p0, global::Com.Prideren.Entity.Entity p1, global::Com.Prideren.Notifications.NotificationType p2, global::Com.Prideren.Listener.Subscription.SubscriptionListener p3)
+		{
+			if (id_getSubscription_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_ == IntPtr.Zero)
+				id_getSubscription_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_ = JNIEnv.GetMethodID (class_ref, "getSubscription", "(Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Lcom/prideren/notifications/NotificationType;Lcom/prideren/listener/subscription/SubscriptionListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				JNIEnv.CallVoidMethod (Handle, id_getSubscription_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void ListSubscriptions (global::Com.Prideren.Api.IPriderenSession p0, global::Com.Prideren.Listener.Subscription.SubscriptionListener p1)
+		{
+			if (id_listSubscriptions_Lcom_prideren_api_PriderenSession_Lcom_prideren_listener_subscription_SubscriptionListener_ == IntPtr.Zero)
+				id_listSubscriptions_Lcom_prideren_api_PriderenSession_Lcom_prideren_listener_subscription_SubscriptionListener_ = JNIEnv.GetMethodID (class_ref, "listSubscriptions", "(Lcom/prideren/api/PriderenSession;Lcom/prideren/listener/subscription/SubscriptionListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_listSubscriptions_Lcom_prideren_api_PriderenSession_Lcom_prideren_listener_subscription_SubscriptionListener_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void ListSubscriptions (global::Com.Prideren.Api.IPriderenSession p0, int p1, int p2, global::Com.Prideren.Listener.Subscription.SubscriptionListener p3)
+		{
+			if (id_listSubscriptions_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_subscription_SubscriptionListener_ == IntPtr.Zero)
+				id_listSubscriptions_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_subscription_SubscriptionListener_ = JNIEnv.GetMethodID (class_ref, "listSubscriptions", "(Lcom/prideren/api/PriderenSession;IILcom/prideren/listener/subscription/SubscriptionListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				JNIEnv.CallVoidMethod (Handle, id_listSubscriptions_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_subscription_SubscriptionListener_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void RemoveSubscription (global::Com.Prideren.Api.IPriderenSession p0, global::Com.Prideren.Entity.Entity p1, global::Com.Prideren.Notifications.NotificationType p2, global::Com.Prideren.Listener.Subscription.SubscriptionListener p3)
+		{
+			if (id_removeSubscription_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_ == IntPtr.Zero)
+				id_removeSubscription_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_ = JNIEnv.GetMethodID (class_ref, "removeSubscription", "(Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Lcom/prideren/notifications/NotificationType;Lcom/prideren/listener/subscription/SubscriptionListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				JNIEnv.CallVoidMethod (Handle, id_removeSubscription_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_NotificationType_Lcom_prideren_listener_subscription_SubscriptionListener_, __args);
+			} finally {
+			}
+		}
 	}
 }

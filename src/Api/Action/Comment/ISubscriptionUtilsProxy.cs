@@ -107,5 +107,50 @@ namespace Com.Prideren.Api.Action.Comment {
 		}
 		
 		static IntPtr java_class_ref = JNIEnv.FindClass ("com/prideren/api/action/comment/SubscriptionUtilsProxy");
+
+		public unsafe void IsSubscribed (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1, global::Com.Prideren.Notifications.SubscriptionType p2, global::Com.Prideren.Listener.Subscription.ISubscriptionCheckListener p3)
+		{
+			if (id_isSubscribed_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_SubscriptionType_Lcom_prideren_listener_subscription_SubscriptionCheckListener_ == IntPtr.Zero)
+				id_isSubscribed_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_SubscriptionType_Lcom_prideren_listener_subscription_SubscriptionCheckListener_ = JNIEnv.GetMethodID (class_ref, "isSubscribed", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/notifications/SubscriptionType;Lcom/prideren/listener/subscription/SubscriptionCheckListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				JNIEnv.CallVoidMethod (Handle, id_isSubscribed_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_SubscriptionType_Lcom_prideren_listener_subscription_SubscriptionCheckListener_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void Subscribe (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1, global::Com.Prideren.Notifications.SubscriptionType p2, global::Com.Prideren.Listener.Subscription.SubscriptionResultListener p3)
+		{
+			if (id_subscribe_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_SubscriptionType_Lcom_prideren_listener_subscription_SubscriptionResultListener_ == IntPtr.Zero)
+				id_subscribe_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_SubscriptionType_Lcom_prideren_listener_subscription_SubscriptionResultListener_ = JNIEnv.GetMethodID (class_ref, "subscribe", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/notifications/SubscriptionType;Lcom/prideren/listener/subscription/SubscriptionResultListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				JNIEnv.CallVoidMethod (Handle, id_subscribe_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_SubscriptionType_Lcom_prideren_listener_subscription_SubscriptionResultListener_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void Unsubscribe (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1, global::Com.Prideren.Notifications.SubscriptionType p2, global::Com.Prideren.Listener.Subscription.SubscriptionResultListener p3)
+		{
+			if (id_unsubscribe_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_SubscriptionType_Lcom_prideren_listener_subscription_SubscriptionResultListener_ == IntPtr.Zero)
+				id_unsubscribe_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_SubscriptionType_Lcom_prideren_listener_subscription_SubscriptionResultListener_ = JNIEnv.GetMethodID (class_ref, "unsubscribe", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/notifications/SubscriptionType;Lcom/prideren/listener/subscription/SubscriptionResultListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				JNIEnv.CallVoidMethod (Handle, id_unsubscribe_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_notifications_SubscriptionType_Lcom_prideren_listener_subscription_SubscriptionResultListener_, __args);
+			} finally {
+			}
+		}
 	}
 }

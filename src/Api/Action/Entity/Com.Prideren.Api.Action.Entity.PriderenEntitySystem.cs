@@ -5,7 +5,7 @@ using Android.Runtime;
 namespace Com.Prideren.Api.Action.Entity {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.prideren.api.action.entity']/class[@name='PriderenEntitySystem']"
 	[global::Android.Runtime.Register ("com/prideren/api/action/entity/PriderenEntitySystem", DoNotGenerateAcw=true)]
-	public partial class PriderenEntitySystem : global::Com.Prideren.Api.PriderenApi, global::Com.Prideren.Api.IEntitySystem {
+	public partial class PriderenEntitySystem : global::Com.Prideren.Api.PriderenApi, global::Com.Prideren.Api.Action.Entity.IEntitySystem {
 		internal static new IntPtr java_class_handle;
 
 		protected override IntPtr ThresholdClass {
@@ -179,6 +179,149 @@ namespace Com.Prideren.Api.Action.Entity {
 		public static new class InterfaceConsts {
 			[global::Android.Runtime.Register ("ENDPOINT")]
 			public const string Endpoint = "/entity/";
+		}
+
+		[Register ("addEntity", "(Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Lcom/prideren/listener/entity/EntityListener;)V", "GetAddEntity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_listener_entity_EntityListener_Handler")]
+		public virtual unsafe void AddEntity (global::Com.Prideren.Api.IPriderenSession p0, global::Com.Prideren.Entity.Entity p1, global::Com.Prideren.Listener.Entity.EntityListener p2)
+		{
+			if (id_addEntity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_listener_entity_EntityListener_ == IntPtr.Zero)
+				id_addEntity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_listener_entity_EntityListener_ = JNIEnv.GetMethodID (class_ref, "addEntity", "(Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Lcom/prideren/listener/entity/EntityListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addEntity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_listener_entity_EntityListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addEntity", "(Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Lcom/prideren/listener/entity/EntityListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("getEntities", "(Lcom/prideren/api/PriderenSession;Lcom/prideren/EntityUtils$SortOrder;Lcom/prideren/listener/entity/EntityListener;[Ljava/lang/String;)V", "GetGetEntities_Lcom_prideren_api_PriderenSession_Lcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListener_arrayLjava_lang_String_Handler")]
+		public virtual unsafe void GetEntities (global::Com.Prideren.Api.IPriderenSession p0, global::Com.Prideren.EntityUtils.SortOrder p1, global::Com.Prideren.Listener.Entity.EntityListener p2, params string[] p3)
+		{
+			if (id_getEntities_Lcom_prideren_api_PriderenSession_Lcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListener_arrayLjava_lang_String_ == IntPtr.Zero)
+				id_getEntities_Lcom_prideren_api_PriderenSession_Lcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListener_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getEntities", "(Lcom/prideren/api/PriderenSession;Lcom/prideren/EntityUtils$SortOrder;Lcom/prideren/listener/entity/EntityListener;[Ljava/lang/String;)V");
+			IntPtr native_p3 = JNIEnv.NewArray (p3);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (native_p3);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_getEntities_Lcom_prideren_api_PriderenSession_Lcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListener_arrayLjava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getEntities", "(Lcom/prideren/api/PriderenSession;Lcom/prideren/EntityUtils$SortOrder;Lcom/prideren/listener/entity/EntityListener;[Ljava/lang/String;)V"), __args);
+			} finally {
+				if (p3 != null) {
+					JNIEnv.CopyArray (native_p3, p3);
+					JNIEnv.DeleteLocalRef (native_p3);
+				}
+			}
+		}
+
+		[Register ("getEntities", "(Lcom/prideren/api/PriderenSession;IILcom/prideren/EntityUtils$SortOrder;Lcom/prideren/listener/entity/EntityListener;)V", "GetGetEntities_Lcom_prideren_api_PriderenSession_IILcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListener_Handler")]
+		public virtual unsafe void GetEntities (global::Com.Prideren.Api.IPriderenSession p0, int p1, int p2, global::Com.Prideren.EntityUtils.SortOrder p3, global::Com.Prideren.Listener.Entity.EntityListener p4)
+		{
+			if (id_getEntities_Lcom_prideren_api_PriderenSession_IILcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListener_ == IntPtr.Zero)
+				id_getEntities_Lcom_prideren_api_PriderenSession_IILcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListener_ = JNIEnv.GetMethodID (class_ref, "getEntities", "(Lcom/prideren/api/PriderenSession;IILcom/prideren/EntityUtils$SortOrder;Lcom/prideren/listener/entity/EntityListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_getEntities_Lcom_prideren_api_PriderenSession_IILcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getEntities", "(Lcom/prideren/api/PriderenSession;IILcom/prideren/EntityUtils$SortOrder;Lcom/prideren/listener/entity/EntityListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("getEntity", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Lcom/prideren/listener/entity/EntityListener;)V", "GetGetEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_entity_EntityListener_Handler")]
+		public virtual unsafe void GetEntity (global::Com.Prideren.Api.IPriderenSession p0, string p1, global::Com.Prideren.Listener.Entity.EntityListener p2)
+		{
+			if (id_getEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_entity_EntityListener_ == IntPtr.Zero)
+				id_getEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_entity_EntityListener_ = JNIEnv.GetMethodID (class_ref, "getEntity", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Lcom/prideren/listener/entity/EntityListener;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_getEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_entity_EntityListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getEntity", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Lcom/prideren/listener/entity/EntityListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		[Register ("getEntity", "(Lcom/prideren/api/PriderenSession;JLcom/prideren/listener/entity/EntityListener;)V", "GetGetEntity_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_entity_EntityListener_Handler")]
+		public virtual unsafe void GetEntity (global::Com.Prideren.Api.IPriderenSession p0, long p1, global::Com.Prideren.Listener.Entity.EntityListener p2)
+		{
+			if (id_getEntity_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_entity_EntityListener_ == IntPtr.Zero)
+				id_getEntity_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_entity_EntityListener_ = JNIEnv.GetMethodID (class_ref, "getEntity", "(Lcom/prideren/api/PriderenSession;JLcom/prideren/listener/entity/EntityListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_getEntity_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_entity_EntityListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getEntity", "(Lcom/prideren/api/PriderenSession;JLcom/prideren/listener/entity/EntityListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("getEntitySynchronous", "(Lcom/prideren/api/PriderenSession;J)Lcom/prideren/entity/Entity;", "GetGetEntitySynchronous_Lcom_prideren_api_PriderenSession_JHandler")]
+		public virtual unsafe global::Com.Prideren.Entity.Entity GetEntitySynchronous (global::Com.Prideren.Api.IPriderenSession p0, long p1)
+		{
+			if (id_getEntitySynchronous_Lcom_prideren_api_PriderenSession_J == IntPtr.Zero)
+				id_getEntitySynchronous_Lcom_prideren_api_PriderenSession_J = JNIEnv.GetMethodID (class_ref, "getEntitySynchronous", "(Lcom/prideren/api/PriderenSession;J)Lcom/prideren/entity/Entity;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.Entity> (JNIEnv.CallObjectMethod (Handle, id_getEntitySynchronous_Lcom_prideren_api_PriderenSession_J, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.Entity> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getEntitySynchronous", "(Lcom/prideren/api/PriderenSession;J)Lcom/prideren/entity/Entity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("getListenerForGet", "(Lcom/prideren/listener/entity/EntityListener;Ljava/lang/String;)Lcom/prideren/listener/entity/EntityListener;", "GetGetListenerForGet_Lcom_prideren_listener_entity_EntityListener_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Prideren.Listener.Entity.EntityListener GetListenerForGet (global::Com.Prideren.Listener.Entity.EntityListener p0, string p1)
+		{
+			if (id_getListenerForGet_Lcom_prideren_listener_entity_EntityListener_Ljava_lang_String_ == IntPtr.Zero)
+				id_getListenerForGet_Lcom_prideren_listener_entity_EntityListener_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getListenerForGet", "(Lcom/prideren/listener/entity/EntityListener;Ljava/lang/String;)Lcom/prideren/listener/entity/EntityListener;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Entity.EntityListener> (JNIEnv.CallObjectMethod (Handle, id_getListenerForGet_Lcom_prideren_listener_entity_EntityListener_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Entity.EntityListener> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getListenerForGet", "(Lcom/prideren/listener/entity/EntityListener;Ljava/lang/String;)Lcom/prideren/listener/entity/EntityListener;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 	}
 }

@@ -161,5 +161,97 @@ namespace Com.Prideren.Api.Action.Entity {
 
 		IntPtr id_getEntitySynchronous_Lcom_prideren_api_PriderenSession_J;
 
+		public unsafe void AddEntity (global::Com.Prideren.Api.IPriderenSession p0, global::Com.Prideren.Entity.Entity p1, global::Com.Prideren.Listener.Entity.EntityListener p2)
+		{
+			if (id_addEntity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_listener_entity_EntityListener_ == IntPtr.Zero)
+				id_addEntity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_listener_entity_EntityListener_ = JNIEnv.GetMethodID (class_ref, "addEntity", "(Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Lcom/prideren/listener/entity/EntityListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				JNIEnv.CallVoidMethod (Handle, id_addEntity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_listener_entity_EntityListener_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void GetEntities (global::Com.Prideren.Api.IPriderenSession p0, global::Com.Prideren.EntityUtils.SortOrder p1, global::Com.Prideren.Listener.Entity.EntityListener p2, params string[] p3)
+		{
+			if (id_getEntities_Lcom_prideren_api_PriderenSession_Lcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListener_arrayLjava_lang_String_ == IntPtr.Zero)
+				id_getEntities_Lcom_prideren_api_PriderenSession_Lcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListener_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getEntities", "(Lcom/prideren/api/PriderenSession;Lcom/prideren/EntityUtils$SortOrder;Lcom/prideren/listener/entity/EntityListener;[Ljava/lang/String;)V");
+			IntPtr native_p3 = JNIEnv.NewArray (p3);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (native_p3);
+				JNIEnv.CallVoidMethod (Handle, id_getEntities_Lcom_prideren_api_PriderenSession_Lcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListener_arrayLjava_lang_String_, __args);
+			} finally {
+				if (p3 != null) {
+					JNIEnv.CopyArray (native_p3, p3);
+					JNIEnv.DeleteLocalRef (native_p3);
+				}
+			}
+		}
+
+		public unsafe void GetEntities (global::Com.Prideren.Api.IPriderenSession p0, int p1, int p2, global::Com.Prideren.EntityUtils.SortOrder p3, global::Com.Prideren.Listener.Entity.EntityListener p4)
+		{
+			if (id_getEntities_Lcom_prideren_api_PriderenSession_IILcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListener_ == IntPtr.Zero)
+				id_getEntities_Lcom_prideren_api_PriderenSession_IILcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListener_ = JNIEnv.GetMethodID (class_ref, "getEntities", "(Lcom/prideren/api/PriderenSession;IILcom/prideren/EntityUtils$SortOrder;Lcom/prideren/listener/entity/EntityListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+				JNIEnv.CallVoidMethod (Handle, id_getEntities_Lcom_prideren_api_PriderenSession_IILcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListener_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void GetEntity (global::Com.Prideren.Api.IPriderenSession p0, string p1, global::Com.Prideren.Listener.Entity.EntityListener p2)
+		{
+			if (id_getEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_entity_EntityListener_ == IntPtr.Zero)
+				id_getEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_entity_EntityListener_ = JNIEnv.GetMethodID (class_ref, "getEntity", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Lcom/prideren/listener/entity/EntityListener;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				JNIEnv.CallVoidMethod (Handle, id_getEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_entity_EntityListener_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		public unsafe void GetEntity (global::Com.Prideren.Api.IPriderenSession p0, long p1, global::Com.Prideren.Listener.Entity.EntityListener p2)
+		{
+			if (id_getEntity_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_entity_EntityListener_ == IntPtr.Zero)
+				id_getEntity_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_entity_EntityListener_ = JNIEnv.GetMethodID (class_ref, "getEntity", "(Lcom/prideren/api/PriderenSession;JLcom/prideren/listener/entity/EntityListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				JNIEnv.CallVoidMethod (Handle, id_getEntity_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_entity_EntityListener_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe global::Com.Prideren.Entity.Entity GetEntitySynchronous (global::Com.Prideren.Api.IPriderenSession p0, long p1)
+		{
+			if (id_getEntitySynchronous_Lcom_prideren_api_PriderenSession_J == IntPtr.Zero)
+				id_getEntitySynchronous_Lcom_prideren_api_PriderenSession_J = JNIEnv.GetMethodID (class_ref, "getEntitySynchronous", "(Lcom/prideren/api/PriderenSession;J)Lcom/prideren/entity/Entity;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.Entity> (JNIEnv.CallObjectMethod (Handle, id_getEntitySynchronous_Lcom_prideren_api_PriderenSession_J, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 	}
 }

@@ -194,5 +194,114 @@ namespace Com.Prideren.Api.Action.Entity {
 			base.Dispose (disposing);
 		}
 
+		public unsafe void GetEntities (global::Android.App.Activity p0, global::Com.Prideren.EntityUtils.SortOrder p1, global::Com.Prideren.Listener.Entity.EntityListListener p2, params string[] p3)
+		{
+			if (id_getEntities_Landroid_app_Activity_Lcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListListener_arrayLjava_lang_String_ == IntPtr.Zero)
+				id_getEntities_Landroid_app_Activity_Lcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListListener_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getEntities", "(Landroid/app/Activity;Lcom/prideren/EntityUtils$SortOrder;Lcom/prideren/listener/entity/EntityListListener;[Ljava/lang/String;)V");
+			IntPtr native_p3 = JNIEnv.NewArray (p3);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (native_p3);
+				JNIEnv.CallVoidMethod (Handle, id_getEntities_Landroid_app_Activity_Lcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListListener_arrayLjava_lang_String_, __args);
+			} finally {
+				if (p3 != null) {
+					JNIEnv.CopyArray (native_p3, p3);
+					JNIEnv.DeleteLocalRef (native_p3);
+				}
+			}
+		}
+
+		public unsafe void GetEntities (global::Android.App.Activity p0, int p1, int p2, global::Com.Prideren.EntityUtils.SortOrder p3, global::Com.Prideren.Listener.Entity.EntityListListener p4)
+		{
+			if (id_getEntities_Landroid_app_Activity_IILcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListListener_ == IntPtr.Zero)
+				id_getEntities_Landroid_app_Activity_IILcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListListener_ = JNIEnv.GetMethodID (class_ref, "getEntities", "(Landroid/app/Activity;IILcom/prideren/EntityUtils$SortOrder;Lcom/prideren/listener/entity/EntityListListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+				JNIEnv.CallVoidMethod (Handle, id_getEntities_Landroid_app_Activity_IILcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListListener_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void GetEntity (global::Android.App.Activity p0, string p1, global::Com.Prideren.Listener.Entity.EntityGetListener p2)
+		{
+			if (id_getEntity_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_listener_entity_EntityGetListener_ == IntPtr.Zero)
+				id_getEntity_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_listener_entity_EntityGetListener_ = JNIEnv.GetMethodID (class_ref, "getEntity", "(Landroid/app/Activity;Ljava/lang/String;Lcom/prideren/listener/entity/EntityGetListener;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				JNIEnv.CallVoidMethod (Handle, id_getEntity_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_listener_entity_EntityGetListener_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		public unsafe void GetEntity (global::Android.App.Activity p0, long p1, global::Com.Prideren.Listener.Entity.EntityGetListener p2)
+		{
+			if (id_getEntity_Landroid_app_Activity_JLcom_prideren_listener_entity_EntityGetListener_ == IntPtr.Zero)
+				id_getEntity_Landroid_app_Activity_JLcom_prideren_listener_entity_EntityGetListener_ = JNIEnv.GetMethodID (class_ref, "getEntity", "(Landroid/app/Activity;JLcom/prideren/listener/entity/EntityGetListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				JNIEnv.CallVoidMethod (Handle, id_getEntity_Landroid_app_Activity_JLcom_prideren_listener_entity_EntityGetListener_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void SaveEntity (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1, global::Com.Prideren.Listener.Entity.EntityAddListener p2)
+		{
+			if (id_saveEntity_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_entity_EntityAddListener_ == IntPtr.Zero)
+				id_saveEntity_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_entity_EntityAddListener_ = JNIEnv.GetMethodID (class_ref, "saveEntity", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/entity/EntityAddListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				JNIEnv.CallVoidMethod (Handle, id_saveEntity_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_entity_EntityAddListener_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void ShowEntity (global::Android.App.Activity p0, string p1, global::Com.Prideren.Listener.Entity.EntityGetListener p2)
+		{
+			if (id_showEntity_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_listener_entity_EntityGetListener_ == IntPtr.Zero)
+				id_showEntity_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_listener_entity_EntityGetListener_ = JNIEnv.GetMethodID (class_ref, "showEntity", "(Landroid/app/Activity;Ljava/lang/String;Lcom/prideren/listener/entity/EntityGetListener;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				JNIEnv.CallVoidMethod (Handle, id_showEntity_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_listener_entity_EntityGetListener_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		public unsafe void ShowEntity (global::Android.App.Activity p0, long p1, global::Com.Prideren.Listener.Entity.EntityGetListener p2)
+		{
+			if (id_showEntity_Landroid_app_Activity_JLcom_prideren_listener_entity_EntityGetListener_ == IntPtr.Zero)
+				id_showEntity_Landroid_app_Activity_JLcom_prideren_listener_entity_EntityGetListener_ = JNIEnv.GetMethodID (class_ref, "showEntity", "(Landroid/app/Activity;JLcom/prideren/listener/entity/EntityGetListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				JNIEnv.CallVoidMethod (Handle, id_showEntity_Landroid_app_Activity_JLcom_prideren_listener_entity_EntityGetListener_, __args);
+			} finally {
+			}
+		}
 	}
 }

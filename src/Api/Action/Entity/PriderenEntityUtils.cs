@@ -277,5 +277,219 @@ namespace Com.Prideren.Api.Action.Entity
 
 		static IntPtr id_showEntity_Landroid_app_Activity_JLcom_prideren_listener_entity_EntityGetListener_;
 
+		[Register ("getEntities", "(Landroid/app/Activity;Lcom/prideren/EntityUtils$SortOrder;Lcom/prideren/listener/entity/EntityListListener;[Ljava/lang/String;)V", "GetGetEntities_Landroid_app_Activity_Lcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListListener_arrayLjava_lang_String_Handler")]
+		public virtual unsafe void GetEntities (global::Android.App.Activity p0, global::Com.Prideren.EntityUtils.SortOrder p1, global::Com.Prideren.Listener.Entity.EntityListListener p2, params string[] p3)
+		{
+			if (id_getEntities_Landroid_app_Activity_Lcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListListener_arrayLjava_lang_String_ == IntPtr.Zero)
+				id_getEntities_Landroid_app_Activity_Lcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListListener_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getEntities", "(Landroid/app/Activity;Lcom/prideren/EntityUtils$SortOrder;Lcom/prideren/listener/entity/EntityListListener;[Ljava/lang/String;)V");
+			IntPtr native_p3 = JNIEnv.NewArray (p3);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (native_p3);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_getEntities_Landroid_app_Activity_Lcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListListener_arrayLjava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getEntities", "(Landroid/app/Activity;Lcom/prideren/EntityUtils$SortOrder;Lcom/prideren/listener/entity/EntityListListener;[Ljava/lang/String;)V"), __args);
+			} finally {
+				if (p3 != null) {
+					JNIEnv.CopyArray (native_p3, p3);
+					JNIEnv.DeleteLocalRef (native_p3);
+				}
+			}
+		}
+
+		[Register ("getEntities", "(Landroid/app/Activity;IILcom/prideren/EntityUtils$SortOrder;Lcom/prideren/listener/entity/EntityListListener;)V", "GetGetEntities_Landroid_app_Activity_IILcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListListener_Handler")]
+		public virtual unsafe void GetEntities (global::Android.App.Activity p0, int p1, int p2, global::Com.Prideren.EntityUtils.SortOrder p3, global::Com.Prideren.Listener.Entity.EntityListListener p4)
+		{
+			if (id_getEntities_Landroid_app_Activity_IILcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListListener_ == IntPtr.Zero)
+				id_getEntities_Landroid_app_Activity_IILcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListListener_ = JNIEnv.GetMethodID (class_ref, "getEntities", "(Landroid/app/Activity;IILcom/prideren/EntityUtils$SortOrder;Lcom/prideren/listener/entity/EntityListListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_getEntities_Landroid_app_Activity_IILcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getEntities", "(Landroid/app/Activity;IILcom/prideren/EntityUtils$SortOrder;Lcom/prideren/listener/entity/EntityListListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("getEntity", "(Landroid/app/Activity;Ljava/lang/String;Lcom/prideren/listener/entity/EntityGetListener;)V", "GetGetEntity_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_listener_entity_EntityGetListener_Handler")]
+		public virtual unsafe void GetEntity (global::Android.App.Activity p0, string p1, global::Com.Prideren.Listener.Entity.EntityGetListener p2)
+		{
+			if (id_getEntity_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_listener_entity_EntityGetListener_ == IntPtr.Zero)
+				id_getEntity_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_listener_entity_EntityGetListener_ = JNIEnv.GetMethodID (class_ref, "getEntity", "(Landroid/app/Activity;Ljava/lang/String;Lcom/prideren/listener/entity/EntityGetListener;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_getEntity_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_listener_entity_EntityGetListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getEntity", "(Landroid/app/Activity;Ljava/lang/String;Lcom/prideren/listener/entity/EntityGetListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		[Register ("getEntity", "(Landroid/app/Activity;JLcom/prideren/listener/entity/EntityGetListener;)V", "GetGetEntity_Landroid_app_Activity_JLcom_prideren_listener_entity_EntityGetListener_Handler")]
+		public virtual unsafe void GetEntity (global::Android.App.Activity p0, long p1, global::Com.Prideren.Listener.Entity.EntityGetListener p2)
+		{
+			if (id_getEntity_Landroid_app_Activity_JLcom_prideren_listener_entity_EntityGetListener_ == IntPtr.Zero)
+				id_getEntity_Landroid_app_Activity_JLcom_prideren_listener_entity_EntityGetListener_ = JNIEnv.GetMethodID (class_ref, "getEntity", "(Landroid/app/Activity;JLcom/prideren/listener/entity/EntityGetListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_getEntity_Landroid_app_Activity_JLcom_prideren_listener_entity_EntityGetListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getEntity", "(Landroid/app/Activity;JLcom/prideren/listener/entity/EntityGetListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("saveEntity", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/entity/EntityAddListener;)V", "GetSaveEntity_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_entity_EntityAddListener_Handler")]
+		public virtual unsafe void SaveEntity (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1, global::Com.Prideren.Listener.Entity.EntityAddListener p2)
+		{
+			if (id_saveEntity_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_entity_EntityAddListener_ == IntPtr.Zero)
+				id_saveEntity_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_entity_EntityAddListener_ = JNIEnv.GetMethodID (class_ref, "saveEntity", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/entity/EntityAddListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_saveEntity_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_entity_EntityAddListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "saveEntity", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/entity/EntityAddListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setEntityLoaderUtils", "(Lcom/prideren/util/EntityLoaderUtils;)V", "GetSetEntityLoaderUtils_Lcom_prideren_util_EntityLoaderUtils_Handler")]
+		public virtual unsafe void SetEntityLoaderUtils (global::Com.Prideren.Util.IEntityLoaderUtils p0)
+		{
+			if (id_setEntityLoaderUtils_Lcom_prideren_util_EntityLoaderUtils_ == IntPtr.Zero)
+				id_setEntityLoaderUtils_Lcom_prideren_util_EntityLoaderUtils_ = JNIEnv.GetMethodID (class_ref, "setEntityLoaderUtils", "(Lcom/prideren/util/EntityLoaderUtils;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setEntityLoaderUtils_Lcom_prideren_util_EntityLoaderUtils_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEntityLoaderUtils", "(Lcom/prideren/util/EntityLoaderUtils;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setEntitySystem", "(Lcom/prideren/api/action/entity/EntitySystem;)V", "GetSetEntitySystem_Lcom_prideren_api_action_entity_EntitySystem_Handler")]
+		public virtual unsafe void SetEntitySystem (global::Com.Prideren.Api.Action.Entity.IEntitySystem p0)
+		{
+			if (id_setEntitySystem_Lcom_prideren_api_action_entity_EntitySystem_ == IntPtr.Zero)
+				id_setEntitySystem_Lcom_prideren_api_action_entity_EntitySystem_ = JNIEnv.GetMethodID (class_ref, "setEntitySystem", "(Lcom/prideren/api/action/entity/EntitySystem;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setEntitySystem_Lcom_prideren_api_action_entity_EntitySystem_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEntitySystem", "(Lcom/prideren/api/action/entity/EntitySystem;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
+		public virtual unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
+		{
+			if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
+				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("showEntity", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/entity/EntityGetListener;)V", "GetShowEntity_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_entity_EntityGetListener_Handler")]
+		public virtual unsafe void ShowEntity (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1, global::Com.Prideren.Listener.Entity.EntityGetListener p2)
+		{
+			if (id_showEntity_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_entity_EntityGetListener_ == IntPtr.Zero)
+				id_showEntity_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_entity_EntityGetListener_ = JNIEnv.GetMethodID (class_ref, "showEntity", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/entity/EntityGetListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_showEntity_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_entity_EntityGetListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "showEntity", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/entity/EntityGetListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("showEntity", "(Landroid/app/Activity;Ljava/lang/String;Lcom/prideren/listener/entity/EntityGetListener;)V", "GetShowEntity_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_listener_entity_EntityGetListener_Handler")]
+		public virtual unsafe void ShowEntity (global::Android.App.Activity p0, string p1, global::Com.Prideren.Listener.Entity.EntityGetListener p2)
+		{
+			if (id_showEntity_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_listener_entity_EntityGetListener_ == IntPtr.Zero)
+				id_showEntity_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_listener_entity_EntityGetListener_ = JNIEnv.GetMethodID (class_ref, "showEntity", "(Landroid/app/Activity;Ljava/lang/String;Lcom/prideren/listener/entity/EntityGetListener;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_showEntity_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_listener_entity_EntityGetListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "showEntity", "(Landroid/app/Activity;Ljava/lang/String;Lcom/prideren/listener/entity/EntityGetListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		[Register ("showEntity", "(Landroid/app/Activity;JLcom/prideren/listener/entity/EntityGetListener;)V", "GetShowEntity_Landroid_app_Activity_JLcom_prideren_listener_entity_EntityGetListener_Handler")]
+		public virtual unsafe void ShowEntity (global::Android.App.Activity p0, long p1, global::Com.Prideren.Listener.Entity.EntityGetListener p2)
+		{
+			if (id_showEntity_Landroid_app_Activity_JLcom_prideren_listener_entity_EntityGetListener_ == IntPtr.Zero)
+				id_showEntity_Landroid_app_Activity_JLcom_prideren_listener_entity_EntityGetListener_ = JNIEnv.GetMethodID (class_ref, "showEntity", "(Landroid/app/Activity;JLcom/prideren/listener/entity/EntityGetListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_showEntity_Landroid_app_Activity_JLcom_prideren_listener_entity_EntityGetListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "showEntity", "(Landroid/app/Activity;JLcom/prideren/listener/entity/EntityGetListener;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

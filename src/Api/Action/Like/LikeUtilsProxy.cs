@@ -258,5 +258,161 @@ namespace Com.Prideren.Api.Action.Like
 
 		IntPtr id_unlike_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_listener_like_LikeDeleteListener_;
 
+		public unsafe void GetLike (global::Android.App.Activity activity, string entityKey, global::Com.Prideren.Listener.Like.LikeGetListener listener)
+		{
+			if (id_getLike_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_listener_like_LikeGetListener_ == IntPtr.Zero)
+				id_getLike_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_listener_like_LikeGetListener_ = JNIEnv.GetMethodID (class_ref, "getLike", "(Landroid/app/Activity;Ljava/lang/String;Lcom/prideren/listener/like/LikeGetListener;)V");
+			IntPtr native_entityKey = JNIEnv.NewString (entityKey);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (activity);
+				__args [1] = new JValue (native_entityKey);
+				__args [2] = new JValue (listener);
+				JNIEnv.CallVoidMethod (Handle, id_getLike_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_listener_like_LikeGetListener_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_entityKey);
+			}
+		}
+
+		public unsafe void GetLike (global::Android.App.Activity activity, long id, global::Com.Prideren.Listener.Like.LikeGetListener listener)
+		{
+			if (id_getLike_Landroid_app_Activity_JLcom_prideren_listener_like_LikeGetListener_ == IntPtr.Zero)
+				id_getLike_Landroid_app_Activity_JLcom_prideren_listener_like_LikeGetListener_ = JNIEnv.GetMethodID (class_ref, "getLike", "(Landroid/app/Activity;JLcom/prideren/listener/like/LikeGetListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (activity);
+				__args [1] = new JValue (id);
+				__args [2] = new JValue (listener);
+				JNIEnv.CallVoidMethod (Handle, id_getLike_Landroid_app_Activity_JLcom_prideren_listener_like_LikeGetListener_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void GetLikesByApplication (global::Android.App.Activity context, int start, int end, global::Com.Prideren.Listener.Like.LikeListListener listener)
+		{
+			if (id_getLikesByApplication_Landroid_app_Activity_IILcom_prideren_listener_like_LikeListListener_ == IntPtr.Zero)
+				id_getLikesByApplication_Landroid_app_Activity_IILcom_prideren_listener_like_LikeListListener_ = JNIEnv.GetMethodID (class_ref, "getLikesByApplication", "(Landroid/app/Activity;IILcom/prideren/listener/like/LikeListListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (context);
+				__args [1] = new JValue (start);
+				__args [2] = new JValue (end);
+				__args [3] = new JValue (listener);
+				JNIEnv.CallVoidMethod (Handle, id_getLikesByApplication_Landroid_app_Activity_IILcom_prideren_listener_like_LikeListListener_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void GetLikesByEntity (global::Android.App.Activity context, string entityKey, int start, int end, global::Com.Prideren.Listener.Like.LikeListListener listener)
+		{
+			if (id_getLikesByEntity_Landroid_app_Activity_Ljava_lang_String_IILcom_prideren_listener_like_LikeListListener_ == IntPtr.Zero)
+				id_getLikesByEntity_Landroid_app_Activity_Ljava_lang_String_IILcom_prideren_listener_like_LikeListListener_ = JNIEnv.GetMethodID (class_ref, "getLikesByEntity", "(Landroid/app/Activity;Ljava/lang/String;IILcom/prideren/listener/like/LikeListListener;)V");
+			IntPtr native_entityKey = JNIEnv.NewString (entityKey);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (context);
+				__args [1] = new JValue (native_entityKey);
+				__args [2] = new JValue (start);
+				__args [3] = new JValue (end);
+				__args [4] = new JValue (listener);
+				JNIEnv.CallVoidMethod (Handle, id_getLikesByEntity_Landroid_app_Activity_Ljava_lang_String_IILcom_prideren_listener_like_LikeListListener_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_entityKey);
+			}
+		}
+
+		public unsafe void GetLikesByUser (global::Android.App.Activity context, global::Com.Prideren.Entity.User user, int start, int end, global::Com.Prideren.Listener.Like.LikeListListener listener)
+		{
+			if (id_getLikesByUser_Landroid_app_Activity_Lcom_prideren_entity_User_IILcom_prideren_listener_like_LikeListListener_ == IntPtr.Zero)
+				id_getLikesByUser_Landroid_app_Activity_Lcom_prideren_entity_User_IILcom_prideren_listener_like_LikeListListener_ = JNIEnv.GetMethodID (class_ref, "getLikesByUser", "(Landroid/app/Activity;Lcom/prideren/entity/User;IILcom/prideren/listener/like/LikeListListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (context);
+				__args [1] = new JValue (user);
+				__args [2] = new JValue (start);
+				__args [3] = new JValue (end);
+				__args [4] = new JValue (listener);
+				JNIEnv.CallVoidMethod (Handle, id_getLikesByUser_Landroid_app_Activity_Lcom_prideren_entity_User_IILcom_prideren_listener_like_LikeListListener_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe global::Com.Prideren.Api.Action.Like.LikeOptions GetUserLikeOptions (global::Android.Content.Context context)
+		{
+			if (id_getUserLikeOptions_Landroid_content_Context_ == IntPtr.Zero)
+				id_getUserLikeOptions_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "getUserLikeOptions", "(Landroid/content/Context;)Lcom/prideren/api/action/like/LikeOptions;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (context);
+				return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Like.LikeOptions> (JNIEnv.CallObjectMethod (Handle, id_getUserLikeOptions_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		public unsafe void Like (global::Android.App.Activity activity, global::Com.Prideren.Entity.Entity entity, global::Com.Prideren.Api.Action.Like.LikeOptions options, global::Com.Prideren.Listener.Like.LikeAddListener listener, params global::Com.Prideren.Networks.SocialNetwork[] networks)
+		{
+			if (id_like_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_like_LikeOptions_Lcom_prideren_listener_like_LikeAddListener_arrayLcom_prideren_networks_SocialNetwork_ == IntPtr.Zero)
+				id_like_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_like_LikeOptions_Lcom_prideren_listener_like_LikeAddListener_arrayLcom_prideren_networks_SocialNetwork_ = JNIEnv.GetMethodID (class_ref, "like", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/api/action/like/LikeOptions;Lcom/prideren/listener/like/LikeAddListener;[Lcom/prideren/networks/SocialNetwork;)V");
+			IntPtr native_networks = JNIEnv.NewArray (networks);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (activity);
+				__args [1] = new JValue (entity);
+				__args [2] = new JValue (options);
+				__args [3] = new JValue (listener);
+				__args [4] = new JValue (native_networks);
+				JNIEnv.CallVoidMethod (Handle, id_like_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_like_LikeOptions_Lcom_prideren_listener_like_LikeAddListener_arrayLcom_prideren_networks_SocialNetwork_, __args);
+			} finally {
+				if (networks != null) {
+					JNIEnv.CopyArray (native_networks, networks);
+					JNIEnv.DeleteLocalRef (native_networks);
+				}
+			}
+		}
+
+		public unsafe void Like (global::Android.App.Activity activity, global::Com.Prideren.Entity.Entity entity, global::Com.Prideren.Listener.Like.LikeAddListener listener)
+		{
+			if (id_like_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_like_LikeAddListener_ == IntPtr.Zero)
+				id_like_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_like_LikeAddListener_ = JNIEnv.GetMethodID (class_ref, "like", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/like/LikeAddListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (activity);
+				__args [1] = new JValue (entity);
+				__args [2] = new JValue (listener);
+				JNIEnv.CallVoidMethod (Handle, id_like_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_like_LikeAddListener_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void MakeLikeButton (global::Android.App.Activity activity, global::Android.Widget.CompoundButton button, global::Com.Prideren.Entity.Entity entity, global::Com.Prideren.UI.Actionbutton.ILikeButtonListener listener)
+		{
+			if (id_makeLikeButton_Landroid_app_Activity_Landroid_widget_CompoundButton_Lcom_prideren_entity_Entity_Lcom_prideren_ui_actionbutton_LikeButtonListener_ == IntPtr.Zero)
+				id_makeLikeButton_Landroid_app_Activity_Landroid_widget_CompoundButton_Lcom_prideren_entity_Entity_Lcom_prideren_ui_actionbutton_LikeButtonListener_ = JNIEnv.GetMethodID (class_ref, "makeLikeButton", "(Landroid/app/Activity;Landroid/widget/CompoundButton;Lcom/prideren/entity/Entity;Lcom/prideren/ui/actionbutton/LikeButtonListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (activity);
+				__args [1] = new JValue (button);
+				__args [2] = new JValue (entity);
+				__args [3] = new JValue (listener);
+				JNIEnv.CallVoidMethod (Handle, id_makeLikeButton_Landroid_app_Activity_Landroid_widget_CompoundButton_Lcom_prideren_entity_Entity_Lcom_prideren_ui_actionbutton_LikeButtonListener_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void Unlike (global::Android.App.Activity activity, string entityKey, global::Com.Prideren.Listener.Like.LikeDeleteListener listener)
+		{
+			if (id_unlike_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_listener_like_LikeDeleteListener_ == IntPtr.Zero)
+				id_unlike_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_listener_like_LikeDeleteListener_ = JNIEnv.GetMethodID (class_ref, "unlike", "(Landroid/app/Activity;Ljava/lang/String;Lcom/prideren/listener/like/LikeDeleteListener;)V");
+			IntPtr native_entityKey = JNIEnv.NewString (entityKey);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (activity);
+				__args [1] = new JValue (native_entityKey);
+				__args [2] = new JValue (listener);
+				JNIEnv.CallVoidMethod (Handle, id_unlike_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_listener_like_LikeDeleteListener_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_entityKey);
+			}
+		}
 	}
 }

@@ -394,5 +394,330 @@ namespace Com.Prideren.Api.Action.Like {
 			__this.Unlike (p0, p1, p2);
 		}
 
+		[Register ("doLikeWithShareDialog", "(Landroid/app/Activity;Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Lcom/prideren/api/action/like/LikeOptions;Lcom/prideren/listener/like/LikeAddListener;)V", "GetDoLikeWithShareDialog_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_like_LikeOptions_Lcom_prideren_listener_like_LikeAddListener_Handler")]
+		public virtual unsafe void DoLikeWithShareDialog (global::Android.App.Activity p0, global::Com.Prideren.Api.IPriderenSession p1, global::Com.Prideren.Entity.Entity p2, global::Com.Prideren.Api.Action.Like.LikeOptions p3, global::Com.Prideren.Listener.Like.LikeAddListener p4)
+		{
+			if (id_doLikeWithShareDialog_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_like_LikeOptions_Lcom_prideren_listener_like_LikeAddListener_ == IntPtr.Zero)
+				id_doLikeWithShareDialog_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_like_LikeOptions_Lcom_prideren_listener_like_LikeAddListener_ = JNIEnv.GetMethodID (class_ref, "doLikeWithShareDialog", "(Landroid/app/Activity;Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Lcom/prideren/api/action/like/LikeOptions;Lcom/prideren/listener/like/LikeAddListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_doLikeWithShareDialog_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_like_LikeOptions_Lcom_prideren_listener_like_LikeAddListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "doLikeWithShareDialog", "(Landroid/app/Activity;Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Lcom/prideren/api/action/like/LikeOptions;Lcom/prideren/listener/like/LikeAddListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("doLikeWithoutShareDialog", "(Landroid/app/Activity;Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Lcom/prideren/api/action/like/LikeOptions;Lcom/prideren/listener/like/LikeAddListener;[Lcom/prideren/networks/SocialNetwork;)V", "GetDoLikeWithoutShareDialog_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_like_LikeOptions_Lcom_prideren_listener_like_LikeAddListener_arrayLcom_prideren_networks_SocialNetwork_Handler")]
+		public virtual unsafe void DoLikeWithoutShareDialog (global::Android.App.Activity p0, global::Com.Prideren.Api.IPriderenSession p1, global::Com.Prideren.Entity.Entity p2, global::Com.Prideren.Api.Action.Like.LikeOptions p3, global::Com.Prideren.Listener.Like.LikeAddListener p4, global::Com.Prideren.Networks.SocialNetwork[] p5)
+		{
+			if (id_doLikeWithoutShareDialog_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_like_LikeOptions_Lcom_prideren_listener_like_LikeAddListener_arrayLcom_prideren_networks_SocialNetwork_ == IntPtr.Zero)
+				id_doLikeWithoutShareDialog_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_like_LikeOptions_Lcom_prideren_listener_like_LikeAddListener_arrayLcom_prideren_networks_SocialNetwork_ = JNIEnv.GetMethodID (class_ref, "doLikeWithoutShareDialog", "(Landroid/app/Activity;Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Lcom/prideren/api/action/like/LikeOptions;Lcom/prideren/listener/like/LikeAddListener;[Lcom/prideren/networks/SocialNetwork;)V");
+			IntPtr native_p5 = JNIEnv.NewArray (p5);
+			try {
+				JValue* __args = stackalloc JValue [6];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+				__args [5] = new JValue (native_p5);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_doLikeWithoutShareDialog_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_like_LikeOptions_Lcom_prideren_listener_like_LikeAddListener_arrayLcom_prideren_networks_SocialNetwork_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "doLikeWithoutShareDialog", "(Landroid/app/Activity;Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Lcom/prideren/api/action/like/LikeOptions;Lcom/prideren/listener/like/LikeAddListener;[Lcom/prideren/networks/SocialNetwork;)V"), __args);
+			} finally {
+				if (p5 != null) {
+					JNIEnv.CopyArray (native_p5, p5);
+					JNIEnv.DeleteLocalRef (native_p5);
+				}
+			}
+		}
+
+		[Register ("doLikeWithoutShareDialog", "(Landroid/app/Activity;Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Lcom/prideren/listener/like/LikeAddListener;)V", "GetDoLikeWithoutShareDialog_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_listener_like_LikeAddListener_Handler")]
+		public virtual unsafe void DoLikeWithoutShareDialog (global::Android.App.Activity p0, global::Com.Prideren.Api.IPriderenSession p1, global::Com.Prideren.Entity.Entity p2, global::Com.Prideren.Listener.Like.LikeAddListener p3)
+		{
+			if (id_doLikeWithoutShareDialog_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_listener_like_LikeAddListener_ == IntPtr.Zero)
+				id_doLikeWithoutShareDialog_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_listener_like_LikeAddListener_ = JNIEnv.GetMethodID (class_ref, "doLikeWithoutShareDialog", "(Landroid/app/Activity;Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Lcom/prideren/listener/like/LikeAddListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_doLikeWithoutShareDialog_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_listener_like_LikeAddListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "doLikeWithoutShareDialog", "(Landroid/app/Activity;Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Lcom/prideren/listener/like/LikeAddListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("getLike", "(Landroid/app/Activity;Ljava/lang/String;Lcom/prideren/listener/like/LikeGetListener;)V", "GetGetLike_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_listener_like_LikeGetListener_Handler")]
+		public virtual unsafe void GetLike (global::Android.App.Activity p0, string p1, global::Com.Prideren.Listener.Like.LikeGetListener p2)
+		{
+			if (id_getLike_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_listener_like_LikeGetListener_ == IntPtr.Zero)
+				id_getLike_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_listener_like_LikeGetListener_ = JNIEnv.GetMethodID (class_ref, "getLike", "(Landroid/app/Activity;Ljava/lang/String;Lcom/prideren/listener/like/LikeGetListener;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_getLike_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_listener_like_LikeGetListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLike", "(Landroid/app/Activity;Ljava/lang/String;Lcom/prideren/listener/like/LikeGetListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		[Register ("getLike", "(Landroid/app/Activity;JLcom/prideren/listener/like/LikeGetListener;)V", "GetGetLike_Landroid_app_Activity_JLcom_prideren_listener_like_LikeGetListener_Handler")]
+		public virtual unsafe void GetLike (global::Android.App.Activity p0, long p1, global::Com.Prideren.Listener.Like.LikeGetListener p2)
+		{
+			if (id_getLike_Landroid_app_Activity_JLcom_prideren_listener_like_LikeGetListener_ == IntPtr.Zero)
+				id_getLike_Landroid_app_Activity_JLcom_prideren_listener_like_LikeGetListener_ = JNIEnv.GetMethodID (class_ref, "getLike", "(Landroid/app/Activity;JLcom/prideren/listener/like/LikeGetListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_getLike_Landroid_app_Activity_JLcom_prideren_listener_like_LikeGetListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLike", "(Landroid/app/Activity;JLcom/prideren/listener/like/LikeGetListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("getLikesByApplication", "(Landroid/app/Activity;IILcom/prideren/listener/like/LikeListListener;)V", "GetGetLikesByApplication_Landroid_app_Activity_IILcom_prideren_listener_like_LikeListListener_Handler")]
+		public virtual unsafe void GetLikesByApplication (global::Android.App.Activity p0, int p1, int p2, global::Com.Prideren.Listener.Like.LikeListListener p3)
+		{
+			if (id_getLikesByApplication_Landroid_app_Activity_IILcom_prideren_listener_like_LikeListListener_ == IntPtr.Zero)
+				id_getLikesByApplication_Landroid_app_Activity_IILcom_prideren_listener_like_LikeListListener_ = JNIEnv.GetMethodID (class_ref, "getLikesByApplication", "(Landroid/app/Activity;IILcom/prideren/listener/like/LikeListListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_getLikesByApplication_Landroid_app_Activity_IILcom_prideren_listener_like_LikeListListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLikesByApplication", "(Landroid/app/Activity;IILcom/prideren/listener/like/LikeListListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("getLikesByEntity", "(Landroid/app/Activity;Ljava/lang/String;IILcom/prideren/listener/like/LikeListListener;)V", "GetGetLikesByEntity_Landroid_app_Activity_Ljava_lang_String_IILcom_prideren_listener_like_LikeListListener_Handler")]
+		public virtual unsafe void GetLikesByEntity (global::Android.App.Activity p0, string p1, int p2, int p3, global::Com.Prideren.Listener.Like.LikeListListener p4)
+		{
+			if (id_getLikesByEntity_Landroid_app_Activity_Ljava_lang_String_IILcom_prideren_listener_like_LikeListListener_ == IntPtr.Zero)
+				id_getLikesByEntity_Landroid_app_Activity_Ljava_lang_String_IILcom_prideren_listener_like_LikeListListener_ = JNIEnv.GetMethodID (class_ref, "getLikesByEntity", "(Landroid/app/Activity;Ljava/lang/String;IILcom/prideren/listener/like/LikeListListener;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_getLikesByEntity_Landroid_app_Activity_Ljava_lang_String_IILcom_prideren_listener_like_LikeListListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLikesByEntity", "(Landroid/app/Activity;Ljava/lang/String;IILcom/prideren/listener/like/LikeListListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		[Register ("getLikesByUser", "(Landroid/app/Activity;Lcom/prideren/entity/User;IILcom/prideren/listener/like/LikeListListener;)V", "GetGetLikesByUser_Landroid_app_Activity_Lcom_prideren_entity_User_IILcom_prideren_listener_like_LikeListListener_Handler")]
+		public virtual unsafe void GetLikesByUser (global::Android.App.Activity p0, global::Com.Prideren.Entity.User p1, int p2, int p3, global::Com.Prideren.Listener.Like.LikeListListener p4)
+		{
+			if (id_getLikesByUser_Landroid_app_Activity_Lcom_prideren_entity_User_IILcom_prideren_listener_like_LikeListListener_ == IntPtr.Zero)
+				id_getLikesByUser_Landroid_app_Activity_Lcom_prideren_entity_User_IILcom_prideren_listener_like_LikeListListener_ = JNIEnv.GetMethodID (class_ref, "getLikesByUser", "(Landroid/app/Activity;Lcom/prideren/entity/User;IILcom/prideren/listener/like/LikeListListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_getLikesByUser_Landroid_app_Activity_Lcom_prideren_entity_User_IILcom_prideren_listener_like_LikeListListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLikesByUser", "(Landroid/app/Activity;Lcom/prideren/entity/User;IILcom/prideren/listener/like/LikeListListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("getUserLikeOptions", "(Landroid/content/Context;)Lcom/prideren/api/action/like/LikeOptions;", "GetGetUserLikeOptions_Landroid_content_Context_Handler")]
+		public virtual unsafe global::Com.Prideren.Api.Action.Like.LikeOptions GetUserLikeOptions (global::Android.Content.Context p0)
+		{
+			if (id_getUserLikeOptions_Landroid_content_Context_ == IntPtr.Zero)
+				id_getUserLikeOptions_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "getUserLikeOptions", "(Landroid/content/Context;)Lcom/prideren/api/action/like/LikeOptions;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Like.LikeOptions> (JNIEnv.CallObjectMethod (Handle, id_getUserLikeOptions_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Like.LikeOptions> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUserLikeOptions", "(Landroid/content/Context;)Lcom/prideren/api/action/like/LikeOptions;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("like", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/api/action/like/LikeOptions;Lcom/prideren/listener/like/LikeAddListener;[Lcom/prideren/networks/SocialNetwork;)V", "GetLike_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_like_LikeOptions_Lcom_prideren_listener_like_LikeAddListener_arrayLcom_prideren_networks_SocialNetwork_Handler")]
+		public virtual unsafe void Like (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1, global::Com.Prideren.Api.Action.Like.LikeOptions p2, global::Com.Prideren.Listener.Like.LikeAddListener p3, params global::Com.Prideren.Networks.SocialNetwork[] p4)
+		{
+			if (id_like_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_like_LikeOptions_Lcom_prideren_listener_like_LikeAddListener_arrayLcom_prideren_networks_SocialNetwork_ == IntPtr.Zero)
+				id_like_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_like_LikeOptions_Lcom_prideren_listener_like_LikeAddListener_arrayLcom_prideren_networks_SocialNetwork_ = JNIEnv.GetMethodID (class_ref, "like", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/api/action/like/LikeOptions;Lcom/prideren/listener/like/LikeAddListener;[Lcom/prideren/networks/SocialNetwork;)V");
+			IntPtr native_p4 = JNIEnv.NewArray (p4);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (native_p4);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_like_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_like_LikeOptions_Lcom_prideren_listener_like_LikeAddListener_arrayLcom_prideren_networks_SocialNetwork_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "like", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/api/action/like/LikeOptions;Lcom/prideren/listener/like/LikeAddListener;[Lcom/prideren/networks/SocialNetwork;)V"), __args);
+			} finally {
+				if (p4 != null) {
+					JNIEnv.CopyArray (native_p4, p4);
+					JNIEnv.DeleteLocalRef (native_p4);
+				}
+			}
+		}
+
+		[Register ("like", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/like/LikeAddListener;)V", "GetLike_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_like_LikeAddListener_Handler")]
+		public virtual unsafe void Like (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1, global::Com.Prideren.Listener.Like.LikeAddListener p2)
+		{
+			if (id_like_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_like_LikeAddListener_ == IntPtr.Zero)
+				id_like_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_like_LikeAddListener_ = JNIEnv.GetMethodID (class_ref, "like", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/like/LikeAddListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_like_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_like_LikeAddListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "like", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/like/LikeAddListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("makeLikeButton", "(Landroid/app/Activity;Landroid/widget/CompoundButton;Lcom/prideren/entity/Entity;Lcom/prideren/ui/actionbutton/LikeButtonListener;)V", "GetMakeLikeButton_Landroid_app_Activity_Landroid_widget_CompoundButton_Lcom_prideren_entity_Entity_Lcom_prideren_ui_actionbutton_LikeButtonListener_Handler")]
+		public virtual unsafe void MakeLikeButton (global::Android.App.Activity p0, global::Android.Widget.CompoundButton p1, global::Com.Prideren.Entity.Entity p2, global::Com.Prideren.UI.Actionbutton.ILikeButtonListener p3)
+		{
+			if (id_makeLikeButton_Landroid_app_Activity_Landroid_widget_CompoundButton_Lcom_prideren_entity_Entity_Lcom_prideren_ui_actionbutton_LikeButtonListener_ == IntPtr.Zero)
+				id_makeLikeButton_Landroid_app_Activity_Landroid_widget_CompoundButton_Lcom_prideren_entity_Entity_Lcom_prideren_ui_actionbutton_LikeButtonListener_ = JNIEnv.GetMethodID (class_ref, "makeLikeButton", "(Landroid/app/Activity;Landroid/widget/CompoundButton;Lcom/prideren/entity/Entity;Lcom/prideren/ui/actionbutton/LikeButtonListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_makeLikeButton_Landroid_app_Activity_Landroid_widget_CompoundButton_Lcom_prideren_entity_Entity_Lcom_prideren_ui_actionbutton_LikeButtonListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "makeLikeButton", "(Landroid/app/Activity;Landroid/widget/CompoundButton;Lcom/prideren/entity/Entity;Lcom/prideren/ui/actionbutton/LikeButtonListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setAuthDialogFactory", "(Lcom/prideren/ui/auth/IAuthDialogFactory;)V", "GetSetAuthDialogFactory_Lcom_prideren_ui_auth_IAuthDialogFactory_Handler")]
+		public virtual unsafe void SetAuthDialogFactory (global::Com.Prideren.UI.Auth.IAuthDialogFactory p0)
+		{
+			if (id_setAuthDialogFactory_Lcom_prideren_ui_auth_IAuthDialogFactory_ == IntPtr.Zero)
+				id_setAuthDialogFactory_Lcom_prideren_ui_auth_IAuthDialogFactory_ = JNIEnv.GetMethodID (class_ref, "setAuthDialogFactory", "(Lcom/prideren/ui/auth/IAuthDialogFactory;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setAuthDialogFactory_Lcom_prideren_ui_auth_IAuthDialogFactory_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAuthDialogFactory", "(Lcom/prideren/ui/auth/IAuthDialogFactory;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setLikeSystem", "(Lcom/prideren/api/action/like/LikeSystem;)V", "GetSetLikeSystem_Lcom_prideren_api_action_like_LikeSystem_Handler")]
+		public virtual unsafe void SetLikeSystem (global::Com.Prideren.Api.Action.Like.ILikeSystem p0)
+		{
+			if (id_setLikeSystem_Lcom_prideren_api_action_like_LikeSystem_ == IntPtr.Zero)
+				id_setLikeSystem_Lcom_prideren_api_action_like_LikeSystem_ = JNIEnv.GetMethodID (class_ref, "setLikeSystem", "(Lcom/prideren/api/action/like/LikeSystem;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLikeSystem_Lcom_prideren_api_action_like_LikeSystem_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLikeSystem", "(Lcom/prideren/api/action/like/LikeSystem;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setShareDialogFactory", "(Lcom/prideren/ui/share/IShareDialogFactory;)V", "GetSetShareDialogFactory_Lcom_prideren_ui_share_IShareDialogFactory_Handler")]
+		public virtual unsafe void SetShareDialogFactory (global::Com.Prideren.UI.Share.IShareDialogFactory p0)
+		{
+			if (id_setShareDialogFactory_Lcom_prideren_ui_share_IShareDialogFactory_ == IntPtr.Zero)
+				id_setShareDialogFactory_Lcom_prideren_ui_share_IShareDialogFactory_ = JNIEnv.GetMethodID (class_ref, "setShareDialogFactory", "(Lcom/prideren/ui/share/IShareDialogFactory;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setShareDialogFactory_Lcom_prideren_ui_share_IShareDialogFactory_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setShareDialogFactory", "(Lcom/prideren/ui/share/IShareDialogFactory;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("unlike", "(Landroid/app/Activity;Ljava/lang/String;Lcom/prideren/listener/like/LikeDeleteListener;)V", "GetUnlike_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_listener_like_LikeDeleteListener_Handler")]
+		public virtual unsafe void Unlike (global::Android.App.Activity p0, string p1, global::Com.Prideren.Listener.Like.LikeDeleteListener p2)
+		{
+			if (id_unlike_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_listener_like_LikeDeleteListener_ == IntPtr.Zero)
+				id_unlike_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_listener_like_LikeDeleteListener_ = JNIEnv.GetMethodID (class_ref, "unlike", "(Landroid/app/Activity;Ljava/lang/String;Lcom/prideren/listener/like/LikeDeleteListener;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_unlike_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_listener_like_LikeDeleteListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "unlike", "(Landroid/app/Activity;Ljava/lang/String;Lcom/prideren/listener/like/LikeDeleteListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 	}
 }

@@ -117,6 +117,34 @@ namespace Com.Prideren.Api.Action.View {
 			__this.GetView (p0, p1, p2);
 		}
 
+		public unsafe void AddView (global::Com.Prideren.Api.IPriderenSession p0, global::Com.Prideren.Entity.Entity p1, global::Android.Locations.Location p2, global::Com.Prideren.Listener.View.ViewListener p3)
+		{
+			if (id_addView_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Landroid_location_Location_Lcom_prideren_listener_view_ViewListener_ == IntPtr.Zero)
+				id_addView_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Landroid_location_Location_Lcom_prideren_listener_view_ViewListener_ = JNIEnv.GetMethodID (class_ref, "addView", "(Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Landroid/location/Location;Lcom/prideren/listener/view/ViewListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				JNIEnv.CallVoidMethod (Handle, id_addView_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Landroid_location_Location_Lcom_prideren_listener_view_ViewListener_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void GetView (global::Com.Prideren.Api.IPriderenSession p0, long p1, global::Com.Prideren.Listener.View.ViewListener p2)
+		{
+			if (id_getView_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_view_ViewListener_ == IntPtr.Zero)
+				id_getView_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_view_ViewListener_ = JNIEnv.GetMethodID (class_ref, "getView", "(Lcom/prideren/api/PriderenSession;JLcom/prideren/listener/view/ViewListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				JNIEnv.CallVoidMethod (Handle, id_getView_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_view_ViewListener_, __args);
+			} finally {
+			}
+		}
 	}
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.prideren.api.action.view']/class[@name='ViewUtilsProxy']"
@@ -197,6 +225,33 @@ namespace Com.Prideren.Api.Action.View {
 			__this.View (p0, p1, p2);
 		}
 
+		public unsafe void GetView (global::Android.App.Activity p0, long p1, global::Com.Prideren.Listener.View.ViewGetListener p2)
+		{
+			if (id_getView_Landroid_app_Activity_JLcom_prideren_listener_view_ViewGetListener_ == IntPtr.Zero)
+				id_getView_Landroid_app_Activity_JLcom_prideren_listener_view_ViewGetListener_ = JNIEnv.GetMethodID (class_ref, "getView", "(Landroid/app/Activity;JLcom/prideren/listener/view/ViewGetListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				JNIEnv.CallVoidMethod (Handle, id_getView_Landroid_app_Activity_JLcom_prideren_listener_view_ViewGetListener_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void View (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1, global::Com.Prideren.Listener.View.ViewAddListener p2)
+		{
+			if (id_view_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_view_ViewAddListener_ == IntPtr.Zero)
+				id_view_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_view_ViewAddListener_ = JNIEnv.GetMethodID (class_ref, "view", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/view/ViewAddListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				JNIEnv.CallVoidMethod (Handle, id_view_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_view_ViewAddListener_, __args);
+			} finally {
+			}
+		}
 	}
 }
 
@@ -272,6 +327,45 @@ namespace Com.Prideren.Api.Action.View {
 			global::Com.Prideren.Api.IPriderenSession p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (native_p0, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			global::Com.Prideren.Listener.View.ViewListener p2 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.View.ViewListener> (native_p2, global::Android.Runtime.JniHandleOwnership.DoNotTransfer);
 			__this.GetView (p0, p1, p2);
+		}
+
+		[Register ("addView", "(Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Landroid/location/Location;Lcom/prideren/listener/view/ViewListener;)V", "GetAddView_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Landroid_location_Location_Lcom_prideren_listener_view_ViewListener_Handler")]
+		public virtual unsafe void AddView (global::Com.Prideren.Api.IPriderenSession p0, global::Com.Prideren.Entity.Entity p1, global::Android.Locations.Location p2, global::Com.Prideren.Listener.View.ViewListener p3)
+		{
+			if (id_addView_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Landroid_location_Location_Lcom_prideren_listener_view_ViewListener_ == IntPtr.Zero)
+				id_addView_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Landroid_location_Location_Lcom_prideren_listener_view_ViewListener_ = JNIEnv.GetMethodID (class_ref, "addView", "(Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Landroid/location/Location;Lcom/prideren/listener/view/ViewListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addView_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Landroid_location_Location_Lcom_prideren_listener_view_ViewListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addView", "(Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Landroid/location/Location;Lcom/prideren/listener/view/ViewListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("getView", "(Lcom/prideren/api/PriderenSession;JLcom/prideren/listener/view/ViewListener;)V", "GetGetView_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_view_ViewListener_Handler")]
+		public virtual unsafe void GetView (global::Com.Prideren.Api.IPriderenSession p0, long p1, global::Com.Prideren.Listener.View.ViewListener p2)
+		{
+			if (id_getView_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_view_ViewListener_ == IntPtr.Zero)
+				id_getView_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_view_ViewListener_ = JNIEnv.GetMethodID (class_ref, "getView", "(Lcom/prideren/api/PriderenSession;JLcom/prideren/listener/view/ViewListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_getView_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_view_ViewListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getView", "(Lcom/prideren/api/PriderenSession;JLcom/prideren/listener/view/ViewListener;)V"), __args);
+			} finally {
+			}
 		}
 	}
 }
@@ -382,5 +476,59 @@ namespace Com.Prideren.Api.Action.View {
 			__this.View (p0, p1, p2);
 		}
 
+		[Register ("getView", "(Landroid/app/Activity;JLcom/prideren/listener/view/ViewGetListener;)V", "GetGetView_Landroid_app_Activity_JLcom_prideren_listener_view_ViewGetListener_Handler")]
+		public virtual unsafe void GetView (global::Android.App.Activity p0, long p1, global::Com.Prideren.Listener.View.ViewGetListener p2)
+		{
+			if (id_getView_Landroid_app_Activity_JLcom_prideren_listener_view_ViewGetListener_ == IntPtr.Zero)
+				id_getView_Landroid_app_Activity_JLcom_prideren_listener_view_ViewGetListener_ = JNIEnv.GetMethodID (class_ref, "getView", "(Landroid/app/Activity;JLcom/prideren/listener/view/ViewGetListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_getView_Landroid_app_Activity_JLcom_prideren_listener_view_ViewGetListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getView", "(Landroid/app/Activity;JLcom/prideren/listener/view/ViewGetListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setViewSystem", "(Lcom/prideren/api/action/view/ViewSystem;)V", "GetSetViewSystem_Lcom_prideren_api_action_view_ViewSystem_Handler")]
+		public virtual unsafe void SetViewSystem (global::Com.Prideren.Api.Action.View.IViewSystem p0)
+		{
+			if (id_setViewSystem_Lcom_prideren_api_action_view_ViewSystem_ == IntPtr.Zero)
+				id_setViewSystem_Lcom_prideren_api_action_view_ViewSystem_ = JNIEnv.GetMethodID (class_ref, "setViewSystem", "(Lcom/prideren/api/action/view/ViewSystem;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setViewSystem_Lcom_prideren_api_action_view_ViewSystem_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setViewSystem", "(Lcom/prideren/api/action/view/ViewSystem;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("view", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/view/ViewAddListener;)V", "GetView_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_view_ViewAddListener_Handler")]
+		public virtual unsafe void View (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1, global::Com.Prideren.Listener.View.ViewAddListener p2)
+		{
+			if (id_view_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_view_ViewAddListener_ == IntPtr.Zero)
+				id_view_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_view_ViewAddListener_ = JNIEnv.GetMethodID (class_ref, "view", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/view/ViewAddListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_view_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_view_ViewAddListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "view", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/view/ViewAddListener;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }
