@@ -533,24 +533,28 @@ namespace Android.Runtime
 					return known;
 			}
 			Delegate found = null;
-			for (var t = type; t != null && found == null && t != typeof (Java.Lang.Object); t = t.BaseType)
-				found = Connect (t, name, sig);
+			bool final = false;
+			for (var t = type; t != null && found == null && !final && t != typeof (Java.Lang.Object); t = t.BaseType)
+				found = Connect (t, name, sig, out final);
 			foreach (var i in type.GetInterfaces ()) {
-				if (found != null)
+				if (found != null || final)
 					break;
-				found = Connect (i, name, sig);
+				found = Connect (i, name, sig, out _);
 			}
 			lock (Gate)
 				handlers [key] = found;
 			return found;
 		}
 
-		static Delegate Connect (Type t, string name, string sig)
+		/// <summary>A matching [Register] with no connector is a Java method the type keeps final: no dispatch.</summary>
+		static Delegate Connect (Type t, string name, string sig, out bool final)
 		{
 			const BindingFlags all = BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
 			var attrs = t.GetMethods (all).Select (m => m.GetCustomAttribute<RegisterAttribute> (false))
-				.Concat (t.GetProperties (all).Select (p => p.GetCustomAttribute<RegisterAttribute> (false)));
-			var r = attrs.FirstOrDefault (a => a != null && a.Name == name && a.Signature == sig && !string.IsNullOrEmpty (a.Connector));
+				.Concat (t.GetProperties (all).Select (p => p.GetCustomAttribute<RegisterAttribute> (false)))
+				.Where (a => a != null && a.Name == name && a.Signature == sig).ToList ();
+			var r = attrs.FirstOrDefault (a => !string.IsNullOrEmpty (a.Connector));
+			final = r == null && attrs.Count > 0 && !t.IsInterface;
 			if (r == null)
 				return null;
 			var parts = r.Connector.Split (new [] { ':' }, 2);
