@@ -183,6 +183,12 @@ namespace Com.Prideren.View
 		}
 
 		IntPtr id_onViewRendered_II;
+		public void OnViewRendered (int p0, int p1)
+		{
+			if (id_onViewRendered_II == IntPtr.Zero)
+				id_onViewRendered_II = JNIEnv.GetMethodID (class_ref, "onViewRendered", "(II)V");
+			JNIEnv.CallVoidMethod (Handle, id_onViewRendered_II, new JValue (p0), new JValue (p1));
+		}
 
 		static Delegate cb_onViewUpdate;
 		static Delegate GetOnViewUpdateHandler ()

@@ -57,8 +57,65 @@ namespace Com.Prideren.View {
 		}
 
 		static IntPtr id_ctor_Landroid_content_Context_;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.view']/class[@name='BaseView']/constructor[@name='BaseView' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public unsafe BaseView (global::Android.Content.Context p0)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (BaseView)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.view']/class[@name='BaseView']/constructor[@name='BaseView' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet']]"
+		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
+		public unsafe BaseView (global::Android.Content.Context p0, global::Android.Util.IAttributeSet p1)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () != typeof (BaseView)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, __args);
+			} finally {
+			}
+		}
 
 
 		/// <summary>
@@ -606,6 +663,136 @@ namespace Com.Prideren.View {
 			__this.ShowErrorToast (p0, p1);
 		}
 #pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.view']/class[@name='BaseView']/method[@name='assignId' and count(parameter)=1 and parameter[1][@type='android.view.View']]"
+		[Register ("assignId", "(Landroid/view/View;)V", "GetAssignId_Landroid_view_View_Handler")]
+		public virtual unsafe void AssignId (global::Android.Views.View p0)
+		{
+			if (id_assignId_Landroid_view_View_ == IntPtr.Zero)
+				id_assignId_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "assignId", "(Landroid/view/View;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_assignId_Landroid_view_View_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "assignId", "(Landroid/view/View;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.view']/class[@name='BaseView']/method[@name='getNextViewId' and count(parameter)=1 and parameter[1][@type='android.view.View']]"
+		[Register ("getNextViewId", "(Landroid/view/View;)I", "GetGetNextViewId_Landroid_view_View_Handler")]
+		public virtual unsafe int GetNextViewId (global::Android.Views.View p0)
+		{
+			if (id_getNextViewId_Landroid_view_View_ == IntPtr.Zero)
+				id_getNextViewId_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "getNextViewId", "(Landroid/view/View;)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (Handle, id_getNextViewId_Landroid_view_View_, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getNextViewId", "(Landroid/view/View;)I"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.view']/class[@name='BaseView']/method[@name='onRender' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
+		[Register ("onRender", "(II)V", "GetOnRender_IIHandler")]
+		public virtual unsafe void OnRender (int p0, int p1)
+		{
+			if (id_onRender_II == IntPtr.Zero)
+				id_onRender_II = JNIEnv.GetMethodID (class_ref, "onRender", "(II)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onRender_II, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onRender", "(II)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.view']/class[@name='BaseView']/method[@name='onViewError' and count(parameter)=1 and parameter[1][@type='java.lang.Exception']]"
+		[Register ("onViewError", "(Ljava/lang/Exception;)V", "GetOnViewError_Ljava_lang_Exception_Handler")]
+		public virtual unsafe void OnViewError (global::Java.Lang.Exception p0)
+		{
+			if (id_onViewError_Ljava_lang_Exception_ == IntPtr.Zero)
+				id_onViewError_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "onViewError", "(Ljava/lang/Exception;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onViewError_Ljava_lang_Exception_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onViewError", "(Ljava/lang/Exception;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.view']/class[@name='BaseView']/method[@name='onViewRendered' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
+		[Register ("onViewRendered", "(II)V", "GetOnViewRendered_IIHandler")]
+		public virtual unsafe void OnViewRendered (int p0, int p1)
+		{
+			if (id_onViewRendered_II == IntPtr.Zero)
+				id_onViewRendered_II = JNIEnv.GetMethodID (class_ref, "onViewRendered", "(II)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onViewRendered_II, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onViewRendered", "(II)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.view']/class[@name='BaseView']/method[@name='showError' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.lang.Exception']]"
+		[Register ("showError", "(Landroid/content/Context;Ljava/lang/Exception;)V", "GetShowError_Landroid_content_Context_Ljava_lang_Exception_Handler")]
+		public virtual unsafe void ShowError (global::Android.Content.Context p0, global::Java.Lang.Exception p1)
+		{
+			if (id_showError_Landroid_content_Context_Ljava_lang_Exception_ == IntPtr.Zero)
+				id_showError_Landroid_content_Context_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "showError", "(Landroid/content/Context;Ljava/lang/Exception;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_showError_Landroid_content_Context_Ljava_lang_Exception_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "showError", "(Landroid/content/Context;Ljava/lang/Exception;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.view']/class[@name='BaseView']/method[@name='showErrorToast' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.lang.Exception']]"
+		[Register ("showErrorToast", "(Landroid/content/Context;Ljava/lang/Exception;)V", "GetShowErrorToast_Landroid_content_Context_Ljava_lang_Exception_Handler")]
+		public virtual unsafe void ShowErrorToast (global::Android.Content.Context p0, global::Java.Lang.Exception p1)
+		{
+			if (id_showErrorToast_Landroid_content_Context_Ljava_lang_Exception_ == IntPtr.Zero)
+				id_showErrorToast_Landroid_content_Context_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "showErrorToast", "(Landroid/content/Context;Ljava/lang/Exception;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_showErrorToast_Landroid_content_Context_Ljava_lang_Exception_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "showErrorToast", "(Landroid/content/Context;Ljava/lang/Exception;)V"), __args);
+			} finally {
+			}
+		}
 	}
 
 	/// <summary>

@@ -21,6 +21,34 @@ namespace Com.Prideren.UI.Cache {
 		protected CacheableEntity (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static IntPtr id_ctor_Lcom_prideren_entity_Entity_;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.ui.cache']/class[@name='CacheableEntity']/constructor[@name='CacheableEntity' and count(parameter)=1 and parameter[1][@type='com.prideren.entity.Entity']]"
+		[Register (".ctor", "(Lcom/prideren/entity/Entity;)V", "")]
+		public unsafe CacheableEntity (global::Com.Prideren.Entity.Entity p0)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (CacheableEntity)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Lcom/prideren/entity/Entity;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Lcom/prideren/entity/Entity;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Lcom_prideren_entity_Entity_ == IntPtr.Zero)
+					id_ctor_Lcom_prideren_entity_Entity_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/prideren/entity/Entity;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_prideren_entity_Entity_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_prideren_entity_Entity_, __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getEntity;
 		static IntPtr id_getEntity;
@@ -112,7 +140,7 @@ namespace Com.Prideren.UI.Cache {
 			__this.LikeId = p0;
 		}
 
-		public virtual long LikeId {
+		public virtual unsafe long LikeId {
 			[Register ("getLikeId", "()J", "GetGetLikeIdHandler")]
 			get {
 				if (id_getLikeId == IntPtr.Zero)
@@ -122,6 +150,22 @@ namespace Com.Prideren.UI.Cache {
 						return JNIEnv.CallLongMethod (Handle, id_getLikeId);
 					else
 						return JNIEnv.CallNonvirtualLongMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLikeId", "()J"));
+				} finally {
+				}
+			}
+
+			[Register ("setLikeId", "(J)V", "GetSetLikeId_JHandler")]
+			set {
+				if (id_setLikeId_J == IntPtr.Zero)
+					id_setLikeId_J = JNIEnv.GetMethodID (class_ref, "setLikeId", "(J)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setLikeId_J, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLikeId", "(J)V"), __args);
 				} finally {
 				}
 			}
@@ -157,7 +201,7 @@ namespace Com.Prideren.UI.Cache {
 			__this.Liked = p0;
 		}
 
-		public virtual bool Liked {
+		public virtual unsafe bool Liked {
 			[Register ("isLiked", "()Z", "GetIsLikedHandler")]
 			get {
 				if (id_isLiked == IntPtr.Zero)
@@ -167,6 +211,22 @@ namespace Com.Prideren.UI.Cache {
 						return JNIEnv.CallBooleanMethod (Handle, id_isLiked);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isLiked", "()Z"));
+				} finally {
+				}
+			}
+
+			[Register ("setLiked", "(Z)V", "GetSetLiked_ZHandler")]
+			set {
+				if (id_setLiked_Z == IntPtr.Zero)
+					id_setLiked_Z = JNIEnv.GetMethodID (class_ref, "setLiked", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setLiked_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLiked", "(Z)V"), __args);
 				} finally {
 				}
 			}
@@ -266,6 +326,42 @@ namespace Com.Prideren.UI.Cache {
 		bool global::Com.Prideren.Cache.ICacheable.OnPut (Java.Lang.Object p0)
 		{
 			return OnPut (((object)p0).ToString()); 
+		}
+
+		[Register ("onPut", "(Ljava/lang/String;)Z", "GetOnPut_Ljava_lang_String_Handler")]
+		public virtual unsafe bool OnPut (string p0)
+		{
+			if (id_onPut_Ljava_lang_String_ == IntPtr.Zero)
+				id_onPut_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onPut", "(Ljava/lang/String;)Z");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_onPut_Ljava_lang_String_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPut", "(Ljava/lang/String;)Z"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("onRemove", "(Z)Z", "GetOnRemove_ZHandler")]
+		public virtual unsafe bool OnRemove (bool p0)
+		{
+			if (id_onRemove_Z == IntPtr.Zero)
+				id_onRemove_Z = JNIEnv.GetMethodID (class_ref, "onRemove", "(Z)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_onRemove_Z, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onRemove", "(Z)Z"), __args);
+			} finally {
+			}
 		}
 	}
 }

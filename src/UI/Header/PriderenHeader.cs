@@ -14,6 +14,34 @@ namespace Com.Prideren.UI.Header {
 		}
 
 		static IntPtr id_ctor_Landroid_content_Context_;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.ui.header']/class[@name='PriderenHeader']/constructor[@name='PriderenHeader' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public unsafe PriderenHeader (global::Android.Content.Context p0)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (PriderenHeader)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
+			} finally {
+			}
+		}
 
 		internal static IntPtr class_ref {
 			get {
@@ -79,6 +107,25 @@ namespace Com.Prideren.UI.Header {
 				} finally {
 				}
 			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.header']/class[@name='PriderenHeader']/method[@name='setHeaderText' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setHeaderText", "(Ljava/lang/String;)V", "GetSetHeaderText_Ljava_lang_String_Handler")]
+			set {
+				if (id_setHeaderText_Ljava_lang_String_ == IntPtr.Zero)
+					id_setHeaderText_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setHeaderText", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setHeaderText_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setHeaderText", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getTitleImage;
@@ -131,6 +178,23 @@ namespace Com.Prideren.UI.Header {
 				} finally {
 				}
 			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.header']/class[@name='PriderenHeader']/method[@name='setTitleImage' and count(parameter)=1 and parameter[1][@type='android.widget.ImageView']]"
+			[Register ("setTitleImage", "(Landroid/widget/ImageView;)V", "GetSetTitleImage_Landroid_widget_ImageView_Handler")]
+			set {
+				if (id_setTitleImage_Landroid_widget_ImageView_ == IntPtr.Zero)
+					id_setTitleImage_Landroid_widget_ImageView_ = JNIEnv.GetMethodID (class_ref, "setTitleImage", "(Landroid/widget/ImageView;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setTitleImage_Landroid_widget_ImageView_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTitleImage", "(Landroid/widget/ImageView;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getTitleText;
@@ -180,6 +244,23 @@ namespace Com.Prideren.UI.Header {
 						return global::Java.Lang.Object.GetObject<global::Android.Widget.TextView> (JNIEnv.CallObjectMethod  (Handle, id_getTitleText), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Android.Widget.TextView> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTitleText", "()Landroid/widget/TextView;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.header']/class[@name='PriderenHeader']/method[@name='setTitleText' and count(parameter)=1 and parameter[1][@type='android.widget.TextView']]"
+			[Register ("setTitleText", "(Landroid/widget/TextView;)V", "GetSetTitleText_Landroid_widget_TextView_Handler")]
+			set {
+				if (id_setTitleText_Landroid_widget_TextView_ == IntPtr.Zero)
+					id_setTitleText_Landroid_widget_TextView_ = JNIEnv.GetMethodID (class_ref, "setTitleText", "(Landroid/widget/TextView;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setTitleText_Landroid_widget_TextView_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTitleText", "(Landroid/widget/TextView;)V"), __args);
 				} finally {
 				}
 			}
@@ -354,5 +435,140 @@ namespace Com.Prideren.UI.Header {
 
 		static IntPtr id_setText_Ljava_lang_String_;
 
+		// bindgen: TODO return type of NewLayerDrawable unknown (n_ returns a handle); using Java.Lang.Object
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.header']/class[@name='PriderenHeader']/method[@name='newLayerDrawable' and count(parameter)=1 and parameter[1][@type='android.graphics.drawable.Drawable[]']]"
+		[Register ("newLayerDrawable", "([Landroid/graphics/drawable/Drawable;)Ljava/lang/Object;", "GetNewLayerDrawable_arrayLandroid_graphics_drawable_Drawable_Handler")]
+		public virtual unsafe global::Java.Lang.Object NewLayerDrawable (global::Android.Graphics.Drawables.Drawable[] p0)
+		{
+			if (id_newLayerDrawable_arrayLandroid_graphics_drawable_Drawable_ == IntPtr.Zero)
+				id_newLayerDrawable_arrayLandroid_graphics_drawable_Drawable_ = JNIEnv.GetMethodID (class_ref, "newLayerDrawable", "([Landroid/graphics/drawable/Drawable;)Ljava/lang/Object;");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_newLayerDrawable_arrayLandroid_graphics_drawable_Drawable_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "newLayerDrawable", "([Landroid/graphics/drawable/Drawable;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.header']/class[@name='PriderenHeader']/method[@name='setColors' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.util.Colors']]"
+		[Register ("setColors", "(Lcom/prideren/ui/util/Colors;)V", "GetSetColors_Lcom_prideren_ui_util_Colors_Handler")]
+		public virtual unsafe void SetColors (global::Com.Prideren.UI.Util.Colors p0)
+		{
+			if (id_setColors_Lcom_prideren_ui_util_Colors_ == IntPtr.Zero)
+				id_setColors_Lcom_prideren_ui_util_Colors_ = JNIEnv.GetMethodID (class_ref, "setColors", "(Lcom/prideren/ui/util/Colors;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setColors_Lcom_prideren_ui_util_Colors_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setColors", "(Lcom/prideren/ui/util/Colors;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.header']/class[@name='PriderenHeader']/method[@name='setDisplayUtils' and count(parameter)=1 and parameter[1][@type='com.prideren.util.DisplayUtils']]"
+		[Register ("setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V", "GetSetDisplayUtils_Lcom_prideren_util_DisplayUtils_Handler")]
+		public virtual unsafe void SetDisplayUtils (global::Com.Prideren.Util.DisplayUtils p0)
+		{
+			if (id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ == IntPtr.Zero)
+				id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ = JNIEnv.GetMethodID (class_ref, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.header']/class[@name='PriderenHeader']/method[@name='setDrawables' and count(parameter)=1 and parameter[1][@type='com.prideren.util.Drawables']]"
+		[Register ("setDrawables", "(Lcom/prideren/util/Drawables;)V", "GetSetDrawables_Lcom_prideren_util_Drawables_Handler")]
+		public virtual unsafe void SetDrawables (global::Com.Prideren.Util.Drawables p0)
+		{
+			if (id_setDrawables_Lcom_prideren_util_Drawables_ == IntPtr.Zero)
+				id_setDrawables_Lcom_prideren_util_Drawables_ = JNIEnv.GetMethodID (class_ref, "setDrawables", "(Lcom/prideren/util/Drawables;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDrawables_Lcom_prideren_util_Drawables_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDrawables", "(Lcom/prideren/util/Drawables;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.header']/class[@name='PriderenHeader']/method[@name='setHeaderTextKey' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setHeaderTextKey", "(Ljava/lang/String;)V", "GetSetHeaderTextKey_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetHeaderTextKey (string p0)
+		{
+			if (id_setHeaderTextKey_Ljava_lang_String_ == IntPtr.Zero)
+				id_setHeaderTextKey_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setHeaderTextKey", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setHeaderTextKey_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setHeaderTextKey", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.header']/class[@name='PriderenHeader']/method[@name='setLocalizationService' and count(parameter)=1 and parameter[1][@type='com.prideren.i18n.LocalizationService']]"
+		[Register ("setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V", "GetSetLocalizationService_Lcom_prideren_i18n_LocalizationService_Handler")]
+		public virtual unsafe void SetLocalizationService (global::Com.Prideren.I18n.ILocalizationService p0)
+		{
+			if (id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_ == IntPtr.Zero)
+				id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_ = JNIEnv.GetMethodID (class_ref, "setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.header']/class[@name='PriderenHeader']/method[@name='setText' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setText", "(Ljava/lang/String;)V", "GetSetText_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetText (string p0)
+		{
+			if (id_setText_Ljava_lang_String_ == IntPtr.Zero)
+				id_setText_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setText", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setText_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setText", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	}
 }

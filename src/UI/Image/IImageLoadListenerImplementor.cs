@@ -62,7 +62,7 @@ namespace Com.Prideren.UI.Image {
 		/// <summary>
 		/// True only when neither handler is attached.
 		/// </summary>
-		static bool __IsEmpty (IImageLoadListenerImplementor value)
+		internal static bool __IsEmpty (IImageLoadListenerImplementor value)
 		{
 			return value.OnImageLoadHandler == null && value.OnImageLoadFailHandler == null;
 		}

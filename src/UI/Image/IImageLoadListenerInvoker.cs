@@ -128,5 +128,31 @@ namespace Com.Prideren.UI.Image {
 			__this.OnImageLoadFail (p0, p1);
 		}
 #pragma warning restore 0169
+
+		public unsafe void OnImageLoad (global::Com.Prideren.UI.Image.ImageLoadRequest request, global::Com.Prideren.Util.SafeBitmapDrawable drawable)
+		{
+			if (id_onImageLoad_Lcom_prideren_ui_image_ImageLoadRequest_Lcom_prideren_util_SafeBitmapDrawable_ == IntPtr.Zero)
+				id_onImageLoad_Lcom_prideren_ui_image_ImageLoadRequest_Lcom_prideren_util_SafeBitmapDrawable_ = JNIEnv.GetMethodID (class_ref, "onImageLoad", "(Lcom/prideren/ui/image/ImageLoadRequest;Lcom/prideren/util/SafeBitmapDrawable;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (request);
+				__args [1] = new JValue (drawable);
+				JNIEnv.CallVoidMethod (Handle, id_onImageLoad_Lcom_prideren_ui_image_ImageLoadRequest_Lcom_prideren_util_SafeBitmapDrawable_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void OnImageLoadFail (global::Com.Prideren.UI.Image.ImageLoadRequest p0, global::Java.Lang.Exception p1)
+		{
+			if (id_onImageLoadFail_Lcom_prideren_ui_image_ImageLoadRequest_Ljava_lang_Exception_ == IntPtr.Zero)
+				id_onImageLoadFail_Lcom_prideren_ui_image_ImageLoadRequest_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "onImageLoadFail", "(Lcom/prideren/ui/image/ImageLoadRequest;Ljava/lang/Exception;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_onImageLoadFail_Lcom_prideren_ui_image_ImageLoadRequest_Ljava_lang_Exception_, __args);
+			} finally {
+			}
+		}
 	}
 }

@@ -91,7 +91,7 @@ namespace Com.Prideren.UI.Image {
 		/// </summary>
 		static IntPtr id_isCanceled;
 		static IntPtr id_setCanceled_Z;
-		public virtual bool Canceled {
+		public virtual unsafe bool Canceled {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.image']/class[@name='ImageLoadRequest']/method[@name='isCanceled' and count(parameter)=0]"
 			[Register ("isCanceled", "()Z", "GetIsCanceledHandler")]
 			get {
@@ -112,11 +112,28 @@ namespace Com.Prideren.UI.Image {
 				} finally {
 				}
 			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.image']/class[@name='ImageLoadRequest']/method[@name='setCanceled' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register ("setCanceled", "(Z)V", "GetSetCanceled_ZHandler")]
+			set {
+				if (id_setCanceled_Z == IntPtr.Zero)
+					id_setCanceled_Z = JNIEnv.GetMethodID (class_ref, "setCanceled", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setCanceled_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCanceled", "(Z)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static IntPtr id_getEncodedImageData;
 		static IntPtr id_setEncodedImageData_Ljava_lang_String_;
-		public virtual string EncodedImageData {
+		public virtual unsafe string EncodedImageData {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.image']/class[@name='ImageLoadRequest']/method[@name='getEncodedImageData' and count(parameter)=0]"
 			[Register ("getEncodedImageData", "()Ljava/lang/String;", "GetGetEncodedImageDataHandler")]
 			get {
@@ -130,6 +147,25 @@ namespace Com.Prideren.UI.Image {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getEncodedImageData", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.image']/class[@name='ImageLoadRequest']/method[@name='setEncodedImageData' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setEncodedImageData", "(Ljava/lang/String;)V", "GetSetEncodedImageData_Ljava_lang_String_Handler")]
+			set {
+				if (id_setEncodedImageData_Ljava_lang_String_ == IntPtr.Zero)
+					id_setEncodedImageData_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setEncodedImageData", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setEncodedImageData_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEncodedImageData", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -178,7 +214,7 @@ namespace Com.Prideren.UI.Image {
 		/// Java int maps straight to a .NET int, so no conversion or reference handling is needed,
 		/// unlike the string and object getters.
 		/// </summary>
-		public virtual int ScaleHeight {
+		public virtual unsafe int ScaleHeight {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.image']/class[@name='ImageLoadRequest']/method[@name='getScaleHeight' and count(parameter)=0]"
 			[Register ("getScaleHeight", "()I", "GetGetScaleHeightHandler")]
 			get {
@@ -192,11 +228,28 @@ namespace Com.Prideren.UI.Image {
 				} finally {
 				}
 			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.image']/class[@name='ImageLoadRequest']/method[@name='setScaleHeight' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("setScaleHeight", "(I)V", "GetSetScaleHeight_IHandler")]
+			set {
+				if (id_setScaleHeight_I == IntPtr.Zero)
+					id_setScaleHeight_I = JNIEnv.GetMethodID (class_ref, "setScaleHeight", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setScaleHeight_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScaleHeight", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static IntPtr id_getScaleWidth;
 		static IntPtr id_setScaleWidth_I;
-		public virtual int ScaleWidth {
+		public virtual unsafe int ScaleWidth {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.image']/class[@name='ImageLoadRequest']/method[@name='getScaleWidth' and count(parameter)=0]"
 			[Register ("getScaleWidth", "()I", "GetGetScaleWidthHandler")]
 			get {
@@ -207,6 +260,23 @@ namespace Com.Prideren.UI.Image {
 						return JNIEnv.CallIntMethod  (Handle, id_getScaleWidth);
 					else
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScaleWidth", "()I"));
+				} finally {
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.image']/class[@name='ImageLoadRequest']/method[@name='setScaleWidth' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("setScaleWidth", "(I)V", "GetSetScaleWidth_IHandler")]
+			set {
+				if (id_setScaleWidth_I == IntPtr.Zero)
+					id_setScaleWidth_I = JNIEnv.GetMethodID (class_ref, "setScaleWidth", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setScaleWidth_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScaleWidth", "(I)V"), __args);
 				} finally {
 				}
 			}
@@ -232,6 +302,23 @@ namespace Com.Prideren.UI.Image {
 				} finally {
 				}
 			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.image']/class[@name='ImageLoadRequest']/method[@name='setType' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.image.ImageLoadType']]"
+			[Register ("setType", "(Lcom/prideren/ui/image/ImageLoadType;)V", "GetSetType_Lcom_prideren_ui_image_ImageLoadType_Handler")]
+			set {
+				if (id_setType_Lcom_prideren_ui_image_ImageLoadType_ == IntPtr.Zero)
+					id_setType_Lcom_prideren_ui_image_ImageLoadType_ = JNIEnv.GetMethodID (class_ref, "setType", "(Lcom/prideren/ui/image/ImageLoadType;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setType_Lcom_prideren_ui_image_ImageLoadType_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setType", "(Lcom/prideren/ui/image/ImageLoadType;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static IntPtr id_getUrl;
@@ -240,7 +327,7 @@ namespace Com.Prideren.UI.Image {
 		/// Same string path as EncodedImageData: a Java call, then conversion with release of the
 		/// local reference.
 		/// </summary>
-		public virtual string Url {
+		public virtual unsafe string Url {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.image']/class[@name='ImageLoadRequest']/method[@name='getUrl' and count(parameter)=0]"
 			[Register ("getUrl", "()Ljava/lang/String;", "GetGetUrlHandler")]
 			get {
@@ -252,6 +339,25 @@ namespace Com.Prideren.UI.Image {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUrl", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.image']/class[@name='ImageLoadRequest']/method[@name='setUrl' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setUrl", "(Ljava/lang/String;)V", "GetSetUrl_Ljava_lang_String_Handler")]
+			set {
+				if (id_setUrl_Ljava_lang_String_ == IntPtr.Zero)
+					id_setUrl_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setUrl", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setUrl_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUrl", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -628,6 +734,133 @@ namespace Com.Prideren.UI.Image {
 		{
 			return new IImageLoadListenerImplementor (this);
 		}
+
+		WeakReference weak_implementor_AddListener;
+
+		public event EventHandler<global::Com.Prideren.UI.Image.ImageLoadEventArgs> ImageLoad {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Prideren.UI.Image.IImageLoadListener, global::Com.Prideren.UI.Image.IImageLoadListenerImplementor> (
+						ref weak_implementor_AddListener,
+						__CreateIImageLoadListenerImplementor,
+						AddListener,
+						__h => __h.OnImageLoadHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Prideren.UI.Image.IImageLoadListener, global::Com.Prideren.UI.Image.IImageLoadListenerImplementor> (
+						ref weak_implementor_AddListener,
+						global::Com.Prideren.UI.Image.IImageLoadListenerImplementor.__IsEmpty,
+						__v => {},
+						__h => __h.OnImageLoadHandler -= value);
+			}
+		}
+
+		public event EventHandler<global::Com.Prideren.UI.Image.ImageLoadFailEventArgs> ImageLoadFail {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Prideren.UI.Image.IImageLoadListener, global::Com.Prideren.UI.Image.IImageLoadListenerImplementor> (
+						ref weak_implementor_AddListener,
+						__CreateIImageLoadListenerImplementor,
+						AddListener,
+						__h => __h.OnImageLoadFailHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Prideren.UI.Image.IImageLoadListener, global::Com.Prideren.UI.Image.IImageLoadListenerImplementor> (
+						ref weak_implementor_AddListener,
+						global::Com.Prideren.UI.Image.IImageLoadListenerImplementor.__IsEmpty,
+						__v => {},
+						__h => __h.OnImageLoadFailHandler -= value);
+			}
+		}
 		
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.image']/class[@name='ImageLoadRequest']/method[@name='addListener' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.image.ImageLoadListener']]"
+		[Register ("addListener", "(Lcom/prideren/ui/image/ImageLoadListener;)V", "GetAddListener_Lcom_prideren_ui_image_ImageLoadListener_Handler")]
+		public virtual unsafe void AddListener (global::Com.Prideren.UI.Image.IImageLoadListener p0)
+		{
+			if (id_addListener_Lcom_prideren_ui_image_ImageLoadListener_ == IntPtr.Zero)
+				id_addListener_Lcom_prideren_ui_image_ImageLoadListener_ = JNIEnv.GetMethodID (class_ref, "addListener", "(Lcom/prideren/ui/image/ImageLoadListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addListener_Lcom_prideren_ui_image_ImageLoadListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addListener", "(Lcom/prideren/ui/image/ImageLoadListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.image']/class[@name='ImageLoadRequest']/method[@name='addListeners' and count(parameter)=1 and parameter[1][@type='java.util.Collection']]"
+		[Register ("addListeners", "(Ljava/util/Collection;)V", "GetAddListeners_Ljava_util_Collection_Handler")]
+		public virtual unsafe void AddListeners (global::System.Collections.Generic.ICollection<global::Com.Prideren.UI.Image.IImageLoadListener> p0)
+		{
+			if (id_addListeners_Ljava_util_Collection_ == IntPtr.Zero)
+				id_addListeners_Ljava_util_Collection_ = JNIEnv.GetMethodID (class_ref, "addListeners", "(Ljava/util/Collection;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaCollection<global::Com.Prideren.UI.Image.IImageLoadListener>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addListeners_Ljava_util_Collection_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addListeners", "(Ljava/util/Collection;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.image']/class[@name='ImageLoadRequest']/method[@name='merge' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.image.ImageLoadRequest']]"
+		[Register ("merge", "(Lcom/prideren/ui/image/ImageLoadRequest;)V", "GetMerge_Lcom_prideren_ui_image_ImageLoadRequest_Handler")]
+		public virtual unsafe void Merge (global::Com.Prideren.UI.Image.ImageLoadRequest p0)
+		{
+			if (id_merge_Lcom_prideren_ui_image_ImageLoadRequest_ == IntPtr.Zero)
+				id_merge_Lcom_prideren_ui_image_ImageLoadRequest_ = JNIEnv.GetMethodID (class_ref, "merge", "(Lcom/prideren/ui/image/ImageLoadRequest;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_merge_Lcom_prideren_ui_image_ImageLoadRequest_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "merge", "(Lcom/prideren/ui/image/ImageLoadRequest;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.image']/class[@name='ImageLoadRequest']/method[@name='notifyListeners' and count(parameter)=1 and parameter[1][@type='com.prideren.util.SafeBitmapDrawable']]"
+		[Register ("notifyListeners", "(Lcom/prideren/util/SafeBitmapDrawable;)I", "GetNotifyListeners_Lcom_prideren_util_SafeBitmapDrawable_Handler")]
+		public virtual unsafe int NotifyListeners (global::Com.Prideren.Util.SafeBitmapDrawable p0)
+		{
+			if (id_notifyListeners_Lcom_prideren_util_SafeBitmapDrawable_ == IntPtr.Zero)
+				id_notifyListeners_Lcom_prideren_util_SafeBitmapDrawable_ = JNIEnv.GetMethodID (class_ref, "notifyListeners", "(Lcom/prideren/util/SafeBitmapDrawable;)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (Handle, id_notifyListeners_Lcom_prideren_util_SafeBitmapDrawable_, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "notifyListeners", "(Lcom/prideren/util/SafeBitmapDrawable;)I"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.image']/class[@name='ImageLoadRequest']/method[@name='notifyListeners' and count(parameter)=1 and parameter[1][@type='java.lang.Exception']]"
+		[Register ("notifyListeners", "(Ljava/lang/Exception;)V", "GetNotifyListeners_Ljava_lang_Exception_Handler")]
+		public virtual unsafe void NotifyListeners (global::Java.Lang.Exception p0)
+		{
+			if (id_notifyListeners_Ljava_lang_Exception_ == IntPtr.Zero)
+				id_notifyListeners_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "notifyListeners", "(Ljava/lang/Exception;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_notifyListeners_Ljava_lang_Exception_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "notifyListeners", "(Ljava/lang/Exception;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

@@ -67,5 +67,20 @@ namespace Com.Prideren.UI.Image {
 			// managed array of wrappers and takes ownership of the local array reference.
 			return (ImageLoadType[]) JNIEnv.GetArray(JNIEnv.CallStaticObjectMethod(class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof(ImageLoadType));
 		}
+
+		[Register("valueOf", "(Ljava/lang/String;)Lcom/prideren/ui/image/ImageLoadType;", "")]
+		public static unsafe ImageLoadType ValueOf(string p0)
+		{
+			if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
+				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID(class_ref, "valueOf", "(Ljava/lang/String;)Lcom/prideren/ui/image/ImageLoadType;");
+			IntPtr native_p0 = JNIEnv.NewString(p0);
+			try {
+				JValue* __args = stackalloc JValue[1];
+				__args[0] = new JValue(native_p0);
+				return Java.Lang.Object.GetObject<ImageLoadType>(JNIEnv.CallStaticObjectMethod(class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef(native_p0);
+			}
+		}
 	}
 }

@@ -390,5 +390,115 @@ namespace Com.Prideren.UI.Image {
 			// passed to the managed SetLogger.
 			loader.SetLogger(logger);
 		}
+
+		[Register("cancel", "(Ljava/lang/String;)V", "GetCancel_Ljava_lang_String_Handler")]
+		public virtual void Cancel(string p0) {
+			if (id_cancel_Ljava_lang_String_ == IntPtr.Zero)
+				id_cancel_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "cancel", "(Ljava/lang/String;)V");
+
+			IntPtr native_p0 = JNIEnv.NewString(p0);
+			JValue[] args = new JValue[] { new JValue(native_p0) };
+			if (GetType() == ThresholdType)
+				JNIEnv.CallVoidMethod(Handle, id_cancel_Ljava_lang_String_, args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "cancel", "(Ljava/lang/String;)V"), args);
+			JNIEnv.DeleteLocalRef(native_p0);
+		}
+
+		[Register("isLoading", "(Ljava/lang/String;)Z", "GetIsLoading_Ljava_lang_String_Handler")]
+		public virtual bool IsLoading(string p0) {
+			if (id_isLoading_Ljava_lang_String_ == IntPtr.Zero)
+				id_isLoading_Ljava_lang_String_ = JNIEnv.GetMethodID(class_ref, "isLoading", "(Ljava/lang/String;)Z");
+
+			IntPtr native_p0 = JNIEnv.NewString(p0);
+			JValue[] args = new JValue[] { new JValue(native_p0) };
+			bool loading;
+			if (GetType() == ThresholdType)
+				loading = JNIEnv.CallBooleanMethod(Handle, id_isLoading_Ljava_lang_String_, args);
+			else
+				loading = JNIEnv.CallNonvirtualBooleanMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "isLoading", "(Ljava/lang/String;)Z"), args);
+			JNIEnv.DeleteLocalRef(native_p0);
+			return loading;
+		}
+
+		[Register("loadImage", "(Lcom/prideren/ui/image/ImageLoadRequest;Lcom/prideren/ui/image/ImageLoadListener;)V", "GetLoadImage_Lcom_prideren_ui_image_ImageLoadRequest_Lcom_prideren_ui_image_ImageLoadListener_Handler")]
+		public virtual void LoadImage(ImageLoadRequest p0, IImageLoadListener p1) {
+			if (id_loadImage_Lcom_prideren_ui_image_ImageLoadRequest_Lcom_prideren_ui_image_ImageLoadListener_ == IntPtr.Zero)
+				id_loadImage_Lcom_prideren_ui_image_ImageLoadRequest_Lcom_prideren_ui_image_ImageLoadListener_ = JNIEnv.GetMethodID(class_ref, "loadImage", "(Lcom/prideren/ui/image/ImageLoadRequest;Lcom/prideren/ui/image/ImageLoadListener;)V");
+
+			JValue[] args = new JValue[] { new JValue(p0), new JValue(p1) };
+			if (GetType() == ThresholdType)
+				JNIEnv.CallVoidMethod(Handle, id_loadImage_Lcom_prideren_ui_image_ImageLoadRequest_Lcom_prideren_ui_image_ImageLoadListener_, args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "loadImage", "(Lcom/prideren/ui/image/ImageLoadRequest;Lcom/prideren/ui/image/ImageLoadListener;)V"), args);
+		}
+
+		[Register("loadImageByData", "(Ljava/lang/String;Ljava/lang/String;IILcom/prideren/ui/image/ImageLoadListener;)V", "GetLoadImageByData_Ljava_lang_String_Ljava_lang_String_IILcom_prideren_ui_image_ImageLoadListener_Handler")]
+		public virtual void LoadImageByData(string p0, string p1, int p2, int p3, IImageLoadListener p4) {
+			if (id_loadImageByData_Ljava_lang_String_Ljava_lang_String_IILcom_prideren_ui_image_ImageLoadListener_ == IntPtr.Zero)
+				id_loadImageByData_Ljava_lang_String_Ljava_lang_String_IILcom_prideren_ui_image_ImageLoadListener_ = JNIEnv.GetMethodID(class_ref, "loadImageByData", "(Ljava/lang/String;Ljava/lang/String;IILcom/prideren/ui/image/ImageLoadListener;)V");
+
+			IntPtr native_p0 = JNIEnv.NewString(p0);
+			IntPtr native_p1 = JNIEnv.NewString(p1);
+			JValue[] args = new JValue[] { new JValue(native_p0), new JValue(native_p1), new JValue(p2), new JValue(p3), new JValue(p4) };
+			if (GetType() == ThresholdType)
+				JNIEnv.CallVoidMethod(Handle, id_loadImageByData_Ljava_lang_String_Ljava_lang_String_IILcom_prideren_ui_image_ImageLoadListener_, args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "loadImageByData", "(Ljava/lang/String;Ljava/lang/String;IILcom/prideren/ui/image/ImageLoadListener;)V"), args);
+			JNIEnv.DeleteLocalRef(native_p0);
+			JNIEnv.DeleteLocalRef(native_p1);
+		}
+
+		[Register("loadImageByUrl", "(Ljava/lang/String;Lcom/prideren/ui/image/ImageLoadListener;)V", "GetLoadImageByUrl_Ljava_lang_String_Lcom_prideren_ui_image_ImageLoadListener_Handler")]
+		public virtual void LoadImageByUrl(string p0, IImageLoadListener p1) {
+			if (id_loadImageByUrl_Ljava_lang_String_Lcom_prideren_ui_image_ImageLoadListener_ == IntPtr.Zero)
+				id_loadImageByUrl_Ljava_lang_String_Lcom_prideren_ui_image_ImageLoadListener_ = JNIEnv.GetMethodID(class_ref, "loadImageByUrl", "(Ljava/lang/String;Lcom/prideren/ui/image/ImageLoadListener;)V");
+
+			IntPtr native_p0 = JNIEnv.NewString(p0);
+			JValue[] args = new JValue[] { new JValue(native_p0), new JValue(p1) };
+			if (GetType() == ThresholdType)
+				JNIEnv.CallVoidMethod(Handle, id_loadImageByUrl_Ljava_lang_String_Lcom_prideren_ui_image_ImageLoadListener_, args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "loadImageByUrl", "(Ljava/lang/String;Lcom/prideren/ui/image/ImageLoadListener;)V"), args);
+			JNIEnv.DeleteLocalRef(native_p0);
+		}
+
+		[Register("loadImageByUrl", "(Ljava/lang/String;IILcom/prideren/ui/image/ImageLoadListener;)V", "GetLoadImageByUrl_Ljava_lang_String_IILcom_prideren_ui_image_ImageLoadListener_Handler")]
+		public virtual void LoadImageByUrl(string p0, int p1, int p2, IImageLoadListener p3) {
+			if (id_loadImageByUrl_Ljava_lang_String_IILcom_prideren_ui_image_ImageLoadListener_ == IntPtr.Zero)
+				id_loadImageByUrl_Ljava_lang_String_IILcom_prideren_ui_image_ImageLoadListener_ = JNIEnv.GetMethodID(class_ref, "loadImageByUrl", "(Ljava/lang/String;IILcom/prideren/ui/image/ImageLoadListener;)V");
+
+			IntPtr native_p0 = JNIEnv.NewString(p0);
+			JValue[] args = new JValue[] { new JValue(native_p0), new JValue(p1), new JValue(p2), new JValue(p3) };
+			if (GetType() == ThresholdType)
+				JNIEnv.CallVoidMethod(Handle, id_loadImageByUrl_Ljava_lang_String_IILcom_prideren_ui_image_ImageLoadListener_, args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "loadImageByUrl", "(Ljava/lang/String;IILcom/prideren/ui/image/ImageLoadListener;)V"), args);
+			JNIEnv.DeleteLocalRef(native_p0);
+		}
+
+		[Register("setImageLoadAsyncTask", "(Lcom/prideren/ui/image/ImageLoadAsyncTask;)V", "GetSetImageLoadAsyncTask_Lcom_prideren_ui_image_ImageLoadAsyncTask_Handler")]
+		public virtual void SetImageLoadAsyncTask(ImageLoadAsyncTask p0) {
+			if (id_setImageLoadAsyncTask_Lcom_prideren_ui_image_ImageLoadAsyncTask_ == IntPtr.Zero)
+				id_setImageLoadAsyncTask_Lcom_prideren_ui_image_ImageLoadAsyncTask_ = JNIEnv.GetMethodID(class_ref, "setImageLoadAsyncTask", "(Lcom/prideren/ui/image/ImageLoadAsyncTask;)V");
+
+			JValue[] args = new JValue[] { new JValue(p0) };
+			if (GetType() == ThresholdType)
+				JNIEnv.CallVoidMethod(Handle, id_setImageLoadAsyncTask_Lcom_prideren_ui_image_ImageLoadAsyncTask_, args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setImageLoadAsyncTask", "(Lcom/prideren/ui/image/ImageLoadAsyncTask;)V"), args);
+		}
+
+		[Register("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
+		public virtual void SetLogger(Com.Prideren.Log.PriderenLogger p0) {
+			if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
+				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID(class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
+
+			JValue[] args = new JValue[] { new JValue(p0) };
+			if (GetType() == ThresholdType)
+				JNIEnv.CallVoidMethod(Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod(Handle, ThresholdClass, JNIEnv.GetMethodID(ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), args);
+		}
 	}
 }

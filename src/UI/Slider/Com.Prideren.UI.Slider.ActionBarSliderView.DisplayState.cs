@@ -94,6 +94,21 @@ namespace Com.Prideren.UI.Slider {
 				}
 			}
 
+			[Register ("valueOf", "(Ljava/lang/String;)Lcom/prideren/ui/slider/ActionBarSliderView$DisplayState;", "")]
+			public static unsafe Com.Prideren.UI.Slider.ActionBarSliderView.DisplayState ValueOf (string p0)
+			{
+				if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
+					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/prideren/ui/slider/ActionBarSliderView$DisplayState;");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					return global::Java.Lang.Object.GetObject<Com.Prideren.UI.Slider.ActionBarSliderView.DisplayState> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+
 		}
 	}
 }

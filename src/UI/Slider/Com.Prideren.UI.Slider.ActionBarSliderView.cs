@@ -88,7 +88,71 @@ namespace Com.Prideren.UI.Slider {
 		}
 
 		static IntPtr id_ctor_Landroid_content_Context_;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.ui.slider']/class[@name='ActionBarSliderView']/constructor[@name='ActionBarSliderView' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public unsafe ActionBarSliderView (global::Android.Content.Context p0)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (ActionBarSliderView)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_ctor_Landroid_content_Context_arrayII;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.ui.slider']/class[@name='ActionBarSliderView']/constructor[@name='ActionBarSliderView' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='int[]'] and parameter[3][@type='int']]"
+		[Register (".ctor", "(Landroid/content/Context;[II)V", "")]
+		public unsafe ActionBarSliderView (global::Android.Content.Context p0, int[] p1, int p2)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				if (GetType () != typeof (ActionBarSliderView)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;[II)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;[II)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_arrayII == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_arrayII = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;[II)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_arrayII, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_arrayII, __args);
+			} finally {
+				if (p1 != null) {
+					JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
+		}
 
 		/// <summary>
 		/// Delegate that carries Java calls of getActionBarHeight into C#; it is built once, on
@@ -1120,6 +1184,191 @@ namespace Com.Prideren.UI.Slider {
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "updateContent", "()V"));
 			} finally {
 			}
+		}
+
+		[Register ("addContentItem", "(Landroid/view/View;)V", "GetAddContentItem_Landroid_view_View_Handler")]
+		public virtual unsafe void AddContentItem (global::Android.Views.View p0)
+		{
+			if (id_addContentItem_Landroid_view_View_ == IntPtr.Zero)
+				id_addContentItem_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "addContentItem", "(Landroid/view/View;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addContentItem_Landroid_view_View_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addContentItem", "(Landroid/view/View;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("loadItem", "(Lcom/prideren/ui/slider/ActionBarSliderItem;)V", "GetLoadItem_Lcom_prideren_ui_slider_ActionBarSliderItem_Handler")]
+		public virtual unsafe void LoadItem (global::Com.Prideren.UI.Slider.IActionBarSliderItem p0)
+		{
+			if (id_loadItem_Lcom_prideren_ui_slider_ActionBarSliderItem_ == IntPtr.Zero)
+				id_loadItem_Lcom_prideren_ui_slider_ActionBarSliderItem_ = JNIEnv.GetMethodID (class_ref, "loadItem", "(Lcom/prideren/ui/slider/ActionBarSliderItem;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_loadItem_Lcom_prideren_ui_slider_ActionBarSliderItem_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadItem", "(Lcom/prideren/ui/slider/ActionBarSliderItem;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V", "GetSetDisplayUtils_Lcom_prideren_util_DisplayUtils_Handler")]
+		public virtual unsafe void SetDisplayUtils (global::Com.Prideren.Util.DisplayUtils p0)
+		{
+			if (id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ == IntPtr.Zero)
+				id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ = JNIEnv.GetMethodID (class_ref, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setHandleText", "(Ljava/lang/String;)V", "GetSetHandleText_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetHandleText (string p0)
+		{
+			if (id_setHandleText_Ljava_lang_String_ == IntPtr.Zero)
+				id_setHandleText_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setHandleText", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setHandleText_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setHandleText", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
+		public virtual unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
+		{
+			if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
+				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setParentViewlocation", "([I)V", "GetSetParentViewlocation_arrayIHandler")]
+		public virtual unsafe void SetParentViewlocation (int[] p0)
+		{
+			if (id_setParentViewlocation_arrayI == IntPtr.Zero)
+				id_setParentViewlocation_arrayI = JNIEnv.GetMethodID (class_ref, "setParentViewlocation", "([I)V");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setParentViewlocation_arrayI, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setParentViewlocation", "([I)V"), __args);
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+		}
+
+		[Register ("showSliderItem", "(Lcom/prideren/ui/slider/ActionBarSliderItem;)V", "GetShowSliderItem_Lcom_prideren_ui_slider_ActionBarSliderItem_Handler")]
+		public virtual unsafe void ShowSliderItem (global::Com.Prideren.UI.Slider.IActionBarSliderItem p0)
+		{
+			if (id_showSliderItem_Lcom_prideren_ui_slider_ActionBarSliderItem_ == IntPtr.Zero)
+				id_showSliderItem_Lcom_prideren_ui_slider_ActionBarSliderItem_ = JNIEnv.GetMethodID (class_ref, "showSliderItem", "(Lcom/prideren/ui/slider/ActionBarSliderItem;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_showSliderItem_Lcom_prideren_ui_slider_ActionBarSliderItem_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "showSliderItem", "(Lcom/prideren/ui/slider/ActionBarSliderItem;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("startAnimationForState", "(Landroid/view/animation/Animation;Lcom/prideren/ui/slider/ActionBarSliderView$DisplayState;)V", "GetStartAnimationForState_Landroid_view_animation_Animation_Lcom_prideren_ui_slider_ActionBarSliderView_DisplayState_Handler")]
+		public virtual unsafe void StartAnimationForState (global::Android.Views.Animations.Animation p0, global::Com.Prideren.UI.Slider.ActionBarSliderView.DisplayState p1)
+		{
+			if (id_startAnimationForState_Landroid_view_animation_Animation_Lcom_prideren_ui_slider_ActionBarSliderView_DisplayState_ == IntPtr.Zero)
+				id_startAnimationForState_Landroid_view_animation_Animation_Lcom_prideren_ui_slider_ActionBarSliderView_DisplayState_ = JNIEnv.GetMethodID (class_ref, "startAnimationForState", "(Landroid/view/animation/Animation;Lcom/prideren/ui/slider/ActionBarSliderView$DisplayState;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_startAnimationForState_Landroid_view_animation_Animation_Lcom_prideren_ui_slider_ActionBarSliderView_DisplayState_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "startAnimationForState", "(Landroid/view/animation/Animation;Lcom/prideren/ui/slider/ActionBarSliderView$DisplayState;)V"), __args);
+			} finally {
+			}
+		}
+
+		WeakReference weak_implementor_OnActionBarSliderMoveListener;
+
+		public event EventHandler<global::Com.Prideren.UI.Slider.OpenEventArgs> Open {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Prideren.UI.Slider.IOnActionBarSliderMoveListener, global::Com.Prideren.UI.Slider.IOnActionBarSliderMoveListenerImplementor> (
+						ref weak_implementor_OnActionBarSliderMoveListener,
+						__CreateIOnActionBarSliderMoveListenerImplementor,
+						__v => OnActionBarSliderMoveListener = __v,
+						__h => __h.OnOpenHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Prideren.UI.Slider.IOnActionBarSliderMoveListener, global::Com.Prideren.UI.Slider.IOnActionBarSliderMoveListenerImplementor> (
+						ref weak_implementor_OnActionBarSliderMoveListener,
+						global::Com.Prideren.UI.Slider.IOnActionBarSliderMoveListenerImplementor.__IsEmpty,
+						__v => OnActionBarSliderMoveListener = null,
+						__h => __h.OnOpenHandler -= value);
+			}
+		}
+
+		public event EventHandler<global::Com.Prideren.UI.Slider.CloseEventArgs> CloseEvent {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Prideren.UI.Slider.IOnActionBarSliderMoveListener, global::Com.Prideren.UI.Slider.IOnActionBarSliderMoveListenerImplementor> (
+						ref weak_implementor_OnActionBarSliderMoveListener,
+						__CreateIOnActionBarSliderMoveListenerImplementor,
+						__v => OnActionBarSliderMoveListener = __v,
+						__h => __h.OnCloseHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Prideren.UI.Slider.IOnActionBarSliderMoveListener, global::Com.Prideren.UI.Slider.IOnActionBarSliderMoveListenerImplementor> (
+						ref weak_implementor_OnActionBarSliderMoveListener,
+						global::Com.Prideren.UI.Slider.IOnActionBarSliderMoveListenerImplementor.__IsEmpty,
+						__v => OnActionBarSliderMoveListener = null,
+						__h => __h.OnCloseHandler -= value);
+			}
+		}
+
+		global::Com.Prideren.UI.Slider.IOnActionBarSliderMoveListenerImplementor __CreateIOnActionBarSliderMoveListenerImplementor ()
+		{
+			return new global::Com.Prideren.UI.Slider.IOnActionBarSliderMoveListenerImplementor (this);
 		}
 	}
 }

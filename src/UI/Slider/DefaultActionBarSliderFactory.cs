@@ -170,5 +170,109 @@ namespace Com.Prideren.UI.Slider {
 		{
 			return global::Java.Interop.JavaObjectExtensions.JavaCast<global::Java.Lang.Object> (Wrap (p0, p1, p2, p3, p4, p5));
 		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.slider']/class[@name='DefaultActionBarSliderFactory']/method[@name='setLogger' and count(parameter)=1 and parameter[1][@type='com.prideren.log.PriderenLogger']]"
+		[Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
+		public virtual unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
+		{
+			if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
+				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.slider']/class[@name='DefaultActionBarSliderFactory']/method[@name='wrap' and count(parameter)=3 and parameter[1][@type='android.view.View'] and parameter[2][@type='com.prideren.ui.slider.ActionBarSliderFactory.ZOrder'] and parameter[3][@type='int']]"
+		[Register ("wrap", "(Landroid/view/View;Lcom/prideren/ui/slider/ActionBarSliderFactory$ZOrder;I)Landroid/view/View;", "GetWrap_Landroid_view_View_Lcom_prideren_ui_slider_ActionBarSliderFactory_ZOrder_IHandler")]
+		public virtual unsafe global::Android.Views.View Wrap (global::Android.Views.View p0, global::Com.Prideren.UI.Slider.ActionBarSliderFactoryZOrder p1, int p2)
+		{
+			if (id_wrap_Landroid_view_View_Lcom_prideren_ui_slider_ActionBarSliderFactory_ZOrder_I == IntPtr.Zero)
+				id_wrap_Landroid_view_View_Lcom_prideren_ui_slider_ActionBarSliderFactory_ZOrder_I = JNIEnv.GetMethodID (class_ref, "wrap", "(Landroid/view/View;Lcom/prideren/ui/slider/ActionBarSliderFactory$ZOrder;I)Landroid/view/View;");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod (Handle, id_wrap_Landroid_view_View_Lcom_prideren_ui_slider_ActionBarSliderFactory_ZOrder_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "wrap", "(Landroid/view/View;Lcom/prideren/ui/slider/ActionBarSliderFactory$ZOrder;I)Landroid/view/View;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.slider']/class[@name='DefaultActionBarSliderFactory']/method[@name='wrap' and count(parameter)=4 and parameter[1][@type='android.view.View'] and parameter[2][@type='com.prideren.ui.slider.ActionBarSliderFactory.ZOrder'] and parameter[3][@type='int'] and parameter[4][@type='int']]"
+		[Register ("wrap", "(Landroid/view/View;Lcom/prideren/ui/slider/ActionBarSliderFactory$ZOrder;II)Landroid/view/View;", "GetWrap_Landroid_view_View_Lcom_prideren_ui_slider_ActionBarSliderFactory_ZOrder_IIHandler")]
+		public virtual unsafe global::Android.Views.View Wrap (global::Android.Views.View p0, global::Com.Prideren.UI.Slider.ActionBarSliderFactoryZOrder p1, int p2, int p3)
+		{
+			if (id_wrap_Landroid_view_View_Lcom_prideren_ui_slider_ActionBarSliderFactory_ZOrder_II == IntPtr.Zero)
+				id_wrap_Landroid_view_View_Lcom_prideren_ui_slider_ActionBarSliderFactory_ZOrder_II = JNIEnv.GetMethodID (class_ref, "wrap", "(Landroid/view/View;Lcom/prideren/ui/slider/ActionBarSliderFactory$ZOrder;II)Landroid/view/View;");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod (Handle, id_wrap_Landroid_view_View_Lcom_prideren_ui_slider_ActionBarSliderFactory_ZOrder_II, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "wrap", "(Landroid/view/View;Lcom/prideren/ui/slider/ActionBarSliderFactory$ZOrder;II)Landroid/view/View;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.slider']/class[@name='DefaultActionBarSliderFactory']/method[@name='wrap' and count(parameter)=5 and parameter[1][@type='android.view.View'] and parameter[2][@type='com.prideren.ui.slider.ActionBarSliderFactory.ZOrder'] and parameter[3][@type='int'] and parameter[4][@type='int'] and parameter[5][@type='int']]"
+		[Register ("wrap", "(Landroid/view/View;Lcom/prideren/ui/slider/ActionBarSliderFactory$ZOrder;III)Landroid/view/View;", "GetWrap_Landroid_view_View_Lcom_prideren_ui_slider_ActionBarSliderFactory_ZOrder_IIIHandler")]
+		public virtual unsafe global::Android.Views.View Wrap (global::Android.Views.View p0, global::Com.Prideren.UI.Slider.ActionBarSliderFactoryZOrder p1, int p2, int p3, int p4)
+		{
+			if (id_wrap_Landroid_view_View_Lcom_prideren_ui_slider_ActionBarSliderFactory_ZOrder_III == IntPtr.Zero)
+				id_wrap_Landroid_view_View_Lcom_prideren_ui_slider_ActionBarSliderFactory_ZOrder_III = JNIEnv.GetMethodID (class_ref, "wrap", "(Landroid/view/View;Lcom/prideren/ui/slider/ActionBarSliderFactory$ZOrder;III)Landroid/view/View;");
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod (Handle, id_wrap_Landroid_view_View_Lcom_prideren_ui_slider_ActionBarSliderFactory_ZOrder_III, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "wrap", "(Landroid/view/View;Lcom/prideren/ui/slider/ActionBarSliderFactory$ZOrder;III)Landroid/view/View;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.slider']/class[@name='DefaultActionBarSliderFactory']/method[@name='wrap' and count(parameter)=6 and parameter[1][@type='android.view.View'] and parameter[2][@type='com.prideren.ui.slider.ActionBarSliderFactory.ZOrder'] and parameter[3][@type='int'] and parameter[4][@type='int'] and parameter[5][@type='int'] and parameter[6][@type='int']]"
+		[Register ("wrap", "(Landroid/view/View;Lcom/prideren/ui/slider/ActionBarSliderFactory$ZOrder;IIII)Landroid/view/View;", "GetWrap_Landroid_view_View_Lcom_prideren_ui_slider_ActionBarSliderFactory_ZOrder_IIIIHandler")]
+		public virtual unsafe global::Android.Views.View Wrap (global::Android.Views.View p0, global::Com.Prideren.UI.Slider.ActionBarSliderFactoryZOrder p1, int p2, int p3, int p4, int p5)
+		{
+			if (id_wrap_Landroid_view_View_Lcom_prideren_ui_slider_ActionBarSliderFactory_ZOrder_IIII == IntPtr.Zero)
+				id_wrap_Landroid_view_View_Lcom_prideren_ui_slider_ActionBarSliderFactory_ZOrder_IIII = JNIEnv.GetMethodID (class_ref, "wrap", "(Landroid/view/View;Lcom/prideren/ui/slider/ActionBarSliderFactory$ZOrder;IIII)Landroid/view/View;");
+			try {
+				JValue* __args = stackalloc JValue [6];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+				__args [5] = new JValue (p5);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod (Handle, id_wrap_Landroid_view_View_Lcom_prideren_ui_slider_ActionBarSliderFactory_ZOrder_IIII, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "wrap", "(Landroid/view/View;Lcom/prideren/ui/slider/ActionBarSliderFactory$ZOrder;IIII)Landroid/view/View;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 	}
 }

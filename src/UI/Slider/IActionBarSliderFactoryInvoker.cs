@@ -12,7 +12,7 @@ namespace Com.Prideren.UI.Slider {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.slider']/interface[@name='ActionBarSliderFactory']/method[@name='wrap' and count(parameter)=3 and parameter[1][@type='android.view.View'] and parameter[2][@type='com.prideren.ui.slider.ActionBarSliderFactory.ZOrder'] and parameter[3][@type='int']]"
 		[Register ("wrap", "(Landroid/view/View;Lcom/prideren/ui/slider/ActionBarSliderFactory$ZOrder;I)Landroid/view/View;", "GetWrap_Landroid_view_View_Lcom_prideren_ui_slider_ActionBarSliderFactory_ZOrder_IHandler")]
-		public unsafe global::Android.Views.View Wrap (global::Android.Views.View p0, global::Com.Prideren.UI.Slider.ActionBarSliderFactoryZOrder p1, int p2)
+		public unsafe global::Java.Lang.Object Wrap (global::Android.Views.View p0, global::Com.Prideren.UI.Slider.ActionBarSliderFactoryZOrder p1, int p2)
 		{
 			if (id_wrap_Landroid_view_View_Lcom_prideren_ui_slider_ActionBarSliderFactory_ZOrder_I == IntPtr.Zero)
 				id_wrap_Landroid_view_View_Lcom_prideren_ui_slider_ActionBarSliderFactory_ZOrder_I = JNIEnv.GetMethodID (class_ref, "wrap", "(Landroid/view/View;Lcom/prideren/ui/slider/ActionBarSliderFactory$ZOrder;I)Landroid/view/View;");
@@ -54,7 +54,7 @@ namespace Com.Prideren.UI.Slider {
 		IntPtr id_wrap_Landroid_view_View_Lcom_prideren_ui_slider_ActionBarSliderFactory_ZOrder_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.slider']/interface[@name='ActionBarSliderFactory']/method[@name='wrap' and count(parameter)=4 and parameter[1][@type='android.view.View'] and parameter[2][@type='com.prideren.ui.slider.ActionBarSliderFactory.ZOrder'] and parameter[3][@type='int'] and parameter[4][@type='int']]"
 		[Register ("wrap", "(Landroid/view/View;Lcom/prideren/ui/slider/ActionBarSliderFactory$ZOrder;II)Landroid/view/View;", "GetWrap_Landroid_view_View_Lcom_prideren_ui_slider_ActionBarSliderFactory_ZOrder_IIHandler")]
-		public unsafe global::Android.Views.View Wrap (global::Android.Views.View p0, global::Com.Prideren.UI.Slider.ActionBarSliderFactoryZOrder p1, int p2, int p3)
+		public unsafe global::Java.Lang.Object Wrap (global::Android.Views.View p0, global::Com.Prideren.UI.Slider.ActionBarSliderFactoryZOrder p1, int p2, int p3)
 		{
 			if (id_wrap_Landroid_view_View_Lcom_prideren_ui_slider_ActionBarSliderFactory_ZOrder_II == IntPtr.Zero)
 				id_wrap_Landroid_view_View_Lcom_prideren_ui_slider_ActionBarSliderFactory_ZOrder_II = JNIEnv.GetMethodID (class_ref, "wrap", "(Landroid/view/View;Lcom/prideren/ui/slider/ActionBarSliderFactory$ZOrder;II)Landroid/view/View;");
@@ -97,7 +97,7 @@ namespace Com.Prideren.UI.Slider {
 		IntPtr id_wrap_Landroid_view_View_Lcom_prideren_ui_slider_ActionBarSliderFactory_ZOrder_II;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.slider']/interface[@name='ActionBarSliderFactory']/method[@name='wrap' and count(parameter)=5 and parameter[1][@type='android.view.View'] and parameter[2][@type='com.prideren.ui.slider.ActionBarSliderFactory.ZOrder'] and parameter[3][@type='int'] and parameter[4][@type='int'] and parameter[5][@type='int']]"
 		[Register ("wrap", "(Landroid/view/View;Lcom/prideren/ui/slider/ActionBarSliderFactory$ZOrder;III)Landroid/view/View;", "GetWrap_Landroid_view_View_Lcom_prideren_ui_slider_ActionBarSliderFactory_ZOrder_IIIHandler")]
-		public unsafe global::Android.Views.View Wrap (global::Android.Views.View p0, global::Com.Prideren.UI.Slider.ActionBarSliderFactoryZOrder p1, int p2, int p3, int p4)
+		public unsafe global::Java.Lang.Object Wrap (global::Android.Views.View p0, global::Com.Prideren.UI.Slider.ActionBarSliderFactoryZOrder p1, int p2, int p3, int p4)
 		{
 			if (id_wrap_Landroid_view_View_Lcom_prideren_ui_slider_ActionBarSliderFactory_ZOrder_III == IntPtr.Zero)
 				id_wrap_Landroid_view_View_Lcom_prideren_ui_slider_ActionBarSliderFactory_ZOrder_III = JNIEnv.GetMethodID (class_ref, "wrap", "(Landroid/view/View;Lcom/prideren/ui/slider/ActionBarSliderFactory$ZOrder;III)Landroid/view/View;");
@@ -141,7 +141,7 @@ namespace Com.Prideren.UI.Slider {
 		IntPtr id_wrap_Landroid_view_View_Lcom_prideren_ui_slider_ActionBarSliderFactory_ZOrder_III;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.slider']/interface[@name='ActionBarSliderFactory']/method[@name='wrap' and count(parameter)=6 and parameter[1][@type='android.view.View'] and parameter[2][@type='com.prideren.ui.slider.ActionBarSliderFactory.ZOrder'] and parameter[3][@type='int'] and parameter[4][@type='int'] and parameter[5][@type='int'] and parameter[6][@type='int']]"
 		[Register ("wrap", "(Landroid/view/View;Lcom/prideren/ui/slider/ActionBarSliderFactory$ZOrder;IIII)Landroid/view/View;", "GetWrap_Landroid_view_View_Lcom_prideren_ui_slider_ActionBarSliderFactory_ZOrder_IIIIHandler")]
-		public unsafe global::Android.Views.View Wrap (global::Android.Views.View p0, global::Com.Prideren.UI.Slider.ActionBarSliderFactoryZOrder p1, int p2, int p3, int p4, int p5)
+		public unsafe global::Java.Lang.Object Wrap (global::Android.Views.View p0, global::Com.Prideren.UI.Slider.ActionBarSliderFactoryZOrder p1, int p2, int p3, int p4, int p5)
 		{
 			if (id_wrap_Landroid_view_View_Lcom_prideren_ui_slider_ActionBarSliderFactory_ZOrder_IIII == IntPtr.Zero)
 				id_wrap_Landroid_view_View_Lcom_prideren_ui_slider_ActionBarSliderFactory_ZOrder_IIII = JNIEnv.GetMethodID (class_ref, "wrap", "(Landroid/view/View;Lcom/prideren/ui/slider/ActionBarSliderFactory$ZOrder;IIII)Landroid/view/View;");

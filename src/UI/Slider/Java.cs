@@ -94,6 +94,35 @@ namespace Com.Prideren.UI.Slider {
 #pragma warning restore 0169
 			static IntPtr id_notifyMove_I;
 			static IntPtr id_ctor_Landroid_content_Context_Lcom_prideren_ui_slider_ActionBarSliderView_;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.ui.slider']/class[@name='ActionBarSliderViewChild']/constructor[@name='ActionBarSliderViewChild' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.prideren.ui.slider.ActionBarSliderView']]"
+		[Register (".ctor", "(Landroid/content/Context;Lcom/prideren/ui/slider/ActionBarSliderView;)V", "")]
+		public unsafe ActionBarSliderViewChild (global::Android.Content.Context p0, global::Com.Prideren.UI.Slider.ActionBarSliderView p1)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () != typeof (ActionBarSliderViewChild)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Lcom/prideren/ui/slider/ActionBarSliderView;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Lcom/prideren/ui/slider/ActionBarSliderView;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_Lcom_prideren_ui_slider_ActionBarSliderView_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_Lcom_prideren_ui_slider_ActionBarSliderView_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Lcom/prideren/ui/slider/ActionBarSliderView;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Lcom_prideren_ui_slider_ActionBarSliderView_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Lcom_prideren_ui_slider_ActionBarSliderView_, __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// FindClass fills java_class_handle on the first access and returns the cached handle
@@ -122,6 +151,40 @@ namespace Com.Prideren.UI.Slider {
 		/// </summary>
 		protected override Type ThresholdType {
 			get { return typeof (ActionBarSliderViewChild); }
+		}
+
+		[Register ("adjustHitRect", "(Landroid/graphics/Rect;)V", "GetAdjustHitRect_Landroid_graphics_Rect_Handler")]
+		public virtual unsafe void AdjustHitRect (global::Android.Graphics.Rect p0)
+		{
+			if (id_adjustHitRect_Landroid_graphics_Rect_ == IntPtr.Zero)
+				id_adjustHitRect_Landroid_graphics_Rect_ = JNIEnv.GetMethodID (class_ref, "adjustHitRect", "(Landroid/graphics/Rect;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_adjustHitRect_Landroid_graphics_Rect_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "adjustHitRect", "(Landroid/graphics/Rect;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("notifyMove", "(I)V", "GetNotifyMove_IHandler")]
+		public virtual unsafe void NotifyMove (int p0)
+		{
+			if (id_notifyMove_I == IntPtr.Zero)
+				id_notifyMove_I = JNIEnv.GetMethodID (class_ref, "notifyMove", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_notifyMove_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "notifyMove", "(I)V"), __args);
+			} finally {
+			}
 		}
 	}
 

@@ -79,6 +79,29 @@ namespace Com.Prideren.UI.Slider
             __this.OnOpen (p0);
         }
 
+        public unsafe void OnClose (global::Com.Prideren.UI.Slider.ActionBarSliderView p0)
+        {
+            if (id_onClose_Lcom_prideren_ui_slider_ActionBarSliderView_ == IntPtr.Zero)
+                id_onClose_Lcom_prideren_ui_slider_ActionBarSliderView_ = JNIEnv.GetMethodID (class_ref, "onClose", "(Lcom/prideren/ui/slider/ActionBarSliderView;)V");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+                JNIEnv.CallVoidMethod (Handle, id_onClose_Lcom_prideren_ui_slider_ActionBarSliderView_, __args);
+            } finally {
+            }
+        }
+
+        public unsafe void OnOpen (global::Com.Prideren.UI.Slider.ActionBarSliderView p0)
+        {
+            if (id_onOpen_Lcom_prideren_ui_slider_ActionBarSliderView_ == IntPtr.Zero)
+                id_onOpen_Lcom_prideren_ui_slider_ActionBarSliderView_ = JNIEnv.GetMethodID (class_ref, "onOpen", "(Lcom/prideren/ui/slider/ActionBarSliderView;)V");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+                JNIEnv.CallVoidMethod (Handle, id_onOpen_Lcom_prideren_ui_slider_ActionBarSliderView_, __args);
+            } finally {
+            }
+        }
     }
 
     // event args

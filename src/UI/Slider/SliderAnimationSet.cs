@@ -223,6 +223,22 @@ namespace Com.Prideren.UI.Slider
 				} finally {
 				}
 			}
+
+			[Register ("setCloseFromMaximized", "(Landroid/view/animation/TranslateAnimation;)V", "GetSetCloseFromMaximized_Landroid_view_animation_TranslateAnimation_Handler")]
+			set {
+				if (id_setCloseFromMaximized_Landroid_view_animation_TranslateAnimation_ == IntPtr.Zero)
+					id_setCloseFromMaximized_Landroid_view_animation_TranslateAnimation_ = JNIEnv.GetMethodID (class_ref, "setCloseFromMaximized", "(Landroid/view/animation/TranslateAnimation;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setCloseFromMaximized_Landroid_view_animation_TranslateAnimation_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCloseFromMaximized", "(Landroid/view/animation/TranslateAnimation;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		/// <summary>
@@ -287,6 +303,22 @@ namespace Com.Prideren.UI.Slider
 				} finally {
 				}
 			}
+
+			[Register ("setCloseFromPeek", "(Landroid/view/animation/TranslateAnimation;)V", "GetSetCloseFromPeek_Landroid_view_animation_TranslateAnimation_Handler")]
+			set {
+				if (id_setCloseFromPeek_Landroid_view_animation_TranslateAnimation_ == IntPtr.Zero)
+					id_setCloseFromPeek_Landroid_view_animation_TranslateAnimation_ = JNIEnv.GetMethodID (class_ref, "setCloseFromPeek", "(Landroid/view/animation/TranslateAnimation;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setCloseFromPeek_Landroid_view_animation_TranslateAnimation_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCloseFromPeek", "(Landroid/view/animation/TranslateAnimation;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		/// <summary>
@@ -346,6 +378,22 @@ namespace Com.Prideren.UI.Slider
 						return global::Java.Lang.Object.GetObject<global::Android.Views.Animations.TranslateAnimation> (JNIEnv.CallObjectMethod  (Handle, id_getMaximizeFromClose), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Android.Views.Animations.TranslateAnimation> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMaximizeFromClose", "()Landroid/view/animation/TranslateAnimation;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
+			[Register ("setMaximizeFromClose", "(Landroid/view/animation/TranslateAnimation;)V", "GetSetMaximizeFromClose_Landroid_view_animation_TranslateAnimation_Handler")]
+			set {
+				if (id_setMaximizeFromClose_Landroid_view_animation_TranslateAnimation_ == IntPtr.Zero)
+					id_setMaximizeFromClose_Landroid_view_animation_TranslateAnimation_ = JNIEnv.GetMethodID (class_ref, "setMaximizeFromClose", "(Landroid/view/animation/TranslateAnimation;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setMaximizeFromClose_Landroid_view_animation_TranslateAnimation_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMaximizeFromClose", "(Landroid/view/animation/TranslateAnimation;)V"), __args);
 				} finally {
 				}
 			}
@@ -412,6 +460,22 @@ namespace Com.Prideren.UI.Slider
 				} finally {
 				}
 			}
+
+			[Register ("setMaximizeFromPeek", "(Landroid/view/animation/TranslateAnimation;)V", "GetSetMaximizeFromPeek_Landroid_view_animation_TranslateAnimation_Handler")]
+			set {
+				if (id_setMaximizeFromPeek_Landroid_view_animation_TranslateAnimation_ == IntPtr.Zero)
+					id_setMaximizeFromPeek_Landroid_view_animation_TranslateAnimation_ = JNIEnv.GetMethodID (class_ref, "setMaximizeFromPeek", "(Landroid/view/animation/TranslateAnimation;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setMaximizeFromPeek_Landroid_view_animation_TranslateAnimation_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMaximizeFromPeek", "(Landroid/view/animation/TranslateAnimation;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		/// <summary>
@@ -470,6 +534,22 @@ namespace Com.Prideren.UI.Slider
 						return global::Java.Lang.Object.GetObject<global::Android.Views.Animations.TranslateAnimation> (JNIEnv.CallObjectMethod  (Handle, id_getPeekFromClose), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Android.Views.Animations.TranslateAnimation> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPeekFromClose", "()Landroid/view/animation/TranslateAnimation;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
+			[Register ("setPeekFromClose", "(Landroid/view/animation/TranslateAnimation;)V", "GetSetPeekFromClose_Landroid_view_animation_TranslateAnimation_Handler")]
+			set {
+				if (id_setPeekFromClose_Landroid_view_animation_TranslateAnimation_ == IntPtr.Zero)
+					id_setPeekFromClose_Landroid_view_animation_TranslateAnimation_ = JNIEnv.GetMethodID (class_ref, "setPeekFromClose", "(Landroid/view/animation/TranslateAnimation;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setPeekFromClose_Landroid_view_animation_TranslateAnimation_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPeekFromClose", "(Landroid/view/animation/TranslateAnimation;)V"), __args);
 				} finally {
 				}
 			}
@@ -532,6 +612,22 @@ namespace Com.Prideren.UI.Slider
 						return global::Java.Lang.Object.GetObject<global::Android.Views.Animations.TranslateAnimation> (JNIEnv.CallObjectMethod  (Handle, id_getPeekFromMaximize), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Android.Views.Animations.TranslateAnimation> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPeekFromMaximize", "()Landroid/view/animation/TranslateAnimation;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
+			[Register ("setPeekFromMaximize", "(Landroid/view/animation/TranslateAnimation;)V", "GetSetPeekFromMaximize_Landroid_view_animation_TranslateAnimation_Handler")]
+			set {
+				if (id_setPeekFromMaximize_Landroid_view_animation_TranslateAnimation_ == IntPtr.Zero)
+					id_setPeekFromMaximize_Landroid_view_animation_TranslateAnimation_ = JNIEnv.GetMethodID (class_ref, "setPeekFromMaximize", "(Landroid/view/animation/TranslateAnimation;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setPeekFromMaximize_Landroid_view_animation_TranslateAnimation_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPeekFromMaximize", "(Landroid/view/animation/TranslateAnimation;)V"), __args);
 				} finally {
 				}
 			}
@@ -622,5 +718,76 @@ namespace Com.Prideren.UI.Slider
 			__this.SetDisplayUtils (p0);
 		}
 
+		[Register ("init", "(Lcom/prideren/ui/slider/ActionBarSliderItem;Lcom/prideren/ui/slider/ActionBarSliderView;)V", "GetInit_Lcom_prideren_ui_slider_ActionBarSliderItem_Lcom_prideren_ui_slider_ActionBarSliderView_Handler")]
+		public virtual unsafe void Init (global::Com.Prideren.UI.Slider.IActionBarSliderItem p0, global::Com.Prideren.UI.Slider.ActionBarSliderView p1)
+		{
+			if (id_init_Lcom_prideren_ui_slider_ActionBarSliderItem_Lcom_prideren_ui_slider_ActionBarSliderView_ == IntPtr.Zero)
+				id_init_Lcom_prideren_ui_slider_ActionBarSliderItem_Lcom_prideren_ui_slider_ActionBarSliderView_ = JNIEnv.GetMethodID (class_ref, "init", "(Lcom/prideren/ui/slider/ActionBarSliderItem;Lcom/prideren/ui/slider/ActionBarSliderView;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_init_Lcom_prideren_ui_slider_ActionBarSliderItem_Lcom_prideren_ui_slider_ActionBarSliderView_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "init", "(Lcom/prideren/ui/slider/ActionBarSliderItem;Lcom/prideren/ui/slider/ActionBarSliderView;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("notifyMove", "(ILcom/prideren/ui/slider/ActionBarSliderView;)V", "GetNotifyMove_ILcom_prideren_ui_slider_ActionBarSliderView_Handler")]
+		public virtual unsafe void NotifyMove (int p0, global::Com.Prideren.UI.Slider.ActionBarSliderView p1)
+		{
+			if (id_notifyMove_ILcom_prideren_ui_slider_ActionBarSliderView_ == IntPtr.Zero)
+				id_notifyMove_ILcom_prideren_ui_slider_ActionBarSliderView_ = JNIEnv.GetMethodID (class_ref, "notifyMove", "(ILcom/prideren/ui/slider/ActionBarSliderView;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_notifyMove_ILcom_prideren_ui_slider_ActionBarSliderView_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "notifyMove", "(ILcom/prideren/ui/slider/ActionBarSliderView;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setDefaultAnimationConfig", "(Landroid/view/animation/Animation;Landroid/view/animation/Animation$AnimationListener;J)V", "GetSetDefaultAnimationConfig_Landroid_view_animation_Animation_Landroid_view_animation_Animation_AnimationListener_JHandler")]
+		public virtual unsafe void SetDefaultAnimationConfig (global::Android.Views.Animations.Animation p0, global::Android.Views.Animations.Animation.IAnimationListener p1, long p2)
+		{
+			if (id_setDefaultAnimationConfig_Landroid_view_animation_Animation_Landroid_view_animation_Animation_AnimationListener_J == IntPtr.Zero)
+				id_setDefaultAnimationConfig_Landroid_view_animation_Animation_Landroid_view_animation_Animation_AnimationListener_J = JNIEnv.GetMethodID (class_ref, "setDefaultAnimationConfig", "(Landroid/view/animation/Animation;Landroid/view/animation/Animation$AnimationListener;J)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDefaultAnimationConfig_Landroid_view_animation_Animation_Landroid_view_animation_Animation_AnimationListener_J, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDefaultAnimationConfig", "(Landroid/view/animation/Animation;Landroid/view/animation/Animation$AnimationListener;J)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V", "GetSetDisplayUtils_Lcom_prideren_util_DisplayUtils_Handler")]
+		public virtual unsafe void SetDisplayUtils (global::Com.Prideren.Util.DisplayUtils p0)
+		{
+			if (id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ == IntPtr.Zero)
+				id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ = JNIEnv.GetMethodID (class_ref, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

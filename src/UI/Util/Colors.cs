@@ -256,5 +256,65 @@ namespace Com.Prideren.UI.Util
 			IDictionary<string, string> p0 = JavaDictionary<string, string>.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetColorHexCodes (p0);
 		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.util']/class[@name='Colors']/method[@name='getColor' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("getColor", "(Ljava/lang/String;)I", "GetGetColor_Ljava_lang_String_Handler")]
+		public virtual unsafe int GetColor (string p0)
+		{
+			if (id_getColor_Ljava_lang_String_ == IntPtr.Zero)
+				id_getColor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getColor", "(Ljava/lang/String;)I");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (Handle, id_getColor_Ljava_lang_String_, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getColor", "(Ljava/lang/String;)I"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.util']/class[@name='Colors']/method[@name='getHexColor' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("getHexColor", "(Ljava/lang/String;)Ljava/lang/String;", "GetGetHexColor_Ljava_lang_String_Handler")]
+		public virtual unsafe string GetHexColor (string p0)
+		{
+			if (id_getHexColor_Ljava_lang_String_ == IntPtr.Zero)
+				id_getHexColor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getHexColor", "(Ljava/lang/String;)Ljava/lang/String;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getHexColor_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getHexColor", "(Ljava/lang/String;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.util']/class[@name='Colors']/method[@name='setColorHexCodes' and count(parameter)=1 and parameter[1][@type='java.util.Map']]"
+		[Register ("setColorHexCodes", "(Ljava/util/Map;)V", "GetSetColorHexCodes_Ljava_util_Map_Handler")]
+		public virtual unsafe void SetColorHexCodes (global::System.Collections.Generic.IDictionary<string, string> p0)
+		{
+			if (id_setColorHexCodes_Ljava_util_Map_ == IntPtr.Zero)
+				id_setColorHexCodes_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "setColorHexCodes", "(Ljava/util/Map;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setColorHexCodes_Ljava_util_Map_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setColorHexCodes", "(Ljava/util/Map;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	}
 }

@@ -11,7 +11,7 @@ namespace Com.Prideren.UI.View {
 	/// com/prideren/ui/view/AuthenticatedView
 	/// </java-name>
 	[global::Android.Runtime.Register ("com/prideren/ui/view/AuthenticatedView", DoNotGenerateAcw=true)]
-	public abstract partial class AuthenticatedView : global::Com.Prideren.UI.View.PriderenBaseView {
+	public abstract partial class AuthenticatedView : global::Com.Prideren.UI.PriderenBaseView {
 		internal static new IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
@@ -30,7 +30,66 @@ namespace Com.Prideren.UI.View {
 		protected AuthenticatedView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static IntPtr id_ctor_Landroid_content_Context_;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='AuthenticatedView']/constructor[@name='AuthenticatedView' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public unsafe AuthenticatedView (global::Android.Content.Context p0)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (AuthenticatedView)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='AuthenticatedView']/constructor[@name='AuthenticatedView' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet']]"
+		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
+		public unsafe AuthenticatedView (global::Android.Content.Context p0, global::Android.Util.IAttributeSet p1)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () != typeof (AuthenticatedView)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getConsumerKey;
 		static Delegate cb_setConsumerKey_Ljava_lang_String_;
 		static IntPtr id_getConsumerKey;
@@ -73,6 +132,24 @@ namespace Com.Prideren.UI.View {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getConsumerKey", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+
+			[Register ("setConsumerKey", "(Ljava/lang/String;)V", "GetSetConsumerKey_Ljava_lang_String_Handler")]
+			set {
+				if (id_setConsumerKey_Ljava_lang_String_ == IntPtr.Zero)
+					id_setConsumerKey_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setConsumerKey", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setConsumerKey_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setConsumerKey", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -121,6 +198,24 @@ namespace Com.Prideren.UI.View {
 				} finally {
 				}
 			}
+
+			[Register ("setConsumerSecret", "(Ljava/lang/String;)V", "GetSetConsumerSecret_Ljava_lang_String_Handler")]
+			set {
+				if (id_setConsumerSecret_Ljava_lang_String_ == IntPtr.Zero)
+					id_setConsumerSecret_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setConsumerSecret", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setConsumerSecret_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setConsumerSecret", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getFbAppId;
@@ -167,6 +262,24 @@ namespace Com.Prideren.UI.View {
 				} finally {
 				}
 			}
+
+			[Register ("setFbAppId", "(Ljava/lang/String;)V", "GetSetFbAppId_Ljava_lang_String_Handler")]
+			set {
+				if (id_setFbAppId_Ljava_lang_String_ == IntPtr.Zero)
+					id_setFbAppId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setFbAppId", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setFbAppId_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFbAppId", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getOnErrorListener;
@@ -210,6 +323,22 @@ namespace Com.Prideren.UI.View {
 						return global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.IPriderenListener> (JNIEnv.CallObjectMethod (Handle, id_getOnErrorListener), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.IPriderenListener> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getOnErrorListener", "()Lcom/prideren/listener/PriderenListener;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
+			[Register ("setOnErrorListener", "(Lcom/prideren/listener/PriderenListener;)V", "GetSetOnErrorListener_Lcom_prideren_listener_PriderenListener_Handler")]
+			set {
+				if (id_setOnErrorListener_Lcom_prideren_listener_PriderenListener_ == IntPtr.Zero)
+					id_setOnErrorListener_Lcom_prideren_listener_PriderenListener_ = JNIEnv.GetMethodID (class_ref, "setOnErrorListener", "(Lcom/prideren/listener/PriderenListener;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setOnErrorListener_Lcom_prideren_listener_PriderenListener_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnErrorListener", "(Lcom/prideren/listener/PriderenListener;)V"), __args);
 				} finally {
 				}
 			}

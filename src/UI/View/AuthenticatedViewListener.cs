@@ -135,5 +135,56 @@ namespace Com.Prideren.UI.View {
 			global::Com.Prideren.Error.PriderenException p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Error.PriderenException> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.OnError (p0);
 		}
+
+		[Register ("onAuthFail", "(Lcom/prideren/error/PriderenException;)V", "GetOnAuthFail_Lcom_prideren_error_PriderenException_Handler")]
+		public virtual unsafe void OnAuthFail (global::Com.Prideren.Error.PriderenException p0)
+		{
+			if (id_onAuthFail_Lcom_prideren_error_PriderenException_ == IntPtr.Zero)
+				id_onAuthFail_Lcom_prideren_error_PriderenException_ = JNIEnv.GetMethodID (class_ref, "onAuthFail", "(Lcom/prideren/error/PriderenException;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onAuthFail_Lcom_prideren_error_PriderenException_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onAuthFail", "(Lcom/prideren/error/PriderenException;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onAuthSuccess", "(Lcom/prideren/api/PriderenSession;)V", "GetOnAuthSuccess_Lcom_prideren_api_PriderenSession_Handler")]
+		public virtual unsafe void OnAuthSuccess (global::Com.Prideren.Api.IPriderenSession p0)
+		{
+			if (id_onAuthSuccess_Lcom_prideren_api_PriderenSession_ == IntPtr.Zero)
+				id_onAuthSuccess_Lcom_prideren_api_PriderenSession_ = JNIEnv.GetMethodID (class_ref, "onAuthSuccess", "(Lcom/prideren/api/PriderenSession;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onAuthSuccess_Lcom_prideren_api_PriderenSession_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onAuthSuccess", "(Lcom/prideren/api/PriderenSession;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onError", "(Lcom/prideren/error/PriderenException;)V", "GetOnError_Lcom_prideren_error_PriderenException_Handler")]
+		public virtual unsafe void OnError (global::Com.Prideren.Error.PriderenException p0)
+		{
+			if (id_onError_Lcom_prideren_error_PriderenException_ == IntPtr.Zero)
+				id_onError_Lcom_prideren_error_PriderenException_ = JNIEnv.GetMethodID (class_ref, "onError", "(Lcom/prideren/error/PriderenException;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onError_Lcom_prideren_error_PriderenException_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onError", "(Lcom/prideren/error/PriderenException;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

@@ -74,6 +74,21 @@ namespace Com.Prideren.UI.View {
 				return (Com.Prideren.UI.View.PriderenButton.TEXT_ALIGN[]) JNIEnv.GetArray (JNIEnv.CallStaticObjectMethod  (class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof (Com.Prideren.UI.View.PriderenButton.TEXT_ALIGN));
 			}
 
+			[Register ("valueOf", "(Ljava/lang/String;)Lcom/prideren/ui/view/PriderenButton$TEXT_ALIGN;", "")]
+			public static unsafe global::Com.Prideren.UI.View.PriderenButton.TEXT_ALIGN ValueOf (string p0)
+			{
+				if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
+					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/prideren/ui/view/PriderenButton$TEXT_ALIGN;");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.View.PriderenButton.TEXT_ALIGN> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+
 		}
 
 		internal static IntPtr java_class_handle;
@@ -94,6 +109,34 @@ namespace Com.Prideren.UI.View {
 		protected PriderenButton (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static IntPtr id_ctor_Landroid_content_Context_;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='PriderenButton']/constructor[@name='PriderenButton' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public unsafe PriderenButton (global::Android.Content.Context p0)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (PriderenButton)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getButtonHeight;
 #pragma warning disable 0169
@@ -876,5 +919,507 @@ namespace Com.Prideren.UI.View {
 
 		static IntPtr id_setWidth_Ljava_lang_Integer_;
 
+		[Register ("addOnClickListenerAfter", "(Landroid/view/View$OnClickListener;)V", "GetAddOnClickListenerAfter_Landroid_view_View_OnClickListener_Handler")]
+		public virtual unsafe void AddOnClickListenerAfter (global::Android.Views.View.IOnClickListener p0)
+		{
+			if (id_addOnClickListenerAfter_Landroid_view_View_OnClickListener_ == IntPtr.Zero)
+				id_addOnClickListenerAfter_Landroid_view_View_OnClickListener_ = JNIEnv.GetMethodID (class_ref, "addOnClickListenerAfter", "(Landroid/view/View$OnClickListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addOnClickListenerAfter_Landroid_view_View_OnClickListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addOnClickListenerAfter", "(Landroid/view/View$OnClickListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("addOnClickListenerBefore", "(Landroid/view/View$OnClickListener;)V", "GetAddOnClickListenerBefore_Landroid_view_View_OnClickListener_Handler")]
+		public virtual unsafe void AddOnClickListenerBefore (global::Android.Views.View.IOnClickListener p0)
+		{
+			if (id_addOnClickListenerBefore_Landroid_view_View_OnClickListener_ == IntPtr.Zero)
+				id_addOnClickListenerBefore_Landroid_view_View_OnClickListener_ = JNIEnv.GetMethodID (class_ref, "addOnClickListenerBefore", "(Landroid/view/View$OnClickListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addOnClickListenerBefore_Landroid_view_View_OnClickListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addOnClickListenerBefore", "(Landroid/view/View$OnClickListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		// bindgen: TODO return type of MakeBackgroundDrawable unknown (n_ returns a handle); using Java.Lang.Object
+		[Register ("makeBackgroundDrawable", "(IFIIII)Ljava/lang/Object;", "GetMakeBackgroundDrawable_IFIIIIHandler")]
+		public virtual unsafe global::Java.Lang.Object MakeBackgroundDrawable (int p0, float p1, int p2, int p3, int p4, int p5)
+		{
+			if (id_makeBackgroundDrawable_IFIIII == IntPtr.Zero)
+				id_makeBackgroundDrawable_IFIIII = JNIEnv.GetMethodID (class_ref, "makeBackgroundDrawable", "(IFIIII)Ljava/lang/Object;");
+			try {
+				JValue* __args = stackalloc JValue [6];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+				__args [5] = new JValue (p5);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_makeBackgroundDrawable_IFIIII, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "makeBackgroundDrawable", "(IFIIII)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("makeGradient", "(II)Landroid/widget/FrameLayout;", "GetMakeGradient_IIHandler")]
+		public virtual unsafe global::Android.Widget.FrameLayout MakeGradient (int p0, int p1)
+		{
+			if (id_makeGradient_II == IntPtr.Zero)
+				id_makeGradient_II = JNIEnv.GetMethodID (class_ref, "makeGradient", "(II)Landroid/widget/FrameLayout;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Widget.FrameLayout> (JNIEnv.CallObjectMethod (Handle, id_makeGradient_II, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Widget.FrameLayout> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "makeGradient", "(II)Landroid/widget/FrameLayout;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		// bindgen: TODO return type of MakeLayoutParams unknown (n_ returns a handle); using Java.Lang.Object
+		[Register ("makeLayoutParams", "(II)Ljava/lang/Object;", "GetMakeLayoutParams_IIHandler")]
+		public virtual unsafe global::Java.Lang.Object MakeLayoutParams (int p0, int p1)
+		{
+			if (id_makeLayoutParams_II == IntPtr.Zero)
+				id_makeLayoutParams_II = JNIEnv.GetMethodID (class_ref, "makeLayoutParams", "(II)Ljava/lang/Object;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_makeLayoutParams_II, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "makeLayoutParams", "(II)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("setBackgroundColor", "(Ljava/lang/String;)V", "GetSetBackgroundColor_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetBackgroundColor (string p0)
+		{
+			if (id_setBackgroundColor_Ljava_lang_String_ == IntPtr.Zero)
+				id_setBackgroundColor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setBackgroundColor", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setBackgroundColor_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBackgroundColor", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("setBackgroundVisible", "(Z)V", "GetSetBackgroundVisible_ZHandler")]
+		public virtual unsafe void SetBackgroundVisible (bool p0)
+		{
+			if (id_setBackgroundVisible_Z == IntPtr.Zero)
+				id_setBackgroundVisible_Z = JNIEnv.GetMethodID (class_ref, "setBackgroundVisible", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setBackgroundVisible_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBackgroundVisible", "(Z)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setBold", "(Z)V", "GetSetBold_ZHandler")]
+		public virtual unsafe void SetBold (bool p0)
+		{
+			if (id_setBold_Z == IntPtr.Zero)
+				id_setBold_Z = JNIEnv.GetMethodID (class_ref, "setBold", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setBold_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBold", "(Z)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setBottomColor", "(Ljava/lang/String;)V", "GetSetBottomColor_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetBottomColor (string p0)
+		{
+			if (id_setBottomColor_Ljava_lang_String_ == IntPtr.Zero)
+				id_setBottomColor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setBottomColor", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setBottomColor_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBottomColor", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("setColors", "(Lcom/prideren/ui/util/Colors;)V", "GetSetColors_Lcom_prideren_ui_util_Colors_Handler")]
+		public virtual unsafe void SetColors (global::Com.Prideren.UI.Util.Colors p0)
+		{
+			if (id_setColors_Lcom_prideren_ui_util_Colors_ == IntPtr.Zero)
+				id_setColors_Lcom_prideren_ui_util_Colors_ = JNIEnv.GetMethodID (class_ref, "setColors", "(Lcom/prideren/ui/util/Colors;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setColors_Lcom_prideren_ui_util_Colors_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setColors", "(Lcom/prideren/ui/util/Colors;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setCustomClickListener", "(Landroid/view/View$OnClickListener;)V", "GetSetCustomClickListener_Landroid_view_View_OnClickListener_Handler")]
+		public virtual unsafe void SetCustomClickListener (global::Android.Views.View.IOnClickListener p0)
+		{
+			if (id_setCustomClickListener_Landroid_view_View_OnClickListener_ == IntPtr.Zero)
+				id_setCustomClickListener_Landroid_view_View_OnClickListener_ = JNIEnv.GetMethodID (class_ref, "setCustomClickListener", "(Landroid/view/View$OnClickListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setCustomClickListener_Landroid_view_View_OnClickListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCustomClickListener", "(Landroid/view/View$OnClickListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V", "GetSetDisplayUtils_Lcom_prideren_util_DisplayUtils_Handler")]
+		public virtual unsafe void SetDisplayUtils (global::Com.Prideren.Util.DisplayUtils p0)
+		{
+			if (id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ == IntPtr.Zero)
+				id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ = JNIEnv.GetMethodID (class_ref, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setDrawables", "(Lcom/prideren/util/Drawables;)V", "GetSetDrawables_Lcom_prideren_util_Drawables_Handler")]
+		public virtual unsafe void SetDrawables (global::Com.Prideren.Util.Drawables p0)
+		{
+			if (id_setDrawables_Lcom_prideren_util_Drawables_ == IntPtr.Zero)
+				id_setDrawables_Lcom_prideren_util_Drawables_ = JNIEnv.GetMethodID (class_ref, "setDrawables", "(Lcom/prideren/util/Drawables;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDrawables_Lcom_prideren_util_Drawables_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDrawables", "(Lcom/prideren/util/Drawables;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setHeight", "(Ljava/lang/Integer;)V", "GetSetHeight_Ljava_lang_Integer_Handler")]
+		public virtual unsafe void SetHeight (global::Java.Lang.Integer p0)
+		{
+			if (id_setHeight_Ljava_lang_Integer_ == IntPtr.Zero)
+				id_setHeight_Ljava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "setHeight", "(Ljava/lang/Integer;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setHeight_Ljava_lang_Integer_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setHeight", "(Ljava/lang/Integer;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setImageName", "(Ljava/lang/String;)V", "GetSetImageName_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetImageName (string p0)
+		{
+			if (id_setImageName_Ljava_lang_String_ == IntPtr.Zero)
+				id_setImageName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setImageName", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setImageName_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setImageName", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("setImagePaddingLeft", "(I)V", "GetSetImagePaddingLeft_IHandler")]
+		public virtual unsafe void SetImagePaddingLeft (int p0)
+		{
+			if (id_setImagePaddingLeft_I == IntPtr.Zero)
+				id_setImagePaddingLeft_I = JNIEnv.GetMethodID (class_ref, "setImagePaddingLeft", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setImagePaddingLeft_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setImagePaddingLeft", "(I)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setImagePaddingRight", "(I)V", "GetSetImagePaddingRight_IHandler")]
+		public virtual unsafe void SetImagePaddingRight (int p0)
+		{
+			if (id_setImagePaddingRight_I == IntPtr.Zero)
+				id_setImagePaddingRight_I = JNIEnv.GetMethodID (class_ref, "setImagePaddingRight", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setImagePaddingRight_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setImagePaddingRight", "(I)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setItalic", "(Z)V", "GetSetItalic_ZHandler")]
+		public virtual unsafe void SetItalic (bool p0)
+		{
+			if (id_setItalic_Z == IntPtr.Zero)
+				id_setItalic_Z = JNIEnv.GetMethodID (class_ref, "setItalic", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setItalic_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setItalic", "(Z)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V", "GetSetLocalizationService_Lcom_prideren_i18n_LocalizationService_Handler")]
+		public virtual unsafe void SetLocalizationService (global::Com.Prideren.I18n.ILocalizationService p0)
+		{
+			if (id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_ == IntPtr.Zero)
+				id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_ = JNIEnv.GetMethodID (class_ref, "setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setPadding", "(I)V", "GetSetPadding_IHandler")]
+		public virtual unsafe void SetPadding (int p0)
+		{
+			if (id_setPadding_I == IntPtr.Zero)
+				id_setPadding_I = JNIEnv.GetMethodID (class_ref, "setPadding", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setPadding_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPadding", "(I)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setStrokeBottomColor", "(Ljava/lang/String;)V", "GetSetStrokeBottomColor_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetStrokeBottomColor (string p0)
+		{
+			if (id_setStrokeBottomColor_Ljava_lang_String_ == IntPtr.Zero)
+				id_setStrokeBottomColor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setStrokeBottomColor", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setStrokeBottomColor_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStrokeBottomColor", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("setStrokeTopColor", "(Ljava/lang/String;)V", "GetSetStrokeTopColor_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetStrokeTopColor (string p0)
+		{
+			if (id_setStrokeTopColor_Ljava_lang_String_ == IntPtr.Zero)
+				id_setStrokeTopColor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setStrokeTopColor", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setStrokeTopColor_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStrokeTopColor", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("setText", "(Ljava/lang/String;)V", "GetSetText_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetText (string p0)
+		{
+			if (id_setText_Ljava_lang_String_ == IntPtr.Zero)
+				id_setText_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setText", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setText_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setText", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("setTextAlign", "(Ljava/lang/String;)V", "GetSetTextAlign_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetTextAlign (string p0)
+		{
+			if (id_setTextAlign_Ljava_lang_String_ == IntPtr.Zero)
+				id_setTextAlign_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setTextAlign", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setTextAlign_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTextAlign", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("setTextKey", "(Ljava/lang/String;)V", "GetSetTextKey_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetTextKey (string p0)
+		{
+			if (id_setTextKey_Ljava_lang_String_ == IntPtr.Zero)
+				id_setTextKey_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setTextKey", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setTextKey_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTextKey", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("setTextSize", "(I)V", "GetSetTextSize_IHandler")]
+		public virtual unsafe void SetTextSize (int p0)
+		{
+			if (id_setTextSize_I == IntPtr.Zero)
+				id_setTextSize_I = JNIEnv.GetMethodID (class_ref, "setTextSize", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setTextSize_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTextSize", "(I)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setTopColor", "(Ljava/lang/String;)V", "GetSetTopColor_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetTopColor (string p0)
+		{
+			if (id_setTopColor_Ljava_lang_String_ == IntPtr.Zero)
+				id_setTopColor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setTopColor", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setTopColor_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTopColor", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("setWidth", "(Ljava/lang/Integer;)V", "GetSetWidth_Ljava_lang_Integer_Handler")]
+		public virtual unsafe void SetWidth (global::Java.Lang.Integer p0)
+		{
+			if (id_setWidth_Ljava_lang_Integer_ == IntPtr.Zero)
+				id_setWidth_Ljava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "setWidth", "(Ljava/lang/Integer;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setWidth_Ljava_lang_Integer_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setWidth", "(Ljava/lang/Integer;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

@@ -37,16 +37,16 @@ namespace Com.Prideren.UI.View
 			try {
 
 				if (GetType () != typeof (CustomCheckbox)) {
-					SetHandle (global::Android.Runtime.JNIEnv.StartCtor (GetType (), "(Landroid/content/Context;)V", new JValue (p0)), JniHandleOwnership.TransferLocalRef);
-					global::Android.Runtime.JNIEnv.FinishCtor ();
+					SetHandle (global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", new JValue (p0));
 					return;
 				}
 
 				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
 					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
-				SetHandle (global::Android.Runtime.JNIEnv.StartCtor (GetType (), "(Landroid/content/Context;)V", new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+				SetHandle (global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 
-				JNIEnv.FinishCtor ();
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, new JValue (p0));
 			} finally {
 			}
 		}
@@ -85,7 +85,7 @@ namespace Com.Prideren.UI.View
 
 		static IntPtr id_isChanged;
 		static IntPtr id_setChanged_Z;
-		public virtual bool Changed {
+		public virtual unsafe bool Changed {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='CustomCheckbox']/method[@name='isChanged' and count(parameter)=0]"
 			[Register ("isChanged", "()Z", "GetIsChangedHandler")]
 			get {
@@ -96,6 +96,23 @@ namespace Com.Prideren.UI.View
 						return JNIEnv.CallBooleanMethod  (Handle, id_isChanged);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isChanged", "()Z"));
+				} finally {
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='CustomCheckbox']/method[@name='setChanged' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register ("setChanged", "(Z)V", "GetSetChanged_ZHandler")]
+			set {
+				if (id_setChanged_Z == IntPtr.Zero)
+					id_setChanged_Z = JNIEnv.GetMethodID (class_ref, "setChanged", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setChanged_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setChanged", "(Z)V"), __args);
 				} finally {
 				}
 			}
@@ -135,7 +152,7 @@ namespace Com.Prideren.UI.View
 
 		static IntPtr id_isChecked;
 		static IntPtr id_setChecked_Z;
-		public virtual bool Checked {
+		public virtual unsafe bool Checked {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='CustomCheckbox']/method[@name='isChecked' and count(parameter)=0]"
 			[Register ("isChecked", "()Z", "GetIsCheckedHandler")]
 			get {
@@ -146,6 +163,23 @@ namespace Com.Prideren.UI.View
 						return JNIEnv.CallBooleanMethod  (Handle, id_isChecked);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isChecked", "()Z"));
+				} finally {
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='CustomCheckbox']/method[@name='setChecked' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register ("setChecked", "(Z)V", "GetSetChecked_ZHandler")]
+			set {
+				if (id_setChecked_Z == IntPtr.Zero)
+					id_setChecked_Z = JNIEnv.GetMethodID (class_ref, "setChecked", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setChecked_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setChecked", "(Z)V"), __args);
 				} finally {
 				}
 			}
@@ -186,7 +220,7 @@ namespace Com.Prideren.UI.View
 
 		static IntPtr id_getImageOff;
 		static IntPtr id_setImageOff_Ljava_lang_String_;
-		public virtual string ImageOff {
+		public virtual unsafe string ImageOff {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='CustomCheckbox']/method[@name='getImageOff' and count(parameter)=0]"
 			[Register ("getImageOff", "()Ljava/lang/String;", "GetGetImageOffHandler")]
 			get {
@@ -198,6 +232,25 @@ namespace Com.Prideren.UI.View
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getImageOff", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='CustomCheckbox']/method[@name='setImageOff' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setImageOff", "(Ljava/lang/String;)V", "GetSetImageOff_Ljava_lang_String_Handler")]
+			set {
+				if (id_setImageOff_Ljava_lang_String_ == IntPtr.Zero)
+					id_setImageOff_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setImageOff", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setImageOff_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setImageOff", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -237,7 +290,7 @@ namespace Com.Prideren.UI.View
 
 		static IntPtr id_getImageOn;
 		static IntPtr id_setImageOn_Ljava_lang_String_;
-		public virtual string ImageOn {
+		public virtual unsafe string ImageOn {
 			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='CustomCheckbox']/method[@name='getImageOn' and count(parameter)=0]"
 			[Register ("getImageOn", "()Ljava/lang/String;", "GetGetImageOnHandler")]
 			get {
@@ -249,6 +302,25 @@ namespace Com.Prideren.UI.View
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getImageOn", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='CustomCheckbox']/method[@name='setImageOn' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setImageOn", "(Ljava/lang/String;)V", "GetSetImageOn_Ljava_lang_String_Handler")]
+			set {
+				if (id_setImageOn_Ljava_lang_String_ == IntPtr.Zero)
+					id_setImageOn_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setImageOn", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setImageOn_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setImageOn", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -664,5 +736,285 @@ namespace Com.Prideren.UI.View
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='CustomCheckbox']/method[@name='setBorderOn' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[Register ("setBorderOn", "(Z)V", "GetSetBorderOn_ZHandler")]
+		public virtual unsafe void SetBorderOn (bool p0)
+		{
+			if (id_setBorderOn_Z == IntPtr.Zero)
+				id_setBorderOn_Z = JNIEnv.GetMethodID (class_ref, "setBorderOn", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setBorderOn_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBorderOn", "(Z)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='CustomCheckbox']/method[@name='setColors' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.util.Colors']]"
+		[Register ("setColors", "(Lcom/prideren/ui/util/Colors;)V", "GetSetColors_Lcom_prideren_ui_util_Colors_Handler")]
+		public virtual unsafe void SetColors (global::Com.Prideren.UI.Util.Colors p0)
+		{
+			if (id_setColors_Lcom_prideren_ui_util_Colors_ == IntPtr.Zero)
+				id_setColors_Lcom_prideren_ui_util_Colors_ = JNIEnv.GetMethodID (class_ref, "setColors", "(Lcom/prideren/ui/util/Colors;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setColors_Lcom_prideren_ui_util_Colors_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setColors", "(Lcom/prideren/ui/util/Colors;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='CustomCheckbox']/method[@name='setDisplayUtils' and count(parameter)=1 and parameter[1][@type='com.prideren.util.DisplayUtils']]"
+		[Register ("setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V", "GetSetDisplayUtils_Lcom_prideren_util_DisplayUtils_Handler")]
+		public virtual unsafe void SetDisplayUtils (global::Com.Prideren.Util.DisplayUtils p0)
+		{
+			if (id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ == IntPtr.Zero)
+				id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ = JNIEnv.GetMethodID (class_ref, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='CustomCheckbox']/method[@name='setDrawables' and count(parameter)=1 and parameter[1][@type='com.prideren.util.Drawables']]"
+		[Register ("setDrawables", "(Lcom/prideren/util/Drawables;)V", "GetSetDrawables_Lcom_prideren_util_Drawables_Handler")]
+		public virtual unsafe void SetDrawables (global::Com.Prideren.Util.Drawables p0)
+		{
+			if (id_setDrawables_Lcom_prideren_util_Drawables_ == IntPtr.Zero)
+				id_setDrawables_Lcom_prideren_util_Drawables_ = JNIEnv.GetMethodID (class_ref, "setDrawables", "(Lcom/prideren/util/Drawables;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDrawables_Lcom_prideren_util_Drawables_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDrawables", "(Lcom/prideren/util/Drawables;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='CustomCheckbox']/method[@name='setImageMargin' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setImageMargin", "(I)V", "GetSetImageMargin_IHandler")]
+		public virtual unsafe void SetImageMargin (int p0)
+		{
+			if (id_setImageMargin_I == IntPtr.Zero)
+				id_setImageMargin_I = JNIEnv.GetMethodID (class_ref, "setImageMargin", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setImageMargin_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setImageMargin", "(I)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='CustomCheckbox']/method[@name='setLocalizationService' and count(parameter)=1 and parameter[1][@type='com.prideren.i18n.LocalizationService']]"
+		[Register ("setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V", "GetSetLocalizationService_Lcom_prideren_i18n_LocalizationService_Handler")]
+		public virtual unsafe void SetLocalizationService (global::Com.Prideren.I18n.ILocalizationService p0)
+		{
+			if (id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_ == IntPtr.Zero)
+				id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_ = JNIEnv.GetMethodID (class_ref, "setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='CustomCheckbox']/method[@name='setPadding' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setPadding", "(I)V", "GetSetPadding_IHandler")]
+		public virtual unsafe void SetPadding (int p0)
+		{
+			if (id_setPadding_I == IntPtr.Zero)
+				id_setPadding_I = JNIEnv.GetMethodID (class_ref, "setPadding", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setPadding_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPadding", "(I)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='CustomCheckbox']/method[@name='setText' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setText", "(Ljava/lang/String;)V", "GetSetText_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetText (string p0)
+		{
+			if (id_setText_Ljava_lang_String_ == IntPtr.Zero)
+				id_setText_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setText", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setText_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setText", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='CustomCheckbox']/method[@name='setTextOff' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setTextOff", "(Ljava/lang/String;)V", "GetSetTextOff_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetTextOff (string p0)
+		{
+			if (id_setTextOff_Ljava_lang_String_ == IntPtr.Zero)
+				id_setTextOff_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setTextOff", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setTextOff_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTextOff", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='CustomCheckbox']/method[@name='setTextOffKey' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setTextOffKey", "(Ljava/lang/String;)V", "GetSetTextOffKey_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetTextOffKey (string p0)
+		{
+			if (id_setTextOffKey_Ljava_lang_String_ == IntPtr.Zero)
+				id_setTextOffKey_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setTextOffKey", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setTextOffKey_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTextOffKey", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='CustomCheckbox']/method[@name='setTextOn' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setTextOn", "(Ljava/lang/String;)V", "GetSetTextOn_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetTextOn (string p0)
+		{
+			if (id_setTextOn_Ljava_lang_String_ == IntPtr.Zero)
+				id_setTextOn_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setTextOn", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setTextOn_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTextOn", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='CustomCheckbox']/method[@name='setTextOnKey' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setTextOnKey", "(Ljava/lang/String;)V", "GetSetTextOnKey_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetTextOnKey (string p0)
+		{
+			if (id_setTextOnKey_Ljava_lang_String_ == IntPtr.Zero)
+				id_setTextOnKey_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setTextOnKey", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setTextOnKey_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTextOnKey", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='CustomCheckbox']/method[@name='setTextPadding' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setTextPadding", "(I)V", "GetSetTextPadding_IHandler")]
+		public virtual unsafe void SetTextPadding (int p0)
+		{
+			if (id_setTextPadding_I == IntPtr.Zero)
+				id_setTextPadding_I = JNIEnv.GetMethodID (class_ref, "setTextPadding", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setTextPadding_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTextPadding", "(I)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='CustomCheckbox']/method[@name='setTextSize' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setTextSize", "(I)V", "GetSetTextSize_IHandler")]
+		public virtual unsafe void SetTextSize (int p0)
+		{
+			if (id_setTextSize_I == IntPtr.Zero)
+				id_setTextSize_I = JNIEnv.GetMethodID (class_ref, "setTextSize", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setTextSize_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTextSize", "(I)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='CustomCheckbox']/method[@name='setTextSize' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='float']]"
+		[Register ("setTextSize", "(IF)V", "GetSetTextSize_IFHandler")]
+		public virtual unsafe void SetTextSize (int p0, float p1)
+		{
+			if (id_setTextSize_IF == IntPtr.Zero)
+				id_setTextSize_IF = JNIEnv.GetMethodID (class_ref, "setTextSize", "(IF)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setTextSize_IF, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTextSize", "(IF)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

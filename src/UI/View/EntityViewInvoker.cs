@@ -42,5 +42,24 @@ namespace Com.Prideren.UI.View {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='EntityView']/method[@name='getView' and count(parameter)=2 and parameter[1][@type='android.os.Bundle'] and parameter[2][@type='java.lang.Object[]']]"
+		[global::Android.Runtime.Register ("getView", "(Landroid/os/Bundle;[Ljava/lang/Object;)Landroid/view/View;", "GetGetView_Landroid_os_Bundle_arrayLjava_lang_Object_Handler")]
+		protected override unsafe global::Android.Views.View GetView (global::Android.OS.Bundle p0, params global::Java.Lang.Object[] p1)
+		{
+			if (id_getView_Landroid_os_Bundle_arrayLjava_lang_Object_ == IntPtr.Zero)
+				id_getView_Landroid_os_Bundle_arrayLjava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "getView", "(Landroid/os/Bundle;[Ljava/lang/Object;)Landroid/view/View;");
+			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod  (Handle, id_getView_Landroid_os_Bundle_arrayLjava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				if (p1 != null) {
+					JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
+		}
 	}
 }

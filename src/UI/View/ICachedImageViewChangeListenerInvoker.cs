@@ -83,5 +83,29 @@ namespace Com.Prideren.UI.View {
 		}
 
 		IntPtr id_onRedraw_Lcom_prideren_ui_view_CachedImageView_;
+
+		public unsafe void OnChange (global::Com.Prideren.UI.View.CachedImageView view)
+		{
+			if (id_onChange_Lcom_prideren_ui_view_CachedImageView_ == IntPtr.Zero)
+				id_onChange_Lcom_prideren_ui_view_CachedImageView_ = JNIEnv.GetMethodID (class_ref, "onChange", "(Lcom/prideren/ui/view/CachedImageView;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (view);
+				JNIEnv.CallVoidMethod (Handle, id_onChange_Lcom_prideren_ui_view_CachedImageView_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void OnRedraw (global::Com.Prideren.UI.View.CachedImageView view)
+		{
+			if (id_onRedraw_Lcom_prideren_ui_view_CachedImageView_ == IntPtr.Zero)
+				id_onRedraw_Lcom_prideren_ui_view_CachedImageView_ = JNIEnv.GetMethodID (class_ref, "onRedraw", "(Lcom/prideren/ui/view/CachedImageView;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (view);
+				JNIEnv.CallVoidMethod (Handle, id_onRedraw_Lcom_prideren_ui_view_CachedImageView_, __args);
+			} finally {
+			}
+		}
 	}
 }

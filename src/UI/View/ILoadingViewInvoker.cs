@@ -86,6 +86,13 @@ namespace Com.Prideren.UI.View {
 					id_getEmptyText = JNIEnv.GetMethodID (class_ref, "getEmptyText", "()Ljava/lang/String;");
 				return JNIEnv.GetString (JNIEnv.CallObjectMethod  (Handle, id_getEmptyText), JniHandleOwnership.TransferLocalRef);
 			}
+			set {
+				if (id_setEmptyText_Ljava_lang_String_ == IntPtr.Zero)
+					id_setEmptyText_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setEmptyText", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				JNIEnv.CallVoidMethod  (Handle, id_setEmptyText_Ljava_lang_String_, new JValue (native_value));
+				JNIEnv.DeleteLocalRef (native_value);
+			}
 		}
 
 		static Delegate cb_getMainView;

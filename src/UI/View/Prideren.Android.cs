@@ -82,6 +82,23 @@ namespace Com.Prideren.UI.View {
 				} finally {
 				}
 			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='ListItemLoadingView']/method[@name='setColors' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.util.Colors']]"
+			[Register ("setColors", "(Lcom/prideren/ui/util/Colors;)V", "GetSetColors_Lcom_prideren_ui_util_Colors_Handler")]
+			set {
+				if (id_setColors_Lcom_prideren_ui_util_Colors_ == IntPtr.Zero)
+					id_setColors_Lcom_prideren_ui_util_Colors_ = JNIEnv.GetMethodID (class_ref, "setColors", "(Lcom/prideren/ui/util/Colors;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setColors_Lcom_prideren_ui_util_Colors_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setColors", "(Lcom/prideren/ui/util/Colors;)V"), __args);
+				} finally {
+				}
+			}
 		}
 		
 		static Delegate cb_getDisplayUtils;
@@ -130,6 +147,23 @@ namespace Com.Prideren.UI.View {
 						return global::Java.Lang.Object.GetObject<global::Com.Prideren.Util.DisplayUtils> (JNIEnv.CallObjectMethod (Handle, id_getDisplayUtils), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Prideren.Util.DisplayUtils> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDisplayUtils", "()Lcom/prideren/util/DisplayUtils;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='ListItemLoadingView']/method[@name='setDisplayUtils' and count(parameter)=1 and parameter[1][@type='com.prideren.util.DisplayUtils']]"
+			[Register ("setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V", "GetSetDisplayUtils_Lcom_prideren_util_DisplayUtils_Handler")]
+			set {
+				if (id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ == IntPtr.Zero)
+					id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ = JNIEnv.GetMethodID (class_ref, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V"), __args);
 				} finally {
 				}
 			}
@@ -186,6 +220,24 @@ namespace Com.Prideren.UI.View {
 #pragma warning restore 0169
 		
 		static IntPtr id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='ListItemLoadingView']/method[@name='setLocalizationService' and count(parameter)=1 and parameter[1][@type='com.prideren.i18n.LocalizationService']]"
+		[Register ("setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V", "GetSetLocalizationService_Lcom_prideren_i18n_LocalizationService_Handler")]
+		public virtual unsafe void SetLocalizationService (global::Com.Prideren.I18n.ILocalizationService p0)
+		{
+			if (id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_ == IntPtr.Zero)
+				id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_ = JNIEnv.GetMethodID (class_ref, "setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V"), __args);
+			} finally {
+			}
+		}
 	}
 	
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='LoadingItemView']"
@@ -265,6 +317,25 @@ namespace Com.Prideren.UI.View {
 					else
 						return global::Android.Runtime.JavaList.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getItems", "()Ljava/util/List;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='LoadingItemView']/method[@name='setItems' and count(parameter)=1 and parameter[1][@type='java.util.List']]"
+			[Register ("setItems", "(Ljava/util/List;)V", "GetSetItems_Ljava_util_List_Handler")]
+			set {
+				if (id_setItems_Ljava_util_List_ == IntPtr.Zero)
+					id_setItems_Ljava_util_List_ = JNIEnv.GetMethodID (class_ref, "setItems", "(Ljava/util/List;)V");
+				IntPtr native_value = global::Android.Runtime.JavaList.ToLocalJniHandle (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setItems_Ljava_util_List_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setItems", "(Ljava/util/List;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}
@@ -472,6 +543,42 @@ namespace Com.Prideren.UI.View {
 #pragma warning restore 0169
 		
 		static IntPtr id_setScrollListener_Landroid_widget_AbsListView_OnScrollListener_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='LoadingListView']/method[@name='setListAdapter' and count(parameter)=1 and parameter[1][@type='android.widget.ListAdapter']]"
+		[Register ("setListAdapter", "(Landroid/widget/ListAdapter;)V", "GetSetListAdapter_Landroid_widget_ListAdapter_Handler")]
+		public virtual unsafe void SetListAdapter (global::Android.Widget.IListAdapter p0)
+		{
+			if (id_setListAdapter_Landroid_widget_ListAdapter_ == IntPtr.Zero)
+				id_setListAdapter_Landroid_widget_ListAdapter_ = JNIEnv.GetMethodID (class_ref, "setListAdapter", "(Landroid/widget/ListAdapter;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setListAdapter_Landroid_widget_ListAdapter_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setListAdapter", "(Landroid/widget/ListAdapter;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='LoadingListView']/method[@name='setScrollListener' and count(parameter)=1 and parameter[1][@type='android.widget.AbsListView.OnScrollListener']]"
+		[Register ("setScrollListener", "(Landroid/widget/AbsListView$OnScrollListener;)V", "GetSetScrollListener_Landroid_widget_AbsListView_OnScrollListener_Handler")]
+		public virtual unsafe void SetScrollListener (global::Android.Widget.AbsListView.IOnScrollListener p0)
+		{
+			if (id_setScrollListener_Landroid_widget_AbsListView_OnScrollListener_ == IntPtr.Zero)
+				id_setScrollListener_Landroid_widget_AbsListView_OnScrollListener_ = JNIEnv.GetMethodID (class_ref, "setScrollListener", "(Landroid/widget/AbsListView$OnScrollListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setScrollListener_Landroid_widget_AbsListView_OnScrollListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setScrollListener", "(Landroid/widget/AbsListView$OnScrollListener;)V"), __args);
+			} finally {
+			}
+		}
 	}
 	
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.prideren.ui.view']/class[@name='SafeListView']"
@@ -510,8 +617,8 @@ namespace Com.Prideren.UI.View {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				SetHandle (JNIEnv.StartCtor (class_ref, JNIEnv.StartCtor (((object) this).GetType ()), id_ctor_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCtor (((object) this).GetType ());
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
 			} finally {
 			}
 
@@ -533,8 +640,8 @@ namespace Com.Prideren.UI.View {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (p1);
-				SetHandle (JNIEnv.StartCtor (class_ref, JNIEnv.StartCtor (((object) this).GetType ()), id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, __args), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCtor (((object) this).GetType ());
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, __args);
 			} finally {
 			}
 
@@ -557,12 +664,13 @@ namespace Com.Prideren.UI.View {
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (p1);
 				__args [2] = new JValue (p2);
-				SetHandle (JNIEnv.StartCtor (class_ref, JNIEnv.StartCtor (((object) this).GetType ()), id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I, __args), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCtor (((object) this).GetType ());
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_I, __args);
 			} finally {
 			}
 
 		}
+
 		#endregion
 		
 		protected override IntPtr ThresholdClass {
@@ -611,8 +719,8 @@ namespace Com.Prideren.UI.View {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (p1);
-				SetHandle (JNIEnv.StartCtor (class_ref, JNIEnv.StartCtor (((object) this).GetType ()), id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, __args), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCtor (((object) this).GetType ());
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, __args);
 			} finally {
 			}
 
@@ -633,12 +741,13 @@ namespace Com.Prideren.UI.View {
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (p0);
-				SetHandle (JNIEnv.StartCtor (class_ref, JNIEnv.StartCtor (((object) this).GetType ()), id_ctor_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCtor (((object) this).GetType ());
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
 			} finally {
 			}
 
 		}
+
 		#endregion
 		
 		protected override IntPtr ThresholdClass {

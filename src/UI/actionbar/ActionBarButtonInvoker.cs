@@ -287,6 +287,25 @@ namespace com.prideren.ui.actionbar
 			}
 		}
 
+		WeakReference weak_implementor_SetListener;
+
+		public event EventHandler<global::com.prideren.ui.actionbar.ActionBarButtonEventArgs> Click {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::com.prideren.ui.actionbar.IActionBarButtonListener, global::com.prideren.ui.actionbar.IActionBarButtonListenerImplementor> (
+						ref weak_implementor_SetListener,
+						__CreateIActionBarButtonListenerImplementor,
+						SetListener,
+						__h => __h.Handler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::com.prideren.ui.actionbar.IActionBarButtonListener, global::com.prideren.ui.actionbar.IActionBarButtonListenerImplementor> (
+						ref weak_implementor_SetListener,
+						global::com.prideren.ui.actionbar.IActionBarButtonListenerImplementor.__IsEmpty,
+						__v => SetListener (null),
+						__h => __h.Handler -= value);
+			}
+		}
+
 		/// <summary>
 		/// Creates a new IActionBarButtonListenerImplementor with this button passed in on every
 		/// call; nothing is cached.
@@ -294,6 +313,100 @@ namespace com.prideren.ui.actionbar
 		IActionBarButtonListenerImplementor __CreateIActionBarButtonListenerImplementor ()
 		{
 			return new IActionBarButtonListenerImplementor (this);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarButton']/method[@name='init' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='float'] and parameter[3][@type='java.lang.Integer']]"
+		[Register ("init", "(IFLjava/lang/Integer;)V", "GetInit_IFLjava_lang_Integer_Handler")]
+		public virtual unsafe void Init (int p0, float p1, global::Java.Lang.Integer p2)
+		{
+			if (id_init_IFLjava_lang_Integer_ == IntPtr.Zero)
+				id_init_IFLjava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "init", "(IFLjava/lang/Integer;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_init_IFLjava_lang_Integer_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "init", "(IFLjava/lang/Integer;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarButton']/method[@name='setDisplayUtils' and count(parameter)=1 and parameter[1][@type='com.prideren.util.DisplayUtils']]"
+		[Register ("setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V", "GetSetDisplayUtils_Lcom_prideren_util_DisplayUtils_Handler")]
+		public virtual unsafe void SetDisplayUtils (global::Com.Prideren.Util.DisplayUtils p0)
+		{
+			if (id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ == IntPtr.Zero)
+				id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ = JNIEnv.GetMethodID (class_ref, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarButton']/method[@name='setIcon' and count(parameter)=1 and parameter[1][@type='android.graphics.drawable.Drawable']]"
+		[Register ("setIcon", "(Landroid/graphics/drawable/Drawable;)V", "GetSetIcon_Landroid_graphics_drawable_Drawable_Handler")]
+		public virtual unsafe void SetIcon (global::Android.Graphics.Drawables.Drawable p0)
+		{
+			if (id_setIcon_Landroid_graphics_drawable_Drawable_ == IntPtr.Zero)
+				id_setIcon_Landroid_graphics_drawable_Drawable_ = JNIEnv.GetMethodID (class_ref, "setIcon", "(Landroid/graphics/drawable/Drawable;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setIcon_Landroid_graphics_drawable_Drawable_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIcon", "(Landroid/graphics/drawable/Drawable;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarButton']/method[@name='setListener' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.actionbar.ActionBarButtonListener']]"
+		[Register ("setListener", "(Lcom/prideren/ui/actionbar/ActionBarButtonListener;)V", "GetSetListener_Lcom_prideren_ui_actionbar_ActionBarButtonListener_Handler")]
+		public virtual unsafe void SetListener (global::com.prideren.ui.actionbar.IActionBarButtonListener p0)
+		{
+			if (id_setListener_Lcom_prideren_ui_actionbar_ActionBarButtonListener_ == IntPtr.Zero)
+				id_setListener_Lcom_prideren_ui_actionbar_ActionBarButtonListener_ = JNIEnv.GetMethodID (class_ref, "setListener", "(Lcom/prideren/ui/actionbar/ActionBarButtonListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setListener_Lcom_prideren_ui_actionbar_ActionBarButtonListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setListener", "(Lcom/prideren/ui/actionbar/ActionBarButtonListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarButton']/method[@name='setText' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setText", "(Ljava/lang/String;)V", "GetSetText_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetText (string p0)
+		{
+			if (id_setText_Ljava_lang_String_ == IntPtr.Zero)
+				id_setText_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setText", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setText_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setText", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 	}
 }

@@ -1078,5 +1078,219 @@ namespace com.prideren.ui.actionbar {
 			return new global::com.prideren.ui.actionbar.IOnActionBarEventListenerImplementor (this);
 		}
 
+		static IntPtr id_logError_Ljava_lang_String_Ljava_lang_Exception_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarLayoutView']/method[@name='logError' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.Exception']]"
+		[Register ("logError", "(Ljava/lang/String;Ljava/lang/Exception;)V", "GetLogError_Ljava_lang_String_Ljava_lang_Exception_Handler")]
+		public virtual unsafe void LogError (string p0, global::Java.Lang.Exception p1)
+		{
+			if (id_logError_Ljava_lang_String_Ljava_lang_Exception_ == IntPtr.Zero)
+				id_logError_Ljava_lang_String_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "logError", "(Ljava/lang/String;Ljava/lang/Exception;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_logError_Ljava_lang_String_Ljava_lang_Exception_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "logError", "(Ljava/lang/String;Ljava/lang/Exception;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		static IntPtr id_reload_Lcom_prideren_ui_actionbar_OnActionBarReloadListener_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarLayoutView']/method[@name='reload' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.actionbar.OnActionBarReloadListener']]"
+		[Register ("reload", "(Lcom/prideren/ui/actionbar/OnActionBarReloadListener;)V", "GetReload_Lcom_prideren_ui_actionbar_OnActionBarReloadListener_Handler")]
+		public virtual unsafe void Reload (global::com.prideren.ui.actionbar.IOnActionBarReloadListener p0)
+		{
+			if (id_reload_Lcom_prideren_ui_actionbar_OnActionBarReloadListener_ == IntPtr.Zero)
+				id_reload_Lcom_prideren_ui_actionbar_OnActionBarReloadListener_ = JNIEnv.GetMethodID (class_ref, "reload", "(Lcom/prideren/ui/actionbar/OnActionBarReloadListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_reload_Lcom_prideren_ui_actionbar_OnActionBarReloadListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "reload", "(Lcom/prideren/ui/actionbar/OnActionBarReloadListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		static IntPtr id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarLayoutView']/method[@name='setDisplayUtils' and count(parameter)=1 and parameter[1][@type='com.prideren.util.DisplayUtils']]"
+		[Register ("setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V", "GetSetDisplayUtils_Lcom_prideren_util_DisplayUtils_Handler")]
+		public virtual unsafe void SetDisplayUtils (global::Com.Prideren.Util.DisplayUtils p0)
+		{
+			if (id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ == IntPtr.Zero)
+				id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ = JNIEnv.GetMethodID (class_ref, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V"), __args);
+			} finally {
+			}
+		}
+
+		static IntPtr id_setDrawables_Lcom_prideren_util_Drawables_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarLayoutView']/method[@name='setDrawables' and count(parameter)=1 and parameter[1][@type='com.prideren.util.Drawables']]"
+		[Register ("setDrawables", "(Lcom/prideren/util/Drawables;)V", "GetSetDrawables_Lcom_prideren_util_Drawables_Handler")]
+		public virtual unsafe void SetDrawables (global::Com.Prideren.Util.Drawables p0)
+		{
+			if (id_setDrawables_Lcom_prideren_util_Drawables_ == IntPtr.Zero)
+				id_setDrawables_Lcom_prideren_util_Drawables_ = JNIEnv.GetMethodID (class_ref, "setDrawables", "(Lcom/prideren/util/Drawables;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDrawables_Lcom_prideren_util_Drawables_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDrawables", "(Lcom/prideren/util/Drawables;)V"), __args);
+			} finally {
+			}
+		}
+
+		static IntPtr id_setEntityCache_Lcom_prideren_ui_cache_EntityCache_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarLayoutView']/method[@name='setEntityCache' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.cache.EntityCache']]"
+		[Register ("setEntityCache", "(Lcom/prideren/ui/cache/EntityCache;)V", "GetSetEntityCache_Lcom_prideren_ui_cache_EntityCache_Handler")]
+		public virtual unsafe void SetEntityCache (global::Com.Prideren.UI.Cache.EntityCache p0)
+		{
+			if (id_setEntityCache_Lcom_prideren_ui_cache_EntityCache_ == IntPtr.Zero)
+				id_setEntityCache_Lcom_prideren_ui_cache_EntityCache_ = JNIEnv.GetMethodID (class_ref, "setEntityCache", "(Lcom/prideren/ui/cache/EntityCache;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setEntityCache_Lcom_prideren_ui_cache_EntityCache_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEntityCache", "(Lcom/prideren/ui/cache/EntityCache;)V"), __args);
+			} finally {
+			}
+		}
+
+		static IntPtr id_setEntityData_Lcom_prideren_ui_cache_CacheableEntity_Lcom_prideren_ui_actionbar_OnActionBarReloadListener_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarLayoutView']/method[@name='setEntityData' and count(parameter)=2 and parameter[1][@type='com.prideren.ui.cache.CacheableEntity'] and parameter[2][@type='com.prideren.ui.actionbar.OnActionBarReloadListener']]"
+		[Register ("setEntityData", "(Lcom/prideren/ui/cache/CacheableEntity;Lcom/prideren/ui/actionbar/OnActionBarReloadListener;)V", "GetSetEntityData_Lcom_prideren_ui_cache_CacheableEntity_Lcom_prideren_ui_actionbar_OnActionBarReloadListener_Handler")]
+		public virtual unsafe void SetEntityData (global::Com.Prideren.UI.Cache.CacheableEntity p0, global::com.prideren.ui.actionbar.IOnActionBarReloadListener p1)
+		{
+			if (id_setEntityData_Lcom_prideren_ui_cache_CacheableEntity_Lcom_prideren_ui_actionbar_OnActionBarReloadListener_ == IntPtr.Zero)
+				id_setEntityData_Lcom_prideren_ui_cache_CacheableEntity_Lcom_prideren_ui_actionbar_OnActionBarReloadListener_ = JNIEnv.GetMethodID (class_ref, "setEntityData", "(Lcom/prideren/ui/cache/CacheableEntity;Lcom/prideren/ui/actionbar/OnActionBarReloadListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setEntityData_Lcom_prideren_ui_cache_CacheableEntity_Lcom_prideren_ui_actionbar_OnActionBarReloadListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEntityData", "(Lcom/prideren/ui/cache/CacheableEntity;Lcom/prideren/ui/actionbar/OnActionBarReloadListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		static IntPtr id_setLocalEntity_Lcom_prideren_entity_Entity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarLayoutView']/method[@name='setLocalEntity' and count(parameter)=1 and parameter[1][@type='com.prideren.entity.Entity']]"
+		[Register ("setLocalEntity", "(Lcom/prideren/entity/Entity;)Lcom/prideren/ui/cache/CacheableEntity;", "GetSetLocalEntity_Lcom_prideren_entity_Entity_Handler")]
+		public virtual unsafe global::Com.Prideren.UI.Cache.CacheableEntity SetLocalEntity (global::Com.Prideren.Entity.Entity p0)
+		{
+			if (id_setLocalEntity_Lcom_prideren_entity_Entity_ == IntPtr.Zero)
+				id_setLocalEntity_Lcom_prideren_entity_Entity_ = JNIEnv.GetMethodID (class_ref, "setLocalEntity", "(Lcom/prideren/entity/Entity;)Lcom/prideren/ui/cache/CacheableEntity;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Cache.CacheableEntity> (JNIEnv.CallObjectMethod (Handle, id_setLocalEntity_Lcom_prideren_entity_Entity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Cache.CacheableEntity> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLocalEntity", "(Lcom/prideren/entity/Entity;)Lcom/prideren/ui/cache/CacheableEntity;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		static IntPtr id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarLayoutView']/method[@name='setLocalizationService' and count(parameter)=1 and parameter[1][@type='com.prideren.i18n.LocalizationService']]"
+		[Register ("setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V", "GetSetLocalizationService_Lcom_prideren_i18n_LocalizationService_Handler")]
+		public virtual unsafe void SetLocalizationService (global::Com.Prideren.I18n.ILocalizationService p0)
+		{
+			if (id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_ == IntPtr.Zero)
+				id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_ = JNIEnv.GetMethodID (class_ref, "setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V"), __args);
+			} finally {
+			}
+		}
+
+		static IntPtr id_setLogger_Lcom_prideren_log_PriderenLogger_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarLayoutView']/method[@name='setLogger' and count(parameter)=1 and parameter[1][@type='com.prideren.log.PriderenLogger']]"
+		[Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
+		public virtual unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
+		{
+			if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
+				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
+			} finally {
+			}
+		}
+
+		static IntPtr id_setShareUtils_Lcom_prideren_api_action_share_ShareUtilsProxy_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarLayoutView']/method[@name='setShareUtils' and count(parameter)=1 and parameter[1][@type='com.prideren.api.action.share.ShareUtilsProxy']]"
+		[Register ("setShareUtils", "(Lcom/prideren/api/action/share/ShareUtilsProxy;)V", "GetSetShareUtils_Lcom_prideren_api_action_share_ShareUtilsProxy_Handler")]
+		public virtual unsafe void SetShareUtils (global::Com.Prideren.Api.Action.Share.IShareUtilsProxy p0)
+		{
+			if (id_setShareUtils_Lcom_prideren_api_action_share_ShareUtilsProxy_ == IntPtr.Zero)
+				id_setShareUtils_Lcom_prideren_api_action_share_ShareUtilsProxy_ = JNIEnv.GetMethodID (class_ref, "setShareUtils", "(Lcom/prideren/api/action/share/ShareUtilsProxy;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setShareUtils_Lcom_prideren_api_action_share_ShareUtilsProxy_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setShareUtils", "(Lcom/prideren/api/action/share/ShareUtilsProxy;)V"), __args);
+			} finally {
+			}
+		}
+
+		static IntPtr id_updateEntity_Lcom_prideren_entity_Entity_ZLcom_prideren_ui_actionbar_OnActionBarReloadListener_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarLayoutView']/method[@name='updateEntity' and count(parameter)=3 and parameter[1][@type='com.prideren.entity.Entity'] and parameter[2][@type='boolean'] and parameter[3][@type='com.prideren.ui.actionbar.OnActionBarReloadListener']]"
+		[Register ("updateEntity", "(Lcom/prideren/entity/Entity;ZLcom/prideren/ui/actionbar/OnActionBarReloadListener;)V", "GetUpdateEntity_Lcom_prideren_entity_Entity_ZLcom_prideren_ui_actionbar_OnActionBarReloadListener_Handler")]
+		public virtual unsafe void UpdateEntity (global::Com.Prideren.Entity.Entity p0, bool p1, global::com.prideren.ui.actionbar.IOnActionBarReloadListener p2)
+		{
+			if (id_updateEntity_Lcom_prideren_entity_Entity_ZLcom_prideren_ui_actionbar_OnActionBarReloadListener_ == IntPtr.Zero)
+				id_updateEntity_Lcom_prideren_entity_Entity_ZLcom_prideren_ui_actionbar_OnActionBarReloadListener_ = JNIEnv.GetMethodID (class_ref, "updateEntity", "(Lcom/prideren/entity/Entity;ZLcom/prideren/ui/actionbar/OnActionBarReloadListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_updateEntity_Lcom_prideren_entity_Entity_ZLcom_prideren_ui_actionbar_OnActionBarReloadListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "updateEntity", "(Lcom/prideren/entity/Entity;ZLcom/prideren/ui/actionbar/OnActionBarReloadListener;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

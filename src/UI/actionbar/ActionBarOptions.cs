@@ -102,6 +102,23 @@ namespace com.prideren.ui.actionbar {
 				} finally {
 				}
 			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarOptions']/method[@name='setAccentColor' and count(parameter)=1 and parameter[1][@type='java.lang.Integer']]"
+			[Register ("setAccentColor", "(Ljava/lang/Integer;)V", "GetSetAccentColor_Ljava_lang_Integer_Handler")]
+			set {
+				if (id_setAccentColor_Ljava_lang_Integer_ == IntPtr.Zero)
+					id_setAccentColor_Ljava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "setAccentColor", "(Ljava/lang/Integer;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setAccentColor_Ljava_lang_Integer_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAccentColor", "(Ljava/lang/Integer;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_isAddScrollView;
@@ -149,6 +166,23 @@ namespace com.prideren.ui.actionbar {
 						return JNIEnv.CallBooleanMethod  (Handle, id_isAddScrollView);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isAddScrollView", "()Z"));
+				} finally {
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarOptions']/method[@name='setAddScrollView' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register ("setAddScrollView", "(Z)V", "GetSetAddScrollView_ZHandler")]
+			set {
+				if (id_setAddScrollView_Z == IntPtr.Zero)
+					id_setAddScrollView_Z = JNIEnv.GetMethodID (class_ref, "setAddScrollView", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setAddScrollView_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAddScrollView", "(Z)V"), __args);
 				} finally {
 				}
 			}
@@ -203,6 +237,23 @@ namespace com.prideren.ui.actionbar {
 				} finally {
 				}
 			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarOptions']/method[@name='setBackgroundColor' and count(parameter)=1 and parameter[1][@type='java.lang.Integer']]"
+			[Register ("setBackgroundColor", "(Ljava/lang/Integer;)V", "GetSetBackgroundColor_Ljava_lang_Integer_Handler")]
+			set {
+				if (id_setBackgroundColor_Ljava_lang_Integer_ == IntPtr.Zero)
+					id_setBackgroundColor_Ljava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "setBackgroundColor", "(Ljava/lang/Integer;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setBackgroundColor_Ljava_lang_Integer_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBackgroundColor", "(Ljava/lang/Integer;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getCommentIconResourceId;
@@ -251,6 +302,23 @@ namespace com.prideren.ui.actionbar {
 						return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (JNIEnv.CallObjectMethod  (Handle, id_getCommentIconResourceId), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCommentIconResourceId", "()Ljava/lang/Integer;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarOptions']/method[@name='setCommentIconResourceId' and count(parameter)=1 and parameter[1][@type='java.lang.Integer']]"
+			[Register ("setCommentIconResourceId", "(Ljava/lang/Integer;)V", "GetSetCommentIconResourceId_Ljava_lang_Integer_Handler")]
+			set {
+				if (id_setCommentIconResourceId_Ljava_lang_Integer_ == IntPtr.Zero)
+					id_setCommentIconResourceId_Ljava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "setCommentIconResourceId", "(Ljava/lang/Integer;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setCommentIconResourceId_Ljava_lang_Integer_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCommentIconResourceId", "(Ljava/lang/Integer;)V"), __args);
 				} finally {
 				}
 			}
@@ -305,6 +373,23 @@ namespace com.prideren.ui.actionbar {
 				} finally {
 				}
 			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarOptions']/method[@name='setFillColor' and count(parameter)=1 and parameter[1][@type='java.lang.Integer']]"
+			[Register ("setFillColor", "(Ljava/lang/Integer;)V", "GetSetFillColor_Ljava_lang_Integer_Handler")]
+			set {
+				if (id_setFillColor_Ljava_lang_Integer_ == IntPtr.Zero)
+					id_setFillColor_Ljava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "setFillColor", "(Ljava/lang/Integer;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setFillColor_Ljava_lang_Integer_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFillColor", "(Ljava/lang/Integer;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getGravity;
@@ -352,6 +437,23 @@ namespace com.prideren.ui.actionbar {
 						return JNIEnv.CallIntMethod  (Handle, id_getGravity);
 					else
 						return JNIEnv.CallNonvirtualIntMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getGravity", "()I"));
+				} finally {
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarOptions']/method[@name='setGravity' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("setGravity", "(I)V", "GetSetGravity_IHandler")]
+			set {
+				if (id_setGravity_I == IntPtr.Zero)
+					id_setGravity_I = JNIEnv.GetMethodID (class_ref, "setGravity", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setGravity_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setGravity", "(I)V"), __args);
 				} finally {
 				}
 			}
@@ -405,6 +507,23 @@ namespace com.prideren.ui.actionbar {
 				} finally {
 				}
 			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarOptions']/method[@name='setHideComment' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register ("setHideComment", "(Z)V", "GetSetHideComment_ZHandler")]
+			set {
+				if (id_setHideComment_Z == IntPtr.Zero)
+					id_setHideComment_Z = JNIEnv.GetMethodID (class_ref, "setHideComment", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setHideComment_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setHideComment", "(Z)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_isHideLike;
@@ -452,6 +571,23 @@ namespace com.prideren.ui.actionbar {
 						return JNIEnv.CallBooleanMethod  (Handle, id_isHideLike);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isHideLike", "()Z"));
+				} finally {
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarOptions']/method[@name='setHideLike' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register ("setHideLike", "(Z)V", "GetSetHideLike_ZHandler")]
+			set {
+				if (id_setHideLike_Z == IntPtr.Zero)
+					id_setHideLike_Z = JNIEnv.GetMethodID (class_ref, "setHideLike", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setHideLike_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setHideLike", "(Z)V"), __args);
 				} finally {
 				}
 			}
@@ -505,6 +641,23 @@ namespace com.prideren.ui.actionbar {
 				} finally {
 				}
 			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarOptions']/method[@name='setHideShare' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register ("setHideShare", "(Z)V", "GetSetHideShare_ZHandler")]
+			set {
+				if (id_setHideShare_Z == IntPtr.Zero)
+					id_setHideShare_Z = JNIEnv.GetMethodID (class_ref, "setHideShare", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setHideShare_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setHideShare", "(Z)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_isHideTicker;
@@ -552,6 +705,23 @@ namespace com.prideren.ui.actionbar {
 						return JNIEnv.CallBooleanMethod  (Handle, id_isHideTicker);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isHideTicker", "()Z"));
+				} finally {
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarOptions']/method[@name='setHideTicker' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register ("setHideTicker", "(Z)V", "GetSetHideTicker_ZHandler")]
+			set {
+				if (id_setHideTicker_Z == IntPtr.Zero)
+					id_setHideTicker_Z = JNIEnv.GetMethodID (class_ref, "setHideTicker", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setHideTicker_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setHideTicker", "(Z)V"), __args);
 				} finally {
 				}
 			}
@@ -606,6 +776,23 @@ namespace com.prideren.ui.actionbar {
 				} finally {
 				}
 			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarOptions']/method[@name='setHighlightColor' and count(parameter)=1 and parameter[1][@type='java.lang.Integer']]"
+			[Register ("setHighlightColor", "(Ljava/lang/Integer;)V", "GetSetHighlightColor_Ljava_lang_Integer_Handler")]
+			set {
+				if (id_setHighlightColor_Ljava_lang_Integer_ == IntPtr.Zero)
+					id_setHighlightColor_Ljava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "setHighlightColor", "(Ljava/lang/Integer;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setHighlightColor_Ljava_lang_Integer_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setHighlightColor", "(Ljava/lang/Integer;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getLikeIconActiveResourceId;
@@ -654,6 +841,23 @@ namespace com.prideren.ui.actionbar {
 						return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (JNIEnv.CallObjectMethod  (Handle, id_getLikeIconActiveResourceId), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLikeIconActiveResourceId", "()Ljava/lang/Integer;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarOptions']/method[@name='setLikeIconActiveResourceId' and count(parameter)=1 and parameter[1][@type='java.lang.Integer']]"
+			[Register ("setLikeIconActiveResourceId", "(Ljava/lang/Integer;)V", "GetSetLikeIconActiveResourceId_Ljava_lang_Integer_Handler")]
+			set {
+				if (id_setLikeIconActiveResourceId_Ljava_lang_Integer_ == IntPtr.Zero)
+					id_setLikeIconActiveResourceId_Ljava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "setLikeIconActiveResourceId", "(Ljava/lang/Integer;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setLikeIconActiveResourceId_Ljava_lang_Integer_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLikeIconActiveResourceId", "(Ljava/lang/Integer;)V"), __args);
 				} finally {
 				}
 			}
@@ -708,6 +912,23 @@ namespace com.prideren.ui.actionbar {
 				} finally {
 				}
 			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarOptions']/method[@name='setLikeIconResourceId' and count(parameter)=1 and parameter[1][@type='java.lang.Integer']]"
+			[Register ("setLikeIconResourceId", "(Ljava/lang/Integer;)V", "GetSetLikeIconResourceId_Ljava_lang_Integer_Handler")]
+			set {
+				if (id_setLikeIconResourceId_Ljava_lang_Integer_ == IntPtr.Zero)
+					id_setLikeIconResourceId_Ljava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "setLikeIconResourceId", "(Ljava/lang/Integer;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setLikeIconResourceId_Ljava_lang_Integer_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLikeIconResourceId", "(Ljava/lang/Integer;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getShareIconResourceId;
@@ -756,6 +977,23 @@ namespace com.prideren.ui.actionbar {
 						return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (JNIEnv.CallObjectMethod  (Handle, id_getShareIconResourceId), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getShareIconResourceId", "()Ljava/lang/Integer;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarOptions']/method[@name='setShareIconResourceId' and count(parameter)=1 and parameter[1][@type='java.lang.Integer']]"
+			[Register ("setShareIconResourceId", "(Ljava/lang/Integer;)V", "GetSetShareIconResourceId_Ljava_lang_Integer_Handler")]
+			set {
+				if (id_setShareIconResourceId_Ljava_lang_Integer_ == IntPtr.Zero)
+					id_setShareIconResourceId_Ljava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "setShareIconResourceId", "(Ljava/lang/Integer;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setShareIconResourceId_Ljava_lang_Integer_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setShareIconResourceId", "(Ljava/lang/Integer;)V"), __args);
 				} finally {
 				}
 			}
@@ -810,6 +1048,23 @@ namespace com.prideren.ui.actionbar {
 				} finally {
 				}
 			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarOptions']/method[@name='setStrokeColor' and count(parameter)=1 and parameter[1][@type='java.lang.Integer']]"
+			[Register ("setStrokeColor", "(Ljava/lang/Integer;)V", "GetSetStrokeColor_Ljava_lang_Integer_Handler")]
+			set {
+				if (id_setStrokeColor_Ljava_lang_Integer_ == IntPtr.Zero)
+					id_setStrokeColor_Ljava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "setStrokeColor", "(Ljava/lang/Integer;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setStrokeColor_Ljava_lang_Integer_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStrokeColor", "(Ljava/lang/Integer;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getTextColor;
@@ -861,6 +1116,23 @@ namespace com.prideren.ui.actionbar {
 				} finally {
 				}
 			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarOptions']/method[@name='setTextColor' and count(parameter)=1 and parameter[1][@type='java.lang.Integer']]"
+			[Register ("setTextColor", "(Ljava/lang/Integer;)V", "GetSetTextColor_Ljava_lang_Integer_Handler")]
+			set {
+				if (id_setTextColor_Ljava_lang_Integer_ == IntPtr.Zero)
+					id_setTextColor_Ljava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "setTextColor", "(Ljava/lang/Integer;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setTextColor_Ljava_lang_Integer_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTextColor", "(Ljava/lang/Integer;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getViewIconResourceId;
@@ -909,6 +1181,23 @@ namespace com.prideren.ui.actionbar {
 						return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (JNIEnv.CallObjectMethod  (Handle, id_getViewIconResourceId), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Java.Lang.Integer> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getViewIconResourceId", "()Ljava/lang/Integer;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarOptions']/method[@name='setViewIconResourceId' and count(parameter)=1 and parameter[1][@type='java.lang.Integer']]"
+			[Register ("setViewIconResourceId", "(Ljava/lang/Integer;)V", "GetSetViewIconResourceId_Ljava_lang_Integer_Handler")]
+			set {
+				if (id_setViewIconResourceId_Ljava_lang_Integer_ == IntPtr.Zero)
+					id_setViewIconResourceId_Ljava_lang_Integer_ = JNIEnv.GetMethodID (class_ref, "setViewIconResourceId", "(Ljava/lang/Integer;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setViewIconResourceId_Ljava_lang_Integer_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setViewIconResourceId", "(Ljava/lang/Integer;)V"), __args);
 				} finally {
 				}
 			}
@@ -1024,7 +1313,40 @@ namespace com.prideren.ui.actionbar {
 				}
 			}
 
+			[Register ("valueOf", "(Ljava/lang/String;)Lcom/prideren/ui/actionbar/ActionBarOptions$ColorLayout;", "")]
+			public static unsafe global::com.prideren.ui.actionbar.ActionBarOptions.ColorLayout ValueOf (string p0)
+			{
+				if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
+					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/prideren/ui/actionbar/ActionBarOptions$ColorLayout;");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					return global::Java.Lang.Object.GetObject<global::com.prideren.ui.actionbar.ActionBarOptions.ColorLayout> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+
 		}
 
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarOptions']/method[@name='setColorLayout' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.actionbar.ActionBarOptions.ColorLayout']]"
+		[Register ("setColorLayout", "(Lcom/prideren/ui/actionbar/ActionBarOptions$ColorLayout;)V", "GetSetColorLayout_Lcom_prideren_ui_actionbar_ActionBarOptions_ColorLayout_Handler")]
+		public virtual unsafe void SetColorLayout (global::com.prideren.ui.actionbar.ActionBarOptions.ColorLayout p0)
+		{
+			if (id_setColorLayout_Lcom_prideren_ui_actionbar_ActionBarOptions_ColorLayout_ == IntPtr.Zero)
+				id_setColorLayout_Lcom_prideren_ui_actionbar_ActionBarOptions_ColorLayout_ = JNIEnv.GetMethodID (class_ref, "setColorLayout", "(Lcom/prideren/ui/actionbar/ActionBarOptions$ColorLayout;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setColorLayout_Lcom_prideren_ui_actionbar_ActionBarOptions_ColorLayout_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setColorLayout", "(Lcom/prideren/ui/actionbar/ActionBarOptions$ColorLayout;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

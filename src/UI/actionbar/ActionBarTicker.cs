@@ -207,7 +207,7 @@ namespace com.prideren.ui.actionbar {
 					SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Ljava_lang_Integer_, new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
 				else
 					SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Ljava/lang/Integer;)V", new JValue (p0), new JValue (p1)), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, id_ctor_Landroid_content_Context_Ljava_lang_Integer_, new JValue (p0), new JValue (p1));
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Ljava_lang_Integer_, new JValue (p0), new JValue (p1));
 			}
 		}
 
@@ -223,7 +223,7 @@ namespace com.prideren.ui.actionbar {
 					SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 				else
 					SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", new JValue (p0)), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, id_ctor_Landroid_content_Context_, new JValue (p0));
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, new JValue (p0));
 			}
 		}
 

@@ -18,7 +18,66 @@ namespace com.prideren.ui.actionbar
 		}
 
 		private static IntPtr id_ctor_Landroid_content_Context_;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarView']/constructor[@name='ActionBarView' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public unsafe ActionBarView (global::Android.Content.Context p0)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (ActionBarView)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
+			} finally {
+			}
+		}
+
 		private static IntPtr id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarView']/constructor[@name='ActionBarView' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.util.AttributeSet']]"
+		[Register (".ctor", "(Landroid/content/Context;Landroid/util/AttributeSet;)V", "")]
+		public unsafe ActionBarView (global::Android.Content.Context p0, global::Android.Util.IAttributeSet p1)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () != typeof (ActionBarView)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Landroid/util/AttributeSet;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Landroid/util/AttributeSet;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Landroid/util/AttributeSet;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Landroid_util_AttributeSet_, __args);
+			} finally {
+			}
+		}
+
 		[Register ("ACTION_BAR_BUTTON_WIDTH")]
 		public const int ActionBarButtonWidth = (int) 80;
 
@@ -90,6 +149,23 @@ namespace com.prideren.ui.actionbar
 				} finally {
 				}
 			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarView']/method[@name='setActionBarOptions' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.actionbar.ActionBarOptions']]"
+			[Register ("setActionBarOptions", "(Lcom/prideren/ui/actionbar/ActionBarOptions;)V", "GetSetActionBarOptions_Lcom_prideren_ui_actionbar_ActionBarOptions_Handler")]
+			set {
+				if (id_setActionBarOptions_Lcom_prideren_ui_actionbar_ActionBarOptions_ == IntPtr.Zero)
+					id_setActionBarOptions_Lcom_prideren_ui_actionbar_ActionBarOptions_ = JNIEnv.GetMethodID (class_ref, "setActionBarOptions", "(Lcom/prideren/ui/actionbar/ActionBarOptions;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setActionBarOptions_Lcom_prideren_ui_actionbar_ActionBarOptions_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setActionBarOptions", "(Lcom/prideren/ui/actionbar/ActionBarOptions;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getEntity;
@@ -139,6 +215,23 @@ namespace com.prideren.ui.actionbar
 						return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.Entity> (JNIEnv.CallObjectMethod  (Handle, id_getEntity), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.Entity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getEntity", "()Lcom/prideren/entity/Entity;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarView']/method[@name='setEntity' and count(parameter)=1 and parameter[1][@type='com.prideren.entity.Entity']]"
+			[Register ("setEntity", "(Lcom/prideren/entity/Entity;)V", "GetSetEntity_Lcom_prideren_entity_Entity_Handler")]
+			set {
+				if (id_setEntity_Lcom_prideren_entity_Entity_ == IntPtr.Zero)
+					id_setEntity_Lcom_prideren_entity_Entity_ = JNIEnv.GetMethodID (class_ref, "setEntity", "(Lcom/prideren/entity/Entity;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setEntity_Lcom_prideren_entity_Entity_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEntity", "(Lcom/prideren/entity/Entity;)V"), __args);
 				} finally {
 				}
 			}
@@ -619,6 +712,109 @@ namespace com.prideren.ui.actionbar
 		global::com.prideren.ui.actionbar.IOnActionBarEventListenerImplementor __CreateIOnActionBarEventListenerImplementor ()
 		{
 			return new IOnActionBarEventListenerImplementor (this);
+		}
+
+		public void Refresh (EventHandler<global::com.prideren.ui.actionbar.ActionBarReloadEventArgs> handler)
+		{
+			global::com.prideren.ui.actionbar.IOnActionBarReloadListenerImplementor __h = new global::com.prideren.ui.actionbar.IOnActionBarReloadListenerImplementor (this);
+			__h.Handler += handler;
+			Refresh (__h);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarView']/method[@name='getView' and count(parameter)=2 and parameter[1][@type='android.os.Bundle'] and parameter[2][@type='java.lang.Object[]']]"
+		[Register ("getView", "(Landroid/os/Bundle;[Ljava/lang/Object;)Landroid/view/View;", "GetGetView_Landroid_os_Bundle_arrayLjava_lang_Object_Handler")]
+		protected override unsafe global::Android.Views.View GetView (global::Android.OS.Bundle p0, params global::Java.Lang.Object[] p1)
+		{
+			if (id_getView_Landroid_os_Bundle_arrayLjava_lang_Object_ == IntPtr.Zero)
+				id_getView_Landroid_os_Bundle_arrayLjava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "getView", "(Landroid/os/Bundle;[Ljava/lang/Object;)Landroid/view/View;");
+			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod (Handle, id_getView_Landroid_os_Bundle_arrayLjava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getView", "(Landroid/os/Bundle;[Ljava/lang/Object;)Landroid/view/View;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				if (p1 != null) {
+					JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarView']/method[@name='refresh' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.actionbar.OnActionBarReloadListener']]"
+		[Register ("refresh", "(Lcom/prideren/ui/actionbar/OnActionBarReloadListener;)V", "GetRefresh_Lcom_prideren_ui_actionbar_OnActionBarReloadListener_Handler")]
+		public virtual unsafe void Refresh (global::com.prideren.ui.actionbar.IOnActionBarReloadListener p0)
+		{
+			if (id_refresh_Lcom_prideren_ui_actionbar_OnActionBarReloadListener_ == IntPtr.Zero)
+				id_refresh_Lcom_prideren_ui_actionbar_OnActionBarReloadListener_ = JNIEnv.GetMethodID (class_ref, "refresh", "(Lcom/prideren/ui/actionbar/OnActionBarReloadListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_refresh_Lcom_prideren_ui_actionbar_OnActionBarReloadListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "refresh", "(Lcom/prideren/ui/actionbar/OnActionBarReloadListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarView']/method[@name='setActionBarListener' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.actionbar.ActionBarListener']]"
+		[Register ("setActionBarListener", "(Lcom/prideren/ui/actionbar/ActionBarListener;)V", "GetSetActionBarListener_Lcom_prideren_ui_actionbar_ActionBarListener_Handler")]
+		public virtual unsafe void SetActionBarListener (global::com.prideren.ui.actionbar.IActionBarListener p0)
+		{
+			if (id_setActionBarListener_Lcom_prideren_ui_actionbar_ActionBarListener_ == IntPtr.Zero)
+				id_setActionBarListener_Lcom_prideren_ui_actionbar_ActionBarListener_ = JNIEnv.GetMethodID (class_ref, "setActionBarListener", "(Lcom/prideren/ui/actionbar/ActionBarListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setActionBarListener_Lcom_prideren_ui_actionbar_ActionBarListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setActionBarListener", "(Lcom/prideren/ui/actionbar/ActionBarListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarView']/method[@name='setOnActionBarEventListener' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.actionbar.OnActionBarEventListener']]"
+		[Register ("setOnActionBarEventListener", "(Lcom/prideren/ui/actionbar/OnActionBarEventListener;)V", "GetSetOnActionBarEventListener_Lcom_prideren_ui_actionbar_OnActionBarEventListener_Handler")]
+		public virtual unsafe void SetOnActionBarEventListener (global::com.prideren.ui.actionbar.IOnActionBarEventListener p0)
+		{
+			if (id_setOnActionBarEventListener_Lcom_prideren_ui_actionbar_OnActionBarEventListener_ == IntPtr.Zero)
+				id_setOnActionBarEventListener_Lcom_prideren_ui_actionbar_OnActionBarEventListener_ = JNIEnv.GetMethodID (class_ref, "setOnActionBarEventListener", "(Lcom/prideren/ui/actionbar/OnActionBarEventListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setOnActionBarEventListener_Lcom_prideren_ui_actionbar_OnActionBarEventListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnActionBarEventListener", "(Lcom/prideren/ui/actionbar/OnActionBarEventListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarView']/method[@name='setOnCommentViewActionListener' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.comment.OnCommentViewActionListener']]"
+		[Register ("setOnCommentViewActionListener", "(Lcom/prideren/ui/comment/OnCommentViewActionListener;)V", "GetSetOnCommentViewActionListener_Lcom_prideren_ui_comment_OnCommentViewActionListener_Handler")]
+		public virtual unsafe void SetOnCommentViewActionListener (global::Com.Prideren.UI.Comment.IOnCommentViewActionListener p0)
+		{
+			if (id_setOnCommentViewActionListener_Lcom_prideren_ui_comment_OnCommentViewActionListener_ == IntPtr.Zero)
+				id_setOnCommentViewActionListener_Lcom_prideren_ui_comment_OnCommentViewActionListener_ = JNIEnv.GetMethodID (class_ref, "setOnCommentViewActionListener", "(Lcom/prideren/ui/comment/OnCommentViewActionListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setOnCommentViewActionListener_Lcom_prideren_ui_comment_OnCommentViewActionListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnCommentViewActionListener", "(Lcom/prideren/ui/comment/OnCommentViewActionListener;)V"), __args);
+			} finally {
+			}
 		}
 	}
 }

@@ -221,6 +221,163 @@ namespace com.prideren.ui.actionbar {
 		}
 #pragma warning restore 0169
 
+		[Register ("onClick", "(Lcom/prideren/ui/actionbar/ActionBarView;Lcom/prideren/ui/actionbar/OnActionBarEventListener$ActionBarEvent;)Z", "GetOnClick_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_ui_actionbar_OnActionBarEventListener_ActionBarEvent_Handler")]
+		public virtual unsafe bool OnClick (global::com.prideren.ui.actionbar.ActionBarView p0, global::com.prideren.ui.actionbar.OnActionBarEventListenerActionBarEvent p1)
+		{
+			if (id_onClick_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_ui_actionbar_OnActionBarEventListener_ActionBarEvent_ == IntPtr.Zero)
+				id_onClick_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_ui_actionbar_OnActionBarEventListener_ActionBarEvent_ = JNIEnv.GetMethodID (class_ref, "onClick", "(Lcom/prideren/ui/actionbar/ActionBarView;Lcom/prideren/ui/actionbar/OnActionBarEventListener$ActionBarEvent;)Z");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_onClick_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_ui_actionbar_OnActionBarEventListener_ActionBarEvent_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onClick", "(Lcom/prideren/ui/actionbar/ActionBarView;Lcom/prideren/ui/actionbar/OnActionBarEventListener$ActionBarEvent;)Z"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onGetEntity", "(Lcom/prideren/ui/actionbar/ActionBarView;Lcom/prideren/entity/Entity;)V", "GetOnGetEntity_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Entity_Handler")]
+		public virtual unsafe void OnGetEntity (global::com.prideren.ui.actionbar.ActionBarView p0, global::Com.Prideren.Entity.Entity p1)
+		{
+			if (id_onGetEntity_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Entity_ == IntPtr.Zero)
+				id_onGetEntity_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Entity_ = JNIEnv.GetMethodID (class_ref, "onGetEntity", "(Lcom/prideren/ui/actionbar/ActionBarView;Lcom/prideren/entity/Entity;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onGetEntity_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Entity_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onGetEntity", "(Lcom/prideren/ui/actionbar/ActionBarView;Lcom/prideren/entity/Entity;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onGetLike", "(Lcom/prideren/ui/actionbar/ActionBarView;Lcom/prideren/entity/Like;)V", "GetOnGetLike_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Like_Handler")]
+		public virtual unsafe void OnGetLike (global::com.prideren.ui.actionbar.ActionBarView p0, global::Com.Prideren.Entity.Like p1)
+		{
+			if (id_onGetLike_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Like_ == IntPtr.Zero)
+				id_onGetLike_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Like_ = JNIEnv.GetMethodID (class_ref, "onGetLike", "(Lcom/prideren/ui/actionbar/ActionBarView;Lcom/prideren/entity/Like;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onGetLike_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Like_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onGetLike", "(Lcom/prideren/ui/actionbar/ActionBarView;Lcom/prideren/entity/Like;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onLoad", "(Lcom/prideren/ui/actionbar/ActionBarView;)V", "GetOnLoad_Lcom_prideren_ui_actionbar_ActionBarView_Handler")]
+		public virtual unsafe void OnLoad (global::com.prideren.ui.actionbar.ActionBarView p0)
+		{
+			if (id_onLoad_Lcom_prideren_ui_actionbar_ActionBarView_ == IntPtr.Zero)
+				id_onLoad_Lcom_prideren_ui_actionbar_ActionBarView_ = JNIEnv.GetMethodID (class_ref, "onLoad", "(Lcom/prideren/ui/actionbar/ActionBarView;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onLoad_Lcom_prideren_ui_actionbar_ActionBarView_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onLoad", "(Lcom/prideren/ui/actionbar/ActionBarView;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onLoadFail", "(Ljava/lang/Exception;)V", "GetOnLoadFail_Ljava_lang_Exception_Handler")]
+		public virtual unsafe void OnLoadFail (global::Java.Lang.Exception p0)
+		{
+			if (id_onLoadFail_Ljava_lang_Exception_ == IntPtr.Zero)
+				id_onLoadFail_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "onLoadFail", "(Ljava/lang/Exception;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onLoadFail_Ljava_lang_Exception_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onLoadFail", "(Ljava/lang/Exception;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onPostLike", "(Lcom/prideren/ui/actionbar/ActionBarView;Lcom/prideren/entity/Like;)V", "GetOnPostLike_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Like_Handler")]
+		public virtual unsafe void OnPostLike (global::com.prideren.ui.actionbar.ActionBarView p0, global::Com.Prideren.Entity.Like p1)
+		{
+			if (id_onPostLike_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Like_ == IntPtr.Zero)
+				id_onPostLike_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Like_ = JNIEnv.GetMethodID (class_ref, "onPostLike", "(Lcom/prideren/ui/actionbar/ActionBarView;Lcom/prideren/entity/Like;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onPostLike_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Like_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPostLike", "(Lcom/prideren/ui/actionbar/ActionBarView;Lcom/prideren/entity/Like;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onPostShare", "(Lcom/prideren/ui/actionbar/ActionBarView;Lcom/prideren/entity/Share;)V", "GetOnPostShare_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Share_Handler")]
+		public virtual unsafe void OnPostShare (global::com.prideren.ui.actionbar.ActionBarView p0, global::Com.Prideren.Entity.Share p1)
+		{
+			if (id_onPostShare_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Share_ == IntPtr.Zero)
+				id_onPostShare_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Share_ = JNIEnv.GetMethodID (class_ref, "onPostShare", "(Lcom/prideren/ui/actionbar/ActionBarView;Lcom/prideren/entity/Share;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onPostShare_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Share_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPostShare", "(Lcom/prideren/ui/actionbar/ActionBarView;Lcom/prideren/entity/Share;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onPostUnlike", "(Lcom/prideren/ui/actionbar/ActionBarView;)V", "GetOnPostUnlike_Lcom_prideren_ui_actionbar_ActionBarView_Handler")]
+		public virtual unsafe void OnPostUnlike (global::com.prideren.ui.actionbar.ActionBarView p0)
+		{
+			if (id_onPostUnlike_Lcom_prideren_ui_actionbar_ActionBarView_ == IntPtr.Zero)
+				id_onPostUnlike_Lcom_prideren_ui_actionbar_ActionBarView_ = JNIEnv.GetMethodID (class_ref, "onPostUnlike", "(Lcom/prideren/ui/actionbar/ActionBarView;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onPostUnlike_Lcom_prideren_ui_actionbar_ActionBarView_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPostUnlike", "(Lcom/prideren/ui/actionbar/ActionBarView;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onUpdate", "(Lcom/prideren/ui/actionbar/ActionBarView;)V", "GetOnUpdate_Lcom_prideren_ui_actionbar_ActionBarView_Handler")]
+		public virtual unsafe void OnUpdate (global::com.prideren.ui.actionbar.ActionBarView p0)
+		{
+			if (id_onUpdate_Lcom_prideren_ui_actionbar_ActionBarView_ == IntPtr.Zero)
+				id_onUpdate_Lcom_prideren_ui_actionbar_ActionBarView_ = JNIEnv.GetMethodID (class_ref, "onUpdate", "(Lcom/prideren/ui/actionbar/ActionBarView;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onUpdate_Lcom_prideren_ui_actionbar_ActionBarView_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onUpdate", "(Lcom/prideren/ui/actionbar/ActionBarView;)V"), __args);
+			} finally {
+			}
+		}
 	}
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='OnActionBarShareEventListener']"

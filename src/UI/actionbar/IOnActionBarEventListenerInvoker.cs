@@ -203,5 +203,118 @@ namespace com.prideren.ui.actionbar {
 			__this.OnUpdate (p0);
 		}
 #pragma warning restore 0169
+
+		public unsafe bool OnClick (global::com.prideren.ui.actionbar.ActionBarView p0, global::com.prideren.ui.actionbar.OnActionBarEventListenerActionBarEvent p1)
+		{
+			if (id_onClick_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_ui_actionbar_OnActionBarEventListener_ActionBarEvent_ == IntPtr.Zero)
+				id_onClick_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_ui_actionbar_OnActionBarEventListener_ActionBarEvent_ = JNIEnv.GetMethodID (class_ref, "onClick", "(Lcom/prideren/ui/actionbar/ActionBarView;Lcom/prideren/ui/actionbar/OnActionBarEventListener$ActionBarEvent;)Z");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				return JNIEnv.CallBooleanMethod (Handle, id_onClick_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_ui_actionbar_OnActionBarEventListener_ActionBarEvent_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void OnGetEntity (global::com.prideren.ui.actionbar.ActionBarView p0, global::Com.Prideren.Entity.Entity p1)
+		{
+			if (id_onGetEntity_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Entity_ == IntPtr.Zero)
+				id_onGetEntity_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Entity_ = JNIEnv.GetMethodID (class_ref, "onGetEntity", "(Lcom/prideren/ui/actionbar/ActionBarView;Lcom/prideren/entity/Entity;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_onGetEntity_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Entity_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void OnGetLike (global::com.prideren.ui.actionbar.ActionBarView p0, global::Com.Prideren.Entity.Like p1)
+		{
+			if (id_onGetLike_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Like_ == IntPtr.Zero)
+				id_onGetLike_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Like_ = JNIEnv.GetMethodID (class_ref, "onGetLike", "(Lcom/prideren/ui/actionbar/ActionBarView;Lcom/prideren/entity/Like;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_onGetLike_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Like_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void OnLoad (global::com.prideren.ui.actionbar.ActionBarView p0)
+		{
+			if (id_onLoad_Lcom_prideren_ui_actionbar_ActionBarView_ == IntPtr.Zero)
+				id_onLoad_Lcom_prideren_ui_actionbar_ActionBarView_ = JNIEnv.GetMethodID (class_ref, "onLoad", "(Lcom/prideren/ui/actionbar/ActionBarView;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_onLoad_Lcom_prideren_ui_actionbar_ActionBarView_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void OnLoadFail (global::Java.Lang.Exception p0)
+		{
+			if (id_onLoadFail_Ljava_lang_Exception_ == IntPtr.Zero)
+				id_onLoadFail_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "onLoadFail", "(Ljava/lang/Exception;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_onLoadFail_Ljava_lang_Exception_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void OnPostLike (global::com.prideren.ui.actionbar.ActionBarView p0, global::Com.Prideren.Entity.Like p1)
+		{
+			if (id_onPostLike_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Like_ == IntPtr.Zero)
+				id_onPostLike_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Like_ = JNIEnv.GetMethodID (class_ref, "onPostLike", "(Lcom/prideren/ui/actionbar/ActionBarView;Lcom/prideren/entity/Like;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_onPostLike_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Like_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void OnPostShare (global::com.prideren.ui.actionbar.ActionBarView p0, global::Com.Prideren.Entity.Share p1)
+		{
+			if (id_onPostShare_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Share_ == IntPtr.Zero)
+				id_onPostShare_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Share_ = JNIEnv.GetMethodID (class_ref, "onPostShare", "(Lcom/prideren/ui/actionbar/ActionBarView;Lcom/prideren/entity/Share;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_onPostShare_Lcom_prideren_ui_actionbar_ActionBarView_Lcom_prideren_entity_Share_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void OnPostUnlike (global::com.prideren.ui.actionbar.ActionBarView p0)
+		{
+			if (id_onPostUnlike_Lcom_prideren_ui_actionbar_ActionBarView_ == IntPtr.Zero)
+				id_onPostUnlike_Lcom_prideren_ui_actionbar_ActionBarView_ = JNIEnv.GetMethodID (class_ref, "onPostUnlike", "(Lcom/prideren/ui/actionbar/ActionBarView;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_onPostUnlike_Lcom_prideren_ui_actionbar_ActionBarView_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void OnUpdate (global::com.prideren.ui.actionbar.ActionBarView p0)
+		{
+			if (id_onUpdate_Lcom_prideren_ui_actionbar_ActionBarView_ == IntPtr.Zero)
+				id_onUpdate_Lcom_prideren_ui_actionbar_ActionBarView_ = JNIEnv.GetMethodID (class_ref, "onUpdate", "(Lcom/prideren/ui/actionbar/ActionBarView;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_onUpdate_Lcom_prideren_ui_actionbar_ActionBarView_, __args);
+			} finally {
+			}
+		}
 	}
 }

@@ -61,5 +61,17 @@ namespace com.prideren.ui.actionbar {
 			__this.OnReload (p0);
 		}
 #pragma warning restore 0169
+
+		public unsafe void OnReload (global::Com.Prideren.Entity.Entity p0)
+		{
+			if (id_onReload_Lcom_prideren_entity_Entity_ == IntPtr.Zero)
+				id_onReload_Lcom_prideren_entity_Entity_ = JNIEnv.GetMethodID (class_ref, "onReload", "(Lcom/prideren/entity/Entity;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_onReload_Lcom_prideren_entity_Entity_, __args);
+			} finally {
+			}
+		}
 	}
 }

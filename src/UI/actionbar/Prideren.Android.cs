@@ -26,6 +26,34 @@ namespace com.prideren.ui.actionbar {
 		}
 
 		static IntPtr id_ctor_Landroid_content_Context_;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.ui.actionbar']/class[@name='ActionBarLoadingView']/constructor[@name='ActionBarLoadingView' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public unsafe ActionBarLoadingView (global::Android.Content.Context p0)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (ActionBarLoadingView)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getDIP_IF;
 		static IntPtr id_getDIP_IF;
@@ -60,5 +88,39 @@ namespace com.prideren.ui.actionbar {
 			__this.Init (p0);
 		}
 
+		[Register ("getDIP", "(IF)I", "GetGetDIP_IFHandler")]
+		public virtual unsafe int GetDIP (int p0, float p1)
+		{
+			if (id_getDIP_IF == IntPtr.Zero)
+				id_getDIP_IF = JNIEnv.GetMethodID (class_ref, "getDIP", "(IF)I");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (Handle, id_getDIP_IF, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDIP", "(IF)I"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("init", "(Landroid/app/Activity;)V", "GetInit_Landroid_app_Activity_Handler")]
+		public virtual unsafe void Init (global::Android.App.Activity p0)
+		{
+			if (id_init_Landroid_app_Activity_ == IntPtr.Zero)
+				id_init_Landroid_app_Activity_ = JNIEnv.GetMethodID (class_ref, "init", "(Landroid/app/Activity;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_init_Landroid_app_Activity_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "init", "(Landroid/app/Activity;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

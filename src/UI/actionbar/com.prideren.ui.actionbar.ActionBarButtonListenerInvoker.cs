@@ -63,5 +63,17 @@ namespace com.prideren.ui.actionbar {
 
 		IntPtr id_onClick_Lcom_prideren_ui_actionbar_ActionBarButton_;
 		static Action<IntPtr, IntPtr, IntPtr> onClickAction;
+
+		public unsafe void OnClick (global::com.prideren.ui.actionbar.ActionBarButton p0)
+		{
+			if (id_onClick_Lcom_prideren_ui_actionbar_ActionBarButton_ == IntPtr.Zero)
+				id_onClick_Lcom_prideren_ui_actionbar_ActionBarButton_ = JNIEnv.GetMethodID (class_ref, "onClick", "(Lcom/prideren/ui/actionbar/ActionBarButton;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_onClick_Lcom_prideren_ui_actionbar_ActionBarButton_, __args);
+			} finally {
+			}
+		}
 	}
 }

@@ -63,5 +63,17 @@ namespace com.prideren.ui.actionbar {
 
 		IntPtr id_onCreate_Lcom_prideren_ui_actionbar_ActionBarView_;
 		static Action<IntPtr, IntPtr, IntPtr> onCreateAction;
+
+		public unsafe void OnCreate (global::com.prideren.ui.actionbar.ActionBarView p0)
+		{
+			if (id_onCreate_Lcom_prideren_ui_actionbar_ActionBarView_ == IntPtr.Zero)
+				id_onCreate_Lcom_prideren_ui_actionbar_ActionBarView_ = JNIEnv.GetMethodID (class_ref, "onCreate", "(Lcom/prideren/ui/actionbar/ActionBarView;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_onCreate_Lcom_prideren_ui_actionbar_ActionBarView_, __args);
+			} finally {
+			}
+		}
 	}
 }

@@ -94,5 +94,20 @@ namespace com.prideren.ui.actionbar {
 			}
 		}
 
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/prideren/ui/actionbar/OnActionBarEventListener$ActionBarEvent;", "")]
+		public static unsafe global::com.prideren.ui.actionbar.OnActionBarEventListenerActionBarEvent ValueOf (string p0)
+		{
+			if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
+				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/prideren/ui/actionbar/OnActionBarEventListener$ActionBarEvent;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				return global::Java.Lang.Object.GetObject<global::com.prideren.ui.actionbar.OnActionBarEventListenerActionBarEvent> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 	}
 }
