@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Prideren.Android.Tests
 {
-	public class ImageTests
+	public partial class ImageTests
 	{
 		static IntPtr HostObject (string javaClass)
 		{

@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Prideren.Android.Tests
 {
-	public class SliderTests
+	public partial class SliderTests
 	{
 		class BarFactory : DefaultActionBarSliderFactory
 		{

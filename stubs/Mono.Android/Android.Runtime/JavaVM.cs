@@ -378,7 +378,8 @@ namespace Android.Runtime
 
 		internal static Type FindType (string name)
 		{
-			name = name.Trim ();
+			// Connectors name a nested type with '/', as the generator writes them.
+			name = name.Trim ().Replace ('/', '+');
 			var t = Type.GetType (name, false);
 			if (t != null)
 				return t;
