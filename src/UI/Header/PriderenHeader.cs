@@ -435,22 +435,21 @@ namespace Com.Prideren.UI.Header {
 
 		static IntPtr id_setText_Ljava_lang_String_;
 
-		// bindgen: TODO return type of NewLayerDrawable unknown (n_ returns a handle); using Java.Lang.Object
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.header']/class[@name='PriderenHeader']/method[@name='newLayerDrawable' and count(parameter)=1 and parameter[1][@type='android.graphics.drawable.Drawable[]']]"
-		[Register ("newLayerDrawable", "([Landroid/graphics/drawable/Drawable;)Ljava/lang/Object;", "GetNewLayerDrawable_arrayLandroid_graphics_drawable_Drawable_Handler")]
-		public virtual unsafe global::Java.Lang.Object NewLayerDrawable (global::Android.Graphics.Drawables.Drawable[] p0)
+		[Register ("newLayerDrawable", "([Landroid/graphics/drawable/Drawable;)Landroid/graphics/drawable/LayerDrawable;", "GetNewLayerDrawable_arrayLandroid_graphics_drawable_Drawable_Handler")]
+		public virtual unsafe global::Android.Graphics.Drawables.LayerDrawable NewLayerDrawable (global::Android.Graphics.Drawables.Drawable[] p0)
 		{
 			if (id_newLayerDrawable_arrayLandroid_graphics_drawable_Drawable_ == IntPtr.Zero)
-				id_newLayerDrawable_arrayLandroid_graphics_drawable_Drawable_ = JNIEnv.GetMethodID (class_ref, "newLayerDrawable", "([Landroid/graphics/drawable/Drawable;)Ljava/lang/Object;");
+				id_newLayerDrawable_arrayLandroid_graphics_drawable_Drawable_ = JNIEnv.GetMethodID (class_ref, "newLayerDrawable", "([Landroid/graphics/drawable/Drawable;)Landroid/graphics/drawable/LayerDrawable;");
 			IntPtr native_p0 = JNIEnv.NewArray (p0);
 			try {
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
 
 				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_newLayerDrawable_arrayLandroid_graphics_drawable_Drawable_, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.LayerDrawable> (JNIEnv.CallObjectMethod (Handle, id_newLayerDrawable_arrayLandroid_graphics_drawable_Drawable_, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "newLayerDrawable", "([Landroid/graphics/drawable/Drawable;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.LayerDrawable> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "newLayerDrawable", "([Landroid/graphics/drawable/Drawable;)Landroid/graphics/drawable/LayerDrawable;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 				if (p0 != null) {
 					JNIEnv.CopyArray (native_p0, p0);

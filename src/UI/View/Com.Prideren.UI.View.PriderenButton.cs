@@ -953,12 +953,11 @@ namespace Com.Prideren.UI.View {
 			}
 		}
 
-		// bindgen: TODO return type of MakeBackgroundDrawable unknown (n_ returns a handle); using Java.Lang.Object
-		[Register ("makeBackgroundDrawable", "(IFIIII)Ljava/lang/Object;", "GetMakeBackgroundDrawable_IFIIIIHandler")]
-		public virtual unsafe global::Java.Lang.Object MakeBackgroundDrawable (int p0, float p1, int p2, int p3, int p4, int p5)
+		[Register ("makeBackgroundDrawable", "(IFIIII)Landroid/graphics/drawable/Drawable;", "GetMakeBackgroundDrawable_IFIIIIHandler")]
+		public virtual unsafe global::Android.Graphics.Drawables.Drawable MakeBackgroundDrawable (int p0, float p1, int p2, int p3, int p4, int p5)
 		{
 			if (id_makeBackgroundDrawable_IFIIII == IntPtr.Zero)
-				id_makeBackgroundDrawable_IFIIII = JNIEnv.GetMethodID (class_ref, "makeBackgroundDrawable", "(IFIIII)Ljava/lang/Object;");
+				id_makeBackgroundDrawable_IFIIII = JNIEnv.GetMethodID (class_ref, "makeBackgroundDrawable", "(IFIIII)Landroid/graphics/drawable/Drawable;");
 			try {
 				JValue* __args = stackalloc JValue [6];
 				__args [0] = new JValue (p0);
@@ -969,9 +968,9 @@ namespace Com.Prideren.UI.View {
 				__args [5] = new JValue (p5);
 
 				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_makeBackgroundDrawable_IFIIII, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.Drawable> (JNIEnv.CallObjectMethod (Handle, id_makeBackgroundDrawable_IFIIII, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "makeBackgroundDrawable", "(IFIIII)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.Drawables.Drawable> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "makeBackgroundDrawable", "(IFIIII)Landroid/graphics/drawable/Drawable;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -994,21 +993,20 @@ namespace Com.Prideren.UI.View {
 			}
 		}
 
-		// bindgen: TODO return type of MakeLayoutParams unknown (n_ returns a handle); using Java.Lang.Object
-		[Register ("makeLayoutParams", "(II)Ljava/lang/Object;", "GetMakeLayoutParams_IIHandler")]
-		public virtual unsafe global::Java.Lang.Object MakeLayoutParams (int p0, int p1)
+		[Register ("makeLayoutParams", "(II)Landroid/widget/LinearLayout$LayoutParams;", "GetMakeLayoutParams_IIHandler")]
+		public virtual unsafe global::Android.Widget.LinearLayout.LayoutParams MakeLayoutParams (int p0, int p1)
 		{
 			if (id_makeLayoutParams_II == IntPtr.Zero)
-				id_makeLayoutParams_II = JNIEnv.GetMethodID (class_ref, "makeLayoutParams", "(II)Ljava/lang/Object;");
+				id_makeLayoutParams_II = JNIEnv.GetMethodID (class_ref, "makeLayoutParams", "(II)Landroid/widget/LinearLayout$LayoutParams;");
 			try {
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (p1);
 
 				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_makeLayoutParams_II, __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Android.Widget.LinearLayout.LayoutParams> (JNIEnv.CallObjectMethod (Handle, id_makeLayoutParams_II, __args), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "makeLayoutParams", "(II)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Android.Widget.LinearLayout.LayoutParams> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "makeLayoutParams", "(II)Landroid/widget/LinearLayout$LayoutParams;"), __args), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
