@@ -7,7 +7,7 @@ using Xunit;
 
 namespace Prideren.Android.Tests
 {
-	public class SubscriptionTests
+	public partial class SubscriptionTests
 	{
 		class CheckListener : Java.Lang.Object, ISubscriptionCheckListener
 		{
