@@ -181,6 +181,7 @@ namespace Com.Prideren.Api.Action.Entity {
 			public const string Endpoint = "/entity/";
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.entity']/class[@name='PriderenEntitySystem']/method[@name='addEntity' and count(parameter)=3 and parameter[1][@type='com.prideren.api.PriderenSession'] and parameter[2][@type='com.prideren.entity.Entity'] and parameter[3][@type='com.prideren.listener.entity.EntityListener']]"
 		[Register ("addEntity", "(Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Lcom/prideren/listener/entity/EntityListener;)V", "GetAddEntity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_listener_entity_EntityListener_Handler")]
 		public virtual unsafe void AddEntity (global::Com.Prideren.Api.IPriderenSession p0, global::Com.Prideren.Entity.Entity p1, global::Com.Prideren.Listener.Entity.EntityListener p2)
 		{
@@ -200,6 +201,7 @@ namespace Com.Prideren.Api.Action.Entity {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.entity']/class[@name='PriderenEntitySystem']/method[@name='getEntities' and count(parameter)=4 and parameter[1][@type='com.prideren.api.PriderenSession'] and parameter[2][@type='com.prideren.EntityUtils.SortOrder'] and parameter[3][@type='com.prideren.listener.entity.EntityListener'] and parameter[4][@type='java.lang.String...']]"
 		[Register ("getEntities", "(Lcom/prideren/api/PriderenSession;Lcom/prideren/EntityUtils$SortOrder;Lcom/prideren/listener/entity/EntityListener;[Ljava/lang/String;)V", "GetGetEntities_Lcom_prideren_api_PriderenSession_Lcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListener_arrayLjava_lang_String_Handler")]
 		public virtual unsafe void GetEntities (global::Com.Prideren.Api.IPriderenSession p0, global::Com.Prideren.EntityUtils.SortOrder p1, global::Com.Prideren.Listener.Entity.EntityListener p2, params string[] p3)
 		{
@@ -225,6 +227,7 @@ namespace Com.Prideren.Api.Action.Entity {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.entity']/class[@name='PriderenEntitySystem']/method[@name='getEntities' and count(parameter)=5 and parameter[1][@type='com.prideren.api.PriderenSession'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='com.prideren.EntityUtils.SortOrder'] and parameter[5][@type='com.prideren.listener.entity.EntityListener']]"
 		[Register ("getEntities", "(Lcom/prideren/api/PriderenSession;IILcom/prideren/EntityUtils$SortOrder;Lcom/prideren/listener/entity/EntityListener;)V", "GetGetEntities_Lcom_prideren_api_PriderenSession_IILcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListener_Handler")]
 		public virtual unsafe void GetEntities (global::Com.Prideren.Api.IPriderenSession p0, int p1, int p2, global::Com.Prideren.EntityUtils.SortOrder p3, global::Com.Prideren.Listener.Entity.EntityListener p4)
 		{
@@ -246,6 +249,7 @@ namespace Com.Prideren.Api.Action.Entity {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.entity']/class[@name='PriderenEntitySystem']/method[@name='getEntity' and count(parameter)=3 and parameter[1][@type='com.prideren.api.PriderenSession'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='com.prideren.listener.entity.EntityListener']]"
 		[Register ("getEntity", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Lcom/prideren/listener/entity/EntityListener;)V", "GetGetEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_listener_entity_EntityListener_Handler")]
 		public virtual unsafe void GetEntity (global::Com.Prideren.Api.IPriderenSession p0, string p1, global::Com.Prideren.Listener.Entity.EntityListener p2)
 		{
@@ -267,6 +271,7 @@ namespace Com.Prideren.Api.Action.Entity {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.entity']/class[@name='PriderenEntitySystem']/method[@name='getEntity' and count(parameter)=3 and parameter[1][@type='com.prideren.api.PriderenSession'] and parameter[2][@type='long'] and parameter[3][@type='com.prideren.listener.entity.EntityListener']]"
 		[Register ("getEntity", "(Lcom/prideren/api/PriderenSession;JLcom/prideren/listener/entity/EntityListener;)V", "GetGetEntity_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_entity_EntityListener_Handler")]
 		public virtual unsafe void GetEntity (global::Com.Prideren.Api.IPriderenSession p0, long p1, global::Com.Prideren.Listener.Entity.EntityListener p2)
 		{
@@ -286,6 +291,7 @@ namespace Com.Prideren.Api.Action.Entity {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.entity']/class[@name='PriderenEntitySystem']/method[@name='getEntitySynchronous' and count(parameter)=2 and parameter[1][@type='com.prideren.api.PriderenSession'] and parameter[2][@type='long']]"
 		[Register ("getEntitySynchronous", "(Lcom/prideren/api/PriderenSession;J)Lcom/prideren/entity/Entity;", "GetGetEntitySynchronous_Lcom_prideren_api_PriderenSession_JHandler")]
 		public virtual unsafe global::Com.Prideren.Entity.Entity GetEntitySynchronous (global::Com.Prideren.Api.IPriderenSession p0, long p1)
 		{
@@ -304,6 +310,7 @@ namespace Com.Prideren.Api.Action.Entity {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.entity']/class[@name='PriderenEntitySystem']/method[@name='getListenerForGet' and count(parameter)=2 and parameter[1][@type='com.prideren.listener.entity.EntityListener'] and parameter[2][@type='java.lang.String']]"
 		[Register ("getListenerForGet", "(Lcom/prideren/listener/entity/EntityListener;Ljava/lang/String;)Lcom/prideren/listener/entity/EntityListener;", "GetGetListenerForGet_Lcom_prideren_listener_entity_EntityListener_Ljava_lang_String_Handler")]
 		public virtual unsafe global::Com.Prideren.Listener.Entity.EntityListener GetListenerForGet (global::Com.Prideren.Listener.Entity.EntityListener p0, string p1)
 		{

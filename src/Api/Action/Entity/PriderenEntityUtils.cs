@@ -277,6 +277,7 @@ namespace Com.Prideren.Api.Action.Entity
 
 		static IntPtr id_showEntity_Landroid_app_Activity_JLcom_prideren_listener_entity_EntityGetListener_;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.entity']/class[@name='PriderenEntityUtils']/method[@name='getEntities' and count(parameter)=4 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='com.prideren.EntityUtils.SortOrder'] and parameter[3][@type='com.prideren.listener.entity.EntityListListener'] and parameter[4][@type='java.lang.String...']]"
 		[Register ("getEntities", "(Landroid/app/Activity;Lcom/prideren/EntityUtils$SortOrder;Lcom/prideren/listener/entity/EntityListListener;[Ljava/lang/String;)V", "GetGetEntities_Landroid_app_Activity_Lcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListListener_arrayLjava_lang_String_Handler")]
 		public virtual unsafe void GetEntities (global::Android.App.Activity p0, global::Com.Prideren.EntityUtils.SortOrder p1, global::Com.Prideren.Listener.Entity.EntityListListener p2, params string[] p3)
 		{
@@ -302,6 +303,7 @@ namespace Com.Prideren.Api.Action.Entity
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.entity']/class[@name='PriderenEntityUtils']/method[@name='getEntities' and count(parameter)=5 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='com.prideren.EntityUtils.SortOrder'] and parameter[5][@type='com.prideren.listener.entity.EntityListListener']]"
 		[Register ("getEntities", "(Landroid/app/Activity;IILcom/prideren/EntityUtils$SortOrder;Lcom/prideren/listener/entity/EntityListListener;)V", "GetGetEntities_Landroid_app_Activity_IILcom_prideren_EntityUtils_SortOrder_Lcom_prideren_listener_entity_EntityListListener_Handler")]
 		public virtual unsafe void GetEntities (global::Android.App.Activity p0, int p1, int p2, global::Com.Prideren.EntityUtils.SortOrder p3, global::Com.Prideren.Listener.Entity.EntityListListener p4)
 		{
@@ -323,6 +325,7 @@ namespace Com.Prideren.Api.Action.Entity
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.entity']/class[@name='PriderenEntityUtils']/method[@name='getEntity' and count(parameter)=3 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='com.prideren.listener.entity.EntityGetListener']]"
 		[Register ("getEntity", "(Landroid/app/Activity;Ljava/lang/String;Lcom/prideren/listener/entity/EntityGetListener;)V", "GetGetEntity_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_listener_entity_EntityGetListener_Handler")]
 		public virtual unsafe void GetEntity (global::Android.App.Activity p0, string p1, global::Com.Prideren.Listener.Entity.EntityGetListener p2)
 		{
@@ -344,6 +347,7 @@ namespace Com.Prideren.Api.Action.Entity
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.entity']/class[@name='PriderenEntityUtils']/method[@name='getEntity' and count(parameter)=3 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='long'] and parameter[3][@type='com.prideren.listener.entity.EntityGetListener']]"
 		[Register ("getEntity", "(Landroid/app/Activity;JLcom/prideren/listener/entity/EntityGetListener;)V", "GetGetEntity_Landroid_app_Activity_JLcom_prideren_listener_entity_EntityGetListener_Handler")]
 		public virtual unsafe void GetEntity (global::Android.App.Activity p0, long p1, global::Com.Prideren.Listener.Entity.EntityGetListener p2)
 		{
@@ -363,6 +367,7 @@ namespace Com.Prideren.Api.Action.Entity
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.entity']/class[@name='PriderenEntityUtils']/method[@name='saveEntity' and count(parameter)=3 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='com.prideren.entity.Entity'] and parameter[3][@type='com.prideren.listener.entity.EntityAddListener']]"
 		[Register ("saveEntity", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/entity/EntityAddListener;)V", "GetSaveEntity_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_entity_EntityAddListener_Handler")]
 		public virtual unsafe void SaveEntity (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1, global::Com.Prideren.Listener.Entity.EntityAddListener p2)
 		{
@@ -382,6 +387,7 @@ namespace Com.Prideren.Api.Action.Entity
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.entity']/class[@name='PriderenEntityUtils']/method[@name='setEntityLoaderUtils' and count(parameter)=1 and parameter[1][@type='com.prideren.util.EntityLoaderUtils']]"
 		[Register ("setEntityLoaderUtils", "(Lcom/prideren/util/EntityLoaderUtils;)V", "GetSetEntityLoaderUtils_Lcom_prideren_util_EntityLoaderUtils_Handler")]
 		public virtual unsafe void SetEntityLoaderUtils (global::Com.Prideren.Util.IEntityLoaderUtils p0)
 		{
@@ -399,6 +405,7 @@ namespace Com.Prideren.Api.Action.Entity
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.entity']/class[@name='PriderenEntityUtils']/method[@name='setEntitySystem' and count(parameter)=1 and parameter[1][@type='com.prideren.api.action.entity.EntitySystem']]"
 		[Register ("setEntitySystem", "(Lcom/prideren/api/action/entity/EntitySystem;)V", "GetSetEntitySystem_Lcom_prideren_api_action_entity_EntitySystem_Handler")]
 		public virtual unsafe void SetEntitySystem (global::Com.Prideren.Api.Action.Entity.IEntitySystem p0)
 		{
@@ -416,6 +423,7 @@ namespace Com.Prideren.Api.Action.Entity
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.entity']/class[@name='PriderenEntityUtils']/method[@name='setLogger' and count(parameter)=1 and parameter[1][@type='com.prideren.log.PriderenLogger']]"
 		[Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
 		public virtual unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
 		{
@@ -433,6 +441,7 @@ namespace Com.Prideren.Api.Action.Entity
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.entity']/class[@name='PriderenEntityUtils']/method[@name='showEntity' and count(parameter)=3 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='com.prideren.entity.Entity'] and parameter[3][@type='com.prideren.listener.entity.EntityGetListener']]"
 		[Register ("showEntity", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/entity/EntityGetListener;)V", "GetShowEntity_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_entity_EntityGetListener_Handler")]
 		public virtual unsafe void ShowEntity (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1, global::Com.Prideren.Listener.Entity.EntityGetListener p2)
 		{
@@ -452,6 +461,7 @@ namespace Com.Prideren.Api.Action.Entity
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.entity']/class[@name='PriderenEntityUtils']/method[@name='showEntity' and count(parameter)=3 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='com.prideren.listener.entity.EntityGetListener']]"
 		[Register ("showEntity", "(Landroid/app/Activity;Ljava/lang/String;Lcom/prideren/listener/entity/EntityGetListener;)V", "GetShowEntity_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_listener_entity_EntityGetListener_Handler")]
 		public virtual unsafe void ShowEntity (global::Android.App.Activity p0, string p1, global::Com.Prideren.Listener.Entity.EntityGetListener p2)
 		{
@@ -473,6 +483,7 @@ namespace Com.Prideren.Api.Action.Entity
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.entity']/class[@name='PriderenEntityUtils']/method[@name='showEntity' and count(parameter)=3 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='long'] and parameter[3][@type='com.prideren.listener.entity.EntityGetListener']]"
 		[Register ("showEntity", "(Landroid/app/Activity;JLcom/prideren/listener/entity/EntityGetListener;)V", "GetShowEntity_Landroid_app_Activity_JLcom_prideren_listener_entity_EntityGetListener_Handler")]
 		public virtual unsafe void ShowEntity (global::Android.App.Activity p0, long p1, global::Com.Prideren.Listener.Entity.EntityGetListener p2)
 		{

@@ -394,6 +394,7 @@ namespace Com.Prideren.Api.Action.Like {
 			__this.Unlike (p0, p1, p2);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.like']/class[@name='PriderenLikeUtils']/method[@name='doLikeWithShareDialog' and count(parameter)=5 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='com.prideren.api.PriderenSession'] and parameter[3][@type='com.prideren.entity.Entity'] and parameter[4][@type='com.prideren.api.action.like.LikeOptions'] and parameter[5][@type='com.prideren.listener.like.LikeAddListener']]"
 		[Register ("doLikeWithShareDialog", "(Landroid/app/Activity;Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Lcom/prideren/api/action/like/LikeOptions;Lcom/prideren/listener/like/LikeAddListener;)V", "GetDoLikeWithShareDialog_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_like_LikeOptions_Lcom_prideren_listener_like_LikeAddListener_Handler")]
 		public virtual unsafe void DoLikeWithShareDialog (global::Android.App.Activity p0, global::Com.Prideren.Api.IPriderenSession p1, global::Com.Prideren.Entity.Entity p2, global::Com.Prideren.Api.Action.Like.LikeOptions p3, global::Com.Prideren.Listener.Like.LikeAddListener p4)
 		{
@@ -415,6 +416,7 @@ namespace Com.Prideren.Api.Action.Like {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.like']/class[@name='PriderenLikeUtils']/method[@name='doLikeWithoutShareDialog' and count(parameter)=6 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='com.prideren.api.PriderenSession'] and parameter[3][@type='com.prideren.entity.Entity'] and parameter[4][@type='com.prideren.api.action.like.LikeOptions'] and parameter[5][@type='com.prideren.listener.like.LikeAddListener'] and parameter[6][@type='com.prideren.networks.SocialNetwork...']]"
 		[Register ("doLikeWithoutShareDialog", "(Landroid/app/Activity;Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Lcom/prideren/api/action/like/LikeOptions;Lcom/prideren/listener/like/LikeAddListener;[Lcom/prideren/networks/SocialNetwork;)V", "GetDoLikeWithoutShareDialog_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_like_LikeOptions_Lcom_prideren_listener_like_LikeAddListener_arrayLcom_prideren_networks_SocialNetwork_Handler")]
 		public virtual unsafe void DoLikeWithoutShareDialog (global::Android.App.Activity p0, global::Com.Prideren.Api.IPriderenSession p1, global::Com.Prideren.Entity.Entity p2, global::Com.Prideren.Api.Action.Like.LikeOptions p3, global::Com.Prideren.Listener.Like.LikeAddListener p4, global::Com.Prideren.Networks.SocialNetwork[] p5)
 		{
@@ -442,6 +444,7 @@ namespace Com.Prideren.Api.Action.Like {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.like']/class[@name='PriderenLikeUtils']/method[@name='doLikeWithoutShareDialog' and count(parameter)=4 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='com.prideren.api.PriderenSession'] and parameter[3][@type='com.prideren.entity.Entity'] and parameter[4][@type='com.prideren.listener.like.LikeAddListener']]"
 		[Register ("doLikeWithoutShareDialog", "(Landroid/app/Activity;Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Lcom/prideren/listener/like/LikeAddListener;)V", "GetDoLikeWithoutShareDialog_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_listener_like_LikeAddListener_Handler")]
 		public virtual unsafe void DoLikeWithoutShareDialog (global::Android.App.Activity p0, global::Com.Prideren.Api.IPriderenSession p1, global::Com.Prideren.Entity.Entity p2, global::Com.Prideren.Listener.Like.LikeAddListener p3)
 		{
@@ -462,6 +465,7 @@ namespace Com.Prideren.Api.Action.Like {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.like']/class[@name='PriderenLikeUtils']/method[@name='getLike' and count(parameter)=3 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='com.prideren.listener.like.LikeGetListener']]"
 		[Register ("getLike", "(Landroid/app/Activity;Ljava/lang/String;Lcom/prideren/listener/like/LikeGetListener;)V", "GetGetLike_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_listener_like_LikeGetListener_Handler")]
 		public virtual unsafe void GetLike (global::Android.App.Activity p0, string p1, global::Com.Prideren.Listener.Like.LikeGetListener p2)
 		{
@@ -483,6 +487,7 @@ namespace Com.Prideren.Api.Action.Like {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.like']/class[@name='PriderenLikeUtils']/method[@name='getLike' and count(parameter)=3 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='long'] and parameter[3][@type='com.prideren.listener.like.LikeGetListener']]"
 		[Register ("getLike", "(Landroid/app/Activity;JLcom/prideren/listener/like/LikeGetListener;)V", "GetGetLike_Landroid_app_Activity_JLcom_prideren_listener_like_LikeGetListener_Handler")]
 		public virtual unsafe void GetLike (global::Android.App.Activity p0, long p1, global::Com.Prideren.Listener.Like.LikeGetListener p2)
 		{
@@ -502,6 +507,7 @@ namespace Com.Prideren.Api.Action.Like {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.like']/class[@name='PriderenLikeUtils']/method[@name='getLikesByApplication' and count(parameter)=4 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='com.prideren.listener.like.LikeListListener']]"
 		[Register ("getLikesByApplication", "(Landroid/app/Activity;IILcom/prideren/listener/like/LikeListListener;)V", "GetGetLikesByApplication_Landroid_app_Activity_IILcom_prideren_listener_like_LikeListListener_Handler")]
 		public virtual unsafe void GetLikesByApplication (global::Android.App.Activity p0, int p1, int p2, global::Com.Prideren.Listener.Like.LikeListListener p3)
 		{
@@ -522,6 +528,7 @@ namespace Com.Prideren.Api.Action.Like {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.like']/class[@name='PriderenLikeUtils']/method[@name='getLikesByEntity' and count(parameter)=5 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='int'] and parameter[4][@type='int'] and parameter[5][@type='com.prideren.listener.like.LikeListListener']]"
 		[Register ("getLikesByEntity", "(Landroid/app/Activity;Ljava/lang/String;IILcom/prideren/listener/like/LikeListListener;)V", "GetGetLikesByEntity_Landroid_app_Activity_Ljava_lang_String_IILcom_prideren_listener_like_LikeListListener_Handler")]
 		public virtual unsafe void GetLikesByEntity (global::Android.App.Activity p0, string p1, int p2, int p3, global::Com.Prideren.Listener.Like.LikeListListener p4)
 		{
@@ -545,6 +552,7 @@ namespace Com.Prideren.Api.Action.Like {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.like']/class[@name='PriderenLikeUtils']/method[@name='getLikesByUser' and count(parameter)=5 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='com.prideren.entity.User'] and parameter[3][@type='int'] and parameter[4][@type='int'] and parameter[5][@type='com.prideren.listener.like.LikeListListener']]"
 		[Register ("getLikesByUser", "(Landroid/app/Activity;Lcom/prideren/entity/User;IILcom/prideren/listener/like/LikeListListener;)V", "GetGetLikesByUser_Landroid_app_Activity_Lcom_prideren_entity_User_IILcom_prideren_listener_like_LikeListListener_Handler")]
 		public virtual unsafe void GetLikesByUser (global::Android.App.Activity p0, global::Com.Prideren.Entity.User p1, int p2, int p3, global::Com.Prideren.Listener.Like.LikeListListener p4)
 		{
@@ -566,6 +574,7 @@ namespace Com.Prideren.Api.Action.Like {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.like']/class[@name='PriderenLikeUtils']/method[@name='getUserLikeOptions' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
 		[Register ("getUserLikeOptions", "(Landroid/content/Context;)Lcom/prideren/api/action/like/LikeOptions;", "GetGetUserLikeOptions_Landroid_content_Context_Handler")]
 		public virtual unsafe global::Com.Prideren.Api.Action.Like.LikeOptions GetUserLikeOptions (global::Android.Content.Context p0)
 		{
@@ -583,6 +592,7 @@ namespace Com.Prideren.Api.Action.Like {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.like']/class[@name='PriderenLikeUtils']/method[@name='like' and count(parameter)=5 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='com.prideren.entity.Entity'] and parameter[3][@type='com.prideren.api.action.like.LikeOptions'] and parameter[4][@type='com.prideren.listener.like.LikeAddListener'] and parameter[5][@type='com.prideren.networks.SocialNetwork...']]"
 		[Register ("like", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/api/action/like/LikeOptions;Lcom/prideren/listener/like/LikeAddListener;[Lcom/prideren/networks/SocialNetwork;)V", "GetLike_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_like_LikeOptions_Lcom_prideren_listener_like_LikeAddListener_arrayLcom_prideren_networks_SocialNetwork_Handler")]
 		public virtual unsafe void Like (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1, global::Com.Prideren.Api.Action.Like.LikeOptions p2, global::Com.Prideren.Listener.Like.LikeAddListener p3, params global::Com.Prideren.Networks.SocialNetwork[] p4)
 		{
@@ -609,6 +619,7 @@ namespace Com.Prideren.Api.Action.Like {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.like']/class[@name='PriderenLikeUtils']/method[@name='like' and count(parameter)=3 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='com.prideren.entity.Entity'] and parameter[3][@type='com.prideren.listener.like.LikeAddListener']]"
 		[Register ("like", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/like/LikeAddListener;)V", "GetLike_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_like_LikeAddListener_Handler")]
 		public virtual unsafe void Like (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1, global::Com.Prideren.Listener.Like.LikeAddListener p2)
 		{
@@ -628,6 +639,7 @@ namespace Com.Prideren.Api.Action.Like {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.like']/class[@name='PriderenLikeUtils']/method[@name='makeLikeButton' and count(parameter)=4 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='android.widget.CompoundButton'] and parameter[3][@type='com.prideren.entity.Entity'] and parameter[4][@type='com.prideren.ui.actionbutton.LikeButtonListener']]"
 		[Register ("makeLikeButton", "(Landroid/app/Activity;Landroid/widget/CompoundButton;Lcom/prideren/entity/Entity;Lcom/prideren/ui/actionbutton/LikeButtonListener;)V", "GetMakeLikeButton_Landroid_app_Activity_Landroid_widget_CompoundButton_Lcom_prideren_entity_Entity_Lcom_prideren_ui_actionbutton_LikeButtonListener_Handler")]
 		public virtual unsafe void MakeLikeButton (global::Android.App.Activity p0, global::Android.Widget.CompoundButton p1, global::Com.Prideren.Entity.Entity p2, global::Com.Prideren.UI.Actionbutton.ILikeButtonListener p3)
 		{
@@ -648,6 +660,7 @@ namespace Com.Prideren.Api.Action.Like {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.like']/class[@name='PriderenLikeUtils']/method[@name='setAuthDialogFactory' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.auth.IAuthDialogFactory']]"
 		[Register ("setAuthDialogFactory", "(Lcom/prideren/ui/auth/IAuthDialogFactory;)V", "GetSetAuthDialogFactory_Lcom_prideren_ui_auth_IAuthDialogFactory_Handler")]
 		public virtual unsafe void SetAuthDialogFactory (global::Com.Prideren.UI.Auth.IAuthDialogFactory p0)
 		{
@@ -665,6 +678,7 @@ namespace Com.Prideren.Api.Action.Like {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.like']/class[@name='PriderenLikeUtils']/method[@name='setLikeSystem' and count(parameter)=1 and parameter[1][@type='com.prideren.api.action.like.LikeSystem']]"
 		[Register ("setLikeSystem", "(Lcom/prideren/api/action/like/LikeSystem;)V", "GetSetLikeSystem_Lcom_prideren_api_action_like_LikeSystem_Handler")]
 		public virtual unsafe void SetLikeSystem (global::Com.Prideren.Api.Action.Like.ILikeSystem p0)
 		{
@@ -682,6 +696,7 @@ namespace Com.Prideren.Api.Action.Like {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.like']/class[@name='PriderenLikeUtils']/method[@name='setShareDialogFactory' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.share.IShareDialogFactory']]"
 		[Register ("setShareDialogFactory", "(Lcom/prideren/ui/share/IShareDialogFactory;)V", "GetSetShareDialogFactory_Lcom_prideren_ui_share_IShareDialogFactory_Handler")]
 		public virtual unsafe void SetShareDialogFactory (global::Com.Prideren.UI.Share.IShareDialogFactory p0)
 		{
@@ -699,6 +714,7 @@ namespace Com.Prideren.Api.Action.Like {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.like']/class[@name='PriderenLikeUtils']/method[@name='unlike' and count(parameter)=3 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='com.prideren.listener.like.LikeDeleteListener']]"
 		[Register ("unlike", "(Landroid/app/Activity;Ljava/lang/String;Lcom/prideren/listener/like/LikeDeleteListener;)V", "GetUnlike_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_listener_like_LikeDeleteListener_Handler")]
 		public virtual unsafe void Unlike (global::Android.App.Activity p0, string p1, global::Com.Prideren.Listener.Like.LikeDeleteListener p2)
 		{

@@ -329,6 +329,7 @@ namespace Com.Prideren.Api.Action.View {
 			__this.GetView (p0, p1, p2);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.view']/class[@name='PriderenViewSystem']/method[@name='addView' and count(parameter)=4 and parameter[1][@type='com.prideren.api.PriderenSession'] and parameter[2][@type='com.prideren.entity.Entity'] and parameter[3][@type='android.location.Location'] and parameter[4][@type='com.prideren.listener.view.ViewListener']]"
 		[Register ("addView", "(Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Landroid/location/Location;Lcom/prideren/listener/view/ViewListener;)V", "GetAddView_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Landroid_location_Location_Lcom_prideren_listener_view_ViewListener_Handler")]
 		public virtual unsafe void AddView (global::Com.Prideren.Api.IPriderenSession p0, global::Com.Prideren.Entity.Entity p1, global::Android.Locations.Location p2, global::Com.Prideren.Listener.View.ViewListener p3)
 		{
@@ -349,6 +350,7 @@ namespace Com.Prideren.Api.Action.View {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.view']/class[@name='PriderenViewSystem']/method[@name='getView' and count(parameter)=3 and parameter[1][@type='com.prideren.api.PriderenSession'] and parameter[2][@type='long'] and parameter[3][@type='com.prideren.listener.view.ViewListener']]"
 		[Register ("getView", "(Lcom/prideren/api/PriderenSession;JLcom/prideren/listener/view/ViewListener;)V", "GetGetView_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_view_ViewListener_Handler")]
 		public virtual unsafe void GetView (global::Com.Prideren.Api.IPriderenSession p0, long p1, global::Com.Prideren.Listener.View.ViewListener p2)
 		{
@@ -476,6 +478,7 @@ namespace Com.Prideren.Api.Action.View {
 			__this.View (p0, p1, p2);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.view']/class[@name='PriderenViewUtils']/method[@name='getView' and count(parameter)=3 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='long'] and parameter[3][@type='com.prideren.listener.view.ViewGetListener']]"
 		[Register ("getView", "(Landroid/app/Activity;JLcom/prideren/listener/view/ViewGetListener;)V", "GetGetView_Landroid_app_Activity_JLcom_prideren_listener_view_ViewGetListener_Handler")]
 		public virtual unsafe void GetView (global::Android.App.Activity p0, long p1, global::Com.Prideren.Listener.View.ViewGetListener p2)
 		{
@@ -495,6 +498,7 @@ namespace Com.Prideren.Api.Action.View {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.view']/class[@name='PriderenViewUtils']/method[@name='setViewSystem' and count(parameter)=1 and parameter[1][@type='com.prideren.api.action.view.ViewSystem']]"
 		[Register ("setViewSystem", "(Lcom/prideren/api/action/view/ViewSystem;)V", "GetSetViewSystem_Lcom_prideren_api_action_view_ViewSystem_Handler")]
 		public virtual unsafe void SetViewSystem (global::Com.Prideren.Api.Action.View.IViewSystem p0)
 		{
@@ -512,6 +516,7 @@ namespace Com.Prideren.Api.Action.View {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.view']/class[@name='PriderenViewUtils']/method[@name='view' and count(parameter)=3 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='com.prideren.entity.Entity'] and parameter[3][@type='com.prideren.listener.view.ViewAddListener']]"
 		[Register ("view", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/view/ViewAddListener;)V", "GetView_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_view_ViewAddListener_Handler")]
 		public virtual unsafe void View (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1, global::Com.Prideren.Listener.View.ViewAddListener p2)
 		{
