@@ -68,6 +68,24 @@ namespace Com.Prideren.Api {
 			return __ret;
 		}
 
+		public unsafe global::Com.Prideren.Api.IWritableSession Create (string p0, string p1, global::Com.Prideren.Auth.AuthProviderData p2)
+		{
+			if (id_create_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderData_ == IntPtr.Zero)
+				id_create_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderData_ = JNIEnv.GetMethodID (class_ref, "create", "(Ljava/lang/String;Ljava/lang/String;Lcom/prideren/auth/AuthProviderData;)Lcom/prideren/api/WritableSession;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IWritableSession> (JNIEnv.CallObjectMethod (Handle, id_create_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderData_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static Delegate cb_create_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_UserProviderCredentials_;
 		IntPtr id_create_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_UserProviderCredentials_;
 
@@ -86,6 +104,24 @@ namespace Com.Prideren.Api {
 			global::Com.Prideren.Auth.IUserProviderCredentials p2 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.IUserProviderCredentials> (native_p2, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Create (p0, p1, p2));
 			return __ret;
+		}
+
+		public unsafe global::Com.Prideren.Api.IWritableSession Create (string p0, string p1, global::Com.Prideren.Auth.IUserProviderCredentials p2)
+		{
+			if (id_create_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_UserProviderCredentials_ == IntPtr.Zero)
+				id_create_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_UserProviderCredentials_ = JNIEnv.GetMethodID (class_ref, "create", "(Ljava/lang/String;Ljava/lang/String;Lcom/prideren/auth/UserProviderCredentials;)Lcom/prideren/api/WritableSession;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IWritableSession> (JNIEnv.CallObjectMethod (Handle, id_create_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_UserProviderCredentials_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
 		}
 
 		static Delegate cb_create_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_UserProviderCredentialsMap_;
@@ -107,6 +143,25 @@ namespace Com.Prideren.Api {
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Create (p0, p1, p2));
 			return __ret;
 		}
+
+		public unsafe global::Com.Prideren.Api.IWritableSession Create (string p0, string p1, global::Com.Prideren.Auth.IUserProviderCredentialsMap p2)
+		{
+			if (id_create_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_UserProviderCredentialsMap_ == IntPtr.Zero)
+				id_create_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_UserProviderCredentialsMap_ = JNIEnv.GetMethodID (class_ref, "create", "(Ljava/lang/String;Ljava/lang/String;Lcom/prideren/auth/UserProviderCredentialsMap;)Lcom/prideren/api/WritableSession;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IWritableSession> (JNIEnv.CallObjectMethod (Handle, id_create_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_UserProviderCredentialsMap_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 	}
 
 	[global::Android.Runtime.Register ("com/prideren/api/PriderenSessionPersister", DoNotGenerateAcw=true)]
@@ -169,6 +224,18 @@ namespace Com.Prideren.Api {
 			__this.Delete (p0);
 		}
 
+		public unsafe void Delete (global::Android.Content.Context p0)
+		{
+			if (id_delete_Landroid_content_Context_ == IntPtr.Zero)
+				id_delete_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "delete", "(Landroid/content/Context;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_delete_Landroid_content_Context_, __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_delete_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_;
 		IntPtr id_delete_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_;
 
@@ -185,6 +252,19 @@ namespace Com.Prideren.Api {
 			global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Com.Prideren.Auth.AuthProviderType p1 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.AuthProviderType> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.Delete (p0, p1);
+		}
+
+		public unsafe void Delete (global::Android.Content.Context p0, global::Com.Prideren.Auth.AuthProviderType p1)
+		{
+			if (id_delete_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_ == IntPtr.Zero)
+				id_delete_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_ = JNIEnv.GetMethodID (class_ref, "delete", "(Landroid/content/Context;Lcom/prideren/auth/AuthProviderType;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_delete_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_, __args);
+			} finally {
+			}
 		}
 
 		static Delegate cb_load_Landroid_content_Context_;
@@ -205,6 +285,18 @@ namespace Com.Prideren.Api {
 			return __ret;
 		}
 
+		public unsafe global::Com.Prideren.Api.IWritableSession Load (global::Android.Content.Context p0)
+		{
+			if (id_load_Landroid_content_Context_ == IntPtr.Zero)
+				id_load_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "load", "(Landroid/content/Context;)Lcom/prideren/api/WritableSession;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IWritableSession> (JNIEnv.CallObjectMethod (Handle, id_load_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_save_Landroid_content_Context_Lcom_prideren_api_PriderenSession_;
 		IntPtr id_save_Landroid_content_Context_Lcom_prideren_api_PriderenSession_;
 
@@ -221,6 +313,19 @@ namespace Com.Prideren.Api {
 			global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Com.Prideren.Api.IPriderenSession p1 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.Save (p0, p1);
+		}
+
+		public unsafe void Save (global::Android.Content.Context p0, global::Com.Prideren.Api.IPriderenSession p1)
+		{
+			if (id_save_Landroid_content_Context_Lcom_prideren_api_PriderenSession_ == IntPtr.Zero)
+				id_save_Landroid_content_Context_Lcom_prideren_api_PriderenSession_ = JNIEnv.GetMethodID (class_ref, "save", "(Landroid/content/Context;Lcom/prideren/api/PriderenSession;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_save_Landroid_content_Context_Lcom_prideren_api_PriderenSession_, __args);
+			} finally {
+			}
 		}
 
 		static Delegate cb_saveUser_Landroid_content_Context_Lcom_prideren_entity_User_Lcom_prideren_ui_profile_UserSettings_;
@@ -242,6 +347,20 @@ namespace Com.Prideren.Api {
 			__this.SaveUser (p0, p1, p2);
 		}
 
+		public unsafe void SaveUser (global::Android.Content.Context p0, global::Com.Prideren.Entity.User p1, global::Com.Prideren.UI.Profile.UserSettings p2)
+		{
+			if (id_saveUser_Landroid_content_Context_Lcom_prideren_entity_User_Lcom_prideren_ui_profile_UserSettings_ == IntPtr.Zero)
+				id_saveUser_Landroid_content_Context_Lcom_prideren_entity_User_Lcom_prideren_ui_profile_UserSettings_ = JNIEnv.GetMethodID (class_ref, "saveUser", "(Landroid/content/Context;Lcom/prideren/entity/User;Lcom/prideren/ui/profile/UserSettings;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				JNIEnv.CallVoidMethod (Handle, id_saveUser_Landroid_content_Context_Lcom_prideren_entity_User_Lcom_prideren_ui_profile_UserSettings_, __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_saveUserSettingsAsync_Landroid_content_Context_Lcom_prideren_ui_profile_UserSettings_;
 		IntPtr id_saveUserSettingsAsync_Landroid_content_Context_Lcom_prideren_ui_profile_UserSettings_;
 
@@ -259,5 +378,19 @@ namespace Com.Prideren.Api {
 			global::Com.Prideren.UI.Profile.UserSettings p1 = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Profile.UserSettings> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.SaveUserSettingsAsync (p0, p1);
 		}
+
+		public unsafe void SaveUserSettingsAsync (global::Android.Content.Context p0, global::Com.Prideren.UI.Profile.UserSettings p1)
+		{
+			if (id_saveUserSettingsAsync_Landroid_content_Context_Lcom_prideren_ui_profile_UserSettings_ == IntPtr.Zero)
+				id_saveUserSettingsAsync_Landroid_content_Context_Lcom_prideren_ui_profile_UserSettings_ = JNIEnv.GetMethodID (class_ref, "saveUserSettingsAsync", "(Landroid/content/Context;Lcom/prideren/ui/profile/UserSettings;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_saveUserSettingsAsync_Landroid_content_Context_Lcom_prideren_ui_profile_UserSettings_, __args);
+			} finally {
+			}
+		}
+
 	}
 }

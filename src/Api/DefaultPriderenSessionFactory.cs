@@ -32,6 +32,35 @@ namespace Com.Prideren.Api {
 
 		protected DefaultPriderenSessionFactory (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.api']/class[@name='DefaultPriderenSessionFactory']/constructor[@name='DefaultPriderenSessionFactory' and count(parameter)=1 and parameter[1][@type='com.prideren.config.PriderenConfig']]"
+		[Register (".ctor", "(Lcom/prideren/config/PriderenConfig;)V", "")]
+		public unsafe DefaultPriderenSessionFactory (global::Com.Prideren.Config.PriderenConfig p0)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (DefaultPriderenSessionFactory)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Lcom/prideren/config/PriderenConfig;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Lcom/prideren/config/PriderenConfig;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Lcom_prideren_config_PriderenConfig_ == IntPtr.Zero)
+					id_ctor_Lcom_prideren_config_PriderenConfig_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/prideren/config/PriderenConfig;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_prideren_config_PriderenConfig_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_prideren_config_PriderenConfig_, __args);
+			} finally {
+			}
+		}
+
 	static Delegate cb_create_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderData_;
 #pragma warning disable 0169
 	static Delegate GetCreate_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderData_Handler ()
@@ -51,6 +80,29 @@ namespace Com.Prideren.Api {
 		return JNIEnv.ToLocalJniHandle (__ret);
 	}
 #pragma warning restore 0169
+
+		[Register ("create", "(Ljava/lang/String;Ljava/lang/String;Lcom/prideren/auth/AuthProviderData;)Lcom/prideren/api/WritableSession;", "GetCreate_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderData_Handler")]
+		public virtual unsafe global::Com.Prideren.Api.IWritableSession Create (string p0, string p1, global::Com.Prideren.Auth.AuthProviderData p2)
+		{
+			if (id_create_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderData_ == IntPtr.Zero)
+				id_create_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderData_ = JNIEnv.GetMethodID (class_ref, "create", "(Ljava/lang/String;Ljava/lang/String;Lcom/prideren/auth/AuthProviderData;)Lcom/prideren/api/WritableSession;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IWritableSession> (JNIEnv.CallObjectMethod (Handle, id_create_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderData_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IWritableSession> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "create", "(Ljava/lang/String;Ljava/lang/String;Lcom/prideren/auth/AuthProviderData;)Lcom/prideren/api/WritableSession;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 
 	static Delegate cb_create_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_UserProviderCredentials_;
 #pragma warning disable 0169
@@ -72,6 +124,29 @@ namespace Com.Prideren.Api {
 	}
 #pragma warning restore 0169
 
+		[Register ("create", "(Ljava/lang/String;Ljava/lang/String;Lcom/prideren/auth/UserProviderCredentials;)Lcom/prideren/api/WritableSession;", "GetCreate_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_UserProviderCredentials_Handler")]
+		public virtual unsafe global::Com.Prideren.Api.IWritableSession Create (string p0, string p1, global::Com.Prideren.Auth.IUserProviderCredentials p2)
+		{
+			if (id_create_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_UserProviderCredentials_ == IntPtr.Zero)
+				id_create_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_UserProviderCredentials_ = JNIEnv.GetMethodID (class_ref, "create", "(Ljava/lang/String;Ljava/lang/String;Lcom/prideren/auth/UserProviderCredentials;)Lcom/prideren/api/WritableSession;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IWritableSession> (JNIEnv.CallObjectMethod (Handle, id_create_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_UserProviderCredentials_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IWritableSession> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "create", "(Ljava/lang/String;Ljava/lang/String;Lcom/prideren/auth/UserProviderCredentials;)Lcom/prideren/api/WritableSession;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 	static Delegate cb_create_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_UserProviderCredentialsMap_;
 #pragma warning disable 0169
 	static Delegate GetCreate_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_UserProviderCredentialsMap_Handler ()
@@ -91,6 +166,30 @@ namespace Com.Prideren.Api {
 		return JNIEnv.ToLocalJniHandle (__ret);
 	}
 #pragma warning restore 0169
+
+		[Register ("create", "(Ljava/lang/String;Ljava/lang/String;Lcom/prideren/auth/UserProviderCredentialsMap;)Lcom/prideren/api/WritableSession;", "GetCreate_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_UserProviderCredentialsMap_Handler")]
+		public virtual unsafe global::Com.Prideren.Api.IWritableSession Create (string p0, string p1, global::Com.Prideren.Auth.IUserProviderCredentialsMap p2)
+		{
+			if (id_create_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_UserProviderCredentialsMap_ == IntPtr.Zero)
+				id_create_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_UserProviderCredentialsMap_ = JNIEnv.GetMethodID (class_ref, "create", "(Ljava/lang/String;Ljava/lang/String;Lcom/prideren/auth/UserProviderCredentialsMap;)Lcom/prideren/api/WritableSession;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IWritableSession> (JNIEnv.CallObjectMethod (Handle, id_create_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_UserProviderCredentialsMap_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IWritableSession> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "create", "(Ljava/lang/String;Ljava/lang/String;Lcom/prideren/auth/UserProviderCredentialsMap;)Lcom/prideren/api/WritableSession;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 	}
 }
 #pragma warning restore 1591

@@ -73,6 +73,27 @@ namespace Com.Prideren.Api {
 #pragma warning restore 0169
 
 		IntPtr id_getAuthRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderData_;
+		public unsafe global::Org.Apache.Http.Client.Methods.IHttpUriRequest GetAuthRequest (global::Com.Prideren.Api.IPriderenSession p0, string p1, string p2, string p3, global::Com.Prideren.Auth.AuthProviderData p4)
+		{
+			if (id_getAuthRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderData_ == IntPtr.Zero)
+				id_getAuthRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderData_ = JNIEnv.GetMethodID (class_ref, "getAuthRequest", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/prideren/auth/AuthProviderData;)Lorg/apache/http/client/methods/HttpUriRequest;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (native_p3);
+				__args [4] = new JValue (p4);
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Http.Client.Methods.IHttpUriRequest> (JNIEnv.CallObjectMethod (Handle, id_getAuthRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderData_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
+		}
 
 		static Delegate cb_getAuthRequestWith3rdParty_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_UserProviderCredentials_;
 #pragma warning disable 0169
@@ -97,6 +118,27 @@ namespace Com.Prideren.Api {
 #pragma warning restore 0169
 
 		IntPtr id_getAuthRequestWith3rdParty_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_UserProviderCredentials_;
+		public unsafe global::Org.Apache.Http.Client.Methods.IHttpUriRequest GetAuthRequestWith3rdParty (global::Com.Prideren.Api.IPriderenSession p0, string p1, string p2, string p3, global::Com.Prideren.Auth.IUserProviderCredentials p4)
+		{
+			if (id_getAuthRequestWith3rdParty_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_UserProviderCredentials_ == IntPtr.Zero)
+				id_getAuthRequestWith3rdParty_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_UserProviderCredentials_ = JNIEnv.GetMethodID (class_ref, "getAuthRequestWith3rdParty", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/prideren/auth/UserProviderCredentials;)Lorg/apache/http/client/methods/HttpUriRequest;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (native_p3);
+				__args [4] = new JValue (p4);
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Http.Client.Methods.IHttpUriRequest> (JNIEnv.CallObjectMethod (Handle, id_getAuthRequestWith3rdParty_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_UserProviderCredentials_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
+		}
 
 		static Delegate cb_getDeleteRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -119,6 +161,23 @@ namespace Com.Prideren.Api {
 #pragma warning restore 0169
 
 		IntPtr id_getDeleteRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_;
+		public unsafe global::Org.Apache.Http.Client.Methods.IHttpUriRequest GetDeleteRequest (global::Com.Prideren.Api.IPriderenSession p0, string p1, string p2)
+		{
+			if (id_getDeleteRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_getDeleteRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getDeleteRequest", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/lang/String;)Lorg/apache/http/client/methods/HttpUriRequest;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Http.Client.Methods.IHttpUriRequest> (JNIEnv.CallObjectMethod (Handle, id_getDeleteRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
 
 		static Delegate cb_getGetRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -141,6 +200,23 @@ namespace Com.Prideren.Api {
 #pragma warning restore 0169
 
 		IntPtr id_getGetRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_;
+		public unsafe global::Org.Apache.Http.Client.Methods.IHttpUriRequest GetGetRequest (global::Com.Prideren.Api.IPriderenSession p0, string p1, string p2)
+		{
+			if (id_getGetRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_getGetRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getGetRequest", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/lang/String;)Lorg/apache/http/client/methods/HttpUriRequest;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Http.Client.Methods.IHttpUriRequest> (JNIEnv.CallObjectMethod (Handle, id_getGetRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
 
 		static Delegate cb_getListRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -162,6 +238,20 @@ namespace Com.Prideren.Api {
 #pragma warning restore 0169
 
 		IntPtr id_getListRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_;
+		public unsafe global::Org.Apache.Http.Client.Methods.IHttpUriRequest GetListRequest (global::Com.Prideren.Api.IPriderenSession p0, string p1)
+		{
+			if (id_getListRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_ == IntPtr.Zero)
+				id_getListRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getListRequest", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;)Lorg/apache/http/client/methods/HttpUriRequest;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Http.Client.Methods.IHttpUriRequest> (JNIEnv.CallObjectMethod (Handle, id_getListRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 
 		static Delegate cb_getListRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_II;
 #pragma warning disable 0169
@@ -183,6 +273,22 @@ namespace Com.Prideren.Api {
 #pragma warning restore 0169
 
 		IntPtr id_getListRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_II;
+		public unsafe global::Org.Apache.Http.Client.Methods.IHttpUriRequest GetListRequest (global::Com.Prideren.Api.IPriderenSession p0, string p1, int p2, int p3)
+		{
+			if (id_getListRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_II == IntPtr.Zero)
+				id_getListRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_II = JNIEnv.GetMethodID (class_ref, "getListRequest", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;II)Lorg/apache/http/client/methods/HttpUriRequest;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Http.Client.Methods.IHttpUriRequest> (JNIEnv.CallObjectMethod (Handle, id_getListRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_II, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 
 		static Delegate cb_getListRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_;
 #pragma warning disable 0169
@@ -208,6 +314,29 @@ namespace Com.Prideren.Api {
 #pragma warning restore 0169
 
 		IntPtr id_getListRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_;
+		public unsafe global::Org.Apache.Http.Client.Methods.IHttpUriRequest GetListRequest (global::Com.Prideren.Api.IPriderenSession p0, string p1, string p2, string[] p3)
+		{
+			if (id_getListRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_ == IntPtr.Zero)
+				id_getListRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getListRequest", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/lang/String;[Ljava/lang/String;)Lorg/apache/http/client/methods/HttpUriRequest;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p3 = JNIEnv.NewArray (p3);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (native_p3);
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Http.Client.Methods.IHttpUriRequest> (JNIEnv.CallObjectMethod (Handle, id_getListRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				if (p3 != null) {
+					JNIEnv.CopyArray (native_p3, p3);
+					JNIEnv.DeleteLocalRef (native_p3);
+				}
+			}
+		}
 
 		static Delegate cb_getListRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_II;
 #pragma warning disable 0169
@@ -233,6 +362,31 @@ namespace Com.Prideren.Api {
 #pragma warning restore 0169
 
 		IntPtr id_getListRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_II;
+		public unsafe global::Org.Apache.Http.Client.Methods.IHttpUriRequest GetListRequest (global::Com.Prideren.Api.IPriderenSession p0, string p1, string p2, string[] p3, int p4, int p5)
+		{
+			if (id_getListRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_II == IntPtr.Zero)
+				id_getListRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_II = JNIEnv.GetMethodID (class_ref, "getListRequest", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/lang/String;[Ljava/lang/String;II)Lorg/apache/http/client/methods/HttpUriRequest;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p3 = JNIEnv.NewArray (p3);
+			try {
+				JValue* __args = stackalloc JValue [6];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (native_p3);
+				__args [4] = new JValue (p4);
+				__args [5] = new JValue (p5);
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Http.Client.Methods.IHttpUriRequest> (JNIEnv.CallObjectMethod (Handle, id_getListRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_II, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				if (p3 != null) {
+					JNIEnv.CopyArray (native_p3, p3);
+					JNIEnv.DeleteLocalRef (native_p3);
+				}
+			}
+		}
 
 		static Delegate cb_getListRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -259,6 +413,32 @@ namespace Com.Prideren.Api {
 #pragma warning restore 0169
 
 		IntPtr id_getListRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_;
+		public unsafe global::Org.Apache.Http.Client.Methods.IHttpUriRequest GetListRequest (global::Com.Prideren.Api.IPriderenSession p0, string p1, string p2, string[] p3, string p4)
+		{
+			if (id_getListRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_getListRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getListRequest", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/lang/String;[Ljava/lang/String;Ljava/lang/String;)Lorg/apache/http/client/methods/HttpUriRequest;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p3 = JNIEnv.NewArray (p3);
+			IntPtr native_p4 = JNIEnv.NewString (p4);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (native_p3);
+				__args [4] = new JValue (native_p4);
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Http.Client.Methods.IHttpUriRequest> (JNIEnv.CallObjectMethod (Handle, id_getListRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				if (p3 != null) {
+					JNIEnv.CopyArray (native_p3, p3);
+					JNIEnv.DeleteLocalRef (native_p3);
+				}
+				JNIEnv.DeleteLocalRef (native_p4);
+			}
+		}
 
 		static Delegate cb_getListRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_Ljava_util_Map_II;
 #pragma warning disable 0169
@@ -286,6 +466,37 @@ namespace Com.Prideren.Api {
 #pragma warning restore 0169
 
 		IntPtr id_getListRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_Ljava_util_Map_II;
+		public unsafe global::Org.Apache.Http.Client.Methods.IHttpUriRequest GetListRequest (global::Com.Prideren.Api.IPriderenSession p0, string p1, string p2, string[] p3, string p4, global::System.Collections.Generic.IDictionary<string, string> p5, int p6, int p7)
+		{
+			if (id_getListRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_Ljava_util_Map_II == IntPtr.Zero)
+				id_getListRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_Ljava_util_Map_II = JNIEnv.GetMethodID (class_ref, "getListRequest", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/lang/String;[Ljava/lang/String;Ljava/lang/String;Ljava/util/Map;II)Lorg/apache/http/client/methods/HttpUriRequest;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p3 = JNIEnv.NewArray (p3);
+			IntPtr native_p4 = JNIEnv.NewString (p4);
+			IntPtr native_p5 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p5);
+			try {
+				JValue* __args = stackalloc JValue [8];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (native_p3);
+				__args [4] = new JValue (native_p4);
+				__args [5] = new JValue (native_p5);
+				__args [6] = new JValue (p6);
+				__args [7] = new JValue (p7);
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Http.Client.Methods.IHttpUriRequest> (JNIEnv.CallObjectMethod (Handle, id_getListRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_Ljava_util_Map_II, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				if (p3 != null) {
+					JNIEnv.CopyArray (native_p3, p3);
+					JNIEnv.DeleteLocalRef (native_p3);
+				}
+				JNIEnv.DeleteLocalRef (native_p4);
+				JNIEnv.DeleteLocalRef (native_p5);
+			}
+		}
 
 		static Delegate cb_getPostRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_entity_PriderenObject_;
 #pragma warning disable 0169
@@ -308,6 +519,21 @@ namespace Com.Prideren.Api {
 #pragma warning restore 0169
 
 		IntPtr id_getPostRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_entity_PriderenObject_;
+		public unsafe global::Org.Apache.Http.Client.Methods.IHttpUriRequest GetPostRequest (global::Com.Prideren.Api.IPriderenSession p0, string p1, global::Java.Lang.Object p2)
+		{
+			if (id_getPostRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_entity_PriderenObject_ == IntPtr.Zero)
+				id_getPostRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_entity_PriderenObject_ = JNIEnv.GetMethodID (class_ref, "getPostRequest", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Lcom/prideren/entity/PriderenObject;)Lorg/apache/http/client/methods/HttpUriRequest;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Http.Client.Methods.IHttpUriRequest> (JNIEnv.CallObjectMethod (Handle, id_getPostRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_entity_PriderenObject_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 
 		static Delegate cb_getPostRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_util_Collection_;
 #pragma warning disable 0169
@@ -330,6 +556,23 @@ namespace Com.Prideren.Api {
 #pragma warning restore 0169
 
 		IntPtr id_getPostRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_util_Collection_;
+		public unsafe global::Org.Apache.Http.Client.Methods.IHttpUriRequest GetPostRequest (global::Com.Prideren.Api.IPriderenSession p0, string p1, global::System.Collections.ICollection p2)
+		{
+			if (id_getPostRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_util_Collection_ == IntPtr.Zero)
+				id_getPostRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_util_Collection_ = JNIEnv.GetMethodID (class_ref, "getPostRequest", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/util/Collection;)Lorg/apache/http/client/methods/HttpUriRequest;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = global::Android.Runtime.JavaCollection.ToLocalJniHandle (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Http.Client.Methods.IHttpUriRequest> (JNIEnv.CallObjectMethod (Handle, id_getPostRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_util_Collection_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
 
 		static Delegate cb_getPutRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_entity_PriderenObject_;
 #pragma warning disable 0169
@@ -352,6 +595,21 @@ namespace Com.Prideren.Api {
 #pragma warning restore 0169
 
 		IntPtr id_getPutRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_entity_PriderenObject_;
+		public unsafe global::Org.Apache.Http.Client.Methods.IHttpUriRequest GetPutRequest (global::Com.Prideren.Api.IPriderenSession p0, string p1, global::Java.Lang.Object p2)
+		{
+			if (id_getPutRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_entity_PriderenObject_ == IntPtr.Zero)
+				id_getPutRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_entity_PriderenObject_ = JNIEnv.GetMethodID (class_ref, "getPutRequest", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Lcom/prideren/entity/PriderenObject;)Lorg/apache/http/client/methods/HttpUriRequest;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Http.Client.Methods.IHttpUriRequest> (JNIEnv.CallObjectMethod (Handle, id_getPutRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_entity_PriderenObject_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 
 		static Delegate cb_getPutRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_util_Collection_;
 #pragma warning disable 0169
@@ -374,5 +632,23 @@ namespace Com.Prideren.Api {
 #pragma warning restore 0169
 
 		IntPtr id_getPutRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_util_Collection_;
+		public unsafe global::Org.Apache.Http.Client.Methods.IHttpUriRequest GetPutRequest (global::Com.Prideren.Api.IPriderenSession p0, string p1, global::System.Collections.ICollection p2)
+		{
+			if (id_getPutRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_util_Collection_ == IntPtr.Zero)
+				id_getPutRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_util_Collection_ = JNIEnv.GetMethodID (class_ref, "getPutRequest", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/util/Collection;)Lorg/apache/http/client/methods/HttpUriRequest;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = global::Android.Runtime.JavaCollection.ToLocalJniHandle (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				return global::Java.Lang.Object.GetObject<global::Org.Apache.Http.Client.Methods.IHttpUriRequest> (JNIEnv.CallObjectMethod (Handle, id_getPutRequest_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_util_Collection_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
 	}
 }

@@ -62,6 +62,20 @@ namespace Com.Prideren.Api {
 		}
 		
 #pragma warning restore 0169
+
+		public unsafe void SetConsumerToken (string p0)
+		{
+			if (id_setConsumerToken_Ljava_lang_String_ == IntPtr.Zero)
+				id_setConsumerToken_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setConsumerToken", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				JNIEnv.CallVoidMethod (Handle, id_setConsumerToken_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 		
 		static Delegate cb_setConsumerTokenSecret_Ljava_lang_String_;
 		
@@ -82,6 +96,20 @@ namespace Com.Prideren.Api {
 		}
 		
 #pragma warning restore 0169
+
+		public unsafe void SetConsumerTokenSecret (string p0)
+		{
+			if (id_setConsumerTokenSecret_Ljava_lang_String_ == IntPtr.Zero)
+				id_setConsumerTokenSecret_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setConsumerTokenSecret", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				JNIEnv.CallVoidMethod (Handle, id_setConsumerTokenSecret_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 		
 		static Delegate cb_setHost_Ljava_lang_String_;
 		
@@ -102,6 +130,20 @@ namespace Com.Prideren.Api {
 		}
 		
 #pragma warning restore 0169
+
+		public unsafe void SetHost (string p0)
+		{
+			if (id_setHost_Ljava_lang_String_ == IntPtr.Zero)
+				id_setHost_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setHost", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				JNIEnv.CallVoidMethod (Handle, id_setHost_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 		
 		static Delegate cb_setRestored_Z;
 		
@@ -121,6 +163,18 @@ namespace Com.Prideren.Api {
 		}
 		
 #pragma warning restore 0169
+
+		public unsafe void SetRestored (bool p0)
+		{
+			if (id_setRestored_Z == IntPtr.Zero)
+				id_setRestored_Z = JNIEnv.GetMethodID (class_ref, "setRestored", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_setRestored_Z, __args);
+			} finally {
+			}
+		}
 		
 		static Delegate cb_setUser_Lcom_prideren_entity_User_;
 		
@@ -141,6 +195,18 @@ namespace Com.Prideren.Api {
 		}
 		
 #pragma warning restore 0169
+
+		public unsafe void SetUser (global::Com.Prideren.Entity.User p0)
+		{
+			if (id_setUser_Lcom_prideren_entity_User_ == IntPtr.Zero)
+				id_setUser_Lcom_prideren_entity_User_ = JNIEnv.GetMethodID (class_ref, "setUser", "(Lcom/prideren/entity/User;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_setUser_Lcom_prideren_entity_User_, __args);
+			} finally {
+			}
+		}
 		
 		static Delegate cb_setUserProviderCredentials_Lcom_prideren_auth_AuthProviderType_Lcom_prideren_auth_UserProviderCredentials_;
 		
@@ -162,6 +228,19 @@ namespace Com.Prideren.Api {
 		}
 		
 #pragma warning restore 0169
+
+		public unsafe void SetUserProviderCredentials (global::Com.Prideren.Auth.AuthProviderType p0, global::Com.Prideren.Auth.IUserProviderCredentials p1)
+		{
+			if (id_setUserProviderCredentials_Lcom_prideren_auth_AuthProviderType_Lcom_prideren_auth_UserProviderCredentials_ == IntPtr.Zero)
+				id_setUserProviderCredentials_Lcom_prideren_auth_AuthProviderType_Lcom_prideren_auth_UserProviderCredentials_ = JNIEnv.GetMethodID (class_ref, "setUserProviderCredentials", "(Lcom/prideren/auth/AuthProviderType;Lcom/prideren/auth/UserProviderCredentials;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_setUserProviderCredentials_Lcom_prideren_auth_AuthProviderType_Lcom_prideren_auth_UserProviderCredentials_, __args);
+			} finally {
+			}
+		}
 		
 		static Delegate cb_setUserProviderCredentials_Lcom_prideren_auth_UserProviderCredentialsMap_;
 		
@@ -182,6 +261,18 @@ namespace Com.Prideren.Api {
 		}
 		
 #pragma warning restore 0169
+
+		public unsafe void SetUserProviderCredentials (global::Com.Prideren.Auth.IUserProviderCredentialsMap p0)
+		{
+			if (id_setUserProviderCredentials_Lcom_prideren_auth_UserProviderCredentialsMap_ == IntPtr.Zero)
+				id_setUserProviderCredentials_Lcom_prideren_auth_UserProviderCredentialsMap_ = JNIEnv.GetMethodID (class_ref, "setUserProviderCredentials", "(Lcom/prideren/auth/UserProviderCredentialsMap;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_setUserProviderCredentials_Lcom_prideren_auth_UserProviderCredentialsMap_, __args);
+			} finally {
+			}
+		}
 		
 		static Delegate cb_setUserSettings_Lcom_prideren_ui_profile_UserSettings_;
 		
@@ -202,6 +293,18 @@ namespace Com.Prideren.Api {
 		}
 		
 #pragma warning restore 0169
+
+		public unsafe void SetUserSettings (global::Com.Prideren.UI.Profile.UserSettings p0)
+		{
+			if (id_setUserSettings_Lcom_prideren_ui_profile_UserSettings_ == IntPtr.Zero)
+				id_setUserSettings_Lcom_prideren_ui_profile_UserSettings_ = JNIEnv.GetMethodID (class_ref, "setUserSettings", "(Lcom/prideren/ui/profile/UserSettings;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_setUserSettings_Lcom_prideren_ui_profile_UserSettings_, __args);
+			} finally {
+			}
+		}
 		
 		static Delegate cb_isRestored;
 #pragma warning restore 0649
@@ -251,6 +354,18 @@ namespace Com.Prideren.Api {
 		}
 		
 #pragma warning restore 0169
+
+		public unsafe void Clear (global::Com.Prideren.Auth.AuthProviderType p0)
+		{
+			if (id_clear_Lcom_prideren_auth_AuthProviderType_ == IntPtr.Zero)
+				id_clear_Lcom_prideren_auth_AuthProviderType_ = JNIEnv.GetMethodID (class_ref, "clear", "(Lcom/prideren/auth/AuthProviderType;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_clear_Lcom_prideren_auth_AuthProviderType_, __args);
+			} finally {
+			}
+		}
 		
 		static Delegate cb_getConsumerKey;
 #pragma warning restore 0649
@@ -445,6 +560,18 @@ namespace Com.Prideren.Api {
 			global::Com.Prideren.Auth.AuthProviderType p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.AuthProviderType> (native_p0, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetUserProviderCredentials (p0));
 			return __ret;
+		}
+
+		public unsafe global::Com.Prideren.Auth.IUserProviderCredentials GetUserProviderCredentials (global::Com.Prideren.Auth.AuthProviderType p0)
+		{
+			if (id_getUserProviderCredentials_Lcom_prideren_auth_AuthProviderType_ == IntPtr.Zero)
+				id_getUserProviderCredentials_Lcom_prideren_auth_AuthProviderType_ = JNIEnv.GetMethodID (class_ref, "getUserProviderCredentials", "(Lcom/prideren/auth/AuthProviderType;)Lcom/prideren/auth/UserProviderCredentials;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				return global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.IUserProviderCredentials> (JNIEnv.CallObjectMethod (Handle, id_getUserProviderCredentials_Lcom_prideren_auth_AuthProviderType_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
 		}
 		
 		static Delegate cb_getUserSettings;

@@ -182,7 +182,7 @@ namespace Com.Prideren.Api
 		}
 
 		/// <summary>
-		/// Runs when Java calls load on a C# subclass instance. The IPriderenSession returned by
+		/// Runs when Java calls load on a C# subclass instance. The IWritableSession returned by
 		/// the override is handed to Java as a new local reference.
 		/// </summary>
 		static IntPtr n_Load_Landroid_content_Context_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
@@ -191,7 +191,7 @@ namespace Com.Prideren.Api
 			global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
 			// The session the C# override produces is what the Java caller receives, so an
 			// override fully replaces the Java behaviour unless it calls base.Load.
-			global::Com.Prideren.Api.IPriderenSession __ret = __this.Load (p0);
+			global::Com.Prideren.Api.IWritableSession __ret = __this.Load (p0);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 #pragma warning restore 0169
@@ -689,21 +689,21 @@ namespace Com.Prideren.Api
 		/// </summary>
 		static IntPtr id_load_Landroid_content_Context_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api']/class[@name='PreferenceSessionPersister']/method[@name='load' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
-		[Register ("load", "(Landroid/content/Context;)Lcom/prideren/api/IPriderenSession;", "GetLoad_Landroid_content_Context_Handler")]
-		public virtual unsafe global::Com.Prideren.Api.IPriderenSession Load (global::Android.Content.Context p0)
+		[Register ("load", "(Landroid/content/Context;)Lcom/prideren/api/WritableSession;", "GetLoad_Landroid_content_Context_Handler")]
+		public virtual unsafe global::Com.Prideren.Api.IWritableSession Load (global::Android.Content.Context p0)
 		{
 			// Resolved once, on the first call, against class_ref.
 			if (id_load_Landroid_content_Context_ == IntPtr.Zero)
-				id_load_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "load", "(Landroid/content/Context;)Lcom/prideren/api/IPriderenSession;");
+				id_load_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "load", "(Landroid/content/Context;)Lcom/prideren/api/WritableSession;");
 			try {
 
-				// The returned session reference is handed to an IPriderenSession wrapper with
+				// The returned session reference is handed to an IWritableSession wrapper with
 				// TransferLocalRef. Requesting an interface type gives back an object that
-				// implements IPriderenSession over the Java reference.
+				// implements IWritableSession over the Java reference.
 				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession>(JNIEnv.CallObjectMethod (Handle, id_load_Landroid_content_Context_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IWritableSession>(JNIEnv.CallObjectMethod (Handle, id_load_Landroid_content_Context_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "load", "(Landroid/content/Context;)Lcom/prideren/api/IPriderenSession;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IWritableSession> (JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "load", "(Landroid/content/Context;)Lcom/prideren/api/WritableSession;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -713,13 +713,13 @@ namespace Com.Prideren.Api
 		/// </summary>
 		static IntPtr id_loadUserProviderCredentials_Landroid_content_SharedPreferences_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api']/class[@name='PreferenceSessionPersister']/method[@name='loadUserProviderCredentials' and count(parameter)=1 and parameter[1][@type='android.content.SharedPreferences']]"
-		[Register ("loadUserProviderCredentials", "(Landroid/content/SharedPreferences;)Lcom/prideren/auth/IUserProviderCredentials;", "GetLoadUserProviderCredentials_Landroid_content_SharedPreferences_Handler")]
+		[Register ("loadUserProviderCredentials", "(Landroid/content/SharedPreferences;)Lcom/prideren/auth/UserProviderCredentials;", "GetLoadUserProviderCredentials_Landroid_content_SharedPreferences_Handler")]
 		protected virtual unsafe global::Com.Prideren.Auth.IUserProviderCredentials LoadUserProviderCredentials (global::Android.Content.ISharedPreferences p0)
 		{
 			// Looked up on first call. The signature names android/content/SharedPreferences, the
 			// Java type behind the C# ISharedPreferences parameter.
 			if (id_loadUserProviderCredentials_Landroid_content_SharedPreferences_ == IntPtr.Zero)
-				id_loadUserProviderCredentials_Landroid_content_SharedPreferences_ = JNIEnv.GetMethodID (class_ref, "loadUserProviderCredentials", "(Landroid/content/SharedPreferences;)Lcom/prideren/auth/IUserProviderCredentials;");
+				id_loadUserProviderCredentials_Landroid_content_SharedPreferences_ = JNIEnv.GetMethodID (class_ref, "loadUserProviderCredentials", "(Landroid/content/SharedPreferences;)Lcom/prideren/auth/UserProviderCredentials;");
 			try {
 
 				// Same dispatch rule as the public methods. Because the method is protected, only
@@ -727,7 +727,7 @@ namespace Com.Prideren.Api
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.IUserProviderCredentials>(JNIEnv.CallObjectMethod (Handle, id_loadUserProviderCredentials_Landroid_content_SharedPreferences_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.IUserProviderCredentials> (JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadUserProviderCredentials", "(Landroid/content/SharedPreferences;)Lcom/prideren/auth/IUserProviderCredentials;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.IUserProviderCredentials> (JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadUserProviderCredentials", "(Landroid/content/SharedPreferences;)Lcom/prideren/auth/UserProviderCredentials;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}
@@ -808,13 +808,13 @@ namespace Com.Prideren.Api
 		/// Cached ID of save(Context, IPriderenSession).
 		/// </summary>
 		static IntPtr id_save_Landroid_content_Context_Lcom_prideren_api_PriderenSession_;
-		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api']/class[@name='PreferenceSessionPersister']/method[@name='save' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.prideren.api.IPriderenSession']]"
-		[Register ("save", "(Landroid/content/Context;Lcom/prideren/api/IPriderenSession;)V", "GetSave_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Handler")]
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api']/class[@name='PreferenceSessionPersister']/method[@name='save' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.prideren.api.PriderenSession']]"
+		[Register ("save", "(Landroid/content/Context;Lcom/prideren/api/PriderenSession;)V", "GetSave_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Handler")]
 		public virtual unsafe void Save (global::Android.Content.Context p0, global::Com.Prideren.Api.IPriderenSession p1)
 		{
 			// Filled on the first call using the two-parameter signature.
 			if (id_save_Landroid_content_Context_Lcom_prideren_api_PriderenSession_ == IntPtr.Zero)
-				id_save_Landroid_content_Context_Lcom_prideren_api_PriderenSession_ = JNIEnv.GetMethodID (class_ref, "save", "(Landroid/content/Context;Lcom/prideren/api/IPriderenSession;)V");
+				id_save_Landroid_content_Context_Lcom_prideren_api_PriderenSession_ = JNIEnv.GetMethodID (class_ref, "save", "(Landroid/content/Context;Lcom/prideren/api/PriderenSession;)V");
 			try {
 				// The Context goes in slot 0 and the session in slot 1. The order must follow the
 				// Java parameter list, because JNI maps arguments by position.
@@ -826,7 +826,7 @@ namespace Com.Prideren.Api
 				if (GetType () == ThresholdType)
 					JNIEnv.CallVoidMethod (Handle, id_save_Landroid_content_Context_Lcom_prideren_api_PriderenSession_, __args);
 				else
-					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "save", "(Landroid/content/Context;Lcom/prideren/api/IPriderenSession;)V"), __args);
+					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "save", "(Landroid/content/Context;Lcom/prideren/api/PriderenSession;)V"), __args);
 			} finally {
 			}
 		}

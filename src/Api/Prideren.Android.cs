@@ -233,6 +233,17 @@ namespace Com.Prideren.Api
 		#pragma warning restore 0169
 
 		IntPtr id_clear_Lcom_prideren_auth_AuthProviderType_;
+		public unsafe void Clear (global::Com.Prideren.Auth.AuthProviderType p0)
+		{
+			if (id_clear_Lcom_prideren_auth_AuthProviderType_ == IntPtr.Zero)
+				id_clear_Lcom_prideren_auth_AuthProviderType_ = JNIEnv.GetMethodID (class_ref, "clear", "(Lcom/prideren/auth/AuthProviderType;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_clear_Lcom_prideren_auth_AuthProviderType_, __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getConsumerKey;
 		#pragma warning disable 0169
@@ -429,6 +440,17 @@ namespace Com.Prideren.Api
 		#pragma warning restore 0169
 
 		IntPtr id_getUserProviderCredentials_Lcom_prideren_auth_AuthProviderType_;
+		public unsafe global::Com.Prideren.Auth.IUserProviderCredentials GetUserProviderCredentials (global::Com.Prideren.Auth.AuthProviderType p0)
+		{
+			if (id_getUserProviderCredentials_Lcom_prideren_auth_AuthProviderType_ == IntPtr.Zero)
+				id_getUserProviderCredentials_Lcom_prideren_auth_AuthProviderType_ = JNIEnv.GetMethodID (class_ref, "getUserProviderCredentials", "(Lcom/prideren/auth/AuthProviderType;)Lcom/prideren/auth/UserProviderCredentials;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				return global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.IUserProviderCredentials> (JNIEnv.CallObjectMethod (Handle, id_getUserProviderCredentials_Lcom_prideren_auth_AuthProviderType_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getUserSettings;
 		#pragma warning disable 0169
@@ -502,6 +524,18 @@ namespace Com.Prideren.Api
 
 		static Delegate cb_setSession_Lcom_prideren_api_PriderenSession_;
 		IntPtr id_setSession_Lcom_prideren_api_PriderenSession_;
+		public unsafe void SetSession (global::Com.Prideren.Api.IPriderenSession p0)
+		{
+			if (id_setSession_Lcom_prideren_api_PriderenSession_ == IntPtr.Zero)
+				id_setSession_Lcom_prideren_api_PriderenSession_ = JNIEnv.GetMethodID (class_ref, "setSession", "(Lcom/prideren/api/PriderenSession;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_setSession_Lcom_prideren_api_PriderenSession_, __args);
+			} finally {
+			}
+		}
+
 		#pragma warning disable 0169
 
 		static Delegate GetSetSession_Lcom_prideren_api_PriderenSession_Handler ()

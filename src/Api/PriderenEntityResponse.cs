@@ -164,6 +164,21 @@ namespace Com.Prideren.Api {
 				} finally {
 				}
 			}
+			[Register ("setResults", "(Lcom/prideren/entity/ListResult;)V", "GetSetResults_Lcom_prideren_entity_ListResult_Handler")]
+			set {
+				if (id_setResults_Lcom_prideren_entity_ListResult_ == IntPtr.Zero)
+					id_setResults_Lcom_prideren_entity_ListResult_ = JNIEnv.GetMethodID (class_ref, "setResults", "(Lcom/prideren/entity/ListResult;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setResults_Lcom_prideren_entity_ListResult_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setResults", "(Lcom/prideren/entity/ListResult;)V"), __args);
+				} finally {
+				}
+			}
 		}
 #pragma warning restore 0169
 		static Delegate cb_isResultsExpected;
@@ -213,6 +228,21 @@ namespace Com.Prideren.Api {
 				} finally {
 				}
 			}
+			[Register ("setResultsExpected", "(Z)V", "GetSetResultsExpected_ZHandler")]
+			set {
+				if (id_setResultsExpected_Z == IntPtr.Zero)
+					id_setResultsExpected_Z = JNIEnv.GetMethodID (class_ref, "setResultsExpected", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setResultsExpected_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setResultsExpected", "(Z)V"), __args);
+				} finally {
+				}
+			}
 		}
 #pragma warning restore 0169
 		static Delegate cb_addResult_Ljava_lang_Object_;
@@ -231,6 +261,23 @@ namespace Com.Prideren.Api {
 		}
 #pragma warning disable 0169
 		static IntPtr id_addResult_Ljava_lang_Object_;
+		[Register ("addResult", "(Ljava/lang/Object;)V", "GetAddResult_Ljava_lang_Object_Handler")]
+		public virtual unsafe void AddResult (global::Java.Lang.Object p0)
+		{
+			if (id_addResult_Ljava_lang_Object_ == IntPtr.Zero)
+				id_addResult_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "addResult", "(Ljava/lang/Object;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addResult_Ljava_lang_Object_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addResult", "(Ljava/lang/Object;)V"), __args);
+			} finally {
+			}
+		}
+
 #pragma warning restore 0169
 	}
 }

@@ -143,6 +143,22 @@ namespace Com.Prideren.Api {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api']/class[@name='PriderenGetRequest']/method[@name='setEndIndex' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("setEndIndex", "(I)V", "GetSetEndIndex_IHandler")]
+			set {
+				if (id_setEndIndex_I == IntPtr.Zero)
+					id_setEndIndex_I = JNIEnv.GetMethodID (class_ref, "setEndIndex", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setEndIndex_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEndIndex", "(I)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getExtraParams;
@@ -200,6 +216,24 @@ namespace Com.Prideren.Api {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api']/class[@name='PriderenGetRequest']/method[@name='setExtraParams' and count(parameter)=1 and parameter[1][@type='java.util.Map']]"
+			[Register ("setExtraParams", "(Ljava/util/Map;)V", "GetSetExtraParams_Ljava_util_Map_Handler")]
+			set {
+				if (id_setExtraParams_Ljava_util_Map_ == IntPtr.Zero)
+					id_setExtraParams_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "setExtraParams", "(Ljava/util/Map;)V");
+				IntPtr native_value = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setExtraParams_Ljava_util_Map_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExtraParams", "(Ljava/util/Map;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getIdKey;
@@ -254,6 +288,24 @@ namespace Com.Prideren.Api {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api']/class[@name='PriderenGetRequest']/method[@name='setIdKey' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setIdKey", "(Ljava/lang/String;)V", "GetSetIdKey_Ljava_lang_String_Handler")]
+			set {
+				if (id_setIdKey_Ljava_lang_String_ == IntPtr.Zero)
+					id_setIdKey_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setIdKey", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setIdKey_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIdKey", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getKey;
@@ -306,6 +358,24 @@ namespace Com.Prideren.Api {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api']/class[@name='PriderenGetRequest']/method[@name='setKey' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setKey", "(Ljava/lang/String;)V", "GetSetKey_Ljava_lang_String_Handler")]
+			set {
+				if (id_setKey_Ljava_lang_String_ == IntPtr.Zero)
+					id_setKey_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setKey", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setKey_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setKey", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getStartIndex;
@@ -354,6 +424,22 @@ namespace Com.Prideren.Api {
 							return JNIEnv.CallIntMethod (Handle, id_getStartIndex);
 						else
 							return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getStartIndex", "()I"));
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api']/class[@name='PriderenGetRequest']/method[@name='setStartIndex' and count(parameter)=1 and parameter[1][@type='int']]"
+			[Register ("setStartIndex", "(I)V", "GetSetStartIndex_IHandler")]
+			set {
+				if (id_setStartIndex_I == IntPtr.Zero)
+					id_setStartIndex_I = JNIEnv.GetMethodID (class_ref, "setStartIndex", "(I)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setStartIndex_I, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStartIndex", "(I)V"), __args);
 				} finally {
 				}
 			}
@@ -421,6 +507,28 @@ namespace Com.Prideren.Api {
 		}
 
 		static IntPtr id_setIds_arrayLjava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api']/class[@name='PriderenGetRequest']/method[@name='setIds' and count(parameter)=1 and parameter[1][@type='java.lang.String[]']]"
+		[Register ("setIds", "([Ljava/lang/String;)V", "GetSetIds_arrayLjava_lang_String_Handler")]
+		public virtual unsafe void SetIds (string[] p0)
+		{
+			if (id_setIds_arrayLjava_lang_String_ == IntPtr.Zero)
+				id_setIds_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setIds", "([Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setIds_arrayLjava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIds", "([Ljava/lang/String;)V"), __args);
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+		}
 
 	}
 }

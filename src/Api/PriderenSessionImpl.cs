@@ -192,6 +192,23 @@ namespace Com.Prideren.Api
 		/// Holds the method ID for the Java clear(AuthProviderType) method.
 		/// </summary>
 		static IntPtr id_clear_Lcom_prideren_auth_AuthProviderType_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api']/class[@name='PriderenSessionImpl']/method[@name='clear' and count(parameter)=1 and parameter[1][@type='com.prideren.auth.AuthProviderType']]"
+		[Register ("clear", "(Lcom/prideren/auth/AuthProviderType;)V", "GetClear_Lcom_prideren_auth_AuthProviderType_Handler")]
+		public virtual unsafe void Clear (global::Com.Prideren.Auth.AuthProviderType p0)
+		{
+			if (id_clear_Lcom_prideren_auth_AuthProviderType_ == IntPtr.Zero)
+				id_clear_Lcom_prideren_auth_AuthProviderType_ = JNIEnv.GetMethodID (class_ref, "clear", "(Lcom/prideren/auth/AuthProviderType;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_clear_Lcom_prideren_auth_AuthProviderType_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "clear", "(Lcom/prideren/auth/AuthProviderType;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getConsumerKey;
 #pragma warning disable 0169
@@ -550,6 +567,23 @@ namespace Com.Prideren.Api
 		/// Holds the method ID for the single-provider getUserProviderCredentials overload.
 		/// </summary>
 		static IntPtr id_getUserProviderCredentials_Lcom_prideren_auth_AuthProviderType_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api']/class[@name='PriderenSessionImpl']/method[@name='getUserProviderCredentials' and count(parameter)=1 and parameter[1][@type='com.prideren.auth.AuthProviderType']]"
+		[Register ("getUserProviderCredentials", "(Lcom/prideren/auth/AuthProviderType;)Lcom/prideren/auth/UserProviderCredentials;", "GetGetUserProviderCredentials_Lcom_prideren_auth_AuthProviderType_Handler")]
+		public virtual unsafe global::Com.Prideren.Auth.IUserProviderCredentials GetUserProviderCredentials (global::Com.Prideren.Auth.AuthProviderType p0)
+		{
+			if (id_getUserProviderCredentials_Lcom_prideren_auth_AuthProviderType_ == IntPtr.Zero)
+				id_getUserProviderCredentials_Lcom_prideren_auth_AuthProviderType_ = JNIEnv.GetMethodID (class_ref, "getUserProviderCredentials", "(Lcom/prideren/auth/AuthProviderType;)Lcom/prideren/auth/UserProviderCredentials;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.IUserProviderCredentials> (JNIEnv.CallObjectMethod (Handle, id_getUserProviderCredentials_Lcom_prideren_auth_AuthProviderType_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.IUserProviderCredentials> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUserProviderCredentials", "(Lcom/prideren/auth/AuthProviderType;)Lcom/prideren/auth/UserProviderCredentials;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Caches the callback delegate for getUserSettings.
@@ -622,6 +656,25 @@ namespace Com.Prideren.Api
 		/// Holds the method ID for setConsumerKey(String).
 		/// </summary>
 		static IntPtr id_setConsumerKey_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api']/class[@name='PriderenSessionImpl']/method[@name='setConsumerKey' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setConsumerKey", "(Ljava/lang/String;)V", "GetSetConsumerKey_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetConsumerKey (string p0)
+		{
+			if (id_setConsumerKey_Ljava_lang_String_ == IntPtr.Zero)
+				id_setConsumerKey_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setConsumerKey", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setConsumerKey_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setConsumerKey", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		/// <summary>
 		/// Caches the callback delegate for setConsumerSecret(String).
@@ -651,6 +704,25 @@ namespace Com.Prideren.Api
 		/// Holds the method ID for setConsumerSecret(String).
 		/// </summary>
 		static IntPtr id_setConsumerSecret_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api']/class[@name='PriderenSessionImpl']/method[@name='setConsumerSecret' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setConsumerSecret", "(Ljava/lang/String;)V", "GetSetConsumerSecret_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetConsumerSecret (string p0)
+		{
+			if (id_setConsumerSecret_Ljava_lang_String_ == IntPtr.Zero)
+				id_setConsumerSecret_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setConsumerSecret", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setConsumerSecret_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setConsumerSecret", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		/// <summary>
 		/// Caches the callback delegate for setConsumerToken(String).
@@ -680,6 +752,25 @@ namespace Com.Prideren.Api
 		/// Holds the method ID for setConsumerToken(String).
 		/// </summary>
 		static IntPtr id_setConsumerToken_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api']/class[@name='PriderenSessionImpl']/method[@name='setConsumerToken' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setConsumerToken", "(Ljava/lang/String;)V", "GetSetConsumerToken_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetConsumerToken (string p0)
+		{
+			if (id_setConsumerToken_Ljava_lang_String_ == IntPtr.Zero)
+				id_setConsumerToken_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setConsumerToken", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setConsumerToken_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setConsumerToken", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		/// <summary>
 		/// Caches the callback delegate for setConsumerTokenSecret(String).
@@ -709,6 +800,25 @@ namespace Com.Prideren.Api
 		/// Holds the method ID for setConsumerTokenSecret(String).
 		/// </summary>
 		static IntPtr id_setConsumerTokenSecret_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api']/class[@name='PriderenSessionImpl']/method[@name='setConsumerTokenSecret' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setConsumerTokenSecret", "(Ljava/lang/String;)V", "GetSetConsumerTokenSecret_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetConsumerTokenSecret (string p0)
+		{
+			if (id_setConsumerTokenSecret_Ljava_lang_String_ == IntPtr.Zero)
+				id_setConsumerTokenSecret_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setConsumerTokenSecret", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setConsumerTokenSecret_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setConsumerTokenSecret", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		/// <summary>
 		/// Caches the callback delegate for setHost(String).
@@ -737,6 +847,25 @@ namespace Com.Prideren.Api
 		/// Holds the method ID for setHost(String).
 		/// </summary>
 		static IntPtr id_setHost_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api']/class[@name='PriderenSessionImpl']/method[@name='setHost' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setHost", "(Ljava/lang/String;)V", "GetSetHost_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetHost (string p0)
+		{
+			if (id_setHost_Ljava_lang_String_ == IntPtr.Zero)
+				id_setHost_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setHost", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setHost_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setHost", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		/// <summary>
 		/// Caches the callback delegate for setRestored(boolean). Its delegate type takes a bool
@@ -766,6 +895,23 @@ namespace Com.Prideren.Api
 		/// Holds the method ID for setRestored(boolean).
 		/// </summary>
 		static IntPtr id_setRestored_Z;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api']/class[@name='PriderenSessionImpl']/method[@name='setRestored' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[Register ("setRestored", "(Z)V", "GetSetRestored_ZHandler")]
+		public virtual unsafe void SetRestored (bool p0)
+		{
+			if (id_setRestored_Z == IntPtr.Zero)
+				id_setRestored_Z = JNIEnv.GetMethodID (class_ref, "setRestored", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setRestored_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRestored", "(Z)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Caches the callback delegate for setUser(User).
@@ -795,6 +941,23 @@ namespace Com.Prideren.Api
 		/// Holds the method ID for setUser(User).
 		/// </summary>
 		static IntPtr id_setUser_Lcom_prideren_entity_User_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api']/class[@name='PriderenSessionImpl']/method[@name='setUser' and count(parameter)=1 and parameter[1][@type='com.prideren.entity.User']]"
+		[Register ("setUser", "(Lcom/prideren/entity/User;)V", "GetSetUser_Lcom_prideren_entity_User_Handler")]
+		public virtual unsafe void SetUser (global::Com.Prideren.Entity.User p0)
+		{
+			if (id_setUser_Lcom_prideren_entity_User_ == IntPtr.Zero)
+				id_setUser_Lcom_prideren_entity_User_ = JNIEnv.GetMethodID (class_ref, "setUser", "(Lcom/prideren/entity/User;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setUser_Lcom_prideren_entity_User_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUser", "(Lcom/prideren/entity/User;)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Caches the callback delegate for the two-argument setUserProviderCredentials, which
@@ -827,6 +990,24 @@ namespace Com.Prideren.Api
 		/// Holds the method ID for the per-provider setUserProviderCredentials overload.
 		/// </summary>
 		static IntPtr id_setUserProviderCredentials_Lcom_prideren_auth_AuthProviderType_Lcom_prideren_auth_UserProviderCredentials_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api']/class[@name='PriderenSessionImpl']/method[@name='setUserProviderCredentials' and count(parameter)=2 and parameter[1][@type='com.prideren.auth.AuthProviderType'] and parameter[2][@type='com.prideren.auth.UserProviderCredentials']]"
+		[Register ("setUserProviderCredentials", "(Lcom/prideren/auth/AuthProviderType;Lcom/prideren/auth/UserProviderCredentials;)V", "GetSetUserProviderCredentials_Lcom_prideren_auth_AuthProviderType_Lcom_prideren_auth_UserProviderCredentials_Handler")]
+		public virtual unsafe void SetUserProviderCredentials (global::Com.Prideren.Auth.AuthProviderType p0, global::Com.Prideren.Auth.IUserProviderCredentials p1)
+		{
+			if (id_setUserProviderCredentials_Lcom_prideren_auth_AuthProviderType_Lcom_prideren_auth_UserProviderCredentials_ == IntPtr.Zero)
+				id_setUserProviderCredentials_Lcom_prideren_auth_AuthProviderType_Lcom_prideren_auth_UserProviderCredentials_ = JNIEnv.GetMethodID (class_ref, "setUserProviderCredentials", "(Lcom/prideren/auth/AuthProviderType;Lcom/prideren/auth/UserProviderCredentials;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setUserProviderCredentials_Lcom_prideren_auth_AuthProviderType_Lcom_prideren_auth_UserProviderCredentials_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUserProviderCredentials", "(Lcom/prideren/auth/AuthProviderType;Lcom/prideren/auth/UserProviderCredentials;)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Caches the callback delegate for the setUserProviderCredentials overload that takes a
@@ -858,6 +1039,23 @@ namespace Com.Prideren.Api
 		/// Holds the method ID for the map-taking setUserProviderCredentials overload.
 		/// </summary>
 		static IntPtr id_setUserProviderCredentials_Lcom_prideren_auth_UserProviderCredentialsMap_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api']/class[@name='PriderenSessionImpl']/method[@name='setUserProviderCredentials' and count(parameter)=1 and parameter[1][@type='com.prideren.auth.UserProviderCredentialsMap']]"
+		[Register ("setUserProviderCredentials", "(Lcom/prideren/auth/UserProviderCredentialsMap;)V", "GetSetUserProviderCredentials_Lcom_prideren_auth_UserProviderCredentialsMap_Handler")]
+		public virtual unsafe void SetUserProviderCredentials (global::Com.Prideren.Auth.IUserProviderCredentialsMap p0)
+		{
+			if (id_setUserProviderCredentials_Lcom_prideren_auth_UserProviderCredentialsMap_ == IntPtr.Zero)
+				id_setUserProviderCredentials_Lcom_prideren_auth_UserProviderCredentialsMap_ = JNIEnv.GetMethodID (class_ref, "setUserProviderCredentials", "(Lcom/prideren/auth/UserProviderCredentialsMap;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setUserProviderCredentials_Lcom_prideren_auth_UserProviderCredentialsMap_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUserProviderCredentials", "(Lcom/prideren/auth/UserProviderCredentialsMap;)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Caches the callback delegate for setUserSettings(UserSettings).
@@ -887,5 +1085,23 @@ namespace Com.Prideren.Api
 		/// Holds the method ID for setUserSettings(UserSettings).
 		/// </summary>
 		static IntPtr id_setUserSettings_Lcom_prideren_ui_profile_UserSettings_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api']/class[@name='PriderenSessionImpl']/method[@name='setUserSettings' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.profile.UserSettings']]"
+		[Register ("setUserSettings", "(Lcom/prideren/ui/profile/UserSettings;)V", "GetSetUserSettings_Lcom_prideren_ui_profile_UserSettings_Handler")]
+		public virtual unsafe void SetUserSettings (global::Com.Prideren.UI.Profile.UserSettings p0)
+		{
+			if (id_setUserSettings_Lcom_prideren_ui_profile_UserSettings_ == IntPtr.Zero)
+				id_setUserSettings_Lcom_prideren_ui_profile_UserSettings_ = JNIEnv.GetMethodID (class_ref, "setUserSettings", "(Lcom/prideren/ui/profile/UserSettings;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setUserSettings_Lcom_prideren_ui_profile_UserSettings_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUserSettings", "(Lcom/prideren/ui/profile/UserSettings;)V"), __args);
+			} finally {
+			}
+		}
+
 	}
 }

@@ -154,6 +154,17 @@ namespace Com.Prideren.Cache {
         }
 
         IntPtr id_onPut_Ljava_lang_Comparable_;
+        public unsafe bool OnPut (global::Java.Lang.Object p0)
+        {
+            if (id_onPut_Ljava_lang_Comparable_ == IntPtr.Zero)
+                id_onPut_Ljava_lang_Comparable_ = JNIEnv.GetMethodID (class_ref, "onPut", "(Ljava/lang/Comparable;)Z");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+                return JNIEnv.CallBooleanMethod (Handle, id_onPut_Ljava_lang_Comparable_, __args);
+            } finally {
+            }
+        }
 
         static Delegate cb_onRemove_Z;
         static Delegate GetOnRemove_ZHandler ()
@@ -170,6 +181,17 @@ namespace Com.Prideren.Cache {
         }
 
         IntPtr id_onRemove_Z;
+        public unsafe bool OnRemove (bool p0)
+        {
+            if (id_onRemove_Z == IntPtr.Zero)
+                id_onRemove_Z = JNIEnv.GetMethodID (class_ref, "onRemove", "(Z)Z");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+                return JNIEnv.CallBooleanMethod (Handle, id_onRemove_Z, __args);
+            } finally {
+            }
+        }
 
     }
 }

@@ -722,6 +722,24 @@ public partial class TTLCache : global::Java.Lang.Object {
 #pragma warning restore 0169
 
 	static IntPtr id_clear_Z;
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.cache']/class[@name='TTLCache']/method[@name='clear' and count(parameter)=1 and parameter[1][@type='boolean']]"
+	[Register ("clear", "(Z)V", "GetClear_ZHandler")]
+	public virtual unsafe void Clear (bool p0)
+	{
+		if (id_clear_Z == IntPtr.Zero)
+			id_clear_Z = JNIEnv.GetMethodID (class_ref, "clear", "(Z)V");
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_clear_Z, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "clear", "(Z)V"), __args);
+		} finally {
+		}
+	}
+
 	// Delegate for Java calls to destroy().
 	static Delegate cb_destroy;
 #pragma warning disable 0169
@@ -781,6 +799,24 @@ public partial class TTLCache : global::Java.Lang.Object {
 #pragma warning restore 0169
 
 	static IntPtr id_destroy_Ljava_lang_Comparable_;
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.cache']/class[@name='TTLCache']/method[@name='destroy' and count(parameter)=1 and parameter[1][@type='java.lang.Comparable']]"
+	[Register ("destroy", "(Ljava/lang/Comparable;)Ljava/lang/Object;", "GetDestroy_Ljava_lang_Comparable_Handler")]
+	public virtual unsafe global::Java.Lang.Object Destroy (global::Java.Lang.Object p0)
+	{
+		if (id_destroy_Ljava_lang_Comparable_ == IntPtr.Zero)
+			id_destroy_Ljava_lang_Comparable_ = JNIEnv.GetMethodID (class_ref, "destroy", "(Ljava/lang/Comparable;)Ljava/lang/Object;");
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+
+			if (GetType () == ThresholdType)
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_destroy_Ljava_lang_Comparable_, __args), JniHandleOwnership.TransferLocalRef);
+			else
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "destroy", "(Ljava/lang/Comparable;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+		} finally {
+		}
+	}
+
 	// Delegate for Java calls to doReap.
 	static Delegate cb_doReap;
 #pragma warning disable 0169
@@ -839,6 +875,24 @@ public partial class TTLCache : global::Java.Lang.Object {
 #pragma warning restore 0169
 
 	static IntPtr id_exists_Ljava_lang_Comparable_;
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.cache']/class[@name='TTLCache']/method[@name='exists' and count(parameter)=1 and parameter[1][@type='java.lang.Comparable']]"
+	[Register ("exists", "(Ljava/lang/Comparable;)Z", "GetExists_Ljava_lang_Comparable_Handler")]
+	public virtual unsafe bool Exists (global::Java.Lang.Object p0)
+	{
+		if (id_exists_Ljava_lang_Comparable_ == IntPtr.Zero)
+			id_exists_Ljava_lang_Comparable_ = JNIEnv.GetMethodID (class_ref, "exists", "(Ljava/lang/Comparable;)Z");
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+
+			if (GetType () == ThresholdType)
+				return JNIEnv.CallBooleanMethod (Handle, id_exists_Ljava_lang_Comparable_, __args);
+			else
+				return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "exists", "(Ljava/lang/Comparable;)Z"), __args);
+		} finally {
+		}
+	}
+
 	// Delegate for Java calls to extendMax(int).
 	static Delegate cb_extendMax_I;
 #pragma warning disable 0169
@@ -858,6 +912,24 @@ public partial class TTLCache : global::Java.Lang.Object {
 #pragma warning restore 0169
 
 	static IntPtr id_extendMax_I;
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.cache']/class[@name='TTLCache']/method[@name='extendMax' and count(parameter)=1 and parameter[1][@type='int']]"
+	[Register ("extendMax", "(I)V", "GetExtendMax_IHandler")]
+	public virtual unsafe void ExtendMax (int p0)
+	{
+		if (id_extendMax_I == IntPtr.Zero)
+			id_extendMax_I = JNIEnv.GetMethodID (class_ref, "extendMax", "(I)V");
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_extendMax_I, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "extendMax", "(I)V"), __args);
+		} finally {
+		}
+	}
+
 	// Delegate for Java calls to extendTTL(Comparable).
 	static Delegate cb_extendTTL_Ljava_lang_Comparable_;
 #pragma warning disable 0169
@@ -878,6 +950,24 @@ public partial class TTLCache : global::Java.Lang.Object {
 #pragma warning restore 0169
 
 	static IntPtr id_extendTTL_Ljava_lang_Comparable_;
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.cache']/class[@name='TTLCache']/method[@name='extendTTL' and count(parameter)=1 and parameter[1][@type='java.lang.Comparable']]"
+	[Register ("extendTTL", "(Ljava/lang/Comparable;)V", "GetExtendTTL_Ljava_lang_Comparable_Handler")]
+	public virtual unsafe void ExtendTTL (global::Java.Lang.Object p0)
+	{
+		if (id_extendTTL_Ljava_lang_Comparable_ == IntPtr.Zero)
+			id_extendTTL_Ljava_lang_Comparable_ = JNIEnv.GetMethodID (class_ref, "extendTTL", "(Ljava/lang/Comparable;)V");
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_extendTTL_Ljava_lang_Comparable_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "extendTTL", "(Ljava/lang/Comparable;)V"), __args);
+		} finally {
+		}
+	}
+
 	// Delegate for Java calls to get(Comparable).
 	static Delegate cb_get_Ljava_lang_Comparable_;
 #pragma warning disable 0169
@@ -900,6 +990,24 @@ public partial class TTLCache : global::Java.Lang.Object {
 #pragma warning restore 0169
 
 	static IntPtr id_get_Ljava_lang_Comparable_;
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.cache']/class[@name='TTLCache']/method[@name='get' and count(parameter)=1 and parameter[1][@type='java.lang.Comparable']]"
+	[Register ("get", "(Ljava/lang/Comparable;)Ljava/lang/Object;", "GetGet_Ljava_lang_Comparable_Handler")]
+	public virtual unsafe global::Java.Lang.Object Get (global::Java.Lang.Object p0)
+	{
+		if (id_get_Ljava_lang_Comparable_ == IntPtr.Zero)
+			id_get_Ljava_lang_Comparable_ = JNIEnv.GetMethodID (class_ref, "get", "(Ljava/lang/Comparable;)Ljava/lang/Object;");
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+
+			if (GetType () == ThresholdType)
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_get_Ljava_lang_Comparable_, __args), JniHandleOwnership.TransferLocalRef);
+			else
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "get", "(Ljava/lang/Comparable;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+		} finally {
+		}
+	}
+
 	// Delegate for Java calls to getRaw(Comparable).
 	static Delegate cb_getRaw_Ljava_lang_Comparable_;
 #pragma warning disable 0169
@@ -921,6 +1029,24 @@ public partial class TTLCache : global::Java.Lang.Object {
 #pragma warning restore 0169
 
 	static IntPtr id_getRaw_Ljava_lang_Comparable_;
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.cache']/class[@name='TTLCache']/method[@name='getRaw' and count(parameter)=1 and parameter[1][@type='java.lang.Comparable']]"
+	[Register ("getRaw", "(Ljava/lang/Comparable;)Ljava/lang/Object;", "GetGetRaw_Ljava_lang_Comparable_Handler")]
+	public virtual unsafe global::Java.Lang.Object GetRaw (global::Java.Lang.Object p0)
+	{
+		if (id_getRaw_Ljava_lang_Comparable_ == IntPtr.Zero)
+			id_getRaw_Ljava_lang_Comparable_ = JNIEnv.GetMethodID (class_ref, "getRaw", "(Ljava/lang/Comparable;)Ljava/lang/Object;");
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+
+			if (GetType () == ThresholdType)
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_getRaw_Ljava_lang_Comparable_, __args), JniHandleOwnership.TransferLocalRef);
+			else
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRaw", "(Ljava/lang/Comparable;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+		} finally {
+		}
+	}
+
 	// Delegate for Java calls to getTTLObject(Comparable).
 	static Delegate cb_getTTLObject_Ljava_lang_Comparable_;
 #pragma warning disable 0169
@@ -942,6 +1068,24 @@ public partial class TTLCache : global::Java.Lang.Object {
 #pragma warning restore 0169
 
 	static IntPtr id_getTTLObject_Ljava_lang_Comparable_;
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.cache']/class[@name='TTLCache']/method[@name='getTTLObject' and count(parameter)=1 and parameter[1][@type='java.lang.Comparable']]"
+	[Register ("getTTLObject", "(Ljava/lang/Comparable;)Lcom/prideren/cache/TTLObject;", "GetGetTTLObject_Ljava_lang_Comparable_Handler")]
+	public virtual unsafe global::Com.Prideren.Cache.TTLObject GetTTLObject (global::Java.Lang.Object p0)
+	{
+		if (id_getTTLObject_Ljava_lang_Comparable_ == IntPtr.Zero)
+			id_getTTLObject_Ljava_lang_Comparable_ = JNIEnv.GetMethodID (class_ref, "getTTLObject", "(Ljava/lang/Comparable;)Lcom/prideren/cache/TTLObject;");
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+
+			if (GetType () == ThresholdType)
+				return global::Java.Lang.Object.GetObject<global::Com.Prideren.Cache.TTLObject> (JNIEnv.CallObjectMethod (Handle, id_getTTLObject_Ljava_lang_Comparable_, __args), JniHandleOwnership.TransferLocalRef);
+			else
+				return global::Java.Lang.Object.GetObject<global::Com.Prideren.Cache.TTLObject> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getTTLObject", "(Ljava/lang/Comparable;)Lcom/prideren/cache/TTLObject;"), __args), JniHandleOwnership.TransferLocalRef);
+		} finally {
+		}
+	}
+
 	// Delegate for Java calls to isExpired(TTLObject).
 	static Delegate cb_isExpired_Lcom_prideren_cache_TTLObject_;
 #pragma warning disable 0169
@@ -964,6 +1108,24 @@ public partial class TTLCache : global::Java.Lang.Object {
 #pragma warning restore 0169
 
 	static IntPtr id_isExpired_Lcom_prideren_cache_TTLObject_;
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.cache']/class[@name='TTLCache']/method[@name='isExpired' and count(parameter)=1 and parameter[1][@type='com.prideren.cache.TTLObject']]"
+	[Register ("isExpired", "(Lcom/prideren/cache/TTLObject;)Z", "GetIsExpired_Lcom_prideren_cache_TTLObject_Handler")]
+	public virtual unsafe bool IsExpired (global::Com.Prideren.Cache.TTLObject p0)
+	{
+		if (id_isExpired_Lcom_prideren_cache_TTLObject_ == IntPtr.Zero)
+			id_isExpired_Lcom_prideren_cache_TTLObject_ = JNIEnv.GetMethodID (class_ref, "isExpired", "(Lcom/prideren/cache/TTLObject;)Z");
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+
+			if (GetType () == ThresholdType)
+				return JNIEnv.CallBooleanMethod (Handle, id_isExpired_Lcom_prideren_cache_TTLObject_, __args);
+			else
+				return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isExpired", "(Lcom/prideren/cache/TTLObject;)Z"), __args);
+		} finally {
+		}
+	}
+
 	// Delegate for Java calls to keyExists(Comparable).
 	static Delegate cb_keyExists_Ljava_lang_Comparable_;
 #pragma warning disable 0169
@@ -985,6 +1147,24 @@ public partial class TTLCache : global::Java.Lang.Object {
 #pragma warning restore 0169
 
 	static IntPtr id_keyExists_Ljava_lang_Comparable_;
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.cache']/class[@name='TTLCache']/method[@name='keyExists' and count(parameter)=1 and parameter[1][@type='java.lang.Comparable']]"
+	[Register ("keyExists", "(Ljava/lang/Comparable;)Z", "GetKeyExists_Ljava_lang_Comparable_Handler")]
+	public virtual unsafe bool KeyExists (global::Java.Lang.Object p0)
+	{
+		if (id_keyExists_Ljava_lang_Comparable_ == IntPtr.Zero)
+			id_keyExists_Ljava_lang_Comparable_ = JNIEnv.GetMethodID (class_ref, "keyExists", "(Ljava/lang/Comparable;)Z");
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+
+			if (GetType () == ThresholdType)
+				return JNIEnv.CallBooleanMethod (Handle, id_keyExists_Ljava_lang_Comparable_, __args);
+			else
+				return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "keyExists", "(Ljava/lang/Comparable;)Z"), __args);
+		} finally {
+		}
+	}
+
 	// Delegate for Java calls to makeMap.
 	static Delegate cb_makeMap;
 #pragma warning disable 0169
@@ -1083,6 +1263,25 @@ public partial class TTLCache : global::Java.Lang.Object {
 #pragma warning restore 0169
 
 	static IntPtr id_put_Ljava_lang_Comparable_Lcom_prideren_cache_ICacheable_;
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.cache']/class[@name='TTLCache']/method[@name='put' and count(parameter)=2 and parameter[1][@type='java.lang.Comparable'] and parameter[2][@type='com.prideren.cache.ICacheable']]"
+	[Register ("put", "(Ljava/lang/Comparable;Lcom/prideren/cache/ICacheable;)Z", "GetPut_Ljava_lang_Comparable_Lcom_prideren_cache_ICacheable_Handler")]
+	public virtual unsafe bool Put (global::Java.Lang.Object p0, global::Java.Lang.Object p1)
+	{
+		if (id_put_Ljava_lang_Comparable_Lcom_prideren_cache_ICacheable_ == IntPtr.Zero)
+			id_put_Ljava_lang_Comparable_Lcom_prideren_cache_ICacheable_ = JNIEnv.GetMethodID (class_ref, "put", "(Ljava/lang/Comparable;Lcom/prideren/cache/ICacheable;)Z");
+		try {
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+
+			if (GetType () == ThresholdType)
+				return JNIEnv.CallBooleanMethod (Handle, id_put_Ljava_lang_Comparable_Lcom_prideren_cache_ICacheable_, __args);
+			else
+				return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "put", "(Ljava/lang/Comparable;Lcom/prideren/cache/ICacheable;)Z"), __args);
+		} finally {
+		}
+	}
+
 	// Delegate for Java calls to put(Comparable, ICacheable, boolean).
 	static Delegate cb_put_Ljava_lang_Comparable_Lcom_prideren_cache_ICacheable_Z;
 #pragma warning disable 0169
@@ -1105,6 +1304,26 @@ public partial class TTLCache : global::Java.Lang.Object {
 #pragma warning restore 0169
 
 	static IntPtr id_put_Ljava_lang_Comparable_Lcom_prideren_cache_ICacheable_Z;
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.cache']/class[@name='TTLCache']/method[@name='put' and count(parameter)=3 and parameter[1][@type='java.lang.Comparable'] and parameter[2][@type='com.prideren.cache.ICacheable'] and parameter[3][@type='boolean']]"
+	[Register ("put", "(Ljava/lang/Comparable;Lcom/prideren/cache/ICacheable;Z)Z", "GetPut_Ljava_lang_Comparable_Lcom_prideren_cache_ICacheable_ZHandler")]
+	public virtual unsafe bool Put (global::Java.Lang.Object p0, global::Java.Lang.Object p1, bool p2)
+	{
+		if (id_put_Ljava_lang_Comparable_Lcom_prideren_cache_ICacheable_Z == IntPtr.Zero)
+			id_put_Ljava_lang_Comparable_Lcom_prideren_cache_ICacheable_Z = JNIEnv.GetMethodID (class_ref, "put", "(Ljava/lang/Comparable;Lcom/prideren/cache/ICacheable;Z)Z");
+		try {
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+
+			if (GetType () == ThresholdType)
+				return JNIEnv.CallBooleanMethod (Handle, id_put_Ljava_lang_Comparable_Lcom_prideren_cache_ICacheable_Z, __args);
+			else
+				return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "put", "(Ljava/lang/Comparable;Lcom/prideren/cache/ICacheable;Z)Z"), __args);
+		} finally {
+		}
+	}
+
 	// Delegate for Java calls to put(Comparable, ICacheable, long).
 	static Delegate cb_put_Ljava_lang_Comparable_Lcom_prideren_cache_ICacheable_J;
 #pragma warning disable 0169
@@ -1128,6 +1347,26 @@ public partial class TTLCache : global::Java.Lang.Object {
 #pragma warning restore 0169
 
 	static IntPtr id_put_Ljava_lang_Comparable_Lcom_prideren_cache_ICacheable_J;
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.cache']/class[@name='TTLCache']/method[@name='put' and count(parameter)=3 and parameter[1][@type='java.lang.Comparable'] and parameter[2][@type='com.prideren.cache.ICacheable'] and parameter[3][@type='long']]"
+	[Register ("put", "(Ljava/lang/Comparable;Lcom/prideren/cache/ICacheable;J)Z", "GetPut_Ljava_lang_Comparable_Lcom_prideren_cache_ICacheable_JHandler")]
+	public virtual unsafe bool Put (global::Java.Lang.Object p0, global::Java.Lang.Object p1, long p2)
+	{
+		if (id_put_Ljava_lang_Comparable_Lcom_prideren_cache_ICacheable_J == IntPtr.Zero)
+			id_put_Ljava_lang_Comparable_Lcom_prideren_cache_ICacheable_J = JNIEnv.GetMethodID (class_ref, "put", "(Ljava/lang/Comparable;Lcom/prideren/cache/ICacheable;J)Z");
+		try {
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+
+			if (GetType () == ThresholdType)
+				return JNIEnv.CallBooleanMethod (Handle, id_put_Ljava_lang_Comparable_Lcom_prideren_cache_ICacheable_J, __args);
+			else
+				return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "put", "(Ljava/lang/Comparable;Lcom/prideren/cache/ICacheable;J)Z"), __args);
+		} finally {
+		}
+	}
+
 	// Delegate for Java calls to put(Comparable, ICacheable, long, boolean).
 	static Delegate cb_put_Ljava_lang_Comparable_Lcom_prideren_cache_ICacheable_JZ;
 #pragma warning disable 0169
@@ -1150,6 +1389,27 @@ public partial class TTLCache : global::Java.Lang.Object {
 #pragma warning restore 0169
 
 	static IntPtr id_put_Ljava_lang_Comparable_Lcom_prideren_cache_ICacheable_JZ;
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.cache']/class[@name='TTLCache']/method[@name='put' and count(parameter)=4 and parameter[1][@type='java.lang.Comparable'] and parameter[2][@type='com.prideren.cache.ICacheable'] and parameter[3][@type='long'] and parameter[4][@type='boolean']]"
+	[Register ("put", "(Ljava/lang/Comparable;Lcom/prideren/cache/ICacheable;JZ)Z", "GetPut_Ljava_lang_Comparable_Lcom_prideren_cache_ICacheable_JZHandler")]
+	public virtual unsafe bool Put (global::Java.Lang.Object p0, global::Java.Lang.Object p1, long p2, bool p3)
+	{
+		if (id_put_Ljava_lang_Comparable_Lcom_prideren_cache_ICacheable_JZ == IntPtr.Zero)
+			id_put_Ljava_lang_Comparable_Lcom_prideren_cache_ICacheable_JZ = JNIEnv.GetMethodID (class_ref, "put", "(Ljava/lang/Comparable;Lcom/prideren/cache/ICacheable;JZ)Z");
+		try {
+			JValue* __args = stackalloc JValue [4];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			__args [3] = new JValue (p3);
+
+			if (GetType () == ThresholdType)
+				return JNIEnv.CallBooleanMethod (Handle, id_put_Ljava_lang_Comparable_Lcom_prideren_cache_ICacheable_JZ, __args);
+			else
+				return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "put", "(Ljava/lang/Comparable;Lcom/prideren/cache/ICacheable;JZ)Z"), __args);
+		} finally {
+		}
+	}
+
 	// Delegate for Java calls to reap.
 	static Delegate cb_reap;
 #pragma warning disable 0169
@@ -1207,6 +1467,24 @@ public partial class TTLCache : global::Java.Lang.Object {
 #pragma warning restore 0169
 
 	static IntPtr id_remove_Ljava_lang_Comparable_;
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.cache']/class[@name='TTLCache']/method[@name='remove' and count(parameter)=1 and parameter[1][@type='java.lang.Comparable']]"
+	[Register ("remove", "(Ljava/lang/Comparable;)Ljava/lang/Object;", "GetRemove_Ljava_lang_Comparable_Handler")]
+	public virtual unsafe global::Java.Lang.Object Remove (global::Java.Lang.Object p0)
+	{
+		if (id_remove_Ljava_lang_Comparable_ == IntPtr.Zero)
+			id_remove_Ljava_lang_Comparable_ = JNIEnv.GetMethodID (class_ref, "remove", "(Ljava/lang/Comparable;)Ljava/lang/Object;");
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+
+			if (GetType () == ThresholdType)
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_remove_Ljava_lang_Comparable_, __args), JniHandleOwnership.TransferLocalRef);
+			else
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "remove", "(Ljava/lang/Comparable;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+		} finally {
+		}
+	}
+
 	// Delegate for Java calls to remove(Comparable, boolean).
 	static Delegate cb_remove_Ljava_lang_Comparable_Z;
 #pragma warning disable 0169
@@ -1229,6 +1507,25 @@ public partial class TTLCache : global::Java.Lang.Object {
 #pragma warning restore 0169
 
 	static IntPtr id_remove_Ljava_lang_Comparable_Z;
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.cache']/class[@name='TTLCache']/method[@name='remove' and count(parameter)=2 and parameter[1][@type='java.lang.Comparable'] and parameter[2][@type='boolean']]"
+	[Register ("remove", "(Ljava/lang/Comparable;Z)Ljava/lang/Object;", "GetRemove_Ljava_lang_Comparable_ZHandler")]
+	public virtual unsafe global::Java.Lang.Object Remove (global::Java.Lang.Object p0, bool p1)
+	{
+		if (id_remove_Ljava_lang_Comparable_Z == IntPtr.Zero)
+			id_remove_Ljava_lang_Comparable_Z = JNIEnv.GetMethodID (class_ref, "remove", "(Ljava/lang/Comparable;Z)Ljava/lang/Object;");
+		try {
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+
+			if (GetType () == ThresholdType)
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_remove_Ljava_lang_Comparable_Z, __args), JniHandleOwnership.TransferLocalRef);
+			else
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "remove", "(Ljava/lang/Comparable;Z)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+		} finally {
+		}
+	}
+
 	// Delegate for Java calls to resume().
 	static Delegate cb_resume;
 #pragma warning disable 0169
@@ -1283,6 +1580,24 @@ public partial class TTLCache : global::Java.Lang.Object {
 #pragma warning restore 0169
 
 	static IntPtr id_setReapCycle_J;
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.cache']/class[@name='TTLCache']/method[@name='setReapCycle' and count(parameter)=1 and parameter[1][@type='long']]"
+	[Register ("setReapCycle", "(J)V", "GetSetReapCycle_JHandler")]
+	public virtual unsafe void SetReapCycle (long p0)
+	{
+		if (id_setReapCycle_J == IntPtr.Zero)
+			id_setReapCycle_J = JNIEnv.GetMethodID (class_ref, "setReapCycle", "(J)V");
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setReapCycle_J, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setReapCycle", "(J)V"), __args);
+		} finally {
+		}
+	}
+
 	// Delegate for Java calls to size().
 	static Delegate cb_size;
 #pragma warning disable 0169

@@ -6,55 +6,26 @@ using Android.Content;
 using Android.OS;
 using Android.Util;
 using Android.Graphics;
-using Android.Database;
 using System.Runtime.CompilerServices;
-using Android.Drm;
-using Android.Media;
 using Android.Net;
-using Android.Provider;
-using Android.Sax;
-using Android.Telephony;
-using Android.Text;
 using Android.Webkit;
-using Org.Apache.Http.Cookie;
-using Org.Apache.Http.Cookie.Params;
 using Org.Json;
 using Java.IO;
 using Java.Lang;
 using Java.Util;
-using Java.Security.Cert;
 using Com.Prideren;
 using Com.Prideren.Cache;
 using Com.Prideren.Entity;
 using Com.Prideren.Error;
-using Com.Prideren.Lang;
 using Com.Prideren.Log;
-using Com.Prideren.Notifications;
-using Com.Prideren.Ui;
-using Com.Prideren.Ui.Auth;
-using Com.Prideren.Ui.Comment;
-using Com.Prideren.Ui.Contact;
-using Com.Prideren.Ui.Profile;
-using Com.Prideren.Ui.Share;
-using Com.Prideren.Ui.View;
 using Com.Prideren.Util;
-using Com.Prideren.View;
 using Com.Prideren.Api;
 using Com.Prideren.Api.Action;
 using Com.Prideren.Auth;
-using Com.Prideren.Auth.Facebook;
-using Com.Prideren.Ui.Action;
-using Com.Prideren.Entity._impl;
-using Com.Prideren.Etc;
 using Com.Prideren.Facebook;
 using Com.Prideren.Google;
 using Com.Prideren.Google.Gson;
 using Com.Prideren.Google.Gson.Annotations;
-using Com.Prideren.Google.Gson.Reflect;
-using Com.Prideren.Google.Gson.Stream;
-using Com.Prideren.Google.Gson.Internal;
-using Com.Prideren.Google.Gson.Internal.Bind;
-using Com.Prideren.Util._super;
 namespace Com.Prideren.Util {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.prideren.util']/class[@name='BitmapUtils']"
 	[global::Android.Runtime.Register ("com/prideren/util/BitmapUtils", DoNotGenerateAcw=true)]
@@ -84,6 +55,29 @@ namespace Com.Prideren.Util {
 					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
 				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor), JniHandleOwnership.TransferLocalRef);
 				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.util']/class[@name='BitmapUtils']/constructor[@name='BitmapUtils' and count(parameter)=1 and parameter[1][@type='com.prideren.util.BitmapBuilder']]"
+		[Register (".ctor", "(Lcom/prideren/util/BitmapBuilder;)V", "")]
+		public unsafe BitmapUtils (global::Com.Prideren.Util.BitmapBuilder p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+		
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (BitmapUtils)) {
+					SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Lcom/prideren/util/BitmapBuilder;)V", __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Lcom/prideren/util/BitmapBuilder;)V", __args);
+					return;
+				}
+				if (id_ctor_Lcom_prideren_util_BitmapBuilder_ == IntPtr.Zero)
+					id_ctor_Lcom_prideren_util_BitmapBuilder_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/prideren/util/BitmapBuilder;)V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_prideren_util_BitmapBuilder_, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_prideren_util_BitmapBuilder_, __args);
 			} finally {
 			}
 		}
@@ -119,6 +113,23 @@ namespace Com.Prideren.Util {
 			IntPtr __ret = JNIEnv.NewString (__this.Encode (p0));
 			return __ret;
 		}
+
+		[Register ("encode", "(Landroid/graphics/Bitmap;)Ljava/lang/String;", "GetEncode_Landroid_graphics_Bitmap_Handler")]
+		public virtual unsafe string Encode (global::Android.Graphics.Bitmap p0)
+		{
+			if (id_encode_Landroid_graphics_Bitmap_ == IntPtr.Zero)
+				id_encode_Landroid_graphics_Bitmap_ = JNIEnv.GetMethodID (class_ref, "encode", "(Landroid/graphics/Bitmap;)Ljava/lang/String;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_encode_Landroid_graphics_Bitmap_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "encode", "(Landroid/graphics/Bitmap;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		
 		static Delegate cb_getScaledBitmap_Landroid_graphics_Bitmap_II;
 		static IntPtr id_getScaledBitmap_Landroid_graphics_Bitmap_II;
@@ -136,6 +147,25 @@ namespace Com.Prideren.Util {
 			global::Android.Graphics.Bitmap p0 = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (native_p0, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetScaledBitmap (p0, p1, p2));
 			return __ret;
+		}
+
+		[Register ("getScaledBitmap", "(Landroid/graphics/Bitmap;II)Landroid/graphics/Bitmap;", "GetGetScaledBitmap_Landroid_graphics_Bitmap_IIHandler")]
+		public virtual unsafe global::Android.Graphics.Bitmap GetScaledBitmap (global::Android.Graphics.Bitmap p0, int p1, int p2)
+		{
+			if (id_getScaledBitmap_Landroid_graphics_Bitmap_II == IntPtr.Zero)
+				id_getScaledBitmap_Landroid_graphics_Bitmap_II = JNIEnv.GetMethodID (class_ref, "getScaledBitmap", "(Landroid/graphics/Bitmap;II)Landroid/graphics/Bitmap;");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallObjectMethod (Handle, id_getScaledBitmap_Landroid_graphics_Bitmap_II, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScaledBitmap", "(Landroid/graphics/Bitmap;II)Landroid/graphics/Bitmap;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
 		}
 		
 		static Delegate cb_getScaledBitmap_Landroid_graphics_Bitmap_IIZI;
@@ -155,6 +185,27 @@ namespace Com.Prideren.Util {
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetScaledBitmap (p0, p1, p2, p3, p4));
 			return __ret;
 		}
+
+		[Register ("getScaledBitmap", "(Landroid/graphics/Bitmap;IIZI)Landroid/graphics/Bitmap;", "GetGetScaledBitmap_Landroid_graphics_Bitmap_IIZIHandler")]
+		public virtual unsafe global::Android.Graphics.Bitmap GetScaledBitmap (global::Android.Graphics.Bitmap p0, int p1, int p2, bool p3, int p4)
+		{
+			if (id_getScaledBitmap_Landroid_graphics_Bitmap_IIZI == IntPtr.Zero)
+				id_getScaledBitmap_Landroid_graphics_Bitmap_IIZI = JNIEnv.GetMethodID (class_ref, "getScaledBitmap", "(Landroid/graphics/Bitmap;IIZI)Landroid/graphics/Bitmap;");
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallObjectMethod (Handle, id_getScaledBitmap_Landroid_graphics_Bitmap_IIZI, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScaledBitmap", "(Landroid/graphics/Bitmap;IIZI)Landroid/graphics/Bitmap;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		
 		static Delegate cb_getScaledBitmap_Landroid_graphics_Bitmap_III;
 		static IntPtr id_getScaledBitmap_Landroid_graphics_Bitmap_III;
@@ -172,6 +223,26 @@ namespace Com.Prideren.Util {
 			global::Android.Graphics.Bitmap p0 = global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (native_p0, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetScaledBitmap (p0, p1, p2, p3));
 			return __ret;
+		}
+
+		[Register ("getScaledBitmap", "(Landroid/graphics/Bitmap;III)Landroid/graphics/Bitmap;", "GetGetScaledBitmap_Landroid_graphics_Bitmap_IIIHandler")]
+		public virtual unsafe global::Android.Graphics.Bitmap GetScaledBitmap (global::Android.Graphics.Bitmap p0, int p1, int p2, int p3)
+		{
+			if (id_getScaledBitmap_Landroid_graphics_Bitmap_III == IntPtr.Zero)
+				id_getScaledBitmap_Landroid_graphics_Bitmap_III = JNIEnv.GetMethodID (class_ref, "getScaledBitmap", "(Landroid/graphics/Bitmap;III)Landroid/graphics/Bitmap;");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallObjectMethod (Handle, id_getScaledBitmap_Landroid_graphics_Bitmap_III, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScaledBitmap", "(Landroid/graphics/Bitmap;III)Landroid/graphics/Bitmap;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
 		}
 		
 		static Delegate cb_getScaledBitmap_arrayBII;
@@ -193,6 +264,30 @@ namespace Com.Prideren.Util {
 				JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
+
+		[Register ("getScaledBitmap", "([BII)Landroid/graphics/Bitmap;", "GetGetScaledBitmap_arrayBIIHandler")]
+		public virtual unsafe global::Android.Graphics.Bitmap GetScaledBitmap (byte[] p0, int p1, int p2)
+		{
+			if (id_getScaledBitmap_arrayBII == IntPtr.Zero)
+				id_getScaledBitmap_arrayBII = JNIEnv.GetMethodID (class_ref, "getScaledBitmap", "([BII)Landroid/graphics/Bitmap;");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallObjectMethod (Handle, id_getScaledBitmap_arrayBII, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScaledBitmap", "([BII)Landroid/graphics/Bitmap;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+		}
 		
 		static Delegate cb_getScaledBitmap_arrayBIII;
 		static IntPtr id_getScaledBitmap_arrayBIII;
@@ -213,6 +308,31 @@ namespace Com.Prideren.Util {
 				JNIEnv.CopyArray (p0, native_p0);
 			return __ret;
 		}
+
+		[Register ("getScaledBitmap", "([BIII)Landroid/graphics/Bitmap;", "GetGetScaledBitmap_arrayBIIIHandler")]
+		public virtual unsafe global::Android.Graphics.Bitmap GetScaledBitmap (byte[] p0, int p1, int p2, int p3)
+		{
+			if (id_getScaledBitmap_arrayBIII == IntPtr.Zero)
+				id_getScaledBitmap_arrayBIII = JNIEnv.GetMethodID (class_ref, "getScaledBitmap", "([BIII)Landroid/graphics/Bitmap;");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallObjectMethod (Handle, id_getScaledBitmap_arrayBIII, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScaledBitmap", "([BIII)Landroid/graphics/Bitmap;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+		}
 		
 		static Delegate cb_getScaledBitmap_Ljava_io_InputStream_II;
 		static IntPtr id_getScaledBitmap_Ljava_io_InputStream_II;
@@ -230,6 +350,27 @@ namespace Com.Prideren.Util {
 			global::System.IO.Stream p0 = global::Android.Runtime.InputStreamInvoker.FromJniHandle (native_p0, JniHandleOwnership.DoNotTransfer);
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetScaledBitmap (p0, p1, p2));
 			return __ret;
+		}
+
+		[Register ("getScaledBitmap", "(Ljava/io/InputStream;II)Landroid/graphics/Bitmap;", "GetGetScaledBitmap_Ljava_io_InputStream_IIHandler")]
+		public virtual unsafe global::Android.Graphics.Bitmap GetScaledBitmap (global::System.IO.Stream p0, int p1, int p2)
+		{
+			if (id_getScaledBitmap_Ljava_io_InputStream_II == IntPtr.Zero)
+				id_getScaledBitmap_Ljava_io_InputStream_II = JNIEnv.GetMethodID (class_ref, "getScaledBitmap", "(Ljava/io/InputStream;II)Landroid/graphics/Bitmap;");
+			IntPtr native_p0 = global::Android.Runtime.InputStreamAdapter.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallObjectMethod (Handle, id_getScaledBitmap_Ljava_io_InputStream_II, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScaledBitmap", "(Ljava/io/InputStream;II)Landroid/graphics/Bitmap;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 		
 		static Delegate cb_getScaledBitmap_Ljava_io_InputStream_III;
@@ -249,6 +390,28 @@ namespace Com.Prideren.Util {
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.GetScaledBitmap (p0, p1, p2, p3));
 			return __ret;
 		}
+
+		[Register ("getScaledBitmap", "(Ljava/io/InputStream;III)Landroid/graphics/Bitmap;", "GetGetScaledBitmap_Ljava_io_InputStream_IIIHandler")]
+		public virtual unsafe global::Android.Graphics.Bitmap GetScaledBitmap (global::System.IO.Stream p0, int p1, int p2, int p3)
+		{
+			if (id_getScaledBitmap_Ljava_io_InputStream_III == IntPtr.Zero)
+				id_getScaledBitmap_Ljava_io_InputStream_III = JNIEnv.GetMethodID (class_ref, "getScaledBitmap", "(Ljava/io/InputStream;III)Landroid/graphics/Bitmap;");
+			IntPtr native_p0 = global::Android.Runtime.InputStreamAdapter.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallObjectMethod (Handle, id_getScaledBitmap_Ljava_io_InputStream_III, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Graphics.Bitmap> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getScaledBitmap", "(Ljava/io/InputStream;III)Landroid/graphics/Bitmap;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 		
 		static Delegate cb_setBase64Utils_Lcom_prideren_util_Base64Utils_;
 		static IntPtr id_setBase64Utils_Lcom_prideren_util_Base64Utils_;
@@ -266,6 +429,23 @@ namespace Com.Prideren.Util {
 			global::Com.Prideren.Util.Base64Utils p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Util.Base64Utils> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetBase64Utils (p0);
 		}
+
+		[Register ("setBase64Utils", "(Lcom/prideren/util/Base64Utils;)V", "GetSetBase64Utils_Lcom_prideren_util_Base64Utils_Handler")]
+		public virtual unsafe void SetBase64Utils (global::Com.Prideren.Util.Base64Utils p0)
+		{
+			if (id_setBase64Utils_Lcom_prideren_util_Base64Utils_ == IntPtr.Zero)
+				id_setBase64Utils_Lcom_prideren_util_Base64Utils_ = JNIEnv.GetMethodID (class_ref, "setBase64Utils", "(Lcom/prideren/util/Base64Utils;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setBase64Utils_Lcom_prideren_util_Base64Utils_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBase64Utils", "(Lcom/prideren/util/Base64Utils;)V"), __args);
+			} finally {
+			}
+		}
 		
 		static Delegate cb_setBitmapBuilder_Lcom_prideren_util_BitmapBuilder_;
 		static IntPtr id_setBitmapBuilder_Lcom_prideren_util_BitmapBuilder_;
@@ -282,6 +462,23 @@ namespace Com.Prideren.Util {
 			global::Com.Prideren.Util.BitmapUtils __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Util.BitmapUtils> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Prideren.Util.BitmapBuilder p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Util.BitmapBuilder> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetBitmapBuilder (p0);
+		}
+
+		[Register ("setBitmapBuilder", "(Lcom/prideren/util/BitmapBuilder;)V", "GetSetBitmapBuilder_Lcom_prideren_util_BitmapBuilder_Handler")]
+		public virtual unsafe void SetBitmapBuilder (global::Com.Prideren.Util.BitmapBuilder p0)
+		{
+			if (id_setBitmapBuilder_Lcom_prideren_util_BitmapBuilder_ == IntPtr.Zero)
+				id_setBitmapBuilder_Lcom_prideren_util_BitmapBuilder_ = JNIEnv.GetMethodID (class_ref, "setBitmapBuilder", "(Lcom/prideren/util/BitmapBuilder;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setBitmapBuilder_Lcom_prideren_util_BitmapBuilder_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBitmapBuilder", "(Lcom/prideren/util/BitmapBuilder;)V"), __args);
+			} finally {
+			}
 		}
 		
 	}

@@ -7,55 +7,26 @@ using Android.Content;
 using Android.OS;
 using Android.Util;
 using Android.Graphics;
-using Android.Database;
 using System.Runtime.CompilerServices;
-using Android.Drm;
-using Android.Media;
 using Android.Net;
-using Android.Provider;
-using Android.Sax;
-using Android.Telephony;
-using Android.Text;
 using Android.Webkit;
-using Org.Apache.Http.Cookie;
-using Org.Apache.Http.Cookie.Params;
 using Org.Json;
 using Java.IO;
 using Java.Lang;
 using Java.Util;
-using Java.Security.Cert;
 using Com.Prideren;
 using Com.Prideren.Cache;
 using Com.Prideren.Entity;
 using Com.Prideren.Error;
-using Com.Prideren.Lang;
 using Com.Prideren.Log;
-using Com.Prideren.Notifications;
-using Com.Prideren.Ui;
-using Com.Prideren.Ui.Auth;
-using Com.Prideren.Ui.Comment;
-using Com.Prideren.Ui.Contact;
-using Com.Prideren.Ui.Profile;
-using Com.Prideren.Ui.Share;
-using Com.Prideren.Ui.View;
 using Com.Prideren.Util;
-using Com.Prideren.View;
 using Com.Prideren.Api;
 using Com.Prideren.Api.Action;
 using Com.Prideren.Auth;
-using Com.Prideren.Auth.Facebook;
-using Com.Prideren.Ui.Action;
-using Com.Prideren.Entity._impl;
-using Com.Prideren.Etc;
 using Com.Prideren.Facebook;
 using Com.Prideren.Google;
 using Com.Prideren.Google.Gson;
 using Com.Prideren.Google.Gson.Annotations;
-using Com.Prideren.Google.Gson.Reflect;
-using Com.Prideren.Google.Gson.Stream;
-using Com.Prideren.Google.Gson.Internal;
-using Com.Prideren.Google.Gson.Internal.Bind;
-using Com.Prideren.Util._super;
 namespace Com.Prideren.Util {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.prideren.util']/class[@name='CacheableDrawable']"
 	[global::Android.Runtime.Register ("com/prideren/util/CacheableDrawable", DoNotGenerateAcw=true)]
@@ -219,6 +190,26 @@ namespace Com.Prideren.Util {
 			bool __ret = __this.OnPut (p0);
 			return __ret;
 		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.util']/class[@name='CacheableDrawable']/method[@name='onPut' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("onPut", "(Ljava/lang/String;)Z", "GetOnPut_Ljava_lang_String_Handler")]
+		public virtual unsafe bool OnPut (string p0)
+		{
+			if (id_onPut_Ljava_lang_String_ == IntPtr.Zero)
+				id_onPut_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onPut", "(Ljava/lang/String;)Z");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_onPut_Ljava_lang_String_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPut", "(Ljava/lang/String;)Z"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	
 		static Delegate cb_onRemove_Z;
 		static IntPtr id_onRemove_Z;
@@ -234,6 +225,24 @@ namespace Com.Prideren.Util {
 		{
 			global::Com.Prideren.Util.CacheableDrawable __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Util.CacheableDrawable> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.OnRemove (p0);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.util']/class[@name='CacheableDrawable']/method[@name='onRemove' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[Register ("onRemove", "(Z)Z", "GetOnRemove_ZHandler")]
+		public virtual unsafe bool OnRemove (bool p0)
+		{
+			if (id_onRemove_Z == IntPtr.Zero)
+				id_onRemove_Z = JNIEnv.GetMethodID (class_ref, "onRemove", "(Z)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_onRemove_Z, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onRemove", "(Z)Z"), __args);
+			} finally {
+			}
 		}
 
 		#region "Explicit ADT Interface impl wrappers"

@@ -97,6 +97,23 @@ namespace Com.Prideren.UI.Profile {
 #pragma warning restore 0169
 
 		static IntPtr id_fromJSON_Lorg_json_JSONObject_Lcom_prideren_ui_profile_UserSettings_;
+		[Register ("fromJSON", "(Lorg/json/JSONObject;Lcom/prideren/ui/profile/UserSettings;)V", "GetFromJSON_Lorg_json_JSONObject_Lcom_prideren_ui_profile_UserSettings_Handler")]
+		public virtual unsafe void FromJSON (global::Org.Json.JSONObject p0, global::Com.Prideren.UI.Profile.UserSettings p1)
+		{
+			if (id_fromJSON_Lorg_json_JSONObject_Lcom_prideren_ui_profile_UserSettings_ == IntPtr.Zero)
+				id_fromJSON_Lorg_json_JSONObject_Lcom_prideren_ui_profile_UserSettings_ = JNIEnv.GetMethodID (class_ref, "fromJSON", "(Lorg/json/JSONObject;Lcom/prideren/ui/profile/UserSettings;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_fromJSON_Lorg_json_JSONObject_Lcom_prideren_ui_profile_UserSettings_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "fromJSON", "(Lorg/json/JSONObject;Lcom/prideren/ui/profile/UserSettings;)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// IntPtr.Zero until the first construction of the exact UserSettingsFactory type looks up
@@ -164,6 +181,22 @@ namespace Com.Prideren.UI.Profile {
 #pragma warning restore 0169
 
 		static IntPtr id_instantiateObject_Lorg_json_JSONObject_;
+		[Register ("instantiateObject", "(Lorg/json/JSONObject;)Ljava/lang/Object;", "GetInstantiateObject_Lorg_json_JSONObject_Handler")]
+		public override unsafe global::Java.Lang.Object InstantiateObject (global::Org.Json.JSONObject p0)
+		{
+			if (id_instantiateObject_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_instantiateObject_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "instantiateObject", "(Lorg/json/JSONObject;)Ljava/lang/Object;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_instantiateObject_Lorg_json_JSONObject_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "instantiateObject", "(Lorg/json/JSONObject;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setBitmapUtils_Lcom_prideren_util_BitmapUtils_;
 #pragma warning disable 0169
@@ -187,6 +220,22 @@ namespace Com.Prideren.UI.Profile {
 #pragma warning restore 0169
 
 		static IntPtr id_setBitmapUtils_Lcom_prideren_util_BitmapUtils_;
+		[Register ("setBitmapUtils", "(Lcom/prideren/util/BitmapUtils;)V", "GetSetBitmapUtils_Lcom_prideren_util_BitmapUtils_Handler")]
+		public virtual unsafe void SetBitmapUtils (global::Com.Prideren.Util.BitmapUtils p0)
+		{
+			if (id_setBitmapUtils_Lcom_prideren_util_BitmapUtils_ == IntPtr.Zero)
+				id_setBitmapUtils_Lcom_prideren_util_BitmapUtils_ = JNIEnv.GetMethodID (class_ref, "setBitmapUtils", "(Lcom/prideren/util/BitmapUtils;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setBitmapUtils_Lcom_prideren_util_BitmapUtils_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBitmapUtils", "(Lcom/prideren/util/BitmapUtils;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_toJSON_Lcom_prideren_ui_profile_UserSettings_Lorg_json_JSONObject_;
 #pragma warning disable 0169
@@ -211,6 +260,23 @@ namespace Com.Prideren.UI.Profile {
 #pragma warning restore 0169
 
 		static IntPtr id_toJSON_Lcom_prideren_ui_profile_UserSettings_Lorg_json_JSONObject_;
+		[Register ("toJSON", "(Lcom/prideren/ui/profile/UserSettings;Lorg/json/JSONObject;)V", "GetToJSON_Lcom_prideren_ui_profile_UserSettings_Lorg_json_JSONObject_Handler")]
+		public virtual unsafe void ToJSON (global::Com.Prideren.UI.Profile.UserSettings p0, global::Org.Json.JSONObject p1)
+		{
+			if (id_toJSON_Lcom_prideren_ui_profile_UserSettings_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_toJSON_Lcom_prideren_ui_profile_UserSettings_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "toJSON", "(Lcom/prideren/ui/profile/UserSettings;Lorg/json/JSONObject;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_toJSON_Lcom_prideren_ui_profile_UserSettings_Lorg_json_JSONObject_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "toJSON", "(Lcom/prideren/ui/profile/UserSettings;Lorg/json/JSONObject;)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// The binding base compares ThresholdType with GetType() to choose between virtual and
@@ -228,5 +294,79 @@ namespace Com.Prideren.UI.Profile {
 			get { return typeof (UserSettingsFactory); }
 		}
 
+
+		static Delegate cb_fromJSON_Lorg_json_JSONObject_Ljava_lang_Object_;
+#pragma warning disable 0169
+		static Delegate GetFromJSON_Lorg_json_JSONObject_Ljava_lang_Object_Handler ()
+		{
+			if (cb_fromJSON_Lorg_json_JSONObject_Ljava_lang_Object_ == null)
+				cb_fromJSON_Lorg_json_JSONObject_Ljava_lang_Object_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_FromJSON_Lorg_json_JSONObject_Ljava_lang_Object_);
+			return cb_fromJSON_Lorg_json_JSONObject_Ljava_lang_Object_;
+		}
+
+		static void n_FromJSON_Lorg_json_JSONObject_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			global::Com.Prideren.UI.Profile.UserSettingsFactory __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Profile.UserSettingsFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Org.Json.JSONObject p0 = global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Object p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.FromJSON (p0, p1);
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_fromJSON_Lorg_json_JSONObject_Ljava_lang_Object_;
+		[Register ("fromJSON", "(Lorg/json/JSONObject;Ljava/lang/Object;)V", "GetFromJSON_Lorg_json_JSONObject_Ljava_lang_Object_Handler")]
+		protected override unsafe void FromJSON (global::Org.Json.JSONObject p0, global::Java.Lang.Object p1)
+		{
+			if (id_fromJSON_Lorg_json_JSONObject_Ljava_lang_Object_ == IntPtr.Zero)
+				id_fromJSON_Lorg_json_JSONObject_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "fromJSON", "(Lorg/json/JSONObject;Ljava/lang/Object;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_fromJSON_Lorg_json_JSONObject_Ljava_lang_Object_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "fromJSON", "(Lorg/json/JSONObject;Ljava/lang/Object;)V"), __args);
+			} finally {
+			}
+		}
+
+		static Delegate cb_toJSON_Ljava_lang_Object_Lorg_json_JSONObject_;
+#pragma warning disable 0169
+		static Delegate GetToJSON_Ljava_lang_Object_Lorg_json_JSONObject_Handler ()
+		{
+			if (cb_toJSON_Ljava_lang_Object_Lorg_json_JSONObject_ == null)
+				cb_toJSON_Ljava_lang_Object_Lorg_json_JSONObject_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr>) n_ToJSON_Ljava_lang_Object_Lorg_json_JSONObject_);
+			return cb_toJSON_Ljava_lang_Object_Lorg_json_JSONObject_;
+		}
+
+		static void n_ToJSON_Ljava_lang_Object_Lorg_json_JSONObject_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1)
+		{
+			global::Com.Prideren.UI.Profile.UserSettingsFactory __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Profile.UserSettingsFactory> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Object p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			global::Org.Json.JSONObject p1 = global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (native_p1, JniHandleOwnership.DoNotTransfer);
+			__this.ToJSON (p0, p1);
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_toJSON_Ljava_lang_Object_Lorg_json_JSONObject_;
+		[Register ("toJSON", "(Ljava/lang/Object;Lorg/json/JSONObject;)V", "GetToJSON_Ljava_lang_Object_Lorg_json_JSONObject_Handler")]
+		protected override unsafe void ToJSON (global::Java.Lang.Object p0, global::Org.Json.JSONObject p1)
+		{
+			if (id_toJSON_Ljava_lang_Object_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_toJSON_Ljava_lang_Object_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "toJSON", "(Ljava/lang/Object;Lorg/json/JSONObject;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_toJSON_Ljava_lang_Object_Lorg_json_JSONObject_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "toJSON", "(Ljava/lang/Object;Lorg/json/JSONObject;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }
