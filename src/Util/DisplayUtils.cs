@@ -1,16 +1,8 @@
-/*
- * Binds the Java class com.prideren.util.DisplayUtils to C#. The tools proxy hands one out (getDisplayUtils) and
- * the views, dialogs and action bar are given one through their setDisplayUtils setters.
- * Java objects of the class are wrapped through the (IntPtr, JniHandleOwnership) constructor.
- */
 using System;
 using Android.Runtime;
 
-namespace Com.Prideren.Util
-{
-	/// <summary>
-	/// The SDK's display helper, handed to its views and dialogs.
-	/// </summary>
+namespace Com.Prideren.Util {
+
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.prideren.util']/class[@name='DisplayUtils']"
 	[global::Android.Runtime.Register ("com/prideren/util/DisplayUtils", DoNotGenerateAcw=true)]
 	public partial class DisplayUtils : global::Java.Lang.Object {
