@@ -1,17 +1,10 @@
-/*
- * Binds the Java class com.prideren.auth.DefaultUserProviderCredentials to C#. The session persister makes one
- * in newDefaultUserProviderCredentials.
- * Java objects of the class are wrapped through the (IntPtr, JniHandleOwnership) constructor.
- */
 using System;
 using Android.Runtime;
 
-namespace Com.Prideren.Auth
-{
+namespace Com.Prideren.Auth {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.prideren.auth']/class[@name='DefaultUserProviderCredentials']"
 	[global::Android.Runtime.Register ("com/prideren/auth/DefaultUserProviderCredentials", DoNotGenerateAcw=true)]
 	public partial class DefaultUserProviderCredentials : global::Java.Lang.Object, global::Com.Prideren.Auth.IUserProviderCredentials {
-
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {
@@ -57,6 +50,39 @@ namespace Com.Prideren.Auth
 						return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getAccessToken), JniHandleOwnership.TransferLocalRef);
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAccessToken", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+
+		static Delegate cb_getAuthProviderInfo;
+#pragma warning disable 0169
+		static Delegate GetGetAuthProviderInfoHandler ()
+		{
+			if (cb_getAuthProviderInfo == null)
+				cb_getAuthProviderInfo = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetAuthProviderInfo);
+			return cb_getAuthProviderInfo;
+		}
+
+		static IntPtr n_GetAuthProviderInfo (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Prideren.Auth.DefaultUserProviderCredentials __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.DefaultUserProviderCredentials> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.AuthProviderInfo);
+		}
+#pragma warning restore 0169
+
+		static IntPtr id_getAuthProviderInfo;
+		public virtual unsafe global::Com.Prideren.Auth.IAuthProviderInfo AuthProviderInfo {
+			[Register ("getAuthProviderInfo", "()Lcom/prideren/auth/AuthProviderInfo;", "GetGetAuthProviderInfoHandler")]
+			get {
+				if (id_getAuthProviderInfo == IntPtr.Zero)
+					id_getAuthProviderInfo = JNIEnv.GetMethodID (class_ref, "getAuthProviderInfo", "()Lcom/prideren/auth/AuthProviderInfo;");
+				try {
+
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.IAuthProviderInfo> (JNIEnv.CallObjectMethod (Handle, id_getAuthProviderInfo), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.IAuthProviderInfo> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAuthProviderInfo", "()Lcom/prideren/auth/AuthProviderInfo;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

@@ -1,17 +1,10 @@
-/*
- * Binds the Java class com.prideren.auth.DefaultUserProviderCredentialsMap to C#. The session persister makes one
- * in newDefaultUserProviderCredentialsMap.
- * Java objects of the class are wrapped through the (IntPtr, JniHandleOwnership) constructor.
- */
 using System;
 using Android.Runtime;
 
-namespace Com.Prideren.Auth
-{
+namespace Com.Prideren.Auth {
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.prideren.auth']/class[@name='DefaultUserProviderCredentialsMap']"
 	[global::Android.Runtime.Register ("com/prideren/auth/DefaultUserProviderCredentialsMap", DoNotGenerateAcw=true)]
 	public partial class DefaultUserProviderCredentialsMap : global::Java.Lang.Object, global::Com.Prideren.Auth.IUserProviderCredentialsMap {
-
 		internal static IntPtr java_class_handle;
 		internal static IntPtr class_ref {
 			get {

@@ -1,13 +1,8 @@
-/*
- * Wraps a Java object of com.prideren.auth.UserProviderCredentials handed over by the host, so C#
- * code holds it as IUserProviderCredentials.
- */
 using System;
 using Android.Runtime;
 
-namespace Com.Prideren.Auth
-{
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.prideren.auth']/interface[@name='UserProviderCredentials']"
+namespace Com.Prideren.Auth {
+
 	[Register ("com/prideren/auth/UserProviderCredentials", DoNotGenerateAcw=true)]
 	internal class IUserProviderCredentialsInvoker : global::Java.Lang.Object, global::Com.Prideren.Auth.IUserProviderCredentials {
 
@@ -74,6 +69,35 @@ namespace Com.Prideren.Auth
 					id_getAccessToken = JNIEnv.GetMethodID (class_ref, "getAccessToken", "()Ljava/lang/String;");
 				try {
 					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getAccessToken), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+		}
+
+		static Delegate cb_getAuthProviderInfo;
+		#pragma warning disable 0169
+
+		static Delegate GetGetAuthProviderInfoHandler ()
+		{
+			if (cb_getAuthProviderInfo == null)
+				cb_getAuthProviderInfo = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr>) n_GetAuthProviderInfo);
+			return cb_getAuthProviderInfo;
+		}
+
+		static IntPtr n_GetAuthProviderInfo (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Prideren.Auth.IUserProviderCredentials __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.IUserProviderCredentials> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			return JNIEnv.ToLocalJniHandle (__this.AuthProviderInfo);
+		}
+		#pragma warning restore 0169
+
+		IntPtr id_getAuthProviderInfo;
+		public unsafe global::Com.Prideren.Auth.IAuthProviderInfo AuthProviderInfo {
+			get {
+				if (id_getAuthProviderInfo == IntPtr.Zero)
+					id_getAuthProviderInfo = JNIEnv.GetMethodID (class_ref, "getAuthProviderInfo", "()Lcom/prideren/auth/AuthProviderInfo;");
+				try {
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.IAuthProviderInfo> (JNIEnv.CallObjectMethod (Handle, id_getAuthProviderInfo), JniHandleOwnership.TransferLocalRef);
 				} finally {
 				}
 			}

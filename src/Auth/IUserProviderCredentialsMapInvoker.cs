@@ -1,13 +1,8 @@
-/*
- * Wraps a Java object of com.prideren.auth.UserProviderCredentialsMap handed over by the host, so C#
- * code holds it as IUserProviderCredentialsMap.
- */
 using System;
 using Android.Runtime;
 
-namespace Com.Prideren.Auth
-{
-	// Metadata.xml XPath interface reference: path="/api/package[@name='com.prideren.auth']/interface[@name='UserProviderCredentialsMap']"
+namespace Com.Prideren.Auth {
+
 	[Register ("com/prideren/auth/UserProviderCredentialsMap", DoNotGenerateAcw=true)]
 	internal class IUserProviderCredentialsMapInvoker : global::Java.Lang.Object, global::Com.Prideren.Auth.IUserProviderCredentialsMap {
 

@@ -80,6 +80,23 @@ namespace Com.Prideren.Util
 			return JNIEnv.NewString (__this.GetMessageFor (p0));
 		}
 
+		[Register ("getMessageFor", "(I)Ljava/lang/String;", "GetGetMessageFor_IHandler")]
+		public virtual unsafe string GetMessageFor (int p0)
+		{
+			if (id_getMessageFor_I == IntPtr.Zero)
+				id_getMessageFor_I = JNIEnv.GetMethodID (class_ref, "getMessageFor", "(I)Ljava/lang/String;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getMessageFor_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getMessageFor", "(I)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate GetInit_Landroid_content_Context_Handler ()
 		{
 			if (cb_init_Landroid_content_Context_ == null)
@@ -92,6 +109,23 @@ namespace Com.Prideren.Util
 			HttpUtils __this = Java.Lang.Object.GetObject<HttpUtils> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			Context p0 = Java.Lang.Object.GetObject<Context> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.Init (p0);
+		}
+
+		[Register ("init", "(Landroid/content/Context;)V", "GetInit_Landroid_content_Context_Handler")]
+		public virtual unsafe void Init (global::Android.Content.Context p0)
+		{
+			if (id_init_Landroid_content_Context_ == IntPtr.Zero)
+				id_init_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "init", "(Landroid/content/Context;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_init_Landroid_content_Context_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "init", "(Landroid/content/Context;)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetIsAuthError_Lcom_prideren_error_PriderenException_Handler ()
@@ -109,6 +143,23 @@ namespace Com.Prideren.Util
 			return __ret;
 		}
 
+		[Register ("isAuthError", "(Lcom/prideren/error/PriderenException;)Z", "GetIsAuthError_Lcom_prideren_error_PriderenException_Handler")]
+		public virtual unsafe bool IsAuthError (global::Com.Prideren.Error.PriderenException p0)
+		{
+			if (id_isAuthError_Lcom_prideren_error_PriderenException_ == IntPtr.Zero)
+				id_isAuthError_Lcom_prideren_error_PriderenException_ = JNIEnv.GetMethodID (class_ref, "isAuthError", "(Lcom/prideren/error/PriderenException;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isAuthError_Lcom_prideren_error_PriderenException_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isAuthError", "(Lcom/prideren/error/PriderenException;)Z"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetIsAuthError_IHandler ()
 		{
 			if (cb_isAuthError_I == null)
@@ -120,6 +171,23 @@ namespace Com.Prideren.Util
 		{
 			HttpUtils __this = Java.Lang.Object.GetObject<HttpUtils> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.IsAuthError (p0);
+		}
+
+		[Register ("isAuthError", "(I)Z", "GetIsAuthError_IHandler")]
+		public virtual unsafe bool IsAuthError (int p0)
+		{
+			if (id_isAuthError_I == IntPtr.Zero)
+				id_isAuthError_I = JNIEnv.GetMethodID (class_ref, "isAuthError", "(I)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isAuthError_I, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isAuthError", "(I)Z"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetIsAuthError_Lorg_apache_http_HttpResponse_Handler ()
@@ -137,6 +205,23 @@ namespace Com.Prideren.Util
 			return __ret;
 		}
 
+		[Register ("isAuthError", "(Lorg/apache/http/HttpResponse;)Z", "GetIsAuthError_Lorg_apache_http_HttpResponse_Handler")]
+		public virtual unsafe bool IsAuthError (global::Org.Apache.Http.IHttpResponse p0)
+		{
+			if (id_isAuthError_Lorg_apache_http_HttpResponse_ == IntPtr.Zero)
+				id_isAuthError_Lorg_apache_http_HttpResponse_ = JNIEnv.GetMethodID (class_ref, "isAuthError", "(Lorg/apache/http/HttpResponse;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isAuthError_Lorg_apache_http_HttpResponse_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isAuthError", "(Lorg/apache/http/HttpResponse;)Z"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetIsHttpError_IHandler ()
 		{
 			if (cb_isHttpError_I == null)
@@ -148,6 +233,23 @@ namespace Com.Prideren.Util
 		{
 			HttpUtils __this = Java.Lang.Object.GetObject<HttpUtils> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			return __this.IsHttpError (p0);
+		}
+
+		[Register ("isHttpError", "(I)Z", "GetIsHttpError_IHandler")]
+		public virtual unsafe bool IsHttpError (int p0)
+		{
+			if (id_isHttpError_I == IntPtr.Zero)
+				id_isHttpError_I = JNIEnv.GetMethodID (class_ref, "isHttpError", "(I)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isHttpError_I, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isHttpError", "(I)Z"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetIsHttpError_Lorg_apache_http_HttpResponse_Handler ()
@@ -165,6 +267,23 @@ namespace Com.Prideren.Util
 			return __ret;
 		}
 
+		[Register ("isHttpError", "(Lorg/apache/http/HttpResponse;)Z", "GetIsHttpError_Lorg_apache_http_HttpResponse_Handler")]
+		public virtual unsafe bool IsHttpError (global::Org.Apache.Http.IHttpResponse p0)
+		{
+			if (id_isHttpError_Lorg_apache_http_HttpResponse_ == IntPtr.Zero)
+				id_isHttpError_Lorg_apache_http_HttpResponse_ = JNIEnv.GetMethodID (class_ref, "isHttpError", "(Lorg/apache/http/HttpResponse;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isHttpError_Lorg_apache_http_HttpResponse_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isHttpError", "(Lorg/apache/http/HttpResponse;)Z"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler ()
 		{
 			if (cb_setLogger_Lcom_prideren_log_PriderenLogger_ == null)
@@ -177,6 +296,23 @@ namespace Com.Prideren.Util
 			HttpUtils __this = Java.Lang.Object.GetObject<HttpUtils> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			PriderenLogger p0 = Java.Lang.Object.GetObject<PriderenLogger> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetLogger (p0);
+		}
+
+		[Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
+		public virtual unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
+		{
+			if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
+				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate GetSetResourceLocator_Lcom_prideren_util_ResourceLocator_Handler ()
@@ -193,6 +329,23 @@ namespace Com.Prideren.Util
 			__this.SetResourceLocator (p0);
 		}
 
+		[Register ("setResourceLocator", "(Lcom/prideren/util/ResourceLocator;)V", "GetSetResourceLocator_Lcom_prideren_util_ResourceLocator_Handler")]
+		public virtual unsafe void SetResourceLocator (global::Com.Prideren.Util.ResourceLocator p0)
+		{
+			if (id_setResourceLocator_Lcom_prideren_util_ResourceLocator_ == IntPtr.Zero)
+				id_setResourceLocator_Lcom_prideren_util_ResourceLocator_ = JNIEnv.GetMethodID (class_ref, "setResourceLocator", "(Lcom/prideren/util/ResourceLocator;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setResourceLocator_Lcom_prideren_util_ResourceLocator_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setResourceLocator", "(Lcom/prideren/util/ResourceLocator;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate GetToURI_Ljava_lang_String_Handler ()
 		{
 			if (cb_toURI_Ljava_lang_String_ == null)
@@ -207,5 +360,25 @@ namespace Com.Prideren.Util
 			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.ToURI (p0));
 			return __ret;
 		}
+
+		[Register ("toURI", "(Ljava/lang/String;)Ljava/net/URI;", "GetToURI_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Java.Net.URI ToURI (string p0)
+		{
+			if (id_toURI_Ljava_lang_String_ == IntPtr.Zero)
+				id_toURI_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "toURI", "(Ljava/lang/String;)Ljava/net/URI;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Net.URI> (JNIEnv.CallObjectMethod (Handle, id_toURI_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Net.URI> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "toURI", "(Ljava/lang/String;)Ljava/net/URI;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 	}
 }
