@@ -180,6 +180,22 @@ namespace Com.Prideren.Provider {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.provider']/class[@name='BasePriderenProvider']/method[@name='setSessionPersister' and count(parameter)=1 and parameter[1][@type='com.prideren.api.PriderenSessionPersister']]"
+			[Register ("setSessionPersister", "(Lcom/prideren/api/PriderenSessionPersister;)V", "GetSetSessionPersister_Lcom_prideren_api_PriderenSessionPersister_Handler")]
+			set {
+				if (id_setSessionPersister_Lcom_prideren_api_PriderenSessionPersister_ == IntPtr.Zero)
+					id_setSessionPersister_Lcom_prideren_api_PriderenSessionPersister_ = JNIEnv.GetMethodID (class_ref, "setSessionPersister", "(Lcom/prideren/api/PriderenSessionPersister;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setSessionPersister_Lcom_prideren_api_PriderenSessionPersister_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSessionPersister", "(Lcom/prideren/api/PriderenSessionPersister;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		// Cached delegate for the six-argument authenticate overload, which takes three strings,
@@ -220,6 +236,38 @@ namespace Com.Prideren.Provider {
 #pragma warning restore 0169
 
 		static IntPtr id_authenticate_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderData_Ljava_lang_String_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.provider']/class[@name='BasePriderenProvider']/method[@name='authenticate' and count(parameter)=6 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='com.prideren.auth.AuthProviderData'] and parameter[5][@type='java.lang.String'] and parameter[6][@type='java.lang.String']]"
+		[Register ("authenticate", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/prideren/auth/AuthProviderData;Ljava/lang/String;Ljava/lang/String;)Lcom/prideren/api/PriderenSession;", "GetAuthenticate_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderData_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Prideren.Api.IPriderenSession Authenticate (string p0, string p1, string p2, global::Com.Prideren.Auth.AuthProviderData p3, string p4, string p5)
+		{
+			if (id_authenticate_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderData_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_authenticate_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderData_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "authenticate", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/prideren/auth/AuthProviderData;Ljava/lang/String;Ljava/lang/String;)Lcom/prideren/api/PriderenSession;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p4 = JNIEnv.NewString (p4);
+			IntPtr native_p5 = JNIEnv.NewString (p5);
+			try {
+				JValue* __args = stackalloc JValue [6];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (native_p4);
+				__args [5] = new JValue (native_p5);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (JNIEnv.CallObjectMethod (Handle, id_authenticate_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderData_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "authenticate", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/prideren/auth/AuthProviderData;Ljava/lang/String;Ljava/lang/String;)Lcom/prideren/api/PriderenSession;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				JNIEnv.DeleteLocalRef (native_p4);
+				JNIEnv.DeleteLocalRef (native_p5);
+			}
+		}
 
 		// Cached delegate for the authenticate overload that takes five strings.
 		static Delegate cb_authenticate_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
@@ -251,6 +299,37 @@ namespace Com.Prideren.Provider {
 #pragma warning restore 0169
 
 		static IntPtr id_authenticate_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.provider']/class[@name='BasePriderenProvider']/method[@name='authenticate' and count(parameter)=5 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.lang.String'] and parameter[5][@type='java.lang.String']]"
+		[Register ("authenticate", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lcom/prideren/api/PriderenSession;", "GetAuthenticate_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Prideren.Api.IPriderenSession Authenticate (string p0, string p1, string p2, string p3, string p4)
+		{
+			if (id_authenticate_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_authenticate_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "authenticate", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lcom/prideren/api/PriderenSession;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			IntPtr native_p4 = JNIEnv.NewString (p4);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (native_p3);
+				__args [4] = new JValue (native_p4);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (JNIEnv.CallObjectMethod (Handle, id_authenticate_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "authenticate", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lcom/prideren/api/PriderenSession;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				JNIEnv.DeleteLocalRef (native_p3);
+				JNIEnv.DeleteLocalRef (native_p4);
+			}
+		}
 
 		// Cached delegate for the no-argument clearSession.
 		static Delegate cb_clearSession;
@@ -320,6 +399,23 @@ namespace Com.Prideren.Provider {
 #pragma warning restore 0169
 
 		static IntPtr id_clearSession_Lcom_prideren_auth_AuthProviderType_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.provider']/class[@name='BasePriderenProvider']/method[@name='clearSession' and count(parameter)=1 and parameter[1][@type='com.prideren.auth.AuthProviderType']]"
+		[Register ("clearSession", "(Lcom/prideren/auth/AuthProviderType;)V", "GetClearSession_Lcom_prideren_auth_AuthProviderType_Handler")]
+		public virtual unsafe void ClearSession (global::Com.Prideren.Auth.AuthProviderType p0)
+		{
+			if (id_clearSession_Lcom_prideren_auth_AuthProviderType_ == IntPtr.Zero)
+				id_clearSession_Lcom_prideren_auth_AuthProviderType_ = JNIEnv.GetMethodID (class_ref, "clearSession", "(Lcom/prideren/auth/AuthProviderType;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_clearSession_Lcom_prideren_auth_AuthProviderType_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "clearSession", "(Lcom/prideren/auth/AuthProviderType;)V"), __args);
+			} finally {
+			}
+		}
 
 		// Cached delegate for delete, which takes a session and two strings.
 		static Delegate cb_delete_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_;
@@ -345,6 +441,29 @@ namespace Com.Prideren.Provider {
 #pragma warning restore 0169
 
 		static IntPtr id_delete_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.provider']/class[@name='BasePriderenProvider']/method[@name='delete' and count(parameter)=3 and parameter[1][@type='com.prideren.api.PriderenSession'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String']]"
+		[Register ("delete", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/lang/String;)V", "GetDelete_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe void Delete (global::Com.Prideren.Api.IPriderenSession p0, string p1, string p2)
+		{
+			if (id_delete_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_delete_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "delete", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_delete_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "delete", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
 
 		// Cached delegate for fromJSON, the conversion from a JSON object to an item that each
 		// concrete provider has to supply.
@@ -396,6 +515,29 @@ namespace Com.Prideren.Provider {
 #pragma warning restore 0169
 
 		static IntPtr id_get_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.provider']/class[@name='BasePriderenProvider']/method[@name='get' and count(parameter)=3 and parameter[1][@type='com.prideren.api.PriderenSession'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String']]"
+		[Register ("get", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/lang/String;)Ljava/lang/Object;", "GetGet_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Java.Lang.Object Get (global::Com.Prideren.Api.IPriderenSession p0, string p1, string p2)
+		{
+			if (id_get_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_get_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "get", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/lang/String;)Ljava/lang/Object;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_get_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "get", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/lang/String;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
 
 		// Cached delegate for the get overload that adds an ActionType.
 		static Delegate cb_get_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_api_action_ActionType_;
@@ -422,6 +564,30 @@ namespace Com.Prideren.Provider {
 #pragma warning restore 0169
 
 		static IntPtr id_get_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_api_action_ActionType_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.provider']/class[@name='BasePriderenProvider']/method[@name='get' and count(parameter)=4 and parameter[1][@type='com.prideren.api.PriderenSession'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='com.prideren.api.action.ActionType']]"
+		[Register ("get", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/lang/String;Lcom/prideren/api/action/ActionType;)Ljava/lang/Object;", "GetGet_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_api_action_ActionType_Handler")]
+		public virtual unsafe global::Java.Lang.Object Get (global::Com.Prideren.Api.IPriderenSession p0, string p1, string p2, global::Com.Prideren.Api.Action.ActionType p3)
+		{
+			if (id_get_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_api_action_ActionType_ == IntPtr.Zero)
+				id_get_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_api_action_ActionType_ = JNIEnv.GetMethodID (class_ref, "get", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/lang/String;Lcom/prideren/api/action/ActionType;)Ljava/lang/Object;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_get_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_api_action_ActionType_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "get", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/lang/String;Lcom/prideren/api/action/ActionType;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
 
 		// Cached delegate for init, which receives an Android Context.
 		static Delegate cb_init_Landroid_content_Context_;
@@ -444,6 +610,23 @@ namespace Com.Prideren.Provider {
 #pragma warning restore 0169
 
 		static IntPtr id_init_Landroid_content_Context_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.provider']/class[@name='BasePriderenProvider']/method[@name='init' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register ("init", "(Landroid/content/Context;)V", "GetInit_Landroid_content_Context_Handler")]
+		public virtual unsafe void Init (global::Android.Content.Context p0)
+		{
+			if (id_init_Landroid_content_Context_ == IntPtr.Zero)
+				id_init_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "init", "(Landroid/content/Context;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_init_Landroid_content_Context_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "init", "(Landroid/content/Context;)V"), __args);
+			} finally {
+			}
+		}
 
 		// Cached delegate for list with a session, one string and two ints.
 		static Delegate cb_list_Lcom_prideren_api_PriderenSession_Ljava_lang_String_II;
@@ -472,6 +655,28 @@ namespace Com.Prideren.Provider {
 #pragma warning restore 0169
 
 		static IntPtr id_list_Lcom_prideren_api_PriderenSession_Ljava_lang_String_II;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.provider']/class[@name='BasePriderenProvider']/method[@name='list' and count(parameter)=4 and parameter[1][@type='com.prideren.api.PriderenSession'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='int'] and parameter[4][@type='int']]"
+		[Register ("list", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;II)Lcom/prideren/entity/ListResult;", "GetList_Lcom_prideren_api_PriderenSession_Ljava_lang_String_IIHandler")]
+		public virtual unsafe global::Com.Prideren.Entity.ListResult List (global::Com.Prideren.Api.IPriderenSession p0, string p1, int p2, int p3)
+		{
+			if (id_list_Lcom_prideren_api_PriderenSession_Ljava_lang_String_II == IntPtr.Zero)
+				id_list_Lcom_prideren_api_PriderenSession_Ljava_lang_String_II = JNIEnv.GetMethodID (class_ref, "list", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;II)Lcom/prideren/entity/ListResult;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.ListResult> (JNIEnv.CallObjectMethod (Handle, id_list_Lcom_prideren_api_PriderenSession_Ljava_lang_String_II, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.ListResult> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "list", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;II)Lcom/prideren/entity/ListResult;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 
 		// Cached delegate for list with two strings and a string array.
 		static Delegate cb_list_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_II;
@@ -504,6 +709,37 @@ namespace Com.Prideren.Provider {
 #pragma warning restore 0169
 
 		static IntPtr id_list_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_II;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.provider']/class[@name='BasePriderenProvider']/method[@name='list' and count(parameter)=6 and parameter[1][@type='com.prideren.api.PriderenSession'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.lang.String[]'] and parameter[5][@type='int'] and parameter[6][@type='int']]"
+		[Register ("list", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/lang/String;[Ljava/lang/String;II)Lcom/prideren/entity/ListResult;", "GetList_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_IIHandler")]
+		public virtual unsafe global::Com.Prideren.Entity.ListResult List (global::Com.Prideren.Api.IPriderenSession p0, string p1, string p2, string[] p3, int p4, int p5)
+		{
+			if (id_list_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_II == IntPtr.Zero)
+				id_list_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_II = JNIEnv.GetMethodID (class_ref, "list", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/lang/String;[Ljava/lang/String;II)Lcom/prideren/entity/ListResult;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p3 = JNIEnv.NewArray (p3);
+			try {
+				JValue* __args = stackalloc JValue [6];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (native_p3);
+				__args [4] = new JValue (p4);
+				__args [5] = new JValue (p5);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.ListResult> (JNIEnv.CallObjectMethod (Handle, id_list_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_II, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.ListResult> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "list", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/lang/String;[Ljava/lang/String;II)Lcom/prideren/entity/ListResult;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				if (p3 != null) {
+					JNIEnv.CopyArray (native_p3, p3);
+					JNIEnv.DeleteLocalRef (native_p3);
+				}
+			}
+		}
 
 		// Cached delegate for the widest list overload, which adds another string and a
 		// string-to-string map.
@@ -540,6 +776,43 @@ namespace Com.Prideren.Provider {
 #pragma warning restore 0169
 
 		static IntPtr id_list_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_Ljava_util_Map_II;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.provider']/class[@name='BasePriderenProvider']/method[@name='list' and count(parameter)=8 and parameter[1][@type='com.prideren.api.PriderenSession'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.lang.String[]'] and parameter[5][@type='java.lang.String'] and parameter[6][@type='java.util.Map'] and parameter[7][@type='int'] and parameter[8][@type='int']]"
+		[Register ("list", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/lang/String;[Ljava/lang/String;Ljava/lang/String;Ljava/util/Map;II)Lcom/prideren/entity/ListResult;", "GetList_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_Ljava_util_Map_IIHandler")]
+		public virtual unsafe global::Com.Prideren.Entity.ListResult List (global::Com.Prideren.Api.IPriderenSession p0, string p1, string p2, string[] p3, string p4, global::System.Collections.Generic.IDictionary<string, string> p5, int p6, int p7)
+		{
+			if (id_list_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_Ljava_util_Map_II == IntPtr.Zero)
+				id_list_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_Ljava_util_Map_II = JNIEnv.GetMethodID (class_ref, "list", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/lang/String;[Ljava/lang/String;Ljava/lang/String;Ljava/util/Map;II)Lcom/prideren/entity/ListResult;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p3 = JNIEnv.NewArray (p3);
+			IntPtr native_p4 = JNIEnv.NewString (p4);
+			IntPtr native_p5 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p5);
+			try {
+				JValue* __args = stackalloc JValue [8];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (native_p3);
+				__args [4] = new JValue (native_p4);
+				__args [5] = new JValue (native_p5);
+				__args [6] = new JValue (p6);
+				__args [7] = new JValue (p7);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.ListResult> (JNIEnv.CallObjectMethod (Handle, id_list_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_Ljava_util_Map_II, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.ListResult> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "list", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/lang/String;[Ljava/lang/String;Ljava/lang/String;Ljava/util/Map;II)Lcom/prideren/entity/ListResult;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				if (p3 != null) {
+					JNIEnv.CopyArray (native_p3, p3);
+					JNIEnv.DeleteLocalRef (native_p3);
+				}
+				JNIEnv.DeleteLocalRef (native_p4);
+				JNIEnv.DeleteLocalRef (native_p5);
+			}
+		}
 
 		// Cached delegate for loadSession, which takes three strings.
 		static Delegate cb_loadSession_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
@@ -565,6 +838,31 @@ namespace Com.Prideren.Provider {
 #pragma warning restore 0169
 
 		static IntPtr id_loadSession_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.provider']/class[@name='BasePriderenProvider']/method[@name='loadSession' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String']]"
+		[Register ("loadSession", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lcom/prideren/api/WritableSession;", "GetLoadSession_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Prideren.Api.IWritableSession LoadSession (string p0, string p1, string p2)
+		{
+			if (id_loadSession_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_loadSession_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "loadSession", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lcom/prideren/api/WritableSession;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IWritableSession> (JNIEnv.CallObjectMethod (Handle, id_loadSession_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IWritableSession> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadSession", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lcom/prideren/api/WritableSession;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
 
 		// Cached delegate for newAuthProviderData.
 		static Delegate cb_newAuthProviderData;
@@ -637,6 +935,28 @@ namespace Com.Prideren.Provider {
 #pragma warning restore 0169
 
 		static IntPtr id_post_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_entity_PriderenObject_Z;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.provider']/class[@name='BasePriderenProvider']/method[@name='post' and count(parameter)=4 and parameter[1][@type='com.prideren.api.PriderenSession'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='com.prideren.entity.PriderenObject'] and parameter[4][@type='boolean']]"
+		[Register ("post", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Lcom/prideren/entity/PriderenObject;Z)Lcom/prideren/entity/ListResult;", "GetPost_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_entity_PriderenObject_ZHandler")]
+		public virtual unsafe global::Com.Prideren.Entity.ListResult Post (global::Com.Prideren.Api.IPriderenSession p0, string p1, global::Java.Lang.Object p2, bool p3)
+		{
+			if (id_post_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_entity_PriderenObject_Z == IntPtr.Zero)
+				id_post_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_entity_PriderenObject_Z = JNIEnv.GetMethodID (class_ref, "post", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Lcom/prideren/entity/PriderenObject;Z)Lcom/prideren/entity/ListResult;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.ListResult> (JNIEnv.CallObjectMethod (Handle, id_post_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_entity_PriderenObject_Z, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.ListResult> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "post", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Lcom/prideren/entity/PriderenObject;Z)Lcom/prideren/entity/ListResult;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 
 		// Cached delegate for post with a collection and a flag.
 		static Delegate cb_post_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_util_Collection_Z;
@@ -664,6 +984,30 @@ namespace Com.Prideren.Provider {
 #pragma warning restore 0169
 
 		static IntPtr id_post_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_util_Collection_Z;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.provider']/class[@name='BasePriderenProvider']/method[@name='post' and count(parameter)=4 and parameter[1][@type='com.prideren.api.PriderenSession'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.util.Collection'] and parameter[4][@type='boolean']]"
+		[Register ("post", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/util/Collection;Z)Lcom/prideren/entity/ListResult;", "GetPost_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_util_Collection_ZHandler")]
+		public virtual unsafe global::Com.Prideren.Entity.ListResult Post (global::Com.Prideren.Api.IPriderenSession p0, string p1, global::System.Collections.ICollection p2, bool p3)
+		{
+			if (id_post_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_util_Collection_Z == IntPtr.Zero)
+				id_post_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_util_Collection_Z = JNIEnv.GetMethodID (class_ref, "post", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/util/Collection;Z)Lcom/prideren/entity/ListResult;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = global::Android.Runtime.JavaCollection.ToLocalJniHandle (p2);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.ListResult> (JNIEnv.CallObjectMethod (Handle, id_post_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_util_Collection_Z, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.ListResult> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "post", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/util/Collection;Z)Lcom/prideren/entity/ListResult;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
 
 		// Cached delegate for put with a single object.
 		static Delegate cb_put_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_entity_PriderenObject_;
@@ -689,6 +1033,27 @@ namespace Com.Prideren.Provider {
 #pragma warning restore 0169
 
 		static IntPtr id_put_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_entity_PriderenObject_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.provider']/class[@name='BasePriderenProvider']/method[@name='put' and count(parameter)=3 and parameter[1][@type='com.prideren.api.PriderenSession'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='com.prideren.entity.PriderenObject']]"
+		[Register ("put", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Lcom/prideren/entity/PriderenObject;)Lcom/prideren/entity/ListResult;", "GetPut_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_entity_PriderenObject_Handler")]
+		public virtual unsafe global::Com.Prideren.Entity.ListResult Put (global::Com.Prideren.Api.IPriderenSession p0, string p1, global::Java.Lang.Object p2)
+		{
+			if (id_put_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_entity_PriderenObject_ == IntPtr.Zero)
+				id_put_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_entity_PriderenObject_ = JNIEnv.GetMethodID (class_ref, "put", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Lcom/prideren/entity/PriderenObject;)Lcom/prideren/entity/ListResult;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.ListResult> (JNIEnv.CallObjectMethod (Handle, id_put_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_entity_PriderenObject_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.ListResult> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "put", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Lcom/prideren/entity/PriderenObject;)Lcom/prideren/entity/ListResult;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 
 		// Cached delegate for put with a collection.
 		static Delegate cb_put_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_util_Collection_;
@@ -713,6 +1078,29 @@ namespace Com.Prideren.Provider {
 #pragma warning restore 0169
 
 		static IntPtr id_put_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_util_Collection_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.provider']/class[@name='BasePriderenProvider']/method[@name='put' and count(parameter)=3 and parameter[1][@type='com.prideren.api.PriderenSession'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.util.Collection']]"
+		[Register ("put", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/util/Collection;)Lcom/prideren/entity/ListResult;", "GetPut_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_util_Collection_Handler")]
+		public virtual unsafe global::Com.Prideren.Entity.ListResult Put (global::Com.Prideren.Api.IPriderenSession p0, string p1, global::System.Collections.ICollection p2)
+		{
+			if (id_put_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_util_Collection_ == IntPtr.Zero)
+				id_put_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_util_Collection_ = JNIEnv.GetMethodID (class_ref, "put", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/util/Collection;)Lcom/prideren/entity/ListResult;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = global::Android.Runtime.JavaCollection.ToLocalJniHandle (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.ListResult> (JNIEnv.CallObjectMethod (Handle, id_put_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_util_Collection_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.ListResult> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "put", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/util/Collection;)Lcom/prideren/entity/ListResult;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
 
 		// Cached delegate for putAsPost.
 		static Delegate cb_putAsPost_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_entity_PriderenObject_;
@@ -738,6 +1126,27 @@ namespace Com.Prideren.Provider {
 #pragma warning restore 0169
 
 		static IntPtr id_putAsPost_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_entity_PriderenObject_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.provider']/class[@name='BasePriderenProvider']/method[@name='putAsPost' and count(parameter)=3 and parameter[1][@type='com.prideren.api.PriderenSession'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='com.prideren.entity.PriderenObject']]"
+		[Register ("putAsPost", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Lcom/prideren/entity/PriderenObject;)Ljava/lang/Object;", "GetPutAsPost_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_entity_PriderenObject_Handler")]
+		public virtual unsafe global::Java.Lang.Object PutAsPost (global::Com.Prideren.Api.IPriderenSession p0, string p1, global::Java.Lang.Object p2)
+		{
+			if (id_putAsPost_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_entity_PriderenObject_ == IntPtr.Zero)
+				id_putAsPost_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_entity_PriderenObject_ = JNIEnv.GetMethodID (class_ref, "putAsPost", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Lcom/prideren/entity/PriderenObject;)Ljava/lang/Object;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_putAsPost_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Lcom_prideren_entity_PriderenObject_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "putAsPost", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Lcom/prideren/entity/PriderenObject;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 
 		// Cached delegate for saveSession.
 		static Delegate cb_saveSession_Lcom_prideren_api_PriderenSession_;
@@ -759,6 +1168,23 @@ namespace Com.Prideren.Provider {
 #pragma warning restore 0169
 
 		static IntPtr id_saveSession_Lcom_prideren_api_PriderenSession_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.provider']/class[@name='BasePriderenProvider']/method[@name='saveSession' and count(parameter)=1 and parameter[1][@type='com.prideren.api.PriderenSession']]"
+		[Register ("saveSession", "(Lcom/prideren/api/PriderenSession;)V", "GetSaveSession_Lcom_prideren_api_PriderenSession_Handler")]
+		public virtual unsafe void SaveSession (global::Com.Prideren.Api.IPriderenSession p0)
+		{
+			if (id_saveSession_Lcom_prideren_api_PriderenSession_ == IntPtr.Zero)
+				id_saveSession_Lcom_prideren_api_PriderenSession_ = JNIEnv.GetMethodID (class_ref, "saveSession", "(Lcom/prideren/api/PriderenSession;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_saveSession_Lcom_prideren_api_PriderenSession_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "saveSession", "(Lcom/prideren/api/PriderenSession;)V"), __args);
+			} finally {
+			}
+		}
 
 		// Cached delegate for setAuthProviderInfoBuilder.
 		static Delegate cb_setAuthProviderInfoBuilder_Lcom_prideren_auth_AuthProviderInfoBuilder_;
@@ -782,6 +1208,23 @@ namespace Com.Prideren.Provider {
 #pragma warning restore 0169
 
 		static IntPtr id_setAuthProviderInfoBuilder_Lcom_prideren_auth_AuthProviderInfoBuilder_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.provider']/class[@name='BasePriderenProvider']/method[@name='setAuthProviderInfoBuilder' and count(parameter)=1 and parameter[1][@type='com.prideren.auth.AuthProviderInfoBuilder']]"
+		[Register ("setAuthProviderInfoBuilder", "(Lcom/prideren/auth/AuthProviderInfoBuilder;)V", "GetSetAuthProviderInfoBuilder_Lcom_prideren_auth_AuthProviderInfoBuilder_Handler")]
+		public virtual unsafe void SetAuthProviderInfoBuilder (global::Com.Prideren.Auth.IAuthProviderInfoBuilder p0)
+		{
+			if (id_setAuthProviderInfoBuilder_Lcom_prideren_auth_AuthProviderInfoBuilder_ == IntPtr.Zero)
+				id_setAuthProviderInfoBuilder_Lcom_prideren_auth_AuthProviderInfoBuilder_ = JNIEnv.GetMethodID (class_ref, "setAuthProviderInfoBuilder", "(Lcom/prideren/auth/AuthProviderInfoBuilder;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setAuthProviderInfoBuilder_Lcom_prideren_auth_AuthProviderInfoBuilder_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAuthProviderInfoBuilder", "(Lcom/prideren/auth/AuthProviderInfoBuilder;)V"), __args);
+			} finally {
+			}
+		}
 
 		// Cached delegate for setClientFactory.
 		static Delegate cb_setClientFactory_Lcom_prideren_net_HttpClientFactory_;
@@ -804,6 +1247,23 @@ namespace Com.Prideren.Provider {
 #pragma warning restore 0169
 
 		static IntPtr id_setClientFactory_Lcom_prideren_net_HttpClientFactory_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.provider']/class[@name='BasePriderenProvider']/method[@name='setClientFactory' and count(parameter)=1 and parameter[1][@type='com.prideren.net.HttpClientFactory']]"
+		[Register ("setClientFactory", "(Lcom/prideren/net/HttpClientFactory;)V", "GetSetClientFactory_Lcom_prideren_net_HttpClientFactory_Handler")]
+		public virtual unsafe void SetClientFactory (global::Com.Prideren.Net.IHttpClientFactory p0)
+		{
+			if (id_setClientFactory_Lcom_prideren_net_HttpClientFactory_ == IntPtr.Zero)
+				id_setClientFactory_Lcom_prideren_net_HttpClientFactory_ = JNIEnv.GetMethodID (class_ref, "setClientFactory", "(Lcom/prideren/net/HttpClientFactory;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setClientFactory_Lcom_prideren_net_HttpClientFactory_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setClientFactory", "(Lcom/prideren/net/HttpClientFactory;)V"), __args);
+			} finally {
+			}
+		}
 
 		// Cached delegate for setConfig.
 		static Delegate cb_setConfig_Lcom_prideren_config_PriderenConfig_;
@@ -826,6 +1286,23 @@ namespace Com.Prideren.Provider {
 #pragma warning restore 0169
 
 		static IntPtr id_setConfig_Lcom_prideren_config_PriderenConfig_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.provider']/class[@name='BasePriderenProvider']/method[@name='setConfig' and count(parameter)=1 and parameter[1][@type='com.prideren.config.PriderenConfig']]"
+		[Register ("setConfig", "(Lcom/prideren/config/PriderenConfig;)V", "GetSetConfig_Lcom_prideren_config_PriderenConfig_Handler")]
+		public virtual unsafe void SetConfig (global::Com.Prideren.Config.PriderenConfig p0)
+		{
+			if (id_setConfig_Lcom_prideren_config_PriderenConfig_ == IntPtr.Zero)
+				id_setConfig_Lcom_prideren_config_PriderenConfig_ = JNIEnv.GetMethodID (class_ref, "setConfig", "(Lcom/prideren/config/PriderenConfig;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setConfig_Lcom_prideren_config_PriderenConfig_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setConfig", "(Lcom/prideren/config/PriderenConfig;)V"), __args);
+			} finally {
+			}
+		}
 
 		// Cached delegate for setErrorFactory.
 		static Delegate cb_setErrorFactory_Lcom_prideren_entity_ErrorFactory_;
@@ -848,6 +1325,23 @@ namespace Com.Prideren.Provider {
 #pragma warning restore 0169
 
 		static IntPtr id_setErrorFactory_Lcom_prideren_entity_ErrorFactory_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.provider']/class[@name='BasePriderenProvider']/method[@name='setErrorFactory' and count(parameter)=1 and parameter[1][@type='com.prideren.entity.ErrorFactory']]"
+		[Register ("setErrorFactory", "(Lcom/prideren/entity/ErrorFactory;)V", "GetSetErrorFactory_Lcom_prideren_entity_ErrorFactory_Handler")]
+		public virtual unsafe void SetErrorFactory (global::Com.Prideren.Entity.ErrorFactory p0)
+		{
+			if (id_setErrorFactory_Lcom_prideren_entity_ErrorFactory_ == IntPtr.Zero)
+				id_setErrorFactory_Lcom_prideren_entity_ErrorFactory_ = JNIEnv.GetMethodID (class_ref, "setErrorFactory", "(Lcom/prideren/entity/ErrorFactory;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setErrorFactory_Lcom_prideren_entity_ErrorFactory_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setErrorFactory", "(Lcom/prideren/entity/ErrorFactory;)V"), __args);
+			} finally {
+			}
+		}
 
 		// Cached delegate for setHttpUtils.
 		static Delegate cb_setHttpUtils_Lcom_prideren_util_HttpUtils_;
@@ -870,6 +1364,23 @@ namespace Com.Prideren.Provider {
 #pragma warning restore 0169
 
 		static IntPtr id_setHttpUtils_Lcom_prideren_util_HttpUtils_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.provider']/class[@name='BasePriderenProvider']/method[@name='setHttpUtils' and count(parameter)=1 and parameter[1][@type='com.prideren.util.HttpUtils']]"
+		[Register ("setHttpUtils", "(Lcom/prideren/util/HttpUtils;)V", "GetSetHttpUtils_Lcom_prideren_util_HttpUtils_Handler")]
+		public virtual unsafe void SetHttpUtils (global::Com.Prideren.Util.HttpUtils p0)
+		{
+			if (id_setHttpUtils_Lcom_prideren_util_HttpUtils_ == IntPtr.Zero)
+				id_setHttpUtils_Lcom_prideren_util_HttpUtils_ = JNIEnv.GetMethodID (class_ref, "setHttpUtils", "(Lcom/prideren/util/HttpUtils;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setHttpUtils_Lcom_prideren_util_HttpUtils_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setHttpUtils", "(Lcom/prideren/util/HttpUtils;)V"), __args);
+			} finally {
+			}
+		}
 
 		// Cached delegate for setIoUtils, whose parameter type is IOUtils.
 		static Delegate cb_setIoUtils_Lcom_prideren_util_IOUtils_;
@@ -891,6 +1402,23 @@ namespace Com.Prideren.Provider {
 #pragma warning restore 0169
 
 		static IntPtr id_setIoUtils_Lcom_prideren_util_IOUtils_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.provider']/class[@name='BasePriderenProvider']/method[@name='setIoUtils' and count(parameter)=1 and parameter[1][@type='com.prideren.util.IOUtils']]"
+		[Register ("setIoUtils", "(Lcom/prideren/util/IOUtils;)V", "GetSetIoUtils_Lcom_prideren_util_IOUtils_Handler")]
+		public virtual unsafe void SetIoUtils (global::Com.Prideren.Util.IOUtils p0)
+		{
+			if (id_setIoUtils_Lcom_prideren_util_IOUtils_ == IntPtr.Zero)
+				id_setIoUtils_Lcom_prideren_util_IOUtils_ = JNIEnv.GetMethodID (class_ref, "setIoUtils", "(Lcom/prideren/util/IOUtils;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setIoUtils_Lcom_prideren_util_IOUtils_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIoUtils", "(Lcom/prideren/util/IOUtils;)V"), __args);
+			} finally {
+			}
+		}
 
 		// Cached delegate for setJsonParser.
 		static Delegate cb_setJsonParser_Lcom_prideren_util_JSONParser_;
@@ -913,6 +1441,23 @@ namespace Com.Prideren.Provider {
 #pragma warning restore 0169
 
 		static IntPtr id_setJsonParser_Lcom_prideren_util_JSONParser_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.provider']/class[@name='BasePriderenProvider']/method[@name='setJsonParser' and count(parameter)=1 and parameter[1][@type='com.prideren.util.JSONParser']]"
+		[Register ("setJsonParser", "(Lcom/prideren/util/JSONParser;)V", "GetSetJsonParser_Lcom_prideren_util_JSONParser_Handler")]
+		public virtual unsafe void SetJsonParser (global::Com.Prideren.Util.JSONParser p0)
+		{
+			if (id_setJsonParser_Lcom_prideren_util_JSONParser_ == IntPtr.Zero)
+				id_setJsonParser_Lcom_prideren_util_JSONParser_ = JNIEnv.GetMethodID (class_ref, "setJsonParser", "(Lcom/prideren/util/JSONParser;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setJsonParser_Lcom_prideren_util_JSONParser_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setJsonParser", "(Lcom/prideren/util/JSONParser;)V"), __args);
+			} finally {
+			}
+		}
 
 		// Cached delegate for setLogger.
 		static Delegate cb_setLogger_Lcom_prideren_log_PriderenLogger_;
@@ -935,6 +1480,23 @@ namespace Com.Prideren.Provider {
 #pragma warning restore 0169
 
 		static IntPtr id_setLogger_Lcom_prideren_log_PriderenLogger_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.provider']/class[@name='BasePriderenProvider']/method[@name='setLogger' and count(parameter)=1 and parameter[1][@type='com.prideren.log.PriderenLogger']]"
+		[Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
+		public virtual unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
+		{
+			if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
+				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
+			} finally {
+			}
+		}
 
 		// Cached delegate for setProviderCredentialsForUser, which returns a value, unlike the
 		// plain setters around it.
@@ -963,6 +1525,24 @@ namespace Com.Prideren.Provider {
 #pragma warning restore 0169
 
 		static IntPtr id_setProviderCredentialsForUser_Lcom_prideren_auth_AuthProviderData_Lcom_prideren_api_WritableSession_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.provider']/class[@name='BasePriderenProvider']/method[@name='setProviderCredentialsForUser' and count(parameter)=2 and parameter[1][@type='com.prideren.auth.AuthProviderData'] and parameter[2][@type='com.prideren.api.WritableSession']]"
+		[Register ("setProviderCredentialsForUser", "(Lcom/prideren/auth/AuthProviderData;Lcom/prideren/api/WritableSession;)Lcom/prideren/auth/UserProviderCredentials;", "GetSetProviderCredentialsForUser_Lcom_prideren_auth_AuthProviderData_Lcom_prideren_api_WritableSession_Handler")]
+		public virtual unsafe global::Com.Prideren.Auth.IUserProviderCredentials SetProviderCredentialsForUser (global::Com.Prideren.Auth.AuthProviderData p0, global::Com.Prideren.Api.IWritableSession p1)
+		{
+			if (id_setProviderCredentialsForUser_Lcom_prideren_auth_AuthProviderData_Lcom_prideren_api_WritableSession_ == IntPtr.Zero)
+				id_setProviderCredentialsForUser_Lcom_prideren_auth_AuthProviderData_Lcom_prideren_api_WritableSession_ = JNIEnv.GetMethodID (class_ref, "setProviderCredentialsForUser", "(Lcom/prideren/auth/AuthProviderData;Lcom/prideren/api/WritableSession;)Lcom/prideren/auth/UserProviderCredentials;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.IUserProviderCredentials> (JNIEnv.CallObjectMethod (Handle, id_setProviderCredentialsForUser_Lcom_prideren_auth_AuthProviderData_Lcom_prideren_api_WritableSession_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.IUserProviderCredentials> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setProviderCredentialsForUser", "(Lcom/prideren/auth/AuthProviderData;Lcom/prideren/api/WritableSession;)Lcom/prideren/auth/UserProviderCredentials;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		// Cached delegate for setRequestFactory.
 		static Delegate cb_setRequestFactory_Lcom_prideren_api_PriderenRequestFactory_;
@@ -985,6 +1565,23 @@ namespace Com.Prideren.Provider {
 #pragma warning restore 0169
 
 		static IntPtr id_setRequestFactory_Lcom_prideren_api_PriderenRequestFactory_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.provider']/class[@name='BasePriderenProvider']/method[@name='setRequestFactory' and count(parameter)=1 and parameter[1][@type='com.prideren.api.PriderenRequestFactory']]"
+		[Register ("setRequestFactory", "(Lcom/prideren/api/PriderenRequestFactory;)V", "GetSetRequestFactory_Lcom_prideren_api_PriderenRequestFactory_Handler")]
+		public virtual unsafe void SetRequestFactory (global::Com.Prideren.Api.IPriderenRequestFactory p0)
+		{
+			if (id_setRequestFactory_Lcom_prideren_api_PriderenRequestFactory_ == IntPtr.Zero)
+				id_setRequestFactory_Lcom_prideren_api_PriderenRequestFactory_ = JNIEnv.GetMethodID (class_ref, "setRequestFactory", "(Lcom/prideren/api/PriderenRequestFactory;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setRequestFactory_Lcom_prideren_api_PriderenRequestFactory_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setRequestFactory", "(Lcom/prideren/api/PriderenRequestFactory;)V"), __args);
+			} finally {
+			}
+		}
 
 		// Cached delegate for setSessionFactory.
 		static Delegate cb_setSessionFactory_Lcom_prideren_api_PriderenSessionFactory_;
@@ -1007,6 +1604,23 @@ namespace Com.Prideren.Provider {
 #pragma warning restore 0169
 
 		static IntPtr id_setSessionFactory_Lcom_prideren_api_PriderenSessionFactory_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.provider']/class[@name='BasePriderenProvider']/method[@name='setSessionFactory' and count(parameter)=1 and parameter[1][@type='com.prideren.api.PriderenSessionFactory']]"
+		[Register ("setSessionFactory", "(Lcom/prideren/api/PriderenSessionFactory;)V", "GetSetSessionFactory_Lcom_prideren_api_PriderenSessionFactory_Handler")]
+		public virtual unsafe void SetSessionFactory (global::Com.Prideren.Api.IPriderenSessionFactory p0)
+		{
+			if (id_setSessionFactory_Lcom_prideren_api_PriderenSessionFactory_ == IntPtr.Zero)
+				id_setSessionFactory_Lcom_prideren_api_PriderenSessionFactory_ = JNIEnv.GetMethodID (class_ref, "setSessionFactory", "(Lcom/prideren/api/PriderenSessionFactory;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setSessionFactory_Lcom_prideren_api_PriderenSessionFactory_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSessionFactory", "(Lcom/prideren/api/PriderenSessionFactory;)V"), __args);
+			} finally {
+			}
+		}
 
 		// Cached delegate for setUserFactory, whose parameter is a PriderenObjectFactory.
 		static Delegate cb_setUserFactory_Lcom_prideren_entity_PriderenObjectFactory_;
@@ -1029,6 +1643,23 @@ namespace Com.Prideren.Provider {
 #pragma warning restore 0169
 
 		static IntPtr id_setUserFactory_Lcom_prideren_entity_PriderenObjectFactory_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.provider']/class[@name='BasePriderenProvider']/method[@name='setUserFactory' and count(parameter)=1 and parameter[1][@type='com.prideren.entity.PriderenObjectFactory']]"
+		[Register ("setUserFactory", "(Lcom/prideren/entity/PriderenObjectFactory;)V", "GetSetUserFactory_Lcom_prideren_entity_PriderenObjectFactory_Handler")]
+		public virtual unsafe void SetUserFactory (global::Com.Prideren.Entity.PriderenObjectFactory p0)
+		{
+			if (id_setUserFactory_Lcom_prideren_entity_PriderenObjectFactory_ == IntPtr.Zero)
+				id_setUserFactory_Lcom_prideren_entity_PriderenObjectFactory_ = JNIEnv.GetMethodID (class_ref, "setUserFactory", "(Lcom/prideren/entity/PriderenObjectFactory;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setUserFactory_Lcom_prideren_entity_PriderenObjectFactory_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUserFactory", "(Lcom/prideren/entity/PriderenObjectFactory;)V"), __args);
+			} finally {
+			}
+		}
 
 		// Cached delegate for validateSession, whose boolean result goes back to Java directly.
 		static Delegate cb_validateSession_Lcom_prideren_api_PriderenSession_Lcom_prideren_auth_AuthProviderData_;
@@ -1055,6 +1686,24 @@ namespace Com.Prideren.Provider {
 #pragma warning restore 0169
 
 		static IntPtr id_validateSession_Lcom_prideren_api_PriderenSession_Lcom_prideren_auth_AuthProviderData_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.provider']/class[@name='BasePriderenProvider']/method[@name='validateSession' and count(parameter)=2 and parameter[1][@type='com.prideren.api.PriderenSession'] and parameter[2][@type='com.prideren.auth.AuthProviderData']]"
+		[Register ("validateSession", "(Lcom/prideren/api/PriderenSession;Lcom/prideren/auth/AuthProviderData;)Z", "GetValidateSession_Lcom_prideren_api_PriderenSession_Lcom_prideren_auth_AuthProviderData_Handler")]
+		public virtual unsafe bool ValidateSession (global::Com.Prideren.Api.IPriderenSession p0, global::Com.Prideren.Auth.AuthProviderData p1)
+		{
+			if (id_validateSession_Lcom_prideren_api_PriderenSession_Lcom_prideren_auth_AuthProviderData_ == IntPtr.Zero)
+				id_validateSession_Lcom_prideren_api_PriderenSession_Lcom_prideren_auth_AuthProviderData_ = JNIEnv.GetMethodID (class_ref, "validateSession", "(Lcom/prideren/api/PriderenSession;Lcom/prideren/auth/AuthProviderData;)Z");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_validateSession_Lcom_prideren_api_PriderenSession_Lcom_prideren_auth_AuthProviderData_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "validateSession", "(Lcom/prideren/api/PriderenSession;Lcom/prideren/auth/AuthProviderData;)Z"), __args);
+			} finally {
+			}
+		}
 
 		// Cached delegate for validateSessionAuthData, which takes a session, provider data and
 		// provider info.
@@ -1081,6 +1730,25 @@ namespace Com.Prideren.Provider {
 #pragma warning restore 0169
 
 		static IntPtr id_validateSessionAuthData_Lcom_prideren_api_PriderenSession_Lcom_prideren_auth_AuthProviderData_Lcom_prideren_auth_AuthProviderInfo_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.provider']/class[@name='BasePriderenProvider']/method[@name='validateSessionAuthData' and count(parameter)=3 and parameter[1][@type='com.prideren.api.PriderenSession'] and parameter[2][@type='com.prideren.auth.AuthProviderData'] and parameter[3][@type='com.prideren.auth.AuthProviderInfo']]"
+		[Register ("validateSessionAuthData", "(Lcom/prideren/api/PriderenSession;Lcom/prideren/auth/AuthProviderData;Lcom/prideren/auth/AuthProviderInfo;)Z", "GetValidateSessionAuthData_Lcom_prideren_api_PriderenSession_Lcom_prideren_auth_AuthProviderData_Lcom_prideren_auth_AuthProviderInfo_Handler")]
+		public virtual unsafe bool ValidateSessionAuthData (global::Com.Prideren.Api.IPriderenSession p0, global::Com.Prideren.Auth.AuthProviderData p1, global::Com.Prideren.Auth.IAuthProviderInfo p2)
+		{
+			if (id_validateSessionAuthData_Lcom_prideren_api_PriderenSession_Lcom_prideren_auth_AuthProviderData_Lcom_prideren_auth_AuthProviderInfo_ == IntPtr.Zero)
+				id_validateSessionAuthData_Lcom_prideren_api_PriderenSession_Lcom_prideren_auth_AuthProviderData_Lcom_prideren_auth_AuthProviderInfo_ = JNIEnv.GetMethodID (class_ref, "validateSessionAuthData", "(Lcom/prideren/api/PriderenSession;Lcom/prideren/auth/AuthProviderData;Lcom/prideren/auth/AuthProviderInfo;)Z");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_validateSessionAuthData_Lcom_prideren_api_PriderenSession_Lcom_prideren_auth_AuthProviderData_Lcom_prideren_auth_AuthProviderInfo_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "validateSessionAuthData", "(Lcom/prideren/api/PriderenSession;Lcom/prideren/auth/AuthProviderData;Lcom/prideren/auth/AuthProviderInfo;)Z"), __args);
+			} finally {
+			}
+		}
 
 		// Cached delegate for verifyProviderCredentialsForUser.
 		static Delegate cb_verifyProviderCredentialsForUser_Lcom_prideren_api_WritableSession_Lcom_prideren_entity_User_;
@@ -1105,6 +1773,24 @@ namespace Com.Prideren.Provider {
 #pragma warning restore 0169
 
 		static IntPtr id_verifyProviderCredentialsForUser_Lcom_prideren_api_WritableSession_Lcom_prideren_entity_User_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.provider']/class[@name='BasePriderenProvider']/method[@name='verifyProviderCredentialsForUser' and count(parameter)=2 and parameter[1][@type='com.prideren.api.WritableSession'] and parameter[2][@type='com.prideren.entity.User']]"
+		[Register ("verifyProviderCredentialsForUser", "(Lcom/prideren/api/WritableSession;Lcom/prideren/entity/User;)V", "GetVerifyProviderCredentialsForUser_Lcom_prideren_api_WritableSession_Lcom_prideren_entity_User_Handler")]
+		public virtual unsafe void VerifyProviderCredentialsForUser (global::Com.Prideren.Api.IWritableSession p0, global::Com.Prideren.Entity.User p1)
+		{
+			if (id_verifyProviderCredentialsForUser_Lcom_prideren_api_WritableSession_Lcom_prideren_entity_User_ == IntPtr.Zero)
+				id_verifyProviderCredentialsForUser_Lcom_prideren_api_WritableSession_Lcom_prideren_entity_User_ = JNIEnv.GetMethodID (class_ref, "verifyProviderCredentialsForUser", "(Lcom/prideren/api/WritableSession;Lcom/prideren/entity/User;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_verifyProviderCredentialsForUser_Lcom_prideren_api_WritableSession_Lcom_prideren_entity_User_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "verifyProviderCredentialsForUser", "(Lcom/prideren/api/WritableSession;Lcom/prideren/entity/User;)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <java-name>
 		/// fromJSON

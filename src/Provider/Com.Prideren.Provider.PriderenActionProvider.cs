@@ -72,6 +72,22 @@ namespace Com.Prideren.Provider {
 #pragma warning restore 0169
 
 		static IntPtr id_setCommentFactory_Lcom_prideren_entity_PriderenObjectFactory_;
+		[Register ("setCommentFactory", "(Lcom/prideren/entity/PriderenObjectFactory;)V", "GetSetCommentFactory_Lcom_prideren_entity_PriderenObjectFactory_Handler")]
+		public virtual unsafe void SetCommentFactory (global::Com.Prideren.Entity.PriderenObjectFactory p0)
+		{
+			if (id_setCommentFactory_Lcom_prideren_entity_PriderenObjectFactory_ == IntPtr.Zero)
+				id_setCommentFactory_Lcom_prideren_entity_PriderenObjectFactory_ = JNIEnv.GetMethodID (class_ref, "setCommentFactory", "(Lcom/prideren/entity/PriderenObjectFactory;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setCommentFactory_Lcom_prideren_entity_PriderenObjectFactory_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCommentFactory", "(Lcom/prideren/entity/PriderenObjectFactory;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setLikeFactory_Lcom_prideren_entity_PriderenObjectFactory_;
 #pragma warning disable 0169
@@ -91,6 +107,22 @@ namespace Com.Prideren.Provider {
 #pragma warning restore 0169
 
 		static IntPtr id_setLikeFactory_Lcom_prideren_entity_PriderenObjectFactory_;
+		[Register ("setLikeFactory", "(Lcom/prideren/entity/PriderenObjectFactory;)V", "GetSetLikeFactory_Lcom_prideren_entity_PriderenObjectFactory_Handler")]
+		public virtual unsafe void SetLikeFactory (global::Com.Prideren.Entity.PriderenObjectFactory p0)
+		{
+			if (id_setLikeFactory_Lcom_prideren_entity_PriderenObjectFactory_ == IntPtr.Zero)
+				id_setLikeFactory_Lcom_prideren_entity_PriderenObjectFactory_ = JNIEnv.GetMethodID (class_ref, "setLikeFactory", "(Lcom/prideren/entity/PriderenObjectFactory;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLikeFactory_Lcom_prideren_entity_PriderenObjectFactory_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLikeFactory", "(Lcom/prideren/entity/PriderenObjectFactory;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setShareFactory_Lcom_prideren_entity_PriderenObjectFactory_;
 #pragma warning disable 0169
@@ -110,6 +142,22 @@ namespace Com.Prideren.Provider {
 #pragma warning restore 0169
 
 		static IntPtr id_setShareFactory_Lcom_prideren_entity_PriderenObjectFactory_;
+		[Register ("setShareFactory", "(Lcom/prideren/entity/PriderenObjectFactory;)V", "GetSetShareFactory_Lcom_prideren_entity_PriderenObjectFactory_Handler")]
+		public virtual unsafe void SetShareFactory (global::Com.Prideren.Entity.PriderenObjectFactory p0)
+		{
+			if (id_setShareFactory_Lcom_prideren_entity_PriderenObjectFactory_ == IntPtr.Zero)
+				id_setShareFactory_Lcom_prideren_entity_PriderenObjectFactory_ = JNIEnv.GetMethodID (class_ref, "setShareFactory", "(Lcom/prideren/entity/PriderenObjectFactory;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setShareFactory_Lcom_prideren_entity_PriderenObjectFactory_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setShareFactory", "(Lcom/prideren/entity/PriderenObjectFactory;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setViewFactory_Lcom_prideren_entity_PriderenObjectFactory_;
 #pragma warning disable 0169
@@ -129,6 +177,22 @@ namespace Com.Prideren.Provider {
 #pragma warning restore 0169
 
 		static IntPtr id_setViewFactory_Lcom_prideren_entity_PriderenObjectFactory_;
+		[Register ("setViewFactory", "(Lcom/prideren/entity/PriderenObjectFactory;)V", "GetSetViewFactory_Lcom_prideren_entity_PriderenObjectFactory_Handler")]
+		public virtual unsafe void SetViewFactory (global::Com.Prideren.Entity.PriderenObjectFactory p0)
+		{
+			if (id_setViewFactory_Lcom_prideren_entity_PriderenObjectFactory_ == IntPtr.Zero)
+				id_setViewFactory_Lcom_prideren_entity_PriderenObjectFactory_ = JNIEnv.GetMethodID (class_ref, "setViewFactory", "(Lcom/prideren/entity/PriderenObjectFactory;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setViewFactory_Lcom_prideren_entity_PriderenObjectFactory_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setViewFactory", "(Lcom/prideren/entity/PriderenObjectFactory;)V"), __args);
+			} finally {
+			}
+		}
 
 	}
 }

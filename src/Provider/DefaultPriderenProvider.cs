@@ -80,6 +80,24 @@ namespace Com.Prideren.Provider
             return __ret;
         }
 
+        [Register ("fromJSON", "(Lorg/json/JSONObject;Lcom/prideren/api/action/ActionType;)Lcom/prideren/entity/PriderenObject;", "GetFromJSON_Lorg_json_JSONObject_Lcom_prideren_api_action_ActionType_Handler")]
+        public override unsafe global::Java.Lang.Object FromJSON (global::Org.Json.JSONObject p0, global::Com.Prideren.Api.Action.ActionType p1)
+        {
+            if (id_fromJSON_Lorg_json_JSONObject_Lcom_prideren_api_action_ActionType_ == IntPtr.Zero)
+                id_fromJSON_Lorg_json_JSONObject_Lcom_prideren_api_action_ActionType_ = JNIEnv.GetMethodID (class_ref, "fromJSON", "(Lorg/json/JSONObject;Lcom/prideren/api/action/ActionType;)Lcom/prideren/entity/PriderenObject;");
+            try {
+                JValue* __args = stackalloc JValue [2];
+                __args [0] = new JValue (p0);
+                __args [1] = new JValue (p1);
+
+                if (GetType () == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_fromJSON_Lorg_json_JSONObject_Lcom_prideren_api_action_ActionType_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "fromJSON", "(Lorg/json/JSONObject;Lcom/prideren/api/action/ActionType;)Lcom/prideren/entity/PriderenObject;"), __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+            }
+        }
+
         static Delegate GetSetObjectFactory_Lcom_prideren_entity_PriderenObjectFactory_Handler()
         {
             if (cb_setObjectFactory_Lcom_prideren_entity_PriderenObjectFactory_ == null)
@@ -93,12 +111,47 @@ namespace Com.Prideren.Provider
             PriderenObjectFactory p0 = Java.Lang.Object.GetObject<PriderenObjectFactory>(native_p0, JniHandleOwnership.DoNotTransfer);
             __this.SetObjectFactory(p0);
         }
+
+        [Register ("setObjectFactory", "(Lcom/prideren/entity/PriderenObjectFactory;)V", "GetSetObjectFactory_Lcom_prideren_entity_PriderenObjectFactory_Handler")]
+        public virtual unsafe void SetObjectFactory (global::Com.Prideren.Entity.PriderenObjectFactory p0)
+        {
+            if (id_setObjectFactory_Lcom_prideren_entity_PriderenObjectFactory_ == IntPtr.Zero)
+                id_setObjectFactory_Lcom_prideren_entity_PriderenObjectFactory_ = JNIEnv.GetMethodID (class_ref, "setObjectFactory", "(Lcom/prideren/entity/PriderenObjectFactory;)V");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_setObjectFactory_Lcom_prideren_entity_PriderenObjectFactory_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setObjectFactory", "(Lcom/prideren/entity/PriderenObjectFactory;)V"), __args);
+            } finally {
+            }
+        }
+
     }
 
     [Register("com/prideren/provider/BasePriderenProvider", DoNotGenerateAcw = true)]
     internal class BasePriderenProviderInvoker : BasePriderenProvider, IPriderenProvider, IJavaObject, IDisposable
     {
         static IntPtr id_fromJSON_Lorg_json_JSONObject_Lcom_prideren_api_action_ActionType_;
+        [Register ("fromJSON", "(Lorg/json/JSONObject;Lcom/prideren/api/action/ActionType;)Lcom/prideren/entity/PriderenObject;", "GetFromJSON_Lorg_json_JSONObject_Lcom_prideren_api_action_ActionType_Handler")]
+        public override unsafe global::Java.Lang.Object FromJSON (global::Org.Json.JSONObject p0, global::Com.Prideren.Api.Action.ActionType p1)
+        {
+            if (id_fromJSON_Lorg_json_JSONObject_Lcom_prideren_api_action_ActionType_ == IntPtr.Zero)
+                id_fromJSON_Lorg_json_JSONObject_Lcom_prideren_api_action_ActionType_ = JNIEnv.GetMethodID (class_ref, "fromJSON", "(Lorg/json/JSONObject;Lcom/prideren/api/action/ActionType;)Lcom/prideren/entity/PriderenObject;");
+            try {
+                JValue* __args = stackalloc JValue [2];
+                __args [0] = new JValue (p0);
+                __args [1] = new JValue (p1);
+
+                if (GetType () == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_fromJSON_Lorg_json_JSONObject_Lcom_prideren_api_action_ActionType_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "fromJSON", "(Lorg/json/JSONObject;Lcom/prideren/api/action/ActionType;)Lcom/prideren/entity/PriderenObject;"), __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+            }
+        }
 
         public BasePriderenProviderInvoker(IntPtr handle, JniHandleOwnership transfer)
             : base(handle, transfer)

@@ -119,6 +119,33 @@ namespace Com.Prideren.Provider
             IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Authenticate (p0, p1, p2, p3, p4, p5));
             return __ret;
         }
+
+        public unsafe global::Com.Prideren.Api.IPriderenSession Authenticate (string p0, string p1, string p2, global::Com.Prideren.Auth.AuthProviderData p3, string p4, string p5)
+        {
+            if (id_authenticate_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderData_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+                id_authenticate_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderData_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "authenticate", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lcom/prideren/auth/AuthProviderData;Ljava/lang/String;Ljava/lang/String;)Lcom/prideren/api/PriderenSession;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            IntPtr native_p2 = JNIEnv.NewString (p2);
+            IntPtr native_p4 = JNIEnv.NewString (p4);
+            IntPtr native_p5 = JNIEnv.NewString (p5);
+            try {
+                JValue* __args = stackalloc JValue [6];
+                __args [0] = new JValue (native_p0);
+                __args [1] = new JValue (native_p1);
+                __args [2] = new JValue (native_p2);
+                __args [3] = new JValue (p3);
+                __args [4] = new JValue (native_p4);
+                __args [5] = new JValue (native_p5);
+                return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (JNIEnv.CallObjectMethod (Handle, id_authenticate_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderData_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+                JNIEnv.DeleteLocalRef (native_p2);
+                JNIEnv.DeleteLocalRef (native_p4);
+                JNIEnv.DeleteLocalRef (native_p5);
+            }
+        }
         
         static Delegate GetAuthenticate_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler ()
         {
@@ -137,6 +164,32 @@ namespace Com.Prideren.Provider
             string p4 = JNIEnv.GetString (native_p4, JniHandleOwnership.DoNotTransfer);
             IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Authenticate (p0, p1, p2, p3, p4));
             return __ret;
+        }
+
+        public unsafe global::Com.Prideren.Api.IPriderenSession Authenticate (string p0, string p1, string p2, string p3, string p4)
+        {
+            if (id_authenticate_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+                id_authenticate_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "authenticate", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lcom/prideren/api/PriderenSession;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            IntPtr native_p2 = JNIEnv.NewString (p2);
+            IntPtr native_p3 = JNIEnv.NewString (p3);
+            IntPtr native_p4 = JNIEnv.NewString (p4);
+            try {
+                JValue* __args = stackalloc JValue [5];
+                __args [0] = new JValue (native_p0);
+                __args [1] = new JValue (native_p1);
+                __args [2] = new JValue (native_p2);
+                __args [3] = new JValue (native_p3);
+                __args [4] = new JValue (native_p4);
+                return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (JNIEnv.CallObjectMethod (Handle, id_authenticate_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+                JNIEnv.DeleteLocalRef (native_p2);
+                JNIEnv.DeleteLocalRef (native_p3);
+                JNIEnv.DeleteLocalRef (native_p4);
+            }
         }
         
         static Delegate GetClearSessionHandler ()
@@ -172,6 +225,18 @@ namespace Com.Prideren.Provider
             global::Com.Prideren.Auth.AuthProviderType p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.AuthProviderType> (native_p0, JniHandleOwnership.DoNotTransfer);
             __this.ClearSession (p0);
         }
+
+        public unsafe void ClearSession (global::Com.Prideren.Auth.AuthProviderType p0)
+        {
+            if (id_clearSession_Lcom_prideren_auth_AuthProviderType_ == IntPtr.Zero)
+                id_clearSession_Lcom_prideren_auth_AuthProviderType_ = JNIEnv.GetMethodID (class_ref, "clearSession", "(Lcom/prideren/auth/AuthProviderType;)V");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+                JNIEnv.CallVoidMethod (Handle, id_clearSession_Lcom_prideren_auth_AuthProviderType_, __args);
+            } finally {
+            }
+        }
         
         static Delegate GetDelete_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_Handler ()
         {
@@ -187,6 +252,24 @@ namespace Com.Prideren.Provider
             string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
             string p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
             __this.Delete (p0, p1, p2);
+        }
+
+        public unsafe void Delete (global::Com.Prideren.Api.IPriderenSession p0, string p1, string p2)
+        {
+            if (id_delete_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+                id_delete_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "delete", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/lang/String;)V");
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            IntPtr native_p2 = JNIEnv.NewString (p2);
+            try {
+                JValue* __args = stackalloc JValue [3];
+                __args [0] = new JValue (p0);
+                __args [1] = new JValue (native_p1);
+                __args [2] = new JValue (native_p2);
+                JNIEnv.CallVoidMethod (Handle, id_delete_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p1);
+                JNIEnv.DeleteLocalRef (native_p2);
+            }
         }
         
         static Delegate GetGet_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_Handler ()
@@ -204,6 +287,24 @@ namespace Com.Prideren.Provider
             string p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
             IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Get (p0, p1, p2));
             return __ret;
+        }
+
+        public unsafe global::Java.Lang.Object Get (global::Com.Prideren.Api.IPriderenSession p0, string p1, string p2)
+        {
+            if (id_get_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+                id_get_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "get", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/lang/String;)Ljava/lang/Object;");
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            IntPtr native_p2 = JNIEnv.NewString (p2);
+            try {
+                JValue* __args = stackalloc JValue [3];
+                __args [0] = new JValue (p0);
+                __args [1] = new JValue (native_p1);
+                __args [2] = new JValue (native_p2);
+                return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_get_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p1);
+                JNIEnv.DeleteLocalRef (native_p2);
+            }
         }
         
         static Delegate GetGet_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_api_action_ActionType_Handler ()
@@ -223,6 +324,25 @@ namespace Com.Prideren.Provider
             IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Get (p0, p1, p2, p3));
             return __ret;
         }
+
+        public unsafe global::Java.Lang.Object Get (global::Com.Prideren.Api.IPriderenSession p0, string p1, string p2, global::Com.Prideren.Api.Action.ActionType p3)
+        {
+            if (id_get_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_api_action_ActionType_ == IntPtr.Zero)
+                id_get_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_api_action_ActionType_ = JNIEnv.GetMethodID (class_ref, "get", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/lang/String;Lcom/prideren/api/action/ActionType;)Ljava/lang/Object;");
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            IntPtr native_p2 = JNIEnv.NewString (p2);
+            try {
+                JValue* __args = stackalloc JValue [4];
+                __args [0] = new JValue (p0);
+                __args [1] = new JValue (native_p1);
+                __args [2] = new JValue (native_p2);
+                __args [3] = new JValue (p3);
+                return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_get_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_api_action_ActionType_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p1);
+                JNIEnv.DeleteLocalRef (native_p2);
+            }
+        }
         
         static Delegate GetInit_Landroid_content_Context_Handler ()
         {
@@ -236,6 +356,18 @@ namespace Com.Prideren.Provider
             global::Com.Prideren.Provider.IPriderenProvider __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Provider.IPriderenProvider> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
             global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
             __this.Init (p0);
+        }
+
+        public unsafe void Init (global::Android.Content.Context p0)
+        {
+            if (id_init_Landroid_content_Context_ == IntPtr.Zero)
+                id_init_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "init", "(Landroid/content/Context;)V");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+                JNIEnv.CallVoidMethod (Handle, id_init_Landroid_content_Context_, __args);
+            } finally {
+            }
         }
         
         static Delegate GetList_Lcom_prideren_api_PriderenSession_Ljava_lang_String_IIHandler ()
@@ -252,6 +384,23 @@ namespace Com.Prideren.Provider
             string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
             IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.List (p0, p1, p2, p3));
             return __ret;
+        }
+
+        public unsafe global::Com.Prideren.Entity.ListResult List (global::Com.Prideren.Api.IPriderenSession p0, string p1, int p2, int p3)
+        {
+            if (id_list_Lcom_prideren_api_PriderenSession_Ljava_lang_String_II == IntPtr.Zero)
+                id_list_Lcom_prideren_api_PriderenSession_Ljava_lang_String_II = JNIEnv.GetMethodID (class_ref, "list", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;II)Lcom/prideren/entity/ListResult;");
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            try {
+                JValue* __args = stackalloc JValue [4];
+                __args [0] = new JValue (p0);
+                __args [1] = new JValue (native_p1);
+                __args [2] = new JValue (p2);
+                __args [3] = new JValue (p3);
+                return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.ListResult> (JNIEnv.CallObjectMethod (Handle, id_list_Lcom_prideren_api_PriderenSession_Ljava_lang_String_II, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
         }
         
         static Delegate GetList_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_IIHandler ()
@@ -272,6 +421,32 @@ namespace Com.Prideren.Provider
             if (p3 != null)
                 JNIEnv.CopyArray (p3, native_p3);
             return __ret;
+        }
+
+        public unsafe global::Com.Prideren.Entity.ListResult List (global::Com.Prideren.Api.IPriderenSession p0, string p1, string p2, string[] p3, int p4, int p5)
+        {
+            if (id_list_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_II == IntPtr.Zero)
+                id_list_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_II = JNIEnv.GetMethodID (class_ref, "list", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/lang/String;[Ljava/lang/String;II)Lcom/prideren/entity/ListResult;");
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            IntPtr native_p2 = JNIEnv.NewString (p2);
+            IntPtr native_p3 = JNIEnv.NewArray (p3);
+            try {
+                JValue* __args = stackalloc JValue [6];
+                __args [0] = new JValue (p0);
+                __args [1] = new JValue (native_p1);
+                __args [2] = new JValue (native_p2);
+                __args [3] = new JValue (native_p3);
+                __args [4] = new JValue (p4);
+                __args [5] = new JValue (p5);
+                return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.ListResult> (JNIEnv.CallObjectMethod (Handle, id_list_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_II, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p1);
+                JNIEnv.DeleteLocalRef (native_p2);
+                if (p3 != null) {
+                    JNIEnv.CopyArray (native_p3, p3);
+                    JNIEnv.DeleteLocalRef (native_p3);
+                }
+            }
         }
         
         static Delegate GetList_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_Ljava_util_Map_IIHandler ()
@@ -295,6 +470,38 @@ namespace Com.Prideren.Provider
                 JNIEnv.CopyArray (p3, native_p3);
             return __ret;
         }
+
+        public unsafe global::Com.Prideren.Entity.ListResult List (global::Com.Prideren.Api.IPriderenSession p0, string p1, string p2, string[] p3, string p4, global::System.Collections.Generic.IDictionary<string, string> p5, int p6, int p7)
+        {
+            if (id_list_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_Ljava_util_Map_II == IntPtr.Zero)
+                id_list_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_Ljava_util_Map_II = JNIEnv.GetMethodID (class_ref, "list", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/lang/String;[Ljava/lang/String;Ljava/lang/String;Ljava/util/Map;II)Lcom/prideren/entity/ListResult;");
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            IntPtr native_p2 = JNIEnv.NewString (p2);
+            IntPtr native_p3 = JNIEnv.NewArray (p3);
+            IntPtr native_p4 = JNIEnv.NewString (p4);
+            IntPtr native_p5 = global::Android.Runtime.JavaDictionary<string, string>.ToLocalJniHandle (p5);
+            try {
+                JValue* __args = stackalloc JValue [8];
+                __args [0] = new JValue (p0);
+                __args [1] = new JValue (native_p1);
+                __args [2] = new JValue (native_p2);
+                __args [3] = new JValue (native_p3);
+                __args [4] = new JValue (native_p4);
+                __args [5] = new JValue (native_p5);
+                __args [6] = new JValue (p6);
+                __args [7] = new JValue (p7);
+                return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.ListResult> (JNIEnv.CallObjectMethod (Handle, id_list_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_String_arrayLjava_lang_String_Ljava_lang_String_Ljava_util_Map_II, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p1);
+                JNIEnv.DeleteLocalRef (native_p2);
+                if (p3 != null) {
+                    JNIEnv.CopyArray (native_p3, p3);
+                    JNIEnv.DeleteLocalRef (native_p3);
+                }
+                JNIEnv.DeleteLocalRef (native_p4);
+                JNIEnv.DeleteLocalRef (native_p5);
+            }
+        }
         
         static Delegate GetLoadSession_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler ()
         {
@@ -311,6 +518,26 @@ namespace Com.Prideren.Provider
             string p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
             IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.LoadSession (p0, p1, p2));
             return __ret;
+        }
+
+        public unsafe global::Com.Prideren.Api.IWritableSession LoadSession (string p0, string p1, string p2)
+        {
+            if (id_loadSession_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+                id_loadSession_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "loadSession", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)Lcom/prideren/api/WritableSession;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            IntPtr native_p2 = JNIEnv.NewString (p2);
+            try {
+                JValue* __args = stackalloc JValue [3];
+                __args [0] = new JValue (native_p0);
+                __args [1] = new JValue (native_p1);
+                __args [2] = new JValue (native_p2);
+                return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IWritableSession> (JNIEnv.CallObjectMethod (Handle, id_loadSession_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+                JNIEnv.DeleteLocalRef (native_p1);
+                JNIEnv.DeleteLocalRef (native_p2);
+            }
         }
         
         static Delegate GetPost_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_Object_ZHandler ()
@@ -329,6 +556,23 @@ namespace Com.Prideren.Provider
             IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Post (p0, p1, p2, p3));
             return __ret;
         }
+
+        public unsafe global::Com.Prideren.Entity.ListResult Post (global::Com.Prideren.Api.IPriderenSession p0, string p1, global::Java.Lang.Object p2, bool p3)
+        {
+            if (id_post_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_Object_Z == IntPtr.Zero)
+                id_post_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_Object_Z = JNIEnv.GetMethodID (class_ref, "post", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/lang/Object;Z)Lcom/prideren/entity/ListResult;");
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            try {
+                JValue* __args = stackalloc JValue [4];
+                __args [0] = new JValue (p0);
+                __args [1] = new JValue (native_p1);
+                __args [2] = new JValue (p2);
+                __args [3] = new JValue (p3);
+                return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.ListResult> (JNIEnv.CallObjectMethod (Handle, id_post_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_Object_Z, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
         
         static Delegate GetPost_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_util_Collection_ZHandler ()
         {
@@ -345,6 +589,25 @@ namespace Com.Prideren.Provider
             global::System.Collections.ICollection p2 = global::Android.Runtime.JavaCollection.FromJniHandle (native_p2, JniHandleOwnership.DoNotTransfer);
             IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Post (p0, p1, p2, p3));
             return __ret;
+        }
+
+        public unsafe global::Com.Prideren.Entity.ListResult Post (global::Com.Prideren.Api.IPriderenSession p0, string p1, global::System.Collections.ICollection p2, bool p3)
+        {
+            if (id_post_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_util_Collection_Z == IntPtr.Zero)
+                id_post_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_util_Collection_Z = JNIEnv.GetMethodID (class_ref, "post", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/util/Collection;Z)Lcom/prideren/entity/ListResult;");
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            IntPtr native_p2 = global::Android.Runtime.JavaCollection.ToLocalJniHandle (p2);
+            try {
+                JValue* __args = stackalloc JValue [4];
+                __args [0] = new JValue (p0);
+                __args [1] = new JValue (native_p1);
+                __args [2] = new JValue (native_p2);
+                __args [3] = new JValue (p3);
+                return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.ListResult> (JNIEnv.CallObjectMethod (Handle, id_post_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_util_Collection_Z, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p1);
+                JNIEnv.DeleteLocalRef (native_p2);
+            }
         }
         
         static Delegate GetPut_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_Object_Handler ()
@@ -363,6 +626,22 @@ namespace Com.Prideren.Provider
             IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Put (p0, p1, p2));
             return __ret;
         }
+
+        public unsafe global::Com.Prideren.Entity.ListResult Put (global::Com.Prideren.Api.IPriderenSession p0, string p1, global::Java.Lang.Object p2)
+        {
+            if (id_put_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_Object_ == IntPtr.Zero)
+                id_put_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "put", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/lang/Object;)Lcom/prideren/entity/ListResult;");
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            try {
+                JValue* __args = stackalloc JValue [3];
+                __args [0] = new JValue (p0);
+                __args [1] = new JValue (native_p1);
+                __args [2] = new JValue (p2);
+                return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.ListResult> (JNIEnv.CallObjectMethod (Handle, id_put_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
         
         static Delegate GetPut_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_util_Collection_Handler ()
         {
@@ -379,6 +658,24 @@ namespace Com.Prideren.Provider
             global::System.Collections.ICollection p2 = global::Android.Runtime.JavaCollection.FromJniHandle (native_p2, JniHandleOwnership.DoNotTransfer);
             IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Put (p0, p1, p2));
             return __ret;
+        }
+
+        public unsafe global::Com.Prideren.Entity.ListResult Put (global::Com.Prideren.Api.IPriderenSession p0, string p1, global::System.Collections.ICollection p2)
+        {
+            if (id_put_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_util_Collection_ == IntPtr.Zero)
+                id_put_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_util_Collection_ = JNIEnv.GetMethodID (class_ref, "put", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/util/Collection;)Lcom/prideren/entity/ListResult;");
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            IntPtr native_p2 = global::Android.Runtime.JavaCollection.ToLocalJniHandle (p2);
+            try {
+                JValue* __args = stackalloc JValue [3];
+                __args [0] = new JValue (p0);
+                __args [1] = new JValue (native_p1);
+                __args [2] = new JValue (native_p2);
+                return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.ListResult> (JNIEnv.CallObjectMethod (Handle, id_put_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_util_Collection_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p1);
+                JNIEnv.DeleteLocalRef (native_p2);
+            }
         }
         
         static Delegate GetPutAsPost_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_Object_Handler ()
@@ -397,6 +694,22 @@ namespace Com.Prideren.Provider
             IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.PutAsPost (p0, p1, p2));
             return __ret;
         }
+
+        public unsafe global::Java.Lang.Object PutAsPost (global::Com.Prideren.Api.IPriderenSession p0, string p1, global::Java.Lang.Object p2)
+        {
+            if (id_putAsPost_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_Object_ == IntPtr.Zero)
+                id_putAsPost_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "putAsPost", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/lang/Object;)Ljava/lang/Object;");
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            try {
+                JValue* __args = stackalloc JValue [3];
+                __args [0] = new JValue (p0);
+                __args [1] = new JValue (native_p1);
+                __args [2] = new JValue (p2);
+                return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_putAsPost_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
         
         static Delegate GetValidateSession_Lcom_prideren_api_PriderenSession_Lcom_prideren_auth_AuthProviderData_Handler ()
         {
@@ -412,6 +725,19 @@ namespace Com.Prideren.Provider
             global::Com.Prideren.Auth.AuthProviderData p1 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.AuthProviderData> (native_p1, JniHandleOwnership.DoNotTransfer);
             bool __ret = __this.ValidateSession (p0, p1);
             return __ret;
+        }
+
+        public unsafe bool ValidateSession (global::Com.Prideren.Api.IPriderenSession p0, global::Com.Prideren.Auth.AuthProviderData p1)
+        {
+            if (id_validateSession_Lcom_prideren_api_PriderenSession_Lcom_prideren_auth_AuthProviderData_ == IntPtr.Zero)
+                id_validateSession_Lcom_prideren_api_PriderenSession_Lcom_prideren_auth_AuthProviderData_ = JNIEnv.GetMethodID (class_ref, "validateSession", "(Lcom/prideren/api/PriderenSession;Lcom/prideren/auth/AuthProviderData;)Z");
+            try {
+                JValue* __args = stackalloc JValue [2];
+                __args [0] = new JValue (p0);
+                __args [1] = new JValue (p1);
+                return JNIEnv.CallBooleanMethod (Handle, id_validateSession_Lcom_prideren_api_PriderenSession_Lcom_prideren_auth_AuthProviderData_, __args);
+            } finally {
+            }
         }
         
     }

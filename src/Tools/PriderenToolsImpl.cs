@@ -367,7 +367,7 @@ namespace Com.Prideren.Tools {
 		{
 			global::Com.Prideren.Tools.PriderenToolsImpl __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Tools.PriderenToolsImpl> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
-			// Unlike the single-object getters, the override's ISet<Uri> result goes through
+			// Unlike the single-object getters, the override's ICollection<Uri> result goes through
 			// JavaSet<Uri>.ToLocalJniHandle. That call produces a java/util/Set local reference
 			// for Java to own.
 			IntPtr __ret = JavaSet<global::Android.Net.Uri>.ToLocalJniHandle (__this.GetExternalLogFilePaths (p0));
@@ -378,7 +378,7 @@ namespace Com.Prideren.Tools {
 		static IntPtr id_getExternalLogFilePaths_Landroid_content_Context_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.tools']/class[@name='PriderenToolsImpl']/method[@name='getExternalLogFilePaths' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
 		[Register ("getExternalLogFilePaths", "(Landroid/content/Context;)Ljava/util/Set;", "GetGetExternalLogFilePaths_Landroid_content_Context_Handler")]
-		public virtual unsafe global::System.Collections.Generic.ISet<global::Android.Net.Uri> GetExternalLogFilePaths (global::Android.Content.Context p0)
+		public virtual unsafe global::System.Collections.Generic.ICollection<global::Android.Net.Uri> GetExternalLogFilePaths (global::Android.Content.Context p0)
 		{
 			// The JNI signature declares a raw java/util/Set. The Uri element type exists only on
 			// the managed side, through the JavaSet<Uri> wrapper used below.
@@ -390,7 +390,7 @@ namespace Com.Prideren.Tools {
 				__args [0] = new JValue (native_p0);
 				// FromJniHandle with TransferLocalRef wraps the returned java/util/Set as a
 				// JavaSet<Uri>, which takes ownership of that reference. Reads through the
-				// returned ISet go to the Java set.
+				// returned ICollection go to the Java set.
 				if (GetType () == ThresholdType)
 					return global::Android.Runtime.JavaSet<global::Android.Net.Uri>.FromJniHandle (JNIEnv.CallObjectMethod  (Handle, id_getExternalLogFilePaths_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
 				else

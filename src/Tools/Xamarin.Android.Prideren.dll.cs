@@ -107,6 +107,18 @@ namespace Com.Prideren.Tools {
 		}
 
 		IntPtr id_deleteExternalLogFiles_Landroid_content_Context_;
+		public unsafe void DeleteExternalLogFiles (global::Android.Content.Context context)
+		{
+			if (id_deleteExternalLogFiles_Landroid_content_Context_ == IntPtr.Zero)
+				id_deleteExternalLogFiles_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "deleteExternalLogFiles", "(Landroid/content/Context;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (context);
+				JNIEnv.CallVoidMethod (Handle, id_deleteExternalLogFiles_Landroid_content_Context_, __args);
+			} finally {
+			}
+		}
+
 		static Delegate? cb_getAppUtils_Landroid_content_Context_;
 		/// <summary>
 		/// Same lazy, cached construction as the log-file handler, but the delegate type is a Func
@@ -130,6 +142,18 @@ namespace Com.Prideren.Tools {
 		}
 
 		IntPtr id_getAppUtils_Landroid_content_Context_;
+		public unsafe global::Com.Prideren.Util.IAppUtils GetAppUtils (global::Android.Content.Context context)
+		{
+			if (id_getAppUtils_Landroid_content_Context_ == IntPtr.Zero)
+				id_getAppUtils_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "getAppUtils", "(Landroid/content/Context;)Lcom/prideren/util/AppUtils;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (context);
+				return global::Java.Lang.Object.GetObject<global::Com.Prideren.Util.IAppUtils> (JNIEnv.CallObjectMethod (Handle, id_getAppUtils_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate? cb_getDisplayUtils_Landroid_content_Context_;
 		static Delegate GetGetDisplayUtils_Landroid_content_Context_Handler ()
 		{
@@ -151,6 +175,18 @@ namespace Com.Prideren.Tools {
 		}
 
 		IntPtr id_getDisplayUtils_Landroid_content_Context_;
+		public unsafe global::Com.Prideren.Util.DisplayUtils GetDisplayUtils (global::Android.Content.Context context)
+		{
+			if (id_getDisplayUtils_Landroid_content_Context_ == IntPtr.Zero)
+				id_getDisplayUtils_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "getDisplayUtils", "(Landroid/content/Context;)Lcom/prideren/util/DisplayUtils;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (context);
+				return global::Java.Lang.Object.GetObject<global::Com.Prideren.Util.DisplayUtils> (JNIEnv.CallObjectMethod (Handle, id_getDisplayUtils_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate? cb_getExternalLogFilePaths_Landroid_content_Context_;
 		static Delegate GetGetExternalLogFilePaths_Landroid_content_Context_Handler ()
 		{
@@ -171,6 +207,18 @@ namespace Com.Prideren.Tools {
 		}
 
 		IntPtr id_getExternalLogFilePaths_Landroid_content_Context_;
+		public unsafe global::System.Collections.Generic.ICollection<global::Android.Net.Uri> GetExternalLogFilePaths (global::Android.Content.Context context)
+		{
+			if (id_getExternalLogFilePaths_Landroid_content_Context_ == IntPtr.Zero)
+				id_getExternalLogFilePaths_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "getExternalLogFilePaths", "(Landroid/content/Context;)Ljava/util/Set;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (context);
+				return global::Android.Runtime.JavaCollection<global::Android.Net.Uri>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getExternalLogFilePaths_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate? cb_getGeoUtils_Landroid_content_Context_;
 		static Delegate GetGetGeoUtils_Landroid_content_Context_Handler ()
 		{
@@ -192,6 +240,18 @@ namespace Com.Prideren.Tools {
 		}
 
 		IntPtr id_getGeoUtils_Landroid_content_Context_;
+		public unsafe global::Com.Prideren.UI.Util.GeoUtils GetGeoUtils (global::Android.Content.Context context)
+		{
+			if (id_getGeoUtils_Landroid_content_Context_ == IntPtr.Zero)
+				id_getGeoUtils_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "getGeoUtils", "(Landroid/content/Context;)Lcom/prideren/ui/util/GeoUtils;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (context);
+				return global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Util.GeoUtils> (JNIEnv.CallObjectMethod (Handle, id_getGeoUtils_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate? cb_getIOUtils_Landroid_content_Context_;
 		static Delegate GetGetIOUtils_Landroid_content_Context_Handler ()
 		{
@@ -213,6 +273,18 @@ namespace Com.Prideren.Tools {
 		}
 
 		IntPtr id_getIOUtils_Landroid_content_Context_;
+		public unsafe global::Com.Prideren.Util.IOUtils GetIOUtils (global::Android.Content.Context context)
+		{
+			if (id_getIOUtils_Landroid_content_Context_ == IntPtr.Zero)
+				id_getIOUtils_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "getIOUtils", "(Landroid/content/Context;)Lcom/prideren/util/IOUtils;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (context);
+				return global::Java.Lang.Object.GetObject<global::Com.Prideren.Util.IOUtils> (JNIEnv.CallObjectMethod (Handle, id_getIOUtils_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate? cb_getImageLoader_Landroid_content_Context_;
 		static Delegate GetGetImageLoader_Landroid_content_Context_Handler ()
 		{
@@ -234,6 +306,18 @@ namespace Com.Prideren.Tools {
 		}
 
 		IntPtr id_getImageLoader_Landroid_content_Context_;
+		public unsafe global::Com.Prideren.UI.Image.ImageLoader GetImageLoader (global::Android.Content.Context context)
+		{
+			if (id_getImageLoader_Landroid_content_Context_ == IntPtr.Zero)
+				id_getImageLoader_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "getImageLoader", "(Landroid/content/Context;)Lcom/prideren/ui/image/ImageLoader;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (context);
+				return global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Image.ImageLoader> (JNIEnv.CallObjectMethod (Handle, id_getImageLoader_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate? cb_getKeyboardUtils_Landroid_content_Context_;
 		static Delegate GetGetKeyboardUtils_Landroid_content_Context_Handler ()
 		{
@@ -255,6 +339,17 @@ namespace Com.Prideren.Tools {
 		}
 
 		IntPtr id_getKeyboardUtils_Landroid_content_Context_;
+		public unsafe global::Com.Prideren.UI.Util.KeyboardUtils GetKeyboardUtils (global::Android.Content.Context context)
+		{
+			if (id_getKeyboardUtils_Landroid_content_Context_ == IntPtr.Zero)
+				id_getKeyboardUtils_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "getKeyboardUtils", "(Landroid/content/Context;)Lcom/prideren/ui/util/KeyboardUtils;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (context);
+				return global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Util.KeyboardUtils> (JNIEnv.CallObjectMethod (Handle, id_getKeyboardUtils_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		
 	}
 }

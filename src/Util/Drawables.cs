@@ -98,7 +98,7 @@ namespace Com.Prideren.Util {
 		/// <java-name>
 		/// cache
 		/// </java-name>
-		public virtual Com.Prideren.Util.DrawableCache Cache {
+		public virtual unsafe Com.Prideren.Util.DrawableCache Cache {
 			[global::Android.Runtime.Register ("getCache", "()Lcom/prideren/util/DrawableCache;", "GetGetCacheHandler")]
 			get {
 				if (id_getCache == IntPtr.Zero)
@@ -109,6 +109,21 @@ namespace Com.Prideren.Util {
 						return global::Java.Lang.Object.GetObject<global::Com.Prideren.Util.DrawableCache> (JNIEnv.CallObjectMethod  (Handle, id_getCache), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Prideren.Util.DrawableCache> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCache", "()Lcom/prideren/util/DrawableCache;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			[Register ("setCache", "(Lcom/prideren/util/DrawableCache;)V", "GetSetCache_Lcom_prideren_util_DrawableCache_Handler")]
+			set {
+				if (id_setCache_Lcom_prideren_util_DrawableCache_ == IntPtr.Zero)
+					id_setCache_Lcom_prideren_util_DrawableCache_ = JNIEnv.GetMethodID (class_ref, "setCache", "(Lcom/prideren/util/DrawableCache;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setCache_Lcom_prideren_util_DrawableCache_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCache", "(Lcom/prideren/util/DrawableCache;)V"), __args);
 				} finally {
 				}
 			}
@@ -152,7 +167,7 @@ namespace Com.Prideren.Util {
 		/// <java-name>
 		/// classLoaderProvider
 		/// </java-name>
-		public virtual Com.Prideren.Util.ClassLoaderProvider ClassLoaderProvider {
+		public virtual unsafe Com.Prideren.Util.ClassLoaderProvider ClassLoaderProvider {
 			[global::Android.Runtime.Register ("getClassLoaderProvider", "()Lcom/prideren/util/ClassLoaderProvider;", "GetGetClassLoaderProviderHandler")]
 			get {
 				if (id_getClassLoaderProvider == IntPtr.Zero)
@@ -163,6 +178,21 @@ namespace Com.Prideren.Util {
 						return global::Java.Lang.Object.GetObject<global::Com.Prideren.Util.ClassLoaderProvider> (JNIEnv.CallObjectMethod  (Handle, id_getClassLoaderProvider), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Prideren.Util.ClassLoaderProvider> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getClassLoaderProvider", "()Lcom/prideren/util/ClassLoaderProvider;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			[Register ("setClassLoaderProvider", "(Lcom/prideren/util/ClassLoaderProvider;)V", "GetSetClassLoaderProvider_Lcom_prideren_util_ClassLoaderProvider_Handler")]
+			set {
+				if (id_setClassLoaderProvider_Lcom_prideren_util_ClassLoaderProvider_ == IntPtr.Zero)
+					id_setClassLoaderProvider_Lcom_prideren_util_ClassLoaderProvider_ = JNIEnv.GetMethodID (class_ref, "setClassLoaderProvider", "(Lcom/prideren/util/ClassLoaderProvider;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setClassLoaderProvider_Lcom_prideren_util_ClassLoaderProvider_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setClassLoaderProvider", "(Lcom/prideren/util/ClassLoaderProvider;)V"), __args);
 				} finally {
 				}
 			}
@@ -187,6 +217,27 @@ namespace Com.Prideren.Util {
 		}
 #pragma warning restore 0169
 
+		[Register ("addToCache", "(Ljava/lang/String;Lcom/prideren/util/CacheableDrawable;Z)V", "GetAddToCache_Ljava_lang_String_Lcom_prideren_util_CacheableDrawable_ZHandler")]
+		public virtual unsafe void AddToCache (string p0, global::Com.Prideren.Util.CacheableDrawable p1, bool p2)
+		{
+			if (id_addToCache_Ljava_lang_String_Lcom_prideren_util_CacheableDrawable_Z == IntPtr.Zero)
+				id_addToCache_Ljava_lang_String_Lcom_prideren_util_CacheableDrawable_Z = JNIEnv.GetMethodID (class_ref, "addToCache", "(Ljava/lang/String;Lcom/prideren/util/CacheableDrawable;Z)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_addToCache_Ljava_lang_String_Lcom_prideren_util_CacheableDrawable_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "addToCache", "(Ljava/lang/String;Lcom/prideren/util/CacheableDrawable;Z)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static Delegate cb_createDrawable_Landroid_graphics_Bitmap_Ljava_lang_String_;
 		static IntPtr id_createDrawable_Landroid_graphics_Bitmap_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -206,6 +257,26 @@ namespace Com.Prideren.Util {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		[Register ("createDrawable", "(Landroid/graphics/Bitmap;Ljava/lang/String;)Lcom/prideren/util/CacheableDrawable;", "GetCreateDrawable_Landroid_graphics_Bitmap_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Prideren.Util.CacheableDrawable CreateDrawable (global::Android.Graphics.Bitmap p0, string p1)
+		{
+			if (id_createDrawable_Landroid_graphics_Bitmap_Ljava_lang_String_ == IntPtr.Zero)
+				id_createDrawable_Landroid_graphics_Bitmap_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "createDrawable", "(Landroid/graphics/Bitmap;Ljava/lang/String;)Lcom/prideren/util/CacheableDrawable;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Util.CacheableDrawable> (JNIEnv.CallObjectMethod (Handle, id_createDrawable_Landroid_graphics_Bitmap_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Util.CacheableDrawable> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "createDrawable", "(Landroid/graphics/Bitmap;Ljava/lang/String;)Lcom/prideren/util/CacheableDrawable;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 
 		static Delegate cb_createDrawable_Ljava_io_InputStream_Ljava_lang_String_ZZII;
 		static IntPtr id_createDrawable_Ljava_io_InputStream_Ljava_lang_String_ZZII;
@@ -227,6 +298,32 @@ namespace Com.Prideren.Util {
 		}
 #pragma warning restore 0169
 
+		[Register ("createDrawable", "(Ljava/io/InputStream;Ljava/lang/String;ZZII)Lcom/prideren/util/CacheableDrawable;", "GetCreateDrawable_Ljava_io_InputStream_Ljava_lang_String_ZZIIHandler")]
+		public virtual unsafe global::Com.Prideren.Util.CacheableDrawable CreateDrawable (global::System.IO.Stream p0, string p1, bool p2, bool p3, int p4, int p5)
+		{
+			if (id_createDrawable_Ljava_io_InputStream_Ljava_lang_String_ZZII == IntPtr.Zero)
+				id_createDrawable_Ljava_io_InputStream_Ljava_lang_String_ZZII = JNIEnv.GetMethodID (class_ref, "createDrawable", "(Ljava/io/InputStream;Ljava/lang/String;ZZII)Lcom/prideren/util/CacheableDrawable;");
+			IntPtr native_p0 = global::Android.Runtime.InputStreamAdapter.ToLocalJniHandle (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [6];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+				__args [5] = new JValue (p5);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Util.CacheableDrawable> (JNIEnv.CallObjectMethod (Handle, id_createDrawable_Ljava_io_InputStream_Ljava_lang_String_ZZII, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Util.CacheableDrawable> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "createDrawable", "(Ljava/io/InputStream;Ljava/lang/String;ZZII)Lcom/prideren/util/CacheableDrawable;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static Delegate cb_getDrawable_ILjava_lang_String_;
 		static IntPtr id_getDrawable_ILjava_lang_String_;
 #pragma warning disable 0169
@@ -245,6 +342,26 @@ namespace Com.Prideren.Util {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		[Register ("getDrawable", "(ILjava/lang/String;)Lcom/prideren/util/CacheableDrawable;", "GetGetDrawable_ILjava_lang_String_Handler")]
+		public virtual unsafe global::Com.Prideren.Util.CacheableDrawable GetDrawable (int p0, string p1)
+		{
+			if (id_getDrawable_ILjava_lang_String_ == IntPtr.Zero)
+				id_getDrawable_ILjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getDrawable", "(ILjava/lang/String;)Lcom/prideren/util/CacheableDrawable;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Util.CacheableDrawable> (JNIEnv.CallObjectMethod (Handle, id_getDrawable_ILjava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Util.CacheableDrawable> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDrawable", "(ILjava/lang/String;)Lcom/prideren/util/CacheableDrawable;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 
 		static Delegate cb_getDrawable_ILjava_lang_String_ZZZ;
 		static IntPtr id_getDrawable_ILjava_lang_String_ZZZ;
@@ -265,6 +382,29 @@ namespace Com.Prideren.Util {
 		}
 #pragma warning restore 0169
 
+		[Register ("getDrawable", "(ILjava/lang/String;ZZZ)Lcom/prideren/util/CacheableDrawable;", "GetGetDrawable_ILjava_lang_String_ZZZHandler")]
+		public virtual unsafe global::Com.Prideren.Util.CacheableDrawable GetDrawable (int p0, string p1, bool p2, bool p3, bool p4)
+		{
+			if (id_getDrawable_ILjava_lang_String_ZZZ == IntPtr.Zero)
+				id_getDrawable_ILjava_lang_String_ZZZ = JNIEnv.GetMethodID (class_ref, "getDrawable", "(ILjava/lang/String;ZZZ)Lcom/prideren/util/CacheableDrawable;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Util.CacheableDrawable> (JNIEnv.CallObjectMethod (Handle, id_getDrawable_ILjava_lang_String_ZZZ, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Util.CacheableDrawable> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDrawable", "(ILjava/lang/String;ZZZ)Lcom/prideren/util/CacheableDrawable;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		static Delegate cb_getDrawable_ILjava_lang_String_ZZIIZ;
 		static IntPtr id_getDrawable_ILjava_lang_String_ZZIIZ;
 #pragma warning disable 0169
@@ -283,6 +423,31 @@ namespace Com.Prideren.Util {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		[Register ("getDrawable", "(ILjava/lang/String;ZZIIZ)Lcom/prideren/util/CacheableDrawable;", "GetGetDrawable_ILjava_lang_String_ZZIIZHandler")]
+		public virtual unsafe global::Com.Prideren.Util.CacheableDrawable GetDrawable (int p0, string p1, bool p2, bool p3, int p4, int p5, bool p6)
+		{
+			if (id_getDrawable_ILjava_lang_String_ZZIIZ == IntPtr.Zero)
+				id_getDrawable_ILjava_lang_String_ZZIIZ = JNIEnv.GetMethodID (class_ref, "getDrawable", "(ILjava/lang/String;ZZIIZ)Lcom/prideren/util/CacheableDrawable;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [7];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+				__args [5] = new JValue (p5);
+				__args [6] = new JValue (p6);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Util.CacheableDrawable> (JNIEnv.CallObjectMethod (Handle, id_getDrawable_ILjava_lang_String_ZZIIZ, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Util.CacheableDrawable> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDrawable", "(ILjava/lang/String;ZZIIZ)Lcom/prideren/util/CacheableDrawable;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 
 		static Delegate cb_getDrawable_Ljava_lang_String_;
 		static IntPtr id_getDrawable_Ljava_lang_String_;
@@ -303,6 +468,25 @@ namespace Com.Prideren.Util {
 		}
 #pragma warning restore 0169
 
+		[Register ("getDrawable", "(Ljava/lang/String;)Lcom/prideren/util/CacheableDrawable;", "GetGetDrawable_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Prideren.Util.CacheableDrawable GetDrawable (string p0)
+		{
+			if (id_getDrawable_Ljava_lang_String_ == IntPtr.Zero)
+				id_getDrawable_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getDrawable", "(Ljava/lang/String;)Lcom/prideren/util/CacheableDrawable;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Util.CacheableDrawable> (JNIEnv.CallObjectMethod (Handle, id_getDrawable_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Util.CacheableDrawable> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDrawable", "(Ljava/lang/String;)Lcom/prideren/util/CacheableDrawable;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		static Delegate cb_getDrawable_Ljava_lang_String_ZZZ;
 		static IntPtr id_getDrawable_Ljava_lang_String_ZZZ;
 #pragma warning disable 0169
@@ -321,6 +505,28 @@ namespace Com.Prideren.Util {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		[Register ("getDrawable", "(Ljava/lang/String;ZZZ)Lcom/prideren/util/CacheableDrawable;", "GetGetDrawable_Ljava_lang_String_ZZZHandler")]
+		public virtual unsafe global::Com.Prideren.Util.CacheableDrawable GetDrawable (string p0, bool p1, bool p2, bool p3)
+		{
+			if (id_getDrawable_Ljava_lang_String_ZZZ == IntPtr.Zero)
+				id_getDrawable_Ljava_lang_String_ZZZ = JNIEnv.GetMethodID (class_ref, "getDrawable", "(Ljava/lang/String;ZZZ)Lcom/prideren/util/CacheableDrawable;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Util.CacheableDrawable> (JNIEnv.CallObjectMethod (Handle, id_getDrawable_Ljava_lang_String_ZZZ, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Util.CacheableDrawable> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDrawable", "(Ljava/lang/String;ZZZ)Lcom/prideren/util/CacheableDrawable;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_getDrawableFromUrl_Ljava_lang_String_arrayBII;
 		static IntPtr id_getDrawableFromUrl_Ljava_lang_String_arrayBII;
@@ -344,6 +550,33 @@ namespace Com.Prideren.Util {
 		}
 #pragma warning restore 0169
 
+		[Register ("getDrawableFromUrl", "(Ljava/lang/String;[BII)Lcom/prideren/util/CacheableDrawable;", "GetGetDrawableFromUrl_Ljava_lang_String_arrayBIIHandler")]
+		public virtual unsafe global::Com.Prideren.Util.CacheableDrawable GetDrawableFromUrl (string p0, byte[] p1, int p2, int p3)
+		{
+			if (id_getDrawableFromUrl_Ljava_lang_String_arrayBII == IntPtr.Zero)
+				id_getDrawableFromUrl_Ljava_lang_String_arrayBII = JNIEnv.GetMethodID (class_ref, "getDrawableFromUrl", "(Ljava/lang/String;[BII)Lcom/prideren/util/CacheableDrawable;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Util.CacheableDrawable> (JNIEnv.CallObjectMethod (Handle, id_getDrawableFromUrl_Ljava_lang_String_arrayBII, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Util.CacheableDrawable> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDrawableFromUrl", "(Ljava/lang/String;[BII)Lcom/prideren/util/CacheableDrawable;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				if (p1 != null) {
+					JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
+		}
+
 		static Delegate cb_init_Landroid_app_Activity_;
 		static IntPtr id_init_Landroid_app_Activity_;
 #pragma warning disable 0169
@@ -361,6 +594,23 @@ namespace Com.Prideren.Util {
 			__this.Init (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("init", "(Landroid/app/Activity;)V", "GetInit_Landroid_app_Activity_Handler")]
+		public virtual unsafe void Init (global::Android.App.Activity p0)
+		{
+			if (id_init_Landroid_app_Activity_ == IntPtr.Zero)
+				id_init_Landroid_app_Activity_ = JNIEnv.GetMethodID (class_ref, "init", "(Landroid/app/Activity;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_init_Landroid_app_Activity_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "init", "(Landroid/app/Activity;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setBitmapUtils_Lcom_prideren_util_BitmapUtils_;
 		static IntPtr id_setBitmapUtils_Lcom_prideren_util_BitmapUtils_;
@@ -380,6 +630,23 @@ namespace Com.Prideren.Util {
 		}
 #pragma warning restore 0169
 
+		[Register ("setBitmapUtils", "(Lcom/prideren/util/BitmapUtils;)V", "GetSetBitmapUtils_Lcom_prideren_util_BitmapUtils_Handler")]
+		public virtual unsafe void SetBitmapUtils (global::Com.Prideren.Util.BitmapUtils p0)
+		{
+			if (id_setBitmapUtils_Lcom_prideren_util_BitmapUtils_ == IntPtr.Zero)
+				id_setBitmapUtils_Lcom_prideren_util_BitmapUtils_ = JNIEnv.GetMethodID (class_ref, "setBitmapUtils", "(Lcom/prideren/util/BitmapUtils;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setBitmapUtils_Lcom_prideren_util_BitmapUtils_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBitmapUtils", "(Lcom/prideren/util/BitmapUtils;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_setLogger_Lcom_prideren_log_PriderenLogger_;
 		static IntPtr id_setLogger_Lcom_prideren_log_PriderenLogger_;
 #pragma warning disable 0169
@@ -398,6 +665,23 @@ namespace Com.Prideren.Util {
 		}
 #pragma warning restore 0169
 
+		[Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
+		public virtual unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
+		{
+			if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
+				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_setMetrics_Landroid_util_DisplayMetrics_;
 		static IntPtr id_setMetrics_Landroid_util_DisplayMetrics_;
 #pragma warning disable 0169
@@ -415,5 +699,23 @@ namespace Com.Prideren.Util {
 			__this.SetMetrics (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("setMetrics", "(Landroid/util/DisplayMetrics;)V", "GetSetMetrics_Landroid_util_DisplayMetrics_Handler")]
+		public virtual unsafe void SetMetrics (global::Android.Util.DisplayMetrics p0)
+		{
+			if (id_setMetrics_Landroid_util_DisplayMetrics_ == IntPtr.Zero)
+				id_setMetrics_Landroid_util_DisplayMetrics_ = JNIEnv.GetMethodID (class_ref, "setMetrics", "(Landroid/util/DisplayMetrics;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setMetrics_Landroid_util_DisplayMetrics_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMetrics", "(Landroid/util/DisplayMetrics;)V"), __args);
+			} finally {
+			}
+		}
+
 	}
 }
