@@ -59,7 +59,7 @@ namespace Com.Prideren.Net {
 				// managed code, so that type is instantiated with the no-argument constructor
 				// instead of the base Java class.
 				if (((object) this).GetType () != typeof (AsyncHttpRequestProcessor)) {
-					((global::Java.Lang.Object) this).SetHandle (JNIEnv.StartCreateInstance (((object) this).GetType (), "()V"), JniHandleOwnership.TransferLocalRef);
+					SetHandle (JNIEnv.StartCreateInstance (((object) this).GetType (), "()V"), JniHandleOwnership.TransferLocalRef);
 					JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "()V");
 					return;
 				}
@@ -68,7 +68,7 @@ namespace Com.Prideren.Net {
 				// reused from id_ctor.
 				if (id_ctor == IntPtr.Zero)
 					id_ctor = JNIEnv.GetMethodID (class_ref, "<init>", "()V");
-				((global::Java.Lang.Object) this).SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor), JniHandleOwnership.TransferLocalRef);
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor), JniHandleOwnership.TransferLocalRef);
 				// Creation is split into start and finish; the local reference from the start call
 				// becomes this object's handle.
 				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor);
@@ -112,6 +112,28 @@ namespace Com.Prideren.Net {
 		}
 #pragma warning restore 0169
 
+		[Register ("doInBackground", "([Lcom/prideren/net/AsyncHttpRequest;)Lcom/prideren/net/AsyncHttpResponse;", "GetDoInBackground_arrayLcom_prideren_net_AsyncHttpRequest_Handler")]
+		protected virtual unsafe global::Com.Prideren.Net.AsyncHttpResponse DoInBackground (params global::Com.Prideren.Net.AsyncHttpRequest[] p0)
+		{
+			if (id_doInBackground_arrayLcom_prideren_net_AsyncHttpRequest_ == IntPtr.Zero)
+				id_doInBackground_arrayLcom_prideren_net_AsyncHttpRequest_ = JNIEnv.GetMethodID (class_ref, "doInBackground", "([Lcom/prideren/net/AsyncHttpRequest;)Lcom/prideren/net/AsyncHttpResponse;");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Net.AsyncHttpResponse> (JNIEnv.CallObjectMethod (Handle, id_doInBackground_arrayLcom_prideren_net_AsyncHttpRequest_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Net.AsyncHttpResponse> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "doInBackground", "([Lcom/prideren/net/AsyncHttpRequest;)Lcom/prideren/net/AsyncHttpResponse;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+		}
+
 		static Delegate cb_onPostExecuteManaged_Lcom_prideren_net_AsyncHttpResponse_;
 		static IntPtr id_onPostExecuteManaged_Lcom_prideren_net_AsyncHttpResponse_;
 #pragma warning disable 0169
@@ -131,6 +153,23 @@ namespace Com.Prideren.Net {
 			__this.OnPostExecuteManaged (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("onPostExecuteManaged", "(Lcom/prideren/net/AsyncHttpResponse;)V", "GetOnPostExecuteManaged_Lcom_prideren_net_AsyncHttpResponse_Handler")]
+		protected virtual unsafe void OnPostExecuteManaged (global::Com.Prideren.Net.AsyncHttpResponse p0)
+		{
+			if (id_onPostExecuteManaged_Lcom_prideren_net_AsyncHttpResponse_ == IntPtr.Zero)
+				id_onPostExecuteManaged_Lcom_prideren_net_AsyncHttpResponse_ = JNIEnv.GetMethodID (class_ref, "onPostExecuteManaged", "(Lcom/prideren/net/AsyncHttpResponse;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onPostExecuteManaged_Lcom_prideren_net_AsyncHttpResponse_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPostExecuteManaged", "(Lcom/prideren/net/AsyncHttpResponse;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setClientFactory_Lcom_prideren_net_HttpClientFactory_;
 		static IntPtr id_setClientFactory_Lcom_prideren_net_HttpClientFactory_;
@@ -152,6 +191,23 @@ namespace Com.Prideren.Net {
 		}
 #pragma warning restore 0169
 
+		[Register ("setClientFactory", "(Lcom/prideren/net/HttpClientFactory;)V", "GetSetClientFactory_Lcom_prideren_net_HttpClientFactory_Handler")]
+		public virtual unsafe void SetClientFactory (global::Com.Prideren.Net.IHttpClientFactory p0)
+		{
+			if (id_setClientFactory_Lcom_prideren_net_HttpClientFactory_ == IntPtr.Zero)
+				id_setClientFactory_Lcom_prideren_net_HttpClientFactory_ = JNIEnv.GetMethodID (class_ref, "setClientFactory", "(Lcom/prideren/net/HttpClientFactory;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setClientFactory_Lcom_prideren_net_HttpClientFactory_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setClientFactory", "(Lcom/prideren/net/HttpClientFactory;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_setHttpUtils_Lcom_prideren_util_HttpUtils_;
 		static IntPtr id_setHttpUtils_Lcom_prideren_util_HttpUtils_;
 #pragma warning disable 0169
@@ -170,6 +226,23 @@ namespace Com.Prideren.Net {
 			__this.SetHttpUtils (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("setHttpUtils", "(Lcom/prideren/util/HttpUtils;)V", "GetSetHttpUtils_Lcom_prideren_util_HttpUtils_Handler")]
+		public virtual unsafe void SetHttpUtils (global::Com.Prideren.Util.HttpUtils p0)
+		{
+			if (id_setHttpUtils_Lcom_prideren_util_HttpUtils_ == IntPtr.Zero)
+				id_setHttpUtils_Lcom_prideren_util_HttpUtils_ = JNIEnv.GetMethodID (class_ref, "setHttpUtils", "(Lcom/prideren/util/HttpUtils;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setHttpUtils_Lcom_prideren_util_HttpUtils_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setHttpUtils", "(Lcom/prideren/util/HttpUtils;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setIoUtils_Lcom_prideren_util_IOUtils_;
 		static IntPtr id_setIoUtils_Lcom_prideren_util_IOUtils_;
@@ -190,6 +263,23 @@ namespace Com.Prideren.Net {
 		}
 #pragma warning restore 0169
 
+		[Register ("setIoUtils", "(Lcom/prideren/util/IOUtils;)V", "GetSetIoUtils_Lcom_prideren_util_IOUtils_Handler")]
+		public virtual unsafe void SetIoUtils (global::Com.Prideren.Util.IOUtils p0)
+		{
+			if (id_setIoUtils_Lcom_prideren_util_IOUtils_ == IntPtr.Zero)
+				id_setIoUtils_Lcom_prideren_util_IOUtils_ = JNIEnv.GetMethodID (class_ref, "setIoUtils", "(Lcom/prideren/util/IOUtils;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setIoUtils_Lcom_prideren_util_IOUtils_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIoUtils", "(Lcom/prideren/util/IOUtils;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_setLogger_Lcom_prideren_log_PriderenLogger_;
 		static IntPtr id_setLogger_Lcom_prideren_log_PriderenLogger_;
 #pragma warning disable 0169
@@ -209,6 +299,23 @@ namespace Com.Prideren.Net {
 			__this.SetLogger (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
+		public virtual unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
+		{
+			if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
+				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
+			} finally {
+			}
+		}
 
 	}
 }

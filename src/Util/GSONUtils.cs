@@ -67,6 +67,26 @@ namespace Com.Prideren.Util {
 			return __ret;
 		}
 
+		[Register ("fromJSON", "(Ljava/lang/String;Ljava/lang/Class;)Ljava/lang/Object;", "GetFromJSON_Ljava_lang_String_Ljava_lang_Class_Handler")]
+		public virtual unsafe global::Java.Lang.Object FromJSON (string json, global::Java.Lang.Class entityClass)
+		{
+			if (id_fromJSON_Ljava_lang_String_Ljava_lang_Class_ == IntPtr.Zero)
+				id_fromJSON_Ljava_lang_String_Ljava_lang_Class_ = JNIEnv.GetMethodID (class_ref, "fromJSON", "(Ljava/lang/String;Ljava/lang/Class;)Ljava/lang/Object;");
+			IntPtr native_json = JNIEnv.NewString (json);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_json);
+				__args [1] = new JValue (entityClass);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_fromJSON_Ljava_lang_String_Ljava_lang_Class_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "fromJSON", "(Ljava/lang/String;Ljava/lang/Class;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_json);
+			}
+		}
+
 		static Delegate GetInitHandler ()
 		{
 			if (cb_init == null)
@@ -130,5 +150,23 @@ namespace Com.Prideren.Util {
 			IntPtr __ret = JNIEnv.NewString (__this.ToJSON (p0));
 			return __ret;
 		}
+
+		[Register ("toJSON", "(Ljava/lang/Object;)Ljava/lang/String;", "GetToJSON_Ljava_lang_Object_Handler")]
+		public virtual unsafe string ToJSON (global::Java.Lang.Object data)
+		{
+			if (id_toJSON_Ljava_lang_Object_ == IntPtr.Zero)
+				id_toJSON_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "toJSON", "(Ljava/lang/Object;)Ljava/lang/String;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (data);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_toJSON_Ljava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "toJSON", "(Ljava/lang/Object;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 	}
 }

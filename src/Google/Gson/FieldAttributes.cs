@@ -1,0 +1,31 @@
+/*
+ * Binds the Java class com.prideren.google.gson.FieldAttributes to C#: the field that an ExclusionStrategy decides
+ * about. Java objects of the class are
+ * wrapped through the (IntPtr, JniHandleOwnership) constructor.
+ */
+using System;
+using Android.Runtime;
+
+namespace Com.Prideren.Google.Gson {
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.prideren.google.gson']/class[@name='FieldAttributes']"
+	[global::Android.Runtime.Register ("com/prideren/google/gson/FieldAttributes", DoNotGenerateAcw=true)]
+	public partial class FieldAttributes : global::Java.Lang.Object {
+
+		internal static IntPtr java_class_handle;
+		internal static IntPtr class_ref {
+			get {
+				return JNIEnv.FindClass ("com/prideren/google/gson/FieldAttributes", ref java_class_handle);
+			}
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (FieldAttributes); }
+		}
+
+		protected FieldAttributes (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
+	}
+}
