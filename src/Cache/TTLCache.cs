@@ -102,6 +102,63 @@ public partial class TTLCache : global::Java.Lang.Object {
 		}
 	}
 
+	// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.cache']/class[@name='TTLCache']/constructor[@name='TTLCache' and count(parameter)=1 and parameter[1][@type='int']]"
+	[global::Android.Runtime.Register (".ctor", "(I)V", "")]
+	public unsafe TTLCache (int p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		if (Handle != IntPtr.Zero)
+			return;
+
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (GetType () != typeof (TTLCache)) {
+				SetHandle (
+						JNIEnv.StartCreateInstance (GetType (), "(I)V", __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, "(I)V", __args);
+				return;
+			}
+
+			if (id_ctor_I == IntPtr.Zero)
+				id_ctor_I = JNIEnv.GetMethodID (class_ref, "<init>", "(I)V");
+			SetHandle (
+					JNIEnv.StartCreateInstance (class_ref, id_ctor_I, __args),
+					JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_I, __args);
+		} finally {
+		}
+	}
+
+	// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.cache']/class[@name='TTLCache']/constructor[@name='TTLCache' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
+	[global::Android.Runtime.Register (".ctor", "(II)V", "")]
+	public unsafe TTLCache (int p0, int p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		if (Handle != IntPtr.Zero)
+			return;
+
+		try {
+			JValue* __args = stackalloc JValue [2];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			if (GetType () != typeof (TTLCache)) {
+				SetHandle (
+						JNIEnv.StartCreateInstance (GetType (), "(II)V", __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, "(II)V", __args);
+				return;
+			}
+
+			if (id_ctor_II == IntPtr.Zero)
+				id_ctor_II = JNIEnv.GetMethodID (class_ref, "<init>", "(II)V");
+			SetHandle (
+					JNIEnv.StartCreateInstance (class_ref, id_ctor_II, __args),
+					JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_II, __args);
+		} finally {
+		}
+	}
+
 	// Metadata.xml XPath field reference: path="/api/package[@name='com.prideren.cache']/class[@name='TTLCache']/field[@name='DEFAULT_CACHE_COUNT']"
 	[Register ("DEFAULT_CACHE_COUNT")]
 	public static int DefaultCacheCount {
@@ -190,7 +247,22 @@ public partial class TTLCache : global::Java.Lang.Object {
 			} finally {
 			}
 		}
-		set;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.cache']/class[@name='TTLCache']/method[@name='setDebug' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[Register ("setDebug", "(Z)V", "GetSetDebug_ZHandler")]
+		set {
+			if (id_setDebug_Z == IntPtr.Zero)
+				id_setDebug_Z = JNIEnv.GetMethodID (class_ref, "setDebug", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDebug_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDebug", "(Z)V"), __args);
+			} finally {
+			}
+		}
 	}
 
 	// Delegate for Java calls to getDefaultTTL, created on first request by
@@ -251,7 +323,22 @@ public partial class TTLCache : global::Java.Lang.Object {
 			} finally {
 			}
 		}
-		set;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.cache']/class[@name='TTLCache']/method[@name='setDefaultTTL' and count(parameter)=1 and parameter[1][@type='long']]"
+		[Register ("setDefaultTTL", "(J)V", "GetSetDefaultTTL_JHandler")]
+		set {
+			if (id_setDefaultTTL_J == IntPtr.Zero)
+				id_setDefaultTTL_J = JNIEnv.GetMethodID (class_ref, "setDefaultTTL", "(J)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDefaultTTL_J, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDefaultTTL", "(J)V"), __args);
+			} finally {
+			}
+		}
 	}
 
 	// Delegate for Java calls to getEventListener.
@@ -319,7 +406,20 @@ public partial class TTLCache : global::Java.Lang.Object {
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.cache']/class[@name='TTLCache']/method[@name='setEventListener' and count(parameter)=1 and parameter[1][@type='com.prideren.cache.ICacheEventListener']]"
 		[Register ("setEventListener", "(Lcom/prideren/cache/ICacheEventListener;)V", "GetSetEventListener_Lcom_prideren_cache_ICacheEventListener_Handler")]
-		set;
+		set {
+			if (id_setEventListener_Lcom_prideren_cache_ICacheEventListener_ == IntPtr.Zero)
+				id_setEventListener_Lcom_prideren_cache_ICacheEventListener_ = JNIEnv.GetMethodID (class_ref, "setEventListener", "(Lcom/prideren/cache/ICacheEventListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setEventListener_Lcom_prideren_cache_ICacheEventListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEventListener", "(Lcom/prideren/cache/ICacheEventListener;)V"), __args);
+			} finally {
+			}
+		}
 	}
 
 	// Delegate for Java calls to isExtendOnGet.
@@ -377,7 +477,22 @@ public partial class TTLCache : global::Java.Lang.Object {
 			} finally {
 			}
 		}
-		set;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.cache']/class[@name='TTLCache']/method[@name='setExtendOnGet' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[Register ("setExtendOnGet", "(Z)V", "GetSetExtendOnGet_ZHandler")]
+		set {
+			if (id_setExtendOnGet_Z == IntPtr.Zero)
+				id_setExtendOnGet_Z = JNIEnv.GetMethodID (class_ref, "setExtendOnGet", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setExtendOnGet_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setExtendOnGet", "(Z)V"), __args);
+			} finally {
+			}
+		}
 	}
 
 	// Delegate for Java calls to isHardByteLimit.
@@ -436,7 +551,22 @@ public partial class TTLCache : global::Java.Lang.Object {
 			} finally {
 			}
 		}
-		set;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.cache']/class[@name='TTLCache']/method[@name='setHardByteLimit' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[Register ("setHardByteLimit", "(Z)V", "GetSetHardByteLimit_ZHandler")]
+		set {
+			if (id_setHardByteLimit_Z == IntPtr.Zero)
+				id_setHardByteLimit_Z = JNIEnv.GetMethodID (class_ref, "setHardByteLimit", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setHardByteLimit_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setHardByteLimit", "(Z)V"), __args);
+			} finally {
+			}
+		}
 	}
 
 	// Delegate for Java calls to getLogger.
@@ -500,7 +630,20 @@ public partial class TTLCache : global::Java.Lang.Object {
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.cache']/class[@name='TTLCache']/method[@name='setLogger' and count(parameter)=1 and parameter[1][@type='com.prideren.log.PriderenLogger']]"
 		[Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
-		set;
+		set {
+			if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
+				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
+			} finally {
+			}
+		}
 	}
 
 	// Delegate for Java calls to getMaxCapacity.
@@ -598,7 +741,22 @@ public partial class TTLCache : global::Java.Lang.Object {
 			} finally {
 			}
 		}
-		set;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.cache']/class[@name='TTLCache']/method[@name='setMaxCapacityBytes' and count(parameter)=1 and parameter[1][@type='long']]"
+		[Register ("setMaxCapacityBytes", "(J)V", "GetSetMaxCapacityBytes_JHandler")]
+		set {
+			if (id_setMaxCapacityBytes_J == IntPtr.Zero)
+				id_setMaxCapacityBytes_J = JNIEnv.GetMethodID (class_ref, "setMaxCapacityBytes", "(J)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setMaxCapacityBytes_J, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMaxCapacityBytes", "(J)V"), __args);
+			} finally {
+			}
+		}
 	}
 
 	// Delegate for Java calls to getObjectFactory.
@@ -662,7 +820,20 @@ public partial class TTLCache : global::Java.Lang.Object {
 		}
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.cache']/class[@name='TTLCache']/method[@name='setObjectFactory' and count(parameter)=1 and parameter[1][@type='com.prideren.cache.ICacheableFactory']]"
 		[Register ("setObjectFactory", "(Lcom/prideren/cache/ICacheableFactory;)V", "GetSetObjectFactory_Lcom_prideren_cache_ICacheableFactory_Handler")]
-		set;
+		set {
+			if (id_setObjectFactory_Lcom_prideren_cache_ICacheableFactory_ == IntPtr.Zero)
+				id_setObjectFactory_Lcom_prideren_cache_ICacheableFactory_ = JNIEnv.GetMethodID (class_ref, "setObjectFactory", "(Lcom/prideren/cache/ICacheableFactory;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (value);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setObjectFactory_Lcom_prideren_cache_ICacheableFactory_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setObjectFactory", "(Lcom/prideren/cache/ICacheableFactory;)V"), __args);
+			} finally {
+			}
+		}
 	}
 
 	// Delegate for Java calls to clear().
@@ -800,11 +971,11 @@ public partial class TTLCache : global::Java.Lang.Object {
 
 	static IntPtr id_destroy_Ljava_lang_Comparable_;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.cache']/class[@name='TTLCache']/method[@name='destroy' and count(parameter)=1 and parameter[1][@type='java.lang.Comparable']]"
-	[Register ("destroy", "(Ljava/lang/Comparable;)Ljava/lang/Object;", "GetDestroy_Ljava_lang_Comparable_Handler")]
+	[Register ("destroy", "(Ljava/lang/Comparable;)Lcom/prideren/cache/ICacheable;", "GetDestroy_Ljava_lang_Comparable_Handler")]
 	public virtual unsafe global::Java.Lang.Object Destroy (global::Java.Lang.Object p0)
 	{
 		if (id_destroy_Ljava_lang_Comparable_ == IntPtr.Zero)
-			id_destroy_Ljava_lang_Comparable_ = JNIEnv.GetMethodID (class_ref, "destroy", "(Ljava/lang/Comparable;)Ljava/lang/Object;");
+			id_destroy_Ljava_lang_Comparable_ = JNIEnv.GetMethodID (class_ref, "destroy", "(Ljava/lang/Comparable;)Lcom/prideren/cache/ICacheable;");
 		try {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
@@ -812,7 +983,7 @@ public partial class TTLCache : global::Java.Lang.Object {
 			if (GetType () == ThresholdType)
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_destroy_Ljava_lang_Comparable_, __args), JniHandleOwnership.TransferLocalRef);
 			else
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "destroy", "(Ljava/lang/Comparable;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "destroy", "(Ljava/lang/Comparable;)Lcom/prideren/cache/ICacheable;"), __args), JniHandleOwnership.TransferLocalRef);
 		} finally {
 		}
 	}
@@ -991,11 +1162,11 @@ public partial class TTLCache : global::Java.Lang.Object {
 
 	static IntPtr id_get_Ljava_lang_Comparable_;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.cache']/class[@name='TTLCache']/method[@name='get' and count(parameter)=1 and parameter[1][@type='java.lang.Comparable']]"
-	[Register ("get", "(Ljava/lang/Comparable;)Ljava/lang/Object;", "GetGet_Ljava_lang_Comparable_Handler")]
+	[Register ("get", "(Ljava/lang/Comparable;)Lcom/prideren/cache/ICacheable;", "GetGet_Ljava_lang_Comparable_Handler")]
 	public virtual unsafe global::Java.Lang.Object Get (global::Java.Lang.Object p0)
 	{
 		if (id_get_Ljava_lang_Comparable_ == IntPtr.Zero)
-			id_get_Ljava_lang_Comparable_ = JNIEnv.GetMethodID (class_ref, "get", "(Ljava/lang/Comparable;)Ljava/lang/Object;");
+			id_get_Ljava_lang_Comparable_ = JNIEnv.GetMethodID (class_ref, "get", "(Ljava/lang/Comparable;)Lcom/prideren/cache/ICacheable;");
 		try {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
@@ -1003,7 +1174,7 @@ public partial class TTLCache : global::Java.Lang.Object {
 			if (GetType () == ThresholdType)
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_get_Ljava_lang_Comparable_, __args), JniHandleOwnership.TransferLocalRef);
 			else
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "get", "(Ljava/lang/Comparable;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "get", "(Ljava/lang/Comparable;)Lcom/prideren/cache/ICacheable;"), __args), JniHandleOwnership.TransferLocalRef);
 		} finally {
 		}
 	}
@@ -1030,11 +1201,11 @@ public partial class TTLCache : global::Java.Lang.Object {
 
 	static IntPtr id_getRaw_Ljava_lang_Comparable_;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.cache']/class[@name='TTLCache']/method[@name='getRaw' and count(parameter)=1 and parameter[1][@type='java.lang.Comparable']]"
-	[Register ("getRaw", "(Ljava/lang/Comparable;)Ljava/lang/Object;", "GetGetRaw_Ljava_lang_Comparable_Handler")]
+	[Register ("getRaw", "(Ljava/lang/Comparable;)Lcom/prideren/cache/ICacheable;", "GetGetRaw_Ljava_lang_Comparable_Handler")]
 	public virtual unsafe global::Java.Lang.Object GetRaw (global::Java.Lang.Object p0)
 	{
 		if (id_getRaw_Ljava_lang_Comparable_ == IntPtr.Zero)
-			id_getRaw_Ljava_lang_Comparable_ = JNIEnv.GetMethodID (class_ref, "getRaw", "(Ljava/lang/Comparable;)Ljava/lang/Object;");
+			id_getRaw_Ljava_lang_Comparable_ = JNIEnv.GetMethodID (class_ref, "getRaw", "(Ljava/lang/Comparable;)Lcom/prideren/cache/ICacheable;");
 		try {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
@@ -1042,7 +1213,7 @@ public partial class TTLCache : global::Java.Lang.Object {
 			if (GetType () == ThresholdType)
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_getRaw_Ljava_lang_Comparable_, __args), JniHandleOwnership.TransferLocalRef);
 			else
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRaw", "(Ljava/lang/Comparable;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getRaw", "(Ljava/lang/Comparable;)Lcom/prideren/cache/ICacheable;"), __args), JniHandleOwnership.TransferLocalRef);
 		} finally {
 		}
 	}
@@ -1468,11 +1639,11 @@ public partial class TTLCache : global::Java.Lang.Object {
 
 	static IntPtr id_remove_Ljava_lang_Comparable_;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.cache']/class[@name='TTLCache']/method[@name='remove' and count(parameter)=1 and parameter[1][@type='java.lang.Comparable']]"
-	[Register ("remove", "(Ljava/lang/Comparable;)Ljava/lang/Object;", "GetRemove_Ljava_lang_Comparable_Handler")]
+	[Register ("remove", "(Ljava/lang/Comparable;)Lcom/prideren/cache/ICacheable;", "GetRemove_Ljava_lang_Comparable_Handler")]
 	public virtual unsafe global::Java.Lang.Object Remove (global::Java.Lang.Object p0)
 	{
 		if (id_remove_Ljava_lang_Comparable_ == IntPtr.Zero)
-			id_remove_Ljava_lang_Comparable_ = JNIEnv.GetMethodID (class_ref, "remove", "(Ljava/lang/Comparable;)Ljava/lang/Object;");
+			id_remove_Ljava_lang_Comparable_ = JNIEnv.GetMethodID (class_ref, "remove", "(Ljava/lang/Comparable;)Lcom/prideren/cache/ICacheable;");
 		try {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
@@ -1480,7 +1651,7 @@ public partial class TTLCache : global::Java.Lang.Object {
 			if (GetType () == ThresholdType)
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_remove_Ljava_lang_Comparable_, __args), JniHandleOwnership.TransferLocalRef);
 			else
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "remove", "(Ljava/lang/Comparable;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "remove", "(Ljava/lang/Comparable;)Lcom/prideren/cache/ICacheable;"), __args), JniHandleOwnership.TransferLocalRef);
 		} finally {
 		}
 	}
@@ -1508,11 +1679,11 @@ public partial class TTLCache : global::Java.Lang.Object {
 
 	static IntPtr id_remove_Ljava_lang_Comparable_Z;
 	// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.cache']/class[@name='TTLCache']/method[@name='remove' and count(parameter)=2 and parameter[1][@type='java.lang.Comparable'] and parameter[2][@type='boolean']]"
-	[Register ("remove", "(Ljava/lang/Comparable;Z)Ljava/lang/Object;", "GetRemove_Ljava_lang_Comparable_ZHandler")]
+	[Register ("remove", "(Ljava/lang/Comparable;Z)Lcom/prideren/cache/ICacheable;", "GetRemove_Ljava_lang_Comparable_ZHandler")]
 	public virtual unsafe global::Java.Lang.Object Remove (global::Java.Lang.Object p0, bool p1)
 	{
 		if (id_remove_Ljava_lang_Comparable_Z == IntPtr.Zero)
-			id_remove_Ljava_lang_Comparable_Z = JNIEnv.GetMethodID (class_ref, "remove", "(Ljava/lang/Comparable;Z)Ljava/lang/Object;");
+			id_remove_Ljava_lang_Comparable_Z = JNIEnv.GetMethodID (class_ref, "remove", "(Ljava/lang/Comparable;Z)Lcom/prideren/cache/ICacheable;");
 		try {
 			JValue* __args = stackalloc JValue [2];
 			__args [0] = new JValue (p0);
@@ -1521,7 +1692,7 @@ public partial class TTLCache : global::Java.Lang.Object {
 			if (GetType () == ThresholdType)
 				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_remove_Ljava_lang_Comparable_Z, __args), JniHandleOwnership.TransferLocalRef);
 			else
-				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "remove", "(Ljava/lang/Comparable;Z)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "remove", "(Ljava/lang/Comparable;Z)Lcom/prideren/cache/ICacheable;"), __args), JniHandleOwnership.TransferLocalRef);
 		} finally {
 		}
 	}
@@ -1804,6 +1975,33 @@ public partial class TTLCache : global::Java.Lang.Object {
 		protected Reaper (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static IntPtr id_ctor_Lcom_prideren_cache_TTLCache_;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.cache']/class[@name='TTLCache.Reaper']/constructor[@name='TTLCache.Reaper' and count(parameter)=1 and parameter[1][@type='com.prideren.cache.TTLCache']]"
+		[global::Android.Runtime.Register (".ctor", "(Lcom/prideren/cache/TTLCache;)V", "")]
+		public unsafe Reaper (global::Com.Prideren.Cache.TTLCache p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (Reaper)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Lcom/prideren/cache/TTLCache;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Lcom/prideren/cache/TTLCache;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Lcom_prideren_cache_TTLCache_ == IntPtr.Zero)
+					id_ctor_Lcom_prideren_cache_TTLCache_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/prideren/cache/TTLCache;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_prideren_cache_TTLCache_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_prideren_cache_TTLCache_, __args);
+			} finally {
+			}
+		}
 		/// <summary>
 		/// Applies the outer class's dispatch rule to Reaper: a managed subclass calls the Java
 		/// Reaper methods nonvirtually.
