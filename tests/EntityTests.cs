@@ -143,10 +143,9 @@ namespace Prideren.Android.Tests
 			Assert.Equal (proxy.Handle, JavaCalls.Last ("showEntity").Target);
 			Assert.Equal (new object[] { activity.Handle, 21L, get.Handle }, JavaCalls.Last ("showEntity").Args);
 
-			var entitySystem = Host<PriderenEntitySystem> ("com/prideren/api/action/entity/PriderenEntitySystem");
-			new PriderenEntityUtils ().SetEntitySystem (entitySystem);
+			new PriderenEntityUtils ().SetEntitySystem (system);
 			Assert.Equal ("(Lcom/prideren/api/action/entity/EntitySystem;)V", JavaCalls.Last ("setEntitySystem").Signature);
-			Assert.Equal (entitySystem.Handle, JavaCalls.Last ("setEntitySystem").Args [0]);
+			Assert.Equal (system.Handle, JavaCalls.Last ("setEntitySystem").Args [0]);
 		}
 	}
 }
