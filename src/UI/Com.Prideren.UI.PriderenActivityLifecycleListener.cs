@@ -454,5 +454,265 @@ namespace Com.Prideren.UI {
 #pragma warning restore 0169
 
 		IntPtr id_onTouchEvent_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_MotionEvent_;
+
+		public unsafe bool OnActivityResult (global::Com.Prideren.UI.PriderenUIActivity p0, int p1, int p2, global::Android.Content.Intent p3)
+		{
+			if (id_onActivityResult_Lcom_prideren_ui_PriderenUIActivity_IILandroid_content_Intent_ == IntPtr.Zero)
+				id_onActivityResult_Lcom_prideren_ui_PriderenUIActivity_IILandroid_content_Intent_ = JNIEnv.GetMethodID (class_ref, "onActivityResult", "(Lcom/prideren/ui/PriderenUIActivity;IILandroid/content/Intent;)Z");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				return JNIEnv.CallBooleanMethod (Handle, id_onActivityResult_Lcom_prideren_ui_PriderenUIActivity_IILandroid_content_Intent_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe bool OnBackPressed (global::Com.Prideren.UI.PriderenUIActivity p0)
+		{
+			if (id_onBackPressed_Lcom_prideren_ui_PriderenUIActivity_ == IntPtr.Zero)
+				id_onBackPressed_Lcom_prideren_ui_PriderenUIActivity_ = JNIEnv.GetMethodID (class_ref, "onBackPressed", "(Lcom/prideren/ui/PriderenUIActivity;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				return JNIEnv.CallBooleanMethod (Handle, id_onBackPressed_Lcom_prideren_ui_PriderenUIActivity_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe bool OnContextItemSelected (global::Com.Prideren.UI.PriderenUIActivity p0, global::Android.Views.IMenuItem p1)
+		{
+			if (id_onContextItemSelected_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_MenuItem_ == IntPtr.Zero)
+				id_onContextItemSelected_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_MenuItem_ = JNIEnv.GetMethodID (class_ref, "onContextItemSelected", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/view/MenuItem;)Z");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				return JNIEnv.CallBooleanMethod (Handle, id_onContextItemSelected_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_MenuItem_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe bool OnContextMenuClosed (global::Com.Prideren.UI.PriderenUIActivity p0, global::Android.Views.IMenu p1)
+		{
+			if (id_onContextMenuClosed_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_Menu_ == IntPtr.Zero)
+				id_onContextMenuClosed_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_Menu_ = JNIEnv.GetMethodID (class_ref, "onContextMenuClosed", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/view/Menu;)Z");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				return JNIEnv.CallBooleanMethod (Handle, id_onContextMenuClosed_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_Menu_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void UICreate (global::Com.Prideren.UI.PriderenUIActivity p0, global::Android.OS.Bundle p1)
+		{
+			if (id_onCreate_Lcom_prideren_ui_PriderenUIActivity_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_onCreate_Lcom_prideren_ui_PriderenUIActivity_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onCreate", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/os/Bundle;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_onCreate_Lcom_prideren_ui_PriderenUIActivity_Landroid_os_Bundle_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe bool OnCreateContextMenu (global::Com.Prideren.UI.PriderenUIActivity p0, global::Android.Views.IContextMenu p1, global::Android.Views.View p2, global::Android.Views.IContextMenuContextMenuInfo p3)
+		{
+			if (id_onCreateContextMenu_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_ContextMenu_Landroid_view_View_Landroid_view_ContextMenu_ContextMenuInfo_ == IntPtr.Zero)
+				id_onCreateContextMenu_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_ContextMenu_Landroid_view_View_Landroid_view_ContextMenu_ContextMenuInfo_ = JNIEnv.GetMethodID (class_ref, "onCreateContextMenu", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/view/ContextMenu;Landroid/view/View;Landroid/view/ContextMenu$ContextMenuInfo;)Z");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				return JNIEnv.CallBooleanMethod (Handle, id_onCreateContextMenu_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_ContextMenu_Landroid_view_View_Landroid_view_ContextMenu_ContextMenuInfo_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe global::Android.App.Dialog OnCreateDialog (global::Com.Prideren.UI.PriderenUIActivity p0, int p1, global::Android.OS.Bundle p2)
+		{
+			if (id_onCreateDialog_Lcom_prideren_ui_PriderenUIActivity_ILandroid_os_Bundle_ == IntPtr.Zero)
+				id_onCreateDialog_Lcom_prideren_ui_PriderenUIActivity_ILandroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onCreateDialog", "(Lcom/prideren/ui/PriderenUIActivity;ILandroid/os/Bundle;)Landroid/app/Dialog;");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				return global::Java.Lang.Object.GetObject<global::Android.App.Dialog> (JNIEnv.CallObjectMethod (Handle, id_onCreateDialog_Lcom_prideren_ui_PriderenUIActivity_ILandroid_os_Bundle_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		public unsafe bool OnCreateOptionsMenu (global::Com.Prideren.UI.PriderenUIActivity p0, global::Android.Views.IMenu p1)
+		{
+			if (id_onCreateOptionsMenu_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_Menu_ == IntPtr.Zero)
+				id_onCreateOptionsMenu_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_Menu_ = JNIEnv.GetMethodID (class_ref, "onCreateOptionsMenu", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/view/Menu;)Z");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				return JNIEnv.CallBooleanMethod (Handle, id_onCreateOptionsMenu_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_Menu_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void UIDestroy (global::Com.Prideren.UI.PriderenUIActivity p0)
+		{
+			if (id_onDestroy_Lcom_prideren_ui_PriderenUIActivity_ == IntPtr.Zero)
+				id_onDestroy_Lcom_prideren_ui_PriderenUIActivity_ = JNIEnv.GetMethodID (class_ref, "onDestroy", "(Lcom/prideren/ui/PriderenUIActivity;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_onDestroy_Lcom_prideren_ui_PriderenUIActivity_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe bool OnMenuItemSelected (global::Com.Prideren.UI.PriderenUIActivity p0, int p1, global::Android.Views.IMenuItem p2)
+		{
+			if (id_onMenuItemSelected_Lcom_prideren_ui_PriderenUIActivity_ILandroid_view_MenuItem_ == IntPtr.Zero)
+				id_onMenuItemSelected_Lcom_prideren_ui_PriderenUIActivity_ILandroid_view_MenuItem_ = JNIEnv.GetMethodID (class_ref, "onMenuItemSelected", "(Lcom/prideren/ui/PriderenUIActivity;ILandroid/view/MenuItem;)Z");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				return JNIEnv.CallBooleanMethod (Handle, id_onMenuItemSelected_Lcom_prideren_ui_PriderenUIActivity_ILandroid_view_MenuItem_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe bool OnMenuOpened (global::Com.Prideren.UI.PriderenUIActivity p0, int p1, global::Android.Views.IMenu p2)
+		{
+			if (id_onMenuOpened_Lcom_prideren_ui_PriderenUIActivity_ILandroid_view_Menu_ == IntPtr.Zero)
+				id_onMenuOpened_Lcom_prideren_ui_PriderenUIActivity_ILandroid_view_Menu_ = JNIEnv.GetMethodID (class_ref, "onMenuOpened", "(Lcom/prideren/ui/PriderenUIActivity;ILandroid/view/Menu;)Z");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				return JNIEnv.CallBooleanMethod (Handle, id_onMenuOpened_Lcom_prideren_ui_PriderenUIActivity_ILandroid_view_Menu_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void OnNewIntent (global::Com.Prideren.UI.PriderenUIActivity p0, global::Android.Content.Intent p1)
+		{
+			if (id_onNewIntent_Lcom_prideren_ui_PriderenUIActivity_Landroid_content_Intent_ == IntPtr.Zero)
+				id_onNewIntent_Lcom_prideren_ui_PriderenUIActivity_Landroid_content_Intent_ = JNIEnv.GetMethodID (class_ref, "onNewIntent", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/content/Intent;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_onNewIntent_Lcom_prideren_ui_PriderenUIActivity_Landroid_content_Intent_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe bool OnOptionsItemSelected (global::Com.Prideren.UI.PriderenUIActivity p0, global::Android.Views.IMenuItem p1)
+		{
+			if (id_onOptionsItemSelected_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_MenuItem_ == IntPtr.Zero)
+				id_onOptionsItemSelected_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_MenuItem_ = JNIEnv.GetMethodID (class_ref, "onOptionsItemSelected", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/view/MenuItem;)Z");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				return JNIEnv.CallBooleanMethod (Handle, id_onOptionsItemSelected_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_MenuItem_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe bool OnOptionsMenuClosed (global::Com.Prideren.UI.PriderenUIActivity p0, global::Android.Views.IMenu p1)
+		{
+			if (id_onOptionsMenuClosed_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_Menu_ == IntPtr.Zero)
+				id_onOptionsMenuClosed_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_Menu_ = JNIEnv.GetMethodID (class_ref, "onOptionsMenuClosed", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/view/Menu;)Z");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				return JNIEnv.CallBooleanMethod (Handle, id_onOptionsMenuClosed_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_Menu_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void UIPause (global::Com.Prideren.UI.PriderenUIActivity p0)
+		{
+			if (id_onPause_Lcom_prideren_ui_PriderenUIActivity_ == IntPtr.Zero)
+				id_onPause_Lcom_prideren_ui_PriderenUIActivity_ = JNIEnv.GetMethodID (class_ref, "onPause", "(Lcom/prideren/ui/PriderenUIActivity;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_onPause_Lcom_prideren_ui_PriderenUIActivity_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void OnRestart (global::Com.Prideren.UI.PriderenUIActivity p0)
+		{
+			if (id_onRestart_Lcom_prideren_ui_PriderenUIActivity_ == IntPtr.Zero)
+				id_onRestart_Lcom_prideren_ui_PriderenUIActivity_ = JNIEnv.GetMethodID (class_ref, "onRestart", "(Lcom/prideren/ui/PriderenUIActivity;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_onRestart_Lcom_prideren_ui_PriderenUIActivity_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void UIResume (global::Com.Prideren.UI.PriderenUIActivity p0)
+		{
+			if (id_onResume_Lcom_prideren_ui_PriderenUIActivity_ == IntPtr.Zero)
+				id_onResume_Lcom_prideren_ui_PriderenUIActivity_ = JNIEnv.GetMethodID (class_ref, "onResume", "(Lcom/prideren/ui/PriderenUIActivity;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_onResume_Lcom_prideren_ui_PriderenUIActivity_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void OnStart (global::Com.Prideren.UI.PriderenUIActivity p0)
+		{
+			if (id_onStart_Lcom_prideren_ui_PriderenUIActivity_ == IntPtr.Zero)
+				id_onStart_Lcom_prideren_ui_PriderenUIActivity_ = JNIEnv.GetMethodID (class_ref, "onStart", "(Lcom/prideren/ui/PriderenUIActivity;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_onStart_Lcom_prideren_ui_PriderenUIActivity_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void OnStop (global::Com.Prideren.UI.PriderenUIActivity p0)
+		{
+			if (id_onStop_Lcom_prideren_ui_PriderenUIActivity_ == IntPtr.Zero)
+				id_onStop_Lcom_prideren_ui_PriderenUIActivity_ = JNIEnv.GetMethodID (class_ref, "onStop", "(Lcom/prideren/ui/PriderenUIActivity;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_onStop_Lcom_prideren_ui_PriderenUIActivity_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe bool OnTouchEvent (global::Com.Prideren.UI.PriderenUIActivity p0, global::Android.Views.MotionEvent p1)
+		{
+			if (id_onTouchEvent_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_MotionEvent_ == IntPtr.Zero)
+				id_onTouchEvent_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_MotionEvent_ = JNIEnv.GetMethodID (class_ref, "onTouchEvent", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/view/MotionEvent;)Z");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				return JNIEnv.CallBooleanMethod (Handle, id_onTouchEvent_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_MotionEvent_, __args);
+			} finally {
+			}
+		}
 	}
 }

@@ -415,5 +415,364 @@ namespace Com.Prideren.UI {
 			return __ret;
 		}
 
+		[Register ("onActivityResult", "(Lcom/prideren/ui/PriderenUIActivity;IILandroid/content/Intent;)Z", "GetOnActivityResult_Lcom_prideren_ui_PriderenUIActivity_IILandroid_content_Intent_Handler")]
+		public virtual unsafe bool OnActivityResult (global::Com.Prideren.UI.PriderenUIActivity p0, int p1, int p2, global::Android.Content.Intent p3)
+		{
+			if (id_onActivityResult_Lcom_prideren_ui_PriderenUIActivity_IILandroid_content_Intent_ == IntPtr.Zero)
+				id_onActivityResult_Lcom_prideren_ui_PriderenUIActivity_IILandroid_content_Intent_ = JNIEnv.GetMethodID (class_ref, "onActivityResult", "(Lcom/prideren/ui/PriderenUIActivity;IILandroid/content/Intent;)Z");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_onActivityResult_Lcom_prideren_ui_PriderenUIActivity_IILandroid_content_Intent_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onActivityResult", "(Lcom/prideren/ui/PriderenUIActivity;IILandroid/content/Intent;)Z"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onBackPressed", "(Lcom/prideren/ui/PriderenUIActivity;)Z", "GetOnBackPressed_Lcom_prideren_ui_PriderenUIActivity_Handler")]
+		public virtual unsafe bool OnBackPressed (global::Com.Prideren.UI.PriderenUIActivity p0)
+		{
+			if (id_onBackPressed_Lcom_prideren_ui_PriderenUIActivity_ == IntPtr.Zero)
+				id_onBackPressed_Lcom_prideren_ui_PriderenUIActivity_ = JNIEnv.GetMethodID (class_ref, "onBackPressed", "(Lcom/prideren/ui/PriderenUIActivity;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_onBackPressed_Lcom_prideren_ui_PriderenUIActivity_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onBackPressed", "(Lcom/prideren/ui/PriderenUIActivity;)Z"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onContextItemSelected", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/view/MenuItem;)Z", "GetOnContextItemSelected_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_MenuItem_Handler")]
+		public virtual unsafe bool OnContextItemSelected (global::Com.Prideren.UI.PriderenUIActivity p0, global::Android.Views.IMenuItem p1)
+		{
+			if (id_onContextItemSelected_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_MenuItem_ == IntPtr.Zero)
+				id_onContextItemSelected_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_MenuItem_ = JNIEnv.GetMethodID (class_ref, "onContextItemSelected", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/view/MenuItem;)Z");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_onContextItemSelected_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_MenuItem_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onContextItemSelected", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/view/MenuItem;)Z"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onContextMenuClosed", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/view/Menu;)Z", "GetOnContextMenuClosed_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_Menu_Handler")]
+		public virtual unsafe bool OnContextMenuClosed (global::Com.Prideren.UI.PriderenUIActivity p0, global::Android.Views.IMenu p1)
+		{
+			if (id_onContextMenuClosed_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_Menu_ == IntPtr.Zero)
+				id_onContextMenuClosed_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_Menu_ = JNIEnv.GetMethodID (class_ref, "onContextMenuClosed", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/view/Menu;)Z");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_onContextMenuClosed_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_Menu_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onContextMenuClosed", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/view/Menu;)Z"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onCreate", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/os/Bundle;)V", "GetUICreate_Lcom_prideren_ui_PriderenUIActivity_Landroid_os_Bundle_Handler")]
+		public virtual unsafe void UICreate (global::Com.Prideren.UI.PriderenUIActivity p0, global::Android.OS.Bundle p1)
+		{
+			if (id_onCreate_Lcom_prideren_ui_PriderenUIActivity_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_onCreate_Lcom_prideren_ui_PriderenUIActivity_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onCreate", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/os/Bundle;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onCreate_Lcom_prideren_ui_PriderenUIActivity_Landroid_os_Bundle_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCreate", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/os/Bundle;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onCreateContextMenu", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/view/ContextMenu;Landroid/view/View;Landroid/view/ContextMenu$ContextMenuInfo;)Z", "GetOnCreateContextMenu_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_ContextMenu_Landroid_view_View_Landroid_view_ContextMenu_ContextMenuInfo_Handler")]
+		public virtual unsafe bool OnCreateContextMenu (global::Com.Prideren.UI.PriderenUIActivity p0, global::Android.Views.IContextMenu p1, global::Android.Views.View p2, global::Android.Views.IContextMenuContextMenuInfo p3)
+		{
+			if (id_onCreateContextMenu_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_ContextMenu_Landroid_view_View_Landroid_view_ContextMenu_ContextMenuInfo_ == IntPtr.Zero)
+				id_onCreateContextMenu_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_ContextMenu_Landroid_view_View_Landroid_view_ContextMenu_ContextMenuInfo_ = JNIEnv.GetMethodID (class_ref, "onCreateContextMenu", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/view/ContextMenu;Landroid/view/View;Landroid/view/ContextMenu$ContextMenuInfo;)Z");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_onCreateContextMenu_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_ContextMenu_Landroid_view_View_Landroid_view_ContextMenu_ContextMenuInfo_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCreateContextMenu", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/view/ContextMenu;Landroid/view/View;Landroid/view/ContextMenu$ContextMenuInfo;)Z"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onCreateDialog", "(Lcom/prideren/ui/PriderenUIActivity;ILandroid/os/Bundle;)Landroid/app/Dialog;", "GetOnCreateDialog_Lcom_prideren_ui_PriderenUIActivity_ILandroid_os_Bundle_Handler")]
+		public virtual unsafe global::Android.App.Dialog OnCreateDialog (global::Com.Prideren.UI.PriderenUIActivity p0, int p1, global::Android.OS.Bundle p2)
+		{
+			if (id_onCreateDialog_Lcom_prideren_ui_PriderenUIActivity_ILandroid_os_Bundle_ == IntPtr.Zero)
+				id_onCreateDialog_Lcom_prideren_ui_PriderenUIActivity_ILandroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onCreateDialog", "(Lcom/prideren/ui/PriderenUIActivity;ILandroid/os/Bundle;)Landroid/app/Dialog;");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.App.Dialog> (JNIEnv.CallObjectMethod (Handle, id_onCreateDialog_Lcom_prideren_ui_PriderenUIActivity_ILandroid_os_Bundle_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.App.Dialog> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCreateDialog", "(Lcom/prideren/ui/PriderenUIActivity;ILandroid/os/Bundle;)Landroid/app/Dialog;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("onCreateOptionsMenu", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/view/Menu;)Z", "GetOnCreateOptionsMenu_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_Menu_Handler")]
+		public virtual unsafe bool OnCreateOptionsMenu (global::Com.Prideren.UI.PriderenUIActivity p0, global::Android.Views.IMenu p1)
+		{
+			if (id_onCreateOptionsMenu_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_Menu_ == IntPtr.Zero)
+				id_onCreateOptionsMenu_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_Menu_ = JNIEnv.GetMethodID (class_ref, "onCreateOptionsMenu", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/view/Menu;)Z");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_onCreateOptionsMenu_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_Menu_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCreateOptionsMenu", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/view/Menu;)Z"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onDestroy", "(Lcom/prideren/ui/PriderenUIActivity;)V", "GetUIDestroy_Lcom_prideren_ui_PriderenUIActivity_Handler")]
+		public virtual unsafe void UIDestroy (global::Com.Prideren.UI.PriderenUIActivity p0)
+		{
+			if (id_onDestroy_Lcom_prideren_ui_PriderenUIActivity_ == IntPtr.Zero)
+				id_onDestroy_Lcom_prideren_ui_PriderenUIActivity_ = JNIEnv.GetMethodID (class_ref, "onDestroy", "(Lcom/prideren/ui/PriderenUIActivity;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onDestroy_Lcom_prideren_ui_PriderenUIActivity_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onDestroy", "(Lcom/prideren/ui/PriderenUIActivity;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onMenuItemSelected", "(Lcom/prideren/ui/PriderenUIActivity;ILandroid/view/MenuItem;)Z", "GetOnMenuItemSelected_Lcom_prideren_ui_PriderenUIActivity_ILandroid_view_MenuItem_Handler")]
+		public virtual unsafe bool OnMenuItemSelected (global::Com.Prideren.UI.PriderenUIActivity p0, int p1, global::Android.Views.IMenuItem p2)
+		{
+			if (id_onMenuItemSelected_Lcom_prideren_ui_PriderenUIActivity_ILandroid_view_MenuItem_ == IntPtr.Zero)
+				id_onMenuItemSelected_Lcom_prideren_ui_PriderenUIActivity_ILandroid_view_MenuItem_ = JNIEnv.GetMethodID (class_ref, "onMenuItemSelected", "(Lcom/prideren/ui/PriderenUIActivity;ILandroid/view/MenuItem;)Z");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_onMenuItemSelected_Lcom_prideren_ui_PriderenUIActivity_ILandroid_view_MenuItem_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onMenuItemSelected", "(Lcom/prideren/ui/PriderenUIActivity;ILandroid/view/MenuItem;)Z"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onMenuOpened", "(Lcom/prideren/ui/PriderenUIActivity;ILandroid/view/Menu;)Z", "GetOnMenuOpened_Lcom_prideren_ui_PriderenUIActivity_ILandroid_view_Menu_Handler")]
+		public virtual unsafe bool OnMenuOpened (global::Com.Prideren.UI.PriderenUIActivity p0, int p1, global::Android.Views.IMenu p2)
+		{
+			if (id_onMenuOpened_Lcom_prideren_ui_PriderenUIActivity_ILandroid_view_Menu_ == IntPtr.Zero)
+				id_onMenuOpened_Lcom_prideren_ui_PriderenUIActivity_ILandroid_view_Menu_ = JNIEnv.GetMethodID (class_ref, "onMenuOpened", "(Lcom/prideren/ui/PriderenUIActivity;ILandroid/view/Menu;)Z");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_onMenuOpened_Lcom_prideren_ui_PriderenUIActivity_ILandroid_view_Menu_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onMenuOpened", "(Lcom/prideren/ui/PriderenUIActivity;ILandroid/view/Menu;)Z"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onNewIntent", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/content/Intent;)V", "GetOnNewIntent_Lcom_prideren_ui_PriderenUIActivity_Landroid_content_Intent_Handler")]
+		public virtual unsafe void OnNewIntent (global::Com.Prideren.UI.PriderenUIActivity p0, global::Android.Content.Intent p1)
+		{
+			if (id_onNewIntent_Lcom_prideren_ui_PriderenUIActivity_Landroid_content_Intent_ == IntPtr.Zero)
+				id_onNewIntent_Lcom_prideren_ui_PriderenUIActivity_Landroid_content_Intent_ = JNIEnv.GetMethodID (class_ref, "onNewIntent", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/content/Intent;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onNewIntent_Lcom_prideren_ui_PriderenUIActivity_Landroid_content_Intent_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onNewIntent", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/content/Intent;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onOptionsItemSelected", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/view/MenuItem;)Z", "GetOnOptionsItemSelected_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_MenuItem_Handler")]
+		public virtual unsafe bool OnOptionsItemSelected (global::Com.Prideren.UI.PriderenUIActivity p0, global::Android.Views.IMenuItem p1)
+		{
+			if (id_onOptionsItemSelected_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_MenuItem_ == IntPtr.Zero)
+				id_onOptionsItemSelected_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_MenuItem_ = JNIEnv.GetMethodID (class_ref, "onOptionsItemSelected", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/view/MenuItem;)Z");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_onOptionsItemSelected_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_MenuItem_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onOptionsItemSelected", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/view/MenuItem;)Z"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onOptionsMenuClosed", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/view/Menu;)Z", "GetOnOptionsMenuClosed_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_Menu_Handler")]
+		public virtual unsafe bool OnOptionsMenuClosed (global::Com.Prideren.UI.PriderenUIActivity p0, global::Android.Views.IMenu p1)
+		{
+			if (id_onOptionsMenuClosed_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_Menu_ == IntPtr.Zero)
+				id_onOptionsMenuClosed_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_Menu_ = JNIEnv.GetMethodID (class_ref, "onOptionsMenuClosed", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/view/Menu;)Z");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_onOptionsMenuClosed_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_Menu_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onOptionsMenuClosed", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/view/Menu;)Z"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onPause", "(Lcom/prideren/ui/PriderenUIActivity;)V", "GetUIPause_Lcom_prideren_ui_PriderenUIActivity_Handler")]
+		public virtual unsafe void UIPause (global::Com.Prideren.UI.PriderenUIActivity p0)
+		{
+			if (id_onPause_Lcom_prideren_ui_PriderenUIActivity_ == IntPtr.Zero)
+				id_onPause_Lcom_prideren_ui_PriderenUIActivity_ = JNIEnv.GetMethodID (class_ref, "onPause", "(Lcom/prideren/ui/PriderenUIActivity;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onPause_Lcom_prideren_ui_PriderenUIActivity_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPause", "(Lcom/prideren/ui/PriderenUIActivity;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onRestart", "(Lcom/prideren/ui/PriderenUIActivity;)V", "GetOnRestart_Lcom_prideren_ui_PriderenUIActivity_Handler")]
+		public virtual unsafe void OnRestart (global::Com.Prideren.UI.PriderenUIActivity p0)
+		{
+			if (id_onRestart_Lcom_prideren_ui_PriderenUIActivity_ == IntPtr.Zero)
+				id_onRestart_Lcom_prideren_ui_PriderenUIActivity_ = JNIEnv.GetMethodID (class_ref, "onRestart", "(Lcom/prideren/ui/PriderenUIActivity;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onRestart_Lcom_prideren_ui_PriderenUIActivity_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onRestart", "(Lcom/prideren/ui/PriderenUIActivity;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onResume", "(Lcom/prideren/ui/PriderenUIActivity;)V", "GetUIResume_Lcom_prideren_ui_PriderenUIActivity_Handler")]
+		public virtual unsafe void UIResume (global::Com.Prideren.UI.PriderenUIActivity p0)
+		{
+			if (id_onResume_Lcom_prideren_ui_PriderenUIActivity_ == IntPtr.Zero)
+				id_onResume_Lcom_prideren_ui_PriderenUIActivity_ = JNIEnv.GetMethodID (class_ref, "onResume", "(Lcom/prideren/ui/PriderenUIActivity;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onResume_Lcom_prideren_ui_PriderenUIActivity_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onResume", "(Lcom/prideren/ui/PriderenUIActivity;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onStart", "(Lcom/prideren/ui/PriderenUIActivity;)V", "GetOnStart_Lcom_prideren_ui_PriderenUIActivity_Handler")]
+		public virtual unsafe void OnStart (global::Com.Prideren.UI.PriderenUIActivity p0)
+		{
+			if (id_onStart_Lcom_prideren_ui_PriderenUIActivity_ == IntPtr.Zero)
+				id_onStart_Lcom_prideren_ui_PriderenUIActivity_ = JNIEnv.GetMethodID (class_ref, "onStart", "(Lcom/prideren/ui/PriderenUIActivity;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onStart_Lcom_prideren_ui_PriderenUIActivity_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onStart", "(Lcom/prideren/ui/PriderenUIActivity;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onStop", "(Lcom/prideren/ui/PriderenUIActivity;)V", "GetOnStop_Lcom_prideren_ui_PriderenUIActivity_Handler")]
+		public virtual unsafe void OnStop (global::Com.Prideren.UI.PriderenUIActivity p0)
+		{
+			if (id_onStop_Lcom_prideren_ui_PriderenUIActivity_ == IntPtr.Zero)
+				id_onStop_Lcom_prideren_ui_PriderenUIActivity_ = JNIEnv.GetMethodID (class_ref, "onStop", "(Lcom/prideren/ui/PriderenUIActivity;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onStop_Lcom_prideren_ui_PriderenUIActivity_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onStop", "(Lcom/prideren/ui/PriderenUIActivity;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onTouchEvent", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/view/MotionEvent;)Z", "GetOnTouchEvent_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_MotionEvent_Handler")]
+		public virtual unsafe bool OnTouchEvent (global::Com.Prideren.UI.PriderenUIActivity p0, global::Android.Views.MotionEvent p1)
+		{
+			if (id_onTouchEvent_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_MotionEvent_ == IntPtr.Zero)
+				id_onTouchEvent_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_MotionEvent_ = JNIEnv.GetMethodID (class_ref, "onTouchEvent", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/view/MotionEvent;)Z");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_onTouchEvent_Lcom_prideren_ui_PriderenUIActivity_Landroid_view_MotionEvent_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onTouchEvent", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/view/MotionEvent;)Z"), __args);
+			} finally {
+			}
+		}
 	}
 }

@@ -165,6 +165,44 @@ namespace Com.Prideren.UI
 
 		static IntPtr id_register_Landroid_app_Dialog_;
 
+		// bindgen: TODO return type of GetBean unknown (n_ returns a handle); using Java.Lang.Object
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui']/class[@name='PriderenActivity']/method[@name='getBean' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("getBean", "(Ljava/lang/String;)Ljava/lang/Object;", "GetGetBean_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Java.Lang.Object GetBean (string p0)
+		{
+			if (id_getBean_Ljava_lang_String_ == IntPtr.Zero)
+				id_getBean_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getBean", "(Ljava/lang/String;)Ljava/lang/Object;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_getBean_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBean", "(Ljava/lang/String;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui']/class[@name='PriderenActivity']/method[@name='register' and count(parameter)=1 and parameter[1][@type='android.app.Dialog']]"
+		[Register ("register", "(Landroid/app/Dialog;)V", "GetRegister_Landroid_app_Dialog_Handler")]
+		public virtual unsafe void Register (global::Android.App.Dialog p0)
+		{
+			if (id_register_Landroid_app_Dialog_ == IntPtr.Zero)
+				id_register_Landroid_app_Dialog_ = JNIEnv.GetMethodID (class_ref, "register", "(Landroid/app/Dialog;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_register_Landroid_app_Dialog_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "register", "(Landroid/app/Dialog;)V"), __args);
+			} finally {
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/prideren/ui/PriderenActivity", DoNotGenerateAcw=true)]

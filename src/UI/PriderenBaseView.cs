@@ -11,7 +11,6 @@ using Android.Graphics;
 using Android.Util;
 using Com.Prideren.View;
 using Com.Prideren;
-using Com.Prideren.Test.UI;
 
 namespace Com.Prideren.UI
 {

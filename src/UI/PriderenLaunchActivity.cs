@@ -10,7 +10,6 @@ using Com.Prideren.Api;
 using Com.Prideren.Api.Event;
 using Com.Prideren.Auth;
 using Java.Lang;
-using Com.Prideren.UI.Facebook;
 using Exception = System.Exception;
 using Object = Java.Lang.Object;
 using String = System.String;
@@ -18,7 +17,6 @@ using Com.Prideren.Error;
 using Com.Prideren.Listener;
 using Com.Prideren.Log;
 using Com.Prideren.Concurrent;
-using Com.Prideren.Authentication;
 using Com.Prideren.Entity;
 using Com.Prideren.Launcher;
 
@@ -385,6 +383,116 @@ namespace Com.Prideren.UI
 				get { return typeof (Initializer); }
 			}
 
+			// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.ui']/class[@name='PriderenLaunchActivity.Initializer']/constructor[@name='PriderenLaunchActivity.Initializer' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.PriderenLaunchActivity']]"
+			[Register (".ctor", "(Lcom/prideren/ui/PriderenLaunchActivity;)V", "")]
+			public unsafe Initializer (global::Com.Prideren.UI.PriderenLaunchActivity __self) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				if (Handle != IntPtr.Zero)
+					return;
+
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (__self);
+					if (GetType () != typeof (Initializer)) {
+						SetHandle (
+								global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Lcom/prideren/ui/PriderenLaunchActivity;)V", __args),
+								JniHandleOwnership.TransferLocalRef);
+						global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Lcom/prideren/ui/PriderenLaunchActivity;)V", __args);
+						return;
+					}
+
+					if (id_ctor_Lcom_prideren_ui_PriderenLaunchActivity_ == IntPtr.Zero)
+						id_ctor_Lcom_prideren_ui_PriderenLaunchActivity_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/prideren/ui/PriderenLaunchActivity;)V");
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_prideren_ui_PriderenLaunchActivity_, __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_prideren_ui_PriderenLaunchActivity_, __args);
+				} finally {
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui']/class[@name='PriderenLaunchActivity.Initializer']/method[@name='doInBackground' and count(parameter)=1 and parameter[1][@type='java.lang.Object...']]"
+			[Register ("doInBackground", "([Ljava/lang/Object;)Ljava/lang/Object;", "GetDoInBackground_arrayLjava_lang_Object_Handler")]
+			protected override unsafe global::Java.Lang.Object DoInBackground (params global::Java.Lang.Object[] p0)
+			{
+				if (id_doInBackground_arrayLjava_lang_Object_ == IntPtr.Zero)
+					id_doInBackground_arrayLjava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "doInBackground", "([Ljava/lang/Object;)Ljava/lang/Object;");
+				IntPtr native_p0 = JNIEnv.NewArray (p0);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_doInBackground_arrayLjava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "doInBackground", "([Ljava/lang/Object;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					if (p0 != null) {
+						JNIEnv.CopyArray (native_p0, p0);
+						JNIEnv.DeleteLocalRef (native_p0);
+					}
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui']/class[@name='PriderenLaunchActivity.Initializer']/method[@name='doInBackground' and count(parameter)=1 and parameter[1][@type='java.lang.Void...']]"
+			[Register ("doInBackground", "([Ljava/lang/Void;)Ljava/lang/Void;", "GetDoInBackground_arrayLjava_lang_Void_Handler")]
+			protected virtual unsafe global::Java.Lang.Void DoInBackground (params global::Java.Lang.Void[] p0)
+			{
+				if (id_doInBackground_arrayLjava_lang_Void_ == IntPtr.Zero)
+					id_doInBackground_arrayLjava_lang_Void_ = JNIEnv.GetMethodID (class_ref, "doInBackground", "([Ljava/lang/Void;)Ljava/lang/Void;");
+				IntPtr native_p0 = JNIEnv.NewArray (p0);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+
+					if (GetType () == ThresholdType)
+						return global::Java.Lang.Object.GetObject<global::Java.Lang.Void> (JNIEnv.CallObjectMethod (Handle, id_doInBackground_arrayLjava_lang_Void_, __args), JniHandleOwnership.TransferLocalRef);
+					else
+						return global::Java.Lang.Object.GetObject<global::Java.Lang.Void> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "doInBackground", "([Ljava/lang/Void;)Ljava/lang/Void;"), __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					if (p0 != null) {
+						JNIEnv.CopyArray (native_p0, p0);
+						JNIEnv.DeleteLocalRef (native_p0);
+					}
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui']/class[@name='PriderenLaunchActivity.Initializer']/method[@name='onPostExecuteManaged' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
+			[Register ("onPostExecuteManaged", "(Ljava/lang/Object;)V", "GetOnPostExecuteManaged_Ljava_lang_Object_Handler")]
+			protected override unsafe void OnPostExecuteManaged (global::Java.Lang.Object p0)
+			{
+				if (id_onPostExecuteManaged_Ljava_lang_Object_ == IntPtr.Zero)
+					id_onPostExecuteManaged_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "onPostExecuteManaged", "(Ljava/lang/Object;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_onPostExecuteManaged_Ljava_lang_Object_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPostExecuteManaged", "(Ljava/lang/Object;)V"), __args);
+				} finally {
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui']/class[@name='PriderenLaunchActivity.Initializer']/method[@name='onPostExecuteManaged' and count(parameter)=1 and parameter[1][@type='java.lang.Void']]"
+			[Register ("onPostExecuteManaged", "(Ljava/lang/Void;)V", "GetOnPostExecuteManaged_Ljava_lang_Void_Handler")]
+			protected virtual unsafe void OnPostExecuteManaged (global::Java.Lang.Void p0)
+			{
+				if (id_onPostExecuteManaged_Ljava_lang_Void_ == IntPtr.Zero)
+					id_onPostExecuteManaged_Ljava_lang_Void_ = JNIEnv.GetMethodID (class_ref, "onPostExecuteManaged", "(Ljava/lang/Void;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (p0);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_onPostExecuteManaged_Ljava_lang_Void_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPostExecuteManaged", "(Ljava/lang/Void;)V"), __args);
+				} finally {
+				}
+			}
+
 			static Delegate cb_doInBackground_arrayLjava_lang_Object_;
 #pragma warning disable 0169
 			static Delegate GetDoInBackground_arrayLjava_lang_Object_Handler ()
@@ -458,6 +566,40 @@ namespace Com.Prideren.UI
 				__this.OnPostExecuteManaged (p0);
 			}
 #pragma warning restore 0169
+		}
+
+		[Register ("handleError", "(Ljava/lang/Exception;)V", "GetHandleError_Ljava_lang_Exception_Handler")]
+		protected virtual unsafe void HandleError (global::Java.Lang.Exception p0)
+		{
+			if (id_handleError_Ljava_lang_Exception_ == IntPtr.Zero)
+				id_handleError_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "handleError", "(Ljava/lang/Exception;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_handleError_Ljava_lang_Exception_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "handleError", "(Ljava/lang/Exception;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("superOnCreate", "(Landroid/os/Bundle;)V", "GetSuperOnCreate_Landroid_os_Bundle_Handler")]
+		protected virtual unsafe void SuperOnCreate (global::Android.OS.Bundle p0)
+		{
+			if (id_superOnCreate_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_superOnCreate_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "superOnCreate", "(Landroid/os/Bundle;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_superOnCreate_Landroid_os_Bundle_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "superOnCreate", "(Landroid/os/Bundle;)V"), __args);
+			} finally {
+			}
 		}
 	}
 }

@@ -10,6 +10,7 @@
 using System;
 using System.Collections.Generic;
 using Android.Runtime;
+using Java.Interop;
 
 namespace Com.Prideren.UI
 {
@@ -180,6 +181,251 @@ namespace Com.Prideren.UI
 			Android.App.Dialog p0 = Java.Lang.Object.GetObject<Android.App.Dialog> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.Register (p0);
 		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui']/class[@name='PriderenUIActivity']/method[@name='onNewIntentSafe' and count(parameter)=1 and parameter[1][@type='android.content.Intent']]"
+		[Register ("onNewIntentSafe", "(Landroid/content/Intent;)V", "GetOnNewIntentSafe_Landroid_content_Intent_Handler")]
+		public virtual unsafe void OnNewIntentSafe (global::Android.Content.Intent p0)
+		{
+			if (id_onNewIntentSafe_Landroid_content_Intent_ == IntPtr.Zero)
+				id_onNewIntentSafe_Landroid_content_Intent_ = JNIEnv.GetMethodID (class_ref, "onNewIntentSafe", "(Landroid/content/Intent;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onNewIntentSafe_Landroid_content_Intent_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onNewIntentSafe", "(Landroid/content/Intent;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui']/class[@name='PriderenUIActivity']/method[@name='register' and count(parameter)=1 and parameter[1][@type='android.app.Dialog']]"
+		[Register ("register", "(Landroid/app/Dialog;)V", "GetRegister_Landroid_app_Dialog_Handler")]
+		public virtual unsafe void Register (global::Android.App.Dialog p0)
+		{
+			if (id_register_Landroid_app_Dialog_ == IntPtr.Zero)
+				id_register_Landroid_app_Dialog_ = JNIEnv.GetMethodID (class_ref, "register", "(Landroid/app/Dialog;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_register_Landroid_app_Dialog_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "register", "(Landroid/app/Dialog;)V"), __args);
+			} finally {
+			}
+		}
+
+		/// <summary>
+		/// Holds the one lifecycle listener shared by all the lifecycle events as a weak reference;
+		/// it is made on the first subscription and handed to SetPriderenActivityLifecycleListener.
+		/// </summary>
+		WeakReference weak_implementor_SetPriderenActivityLifecycleListener;
+
+		public event EventHandler<ActivityResultEventArgs> ActivityResult {
+			add {
+				EventHelper.AddEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, __CreateIPriderenActivityLifecycleListenerImplementor, SetPriderenActivityLifecycleListener, __h => __h.OnActivityResultHandler += value);
+			}
+			remove {
+				EventHelper.RemoveEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor.__IsEmpty, __v => SetPriderenActivityLifecycleListener (null), __h => __h.OnActivityResultHandler -= value);
+			}
+		}
+
+		public event EventHandler<BackPressedEventArgs> BackPressed {
+			add {
+				EventHelper.AddEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, __CreateIPriderenActivityLifecycleListenerImplementor, SetPriderenActivityLifecycleListener, __h => __h.OnBackPressedHandler += value);
+			}
+			remove {
+				EventHelper.RemoveEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor.__IsEmpty, __v => SetPriderenActivityLifecycleListener (null), __h => __h.OnBackPressedHandler -= value);
+			}
+		}
+
+		public event EventHandler<ContextItemSelectedEventArgs> ContextItemSelected {
+			add {
+				EventHelper.AddEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, __CreateIPriderenActivityLifecycleListenerImplementor, SetPriderenActivityLifecycleListener, __h => __h.OnContextItemSelectedHandler += value);
+			}
+			remove {
+				EventHelper.RemoveEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor.__IsEmpty, __v => SetPriderenActivityLifecycleListener (null), __h => __h.OnContextItemSelectedHandler -= value);
+			}
+		}
+
+		public event EventHandler<ContextMenuClosedEventArgs> ContextMenuClosed {
+			add {
+				EventHelper.AddEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, __CreateIPriderenActivityLifecycleListenerImplementor, SetPriderenActivityLifecycleListener, __h => __h.OnContextMenuClosedHandler += value);
+			}
+			remove {
+				EventHelper.RemoveEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor.__IsEmpty, __v => SetPriderenActivityLifecycleListener (null), __h => __h.OnContextMenuClosedHandler -= value);
+			}
+		}
+
+		public event EventHandler<UICreateEventArgs> UICreate {
+			add {
+				EventHelper.AddEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, __CreateIPriderenActivityLifecycleListenerImplementor, SetPriderenActivityLifecycleListener, __h => __h.UICreateHandler += value);
+			}
+			remove {
+				EventHelper.RemoveEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor.__IsEmpty, __v => SetPriderenActivityLifecycleListener (null), __h => __h.UICreateHandler -= value);
+			}
+		}
+
+		public event EventHandler<CreateContextMenuEventArgs> CreateContextMenu {
+			add {
+				EventHelper.AddEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, __CreateIPriderenActivityLifecycleListenerImplementor, SetPriderenActivityLifecycleListener, __h => __h.OnCreateContextMenuHandler += value);
+			}
+			remove {
+				EventHelper.RemoveEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor.__IsEmpty, __v => SetPriderenActivityLifecycleListener (null), __h => __h.OnCreateContextMenuHandler -= value);
+			}
+		}
+
+		public event PriderenActivityLifecycleOnCreateDialogHandler CreateDialog {
+			add {
+				EventHelper.AddEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, __CreateIPriderenActivityLifecycleListenerImplementor, SetPriderenActivityLifecycleListener, __h => __h.OnCreateDialogHandler += value);
+			}
+			remove {
+				EventHelper.RemoveEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor.__IsEmpty, __v => SetPriderenActivityLifecycleListener (null), __h => __h.OnCreateDialogHandler -= value);
+			}
+		}
+
+		public event EventHandler<CreateOptionsMenuEventArgs> CreateOptionsMenu {
+			add {
+				EventHelper.AddEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, __CreateIPriderenActivityLifecycleListenerImplementor, SetPriderenActivityLifecycleListener, __h => __h.OnCreateOptionsMenuHandler += value);
+			}
+			remove {
+				EventHelper.RemoveEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor.__IsEmpty, __v => SetPriderenActivityLifecycleListener (null), __h => __h.OnCreateOptionsMenuHandler -= value);
+			}
+		}
+
+		public event EventHandler<UIDestroyEventArgs> UIDestroy {
+			add {
+				EventHelper.AddEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, __CreateIPriderenActivityLifecycleListenerImplementor, SetPriderenActivityLifecycleListener, __h => __h.UIDestroyHandler += value);
+			}
+			remove {
+				EventHelper.RemoveEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor.__IsEmpty, __v => SetPriderenActivityLifecycleListener (null), __h => __h.UIDestroyHandler -= value);
+			}
+		}
+
+		public event EventHandler<MenuItemSelectedEventArgs> MenuItemSelected {
+			add {
+				EventHelper.AddEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, __CreateIPriderenActivityLifecycleListenerImplementor, SetPriderenActivityLifecycleListener, __h => __h.OnMenuItemSelectedHandler += value);
+			}
+			remove {
+				EventHelper.RemoveEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor.__IsEmpty, __v => SetPriderenActivityLifecycleListener (null), __h => __h.OnMenuItemSelectedHandler -= value);
+			}
+		}
+
+		public event EventHandler<MenuOpenedEventArgs> MenuOpened {
+			add {
+				EventHelper.AddEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, __CreateIPriderenActivityLifecycleListenerImplementor, SetPriderenActivityLifecycleListener, __h => __h.OnMenuOpenedHandler += value);
+			}
+			remove {
+				EventHelper.RemoveEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor.__IsEmpty, __v => SetPriderenActivityLifecycleListener (null), __h => __h.OnMenuOpenedHandler -= value);
+			}
+		}
+
+		public event EventHandler<NewIntentEventArgs> NewIntent {
+			add {
+				EventHelper.AddEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, __CreateIPriderenActivityLifecycleListenerImplementor, SetPriderenActivityLifecycleListener, __h => __h.OnNewIntentHandler += value);
+			}
+			remove {
+				EventHelper.RemoveEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor.__IsEmpty, __v => SetPriderenActivityLifecycleListener (null), __h => __h.OnNewIntentHandler -= value);
+			}
+		}
+
+		public event EventHandler<OptionsItemSelectedEventArgs> OptionsItemSelected {
+			add {
+				EventHelper.AddEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, __CreateIPriderenActivityLifecycleListenerImplementor, SetPriderenActivityLifecycleListener, __h => __h.OnOptionsItemSelectedHandler += value);
+			}
+			remove {
+				EventHelper.RemoveEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor.__IsEmpty, __v => SetPriderenActivityLifecycleListener (null), __h => __h.OnOptionsItemSelectedHandler -= value);
+			}
+		}
+
+		public event EventHandler<OptionsMenuClosedEventArgs> OptionsMenuClosed {
+			add {
+				EventHelper.AddEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, __CreateIPriderenActivityLifecycleListenerImplementor, SetPriderenActivityLifecycleListener, __h => __h.OnOptionsMenuClosedHandler += value);
+			}
+			remove {
+				EventHelper.RemoveEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor.__IsEmpty, __v => SetPriderenActivityLifecycleListener (null), __h => __h.OnOptionsMenuClosedHandler -= value);
+			}
+		}
+
+		public event EventHandler<UIPauseEventArgs> UIPause {
+			add {
+				EventHelper.AddEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, __CreateIPriderenActivityLifecycleListenerImplementor, SetPriderenActivityLifecycleListener, __h => __h.UIPauseHandler += value);
+			}
+			remove {
+				EventHelper.RemoveEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor.__IsEmpty, __v => SetPriderenActivityLifecycleListener (null), __h => __h.UIPauseHandler -= value);
+			}
+		}
+
+		public event EventHandler<RestartEventArgs> Restart {
+			add {
+				EventHelper.AddEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, __CreateIPriderenActivityLifecycleListenerImplementor, SetPriderenActivityLifecycleListener, __h => __h.OnRestartHandler += value);
+			}
+			remove {
+				EventHelper.RemoveEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor.__IsEmpty, __v => SetPriderenActivityLifecycleListener (null), __h => __h.OnRestartHandler -= value);
+			}
+		}
+
+		public event EventHandler<UIResumeEventArgs> UIResume {
+			add {
+				EventHelper.AddEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, __CreateIPriderenActivityLifecycleListenerImplementor, SetPriderenActivityLifecycleListener, __h => __h.UIResumeHandler += value);
+			}
+			remove {
+				EventHelper.RemoveEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor.__IsEmpty, __v => SetPriderenActivityLifecycleListener (null), __h => __h.UIResumeHandler -= value);
+			}
+		}
+
+		public event EventHandler<StartEventArgs> Start {
+			add {
+				EventHelper.AddEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, __CreateIPriderenActivityLifecycleListenerImplementor, SetPriderenActivityLifecycleListener, __h => __h.OnStartHandler += value);
+			}
+			remove {
+				EventHelper.RemoveEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor.__IsEmpty, __v => SetPriderenActivityLifecycleListener (null), __h => __h.OnStartHandler -= value);
+			}
+		}
+
+		public event EventHandler<StopEventArgs> Stop {
+			add {
+				EventHelper.AddEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, __CreateIPriderenActivityLifecycleListenerImplementor, SetPriderenActivityLifecycleListener, __h => __h.OnStopHandler += value);
+			}
+			remove {
+				EventHelper.RemoveEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor.__IsEmpty, __v => SetPriderenActivityLifecycleListener (null), __h => __h.OnStopHandler -= value);
+			}
+		}
+
+		public event EventHandler<TouchEventEventArgs> TouchEvent {
+			add {
+				EventHelper.AddEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, __CreateIPriderenActivityLifecycleListenerImplementor, SetPriderenActivityLifecycleListener, __h => __h.OnTouchEventHandler += value);
+			}
+			remove {
+				EventHelper.RemoveEventHandler<IPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor> (ref weak_implementor_SetPriderenActivityLifecycleListener, IPriderenActivityLifecycleListenerImplementor.__IsEmpty, __v => SetPriderenActivityLifecycleListener (null), __h => __h.OnTouchEventHandler -= value);
+			}
+		}
+
+		static IntPtr id_setPriderenActivityLifecycleListener_Lcom_prideren_ui_PriderenActivityLifecycleListener_;
+		[Register ("setPriderenActivityLifecycleListener", "(Lcom/prideren/ui/PriderenActivityLifecycleListener;)V", "")]
+		public unsafe void SetPriderenActivityLifecycleListener (global::Com.Prideren.UI.IPriderenActivityLifecycleListener p0)
+		{
+			if (id_setPriderenActivityLifecycleListener_Lcom_prideren_ui_PriderenActivityLifecycleListener_ == IntPtr.Zero)
+				id_setPriderenActivityLifecycleListener_Lcom_prideren_ui_PriderenActivityLifecycleListener_ = JNIEnv.GetMethodID (class_ref, "setPriderenActivityLifecycleListener", "(Lcom/prideren/ui/PriderenActivityLifecycleListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_setPriderenActivityLifecycleListener_Lcom_prideren_ui_PriderenActivityLifecycleListener_, __args);
+			} finally {
+			}
+		}
+
+		/// <summary>
+		/// Factory that EventHelper calls when it holds no live listener; the new listener is given
+		/// this activity as the sender of its events.
+		/// </summary>
+		IPriderenActivityLifecycleListenerImplementor __CreateIPriderenActivityLifecycleListenerImplementor ()
+		{
+			return new IPriderenActivityLifecycleListenerImplementor (this);
+		}
 	}
 
 	[Register ("com/prideren/ui/PriderenUIActivity", DoNotGenerateAcw = true)]
@@ -197,6 +443,19 @@ namespace Com.Prideren.UI
 		/// </summary>
 		protected override Type ThresholdType {
 			get { return typeof (PriderenUIActivityInvoker); }
+		}
+
+		[Register ("onCreateSafe", "(Landroid/os/Bundle;)V", "GetOnCreateSafe_Landroid_os_Bundle_Handler")]
+		protected override unsafe void OnCreateSafe (global::Android.OS.Bundle p0)
+		{
+			if (id_onCreateSafe_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_onCreateSafe_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onCreateSafe", "(Landroid/os/Bundle;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_onCreateSafe_Landroid_os_Bundle_, __args);
+			} finally {
+			}
 		}
 	}
 }

@@ -90,5 +90,17 @@ namespace Com.Prideren.UI.Dialog
 		IntPtr id_register_Landroid_app_Dialog_;
 
 		static IntPtr java_class_ref = JNIEnv.FindClass ("com/prideren/ui/dialog/DialogRegister");
+
+		public unsafe void Register (global::Android.App.Dialog dialog)
+		{
+			if (id_register_Landroid_app_Dialog_ == IntPtr.Zero)
+				id_register_Landroid_app_Dialog_ = JNIEnv.GetMethodID (class_ref, "register", "(Landroid/app/Dialog;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (dialog);
+				JNIEnv.CallVoidMethod (Handle, id_register_Landroid_app_Dialog_, __args);
+			} finally {
+			}
+		}
 	}
 }

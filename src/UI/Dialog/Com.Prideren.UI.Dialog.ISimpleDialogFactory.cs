@@ -70,5 +70,23 @@ namespace Com.Prideren.UI.Dialog
 		IntPtr id_show_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_;
 
 		static IntPtr java_class_ref = JNIEnv.FindClass ("com/prideren/ui/dialog/SimpleDialogFactory");
+
+		public unsafe global::Java.Lang.Object Show (global::Android.Content.Context context, string title, string message)
+		{
+			if (id_show_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_show_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "show", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;)Landroid/app/Dialog;");
+			IntPtr native_title = JNIEnv.NewString (title);
+			IntPtr native_message = JNIEnv.NewString (message);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (context);
+				__args [1] = new JValue (native_title);
+				__args [2] = new JValue (native_message);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_show_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_title);
+				JNIEnv.DeleteLocalRef (native_message);
+			}
+		}
 	}
 }

@@ -75,5 +75,21 @@ namespace Com.Prideren.UI.Dialog
 			get { return typeof (DialogPanelView); }
 		}
 
+		[Register ("setDialog", "(Landroid/app/Dialog;)V", "GetSetDialog_Landroid_app_Dialog_Handler")]
+		public virtual unsafe void SetDialog (global::Android.App.Dialog p0)
+		{
+			if (id_setDialog_Landroid_app_Dialog_ == IntPtr.Zero)
+				id_setDialog_Landroid_app_Dialog_ = JNIEnv.GetMethodID (class_ref, "setDialog", "(Landroid/app/Dialog;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDialog_Landroid_app_Dialog_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDialog", "(Landroid/app/Dialog;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

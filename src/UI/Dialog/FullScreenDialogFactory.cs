@@ -118,5 +118,57 @@ namespace Com.Prideren.UI.Dialog
 			get { return typeof (FullScreenDialogFactory); }
 		}
 
+		[Register ("build", "(Landroid/app/Activity;Landroid/view/View;Z)Landroid/app/Dialog;", "GetBuild_Landroid_app_Activity_Landroid_view_View_ZHandler")]
+		public virtual unsafe global::Android.App.Dialog Build (global::Android.App.Activity p0, global::Android.Views.View p1, bool p2)
+		{
+			if (id_build_Landroid_app_Activity_Landroid_view_View_Z == IntPtr.Zero)
+				id_build_Landroid_app_Activity_Landroid_view_View_Z = JNIEnv.GetMethodID (class_ref, "build", "(Landroid/app/Activity;Landroid/view/View;Z)Landroid/app/Dialog;");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.App.Dialog> (JNIEnv.CallObjectMethod (Handle, id_build_Landroid_app_Activity_Landroid_view_View_Z, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.App.Dialog> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "build", "(Landroid/app/Activity;Landroid/view/View;Z)Landroid/app/Dialog;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V", "GetSetDisplayUtils_Lcom_prideren_util_DisplayUtils_Handler")]
+		public virtual unsafe void SetDisplayUtils (global::Com.Prideren.Util.DisplayUtils p0)
+		{
+			if (id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ == IntPtr.Zero)
+				id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ = JNIEnv.GetMethodID (class_ref, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setDrawables", "(Lcom/prideren/util/Drawables;)V", "GetSetDrawables_Lcom_prideren_util_Drawables_Handler")]
+		public virtual unsafe void SetDrawables (global::Com.Prideren.Util.Drawables p0)
+		{
+			if (id_setDrawables_Lcom_prideren_util_Drawables_ == IntPtr.Zero)
+				id_setDrawables_Lcom_prideren_util_Drawables_ = JNIEnv.GetMethodID (class_ref, "setDrawables", "(Lcom/prideren/util/Drawables;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDrawables_Lcom_prideren_util_Drawables_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDrawables", "(Lcom/prideren/util/Drawables;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

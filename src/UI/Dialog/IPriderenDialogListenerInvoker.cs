@@ -125,5 +125,30 @@ namespace Com.Prideren.UI.Dialog
 
 		IntPtr id_onCancel_Landroid_app_Dialog_;
 		IntPtr id_onShow_Landroid_app_Dialog_Landroid_view_View_;
+
+		public unsafe void OnCancel (global::Android.App.Dialog dialog)
+		{
+			if (id_onCancel_Landroid_app_Dialog_ == IntPtr.Zero)
+				id_onCancel_Landroid_app_Dialog_ = JNIEnv.GetMethodID (class_ref, "onCancel", "(Landroid/app/Dialog;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (dialog);
+				JNIEnv.CallVoidMethod (Handle, id_onCancel_Landroid_app_Dialog_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void OnShow (global::Android.App.Dialog dialog, global::Java.Lang.Object contentView)
+		{
+			if (id_onShow_Landroid_app_Dialog_Landroid_view_View_ == IntPtr.Zero)
+				id_onShow_Landroid_app_Dialog_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "onShow", "(Landroid/app/Dialog;Landroid/view/View;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (dialog);
+				__args [1] = new JValue (contentView);
+				JNIEnv.CallVoidMethod (Handle, id_onShow_Landroid_app_Dialog_Landroid_view_View_, __args);
+			} finally {
+			}
+		}
 	}
 }

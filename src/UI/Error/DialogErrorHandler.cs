@@ -192,5 +192,96 @@ namespace Com.Prideren.UI.Error {
 #pragma warning restore 0169
 
 		static IntPtr id_setMessage_Ljava_lang_String_;
+
+		[Register ("handleError", "(Landroid/content/Context;Ljava/lang/Exception;)V", "GetHandleError_Landroid_content_Context_Ljava_lang_Exception_Handler")]
+		public virtual unsafe void HandleError (global::Android.Content.Context p0, global::Java.Lang.Exception p1)
+		{
+			if (id_handleError_Landroid_content_Context_Ljava_lang_Exception_ == IntPtr.Zero)
+				id_handleError_Landroid_content_Context_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "handleError", "(Landroid/content/Context;Ljava/lang/Exception;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_handleError_Landroid_content_Context_Ljava_lang_Exception_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "handleError", "(Landroid/content/Context;Ljava/lang/Exception;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("handleError", "(Landroid/content/Context;Ljava/lang/String;)V", "GetHandleError_Landroid_content_Context_Ljava_lang_String_Handler")]
+		public virtual unsafe void HandleError (global::Android.Content.Context p0, string p1)
+		{
+			if (id_handleError_Landroid_content_Context_Ljava_lang_String_ == IntPtr.Zero)
+				id_handleError_Landroid_content_Context_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "handleError", "(Landroid/content/Context;Ljava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_handleError_Landroid_content_Context_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "handleError", "(Landroid/content/Context;Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		[Register ("makeBuilder", "(Landroid/content/Context;)Landroid/app/AlertDialog$Builder;", "GetMakeBuilder_Landroid_content_Context_Handler")]
+		public virtual unsafe global::Android.App.AlertDialog.Builder MakeBuilder (global::Android.Content.Context p0)
+		{
+			if (id_makeBuilder_Landroid_content_Context_ == IntPtr.Zero)
+				id_makeBuilder_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "makeBuilder", "(Landroid/content/Context;)Landroid/app/AlertDialog$Builder;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.App.AlertDialog.Builder> (JNIEnv.CallObjectMethod (Handle, id_makeBuilder_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.App.AlertDialog.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "makeBuilder", "(Landroid/content/Context;)Landroid/app/AlertDialog$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("setDrawables", "(Lcom/prideren/util/Drawables;)V", "GetSetDrawables_Lcom_prideren_util_Drawables_Handler")]
+		public virtual unsafe void SetDrawables (global::Com.Prideren.Util.Drawables p0)
+		{
+			if (id_setDrawables_Lcom_prideren_util_Drawables_ == IntPtr.Zero)
+				id_setDrawables_Lcom_prideren_util_Drawables_ = JNIEnv.GetMethodID (class_ref, "setDrawables", "(Lcom/prideren/util/Drawables;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDrawables_Lcom_prideren_util_Drawables_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDrawables", "(Lcom/prideren/util/Drawables;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setMessage", "(Ljava/lang/String;)V", "GetSetMessage_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetMessage (string p0)
+		{
+			if (id_setMessage_Ljava_lang_String_ == IntPtr.Zero)
+				id_setMessage_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setMessage", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setMessage_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMessage", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	}
 }

@@ -12,11 +12,11 @@ using Android.Runtime;
 namespace Com.Prideren.UI.User
 {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.prideren.ui.user']/interface[@name='UserService']"
-	[Register ("com.prideren.ui.user.UserService", "", "Com.Prideren.UI.User.IUserServiceInvoker")]
+	[Register ("com/prideren/ui/user/UserService", "", "Com.Prideren.UI.User.IUserServiceInvoker")]
 	public interface IUserService : IJavaObject
 	{
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.user']/interface[@name='UserService']/method[@name='getCurrentUser' and count(parameter)=0]"
-		[Register ("getCurrentUser", "()Lcom/prideren/entity/User;", "GetGetCurrentUserHandler:Com.Prideren.UI.User.IUserServiceInvoker, ")]
+		[Register ("getCurrentUser", "()Lcom/prideren/entity/User;", "GetGetCurrentUserHandler:Com.Prideren.UI.User.IUserServiceInvoker, Prideren.Android")]
 		Com.Prideren.Entity.User CurrentUser { get; }
 	}
 

@@ -73,6 +73,19 @@ namespace Android.App
 		protected AlertDialog (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		[Register ("android/app/AlertDialog$Builder", DoNotGenerateAcw = true)]
+		public partial class Builder : Java.Lang.Object
+		{
+			protected Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+			{
+			}
+
+			public Builder (Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+			{
+				SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", new JValue (context)), JniHandleOwnership.TransferLocalRef);
+			}
+		}
 	}
 
 	[Register ("android/app/ProgressDialog", DoNotGenerateAcw = true)]
