@@ -165,7 +165,6 @@ namespace Com.Prideren.UI
 
 		static IntPtr id_register_Landroid_app_Dialog_;
 
-		// bindgen: TODO return type of GetBean unknown (n_ returns a handle); using Java.Lang.Object
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui']/class[@name='PriderenActivity']/method[@name='getBean' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
 		[Register ("getBean", "(Ljava/lang/String;)Ljava/lang/Object;", "GetGetBean_Ljava_lang_String_Handler")]
 		public virtual unsafe global::Java.Lang.Object GetBean (string p0)

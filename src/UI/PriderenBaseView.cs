@@ -267,5 +267,62 @@ namespace Com.Prideren.UI
 #pragma warning restore 0169
 
 		static IntPtr id_onSettingsMenuItemClick_Landroid_view_MenuItem_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui']/class[@name='PriderenBaseView']/method[@name='createOptionsMenuItem' and count(parameter)=2 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='android.view.Menu']]"
+		[Register ("createOptionsMenuItem", "(Landroid/app/Activity;Landroid/view/Menu;)V", "GetCreateOptionsMenuItem_Landroid_app_Activity_Landroid_view_Menu_Handler")]
+		public virtual unsafe void CreateOptionsMenuItem (global::Android.App.Activity p0, global::Android.Views.IMenu p1)
+		{
+			if (id_createOptionsMenuItem_Landroid_app_Activity_Landroid_view_Menu_ == IntPtr.Zero)
+				id_createOptionsMenuItem_Landroid_app_Activity_Landroid_view_Menu_ = JNIEnv.GetMethodID (class_ref, "createOptionsMenuItem", "(Landroid/app/Activity;Landroid/view/Menu;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_createOptionsMenuItem_Landroid_app_Activity_Landroid_view_Menu_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "createOptionsMenuItem", "(Landroid/app/Activity;Landroid/view/Menu;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui']/class[@name='PriderenBaseView']/method[@name='getBean' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("getBean", "(Ljava/lang/String;)Ljava/lang/Object;", "GetGetBean_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Java.Lang.Object GetBean (string p0)
+		{
+			if (id_getBean_Ljava_lang_String_ == IntPtr.Zero)
+				id_getBean_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getBean", "(Ljava/lang/String;)Ljava/lang/Object;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_getBean_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getBean", "(Ljava/lang/String;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui']/class[@name='PriderenBaseView']/method[@name='onSettingsMenuItemClick' and count(parameter)=1 and parameter[1][@type='android.view.MenuItem']]"
+		[Register ("onSettingsMenuItemClick", "(Landroid/view/MenuItem;)Z", "GetOnSettingsMenuItemClick_Landroid_view_MenuItem_Handler")]
+		public virtual unsafe bool OnSettingsMenuItemClick (global::Android.Views.IMenuItem p0)
+		{
+			if (id_onSettingsMenuItemClick_Landroid_view_MenuItem_ == IntPtr.Zero)
+				id_onSettingsMenuItemClick_Landroid_view_MenuItem_ = JNIEnv.GetMethodID (class_ref, "onSettingsMenuItemClick", "(Landroid/view/MenuItem;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_onSettingsMenuItemClick_Landroid_view_MenuItem_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onSettingsMenuItemClick", "(Landroid/view/MenuItem;)Z"), __args);
+			} finally {
+			}
+		}
 	}
 }

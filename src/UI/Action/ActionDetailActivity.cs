@@ -142,7 +142,7 @@ namespace Com.Prideren.UI.Action {
 		static IntPtr id_onCreateSafe_Landroid_os_Bundle_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.action']/class[@name='ActionDetailActivity']/method[@name='onCreateSafe' and count(parameter)=1 and parameter[1][@type='android.os.Bundle']]"
 		[Register ("onCreateSafe", "(Landroid/os/Bundle;)V", "GetOnCreateSafe_Landroid_os_Bundle_Handler")]
-		public virtual unsafe void OnCreateSafe (global::Android.OS.Bundle p0)
+		protected override unsafe void OnCreateSafe (global::Android.OS.Bundle p0)
 		{
 			// Same outbound shape as DoActivityLoad, with a Bundle argument converted to a local
 			// reference.

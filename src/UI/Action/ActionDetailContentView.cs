@@ -573,5 +573,151 @@ namespace Com.Prideren.UI.Action
 			__this.SetLogger (p0);
 		}
 		#pragma warning restore 0169
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.action']/class[@name='ActionDetailContentView']/method[@name='loadUserActivity' and count(parameter)=2 and parameter[1][@type='com.prideren.entity.User'] and parameter[2][@type='com.prideren.entity.PriderenAction']]"
+		[Register ("loadUserActivity", "(Lcom/prideren/entity/User;Lcom/prideren/entity/PriderenAction;)V", "GetLoadUserActivity_Lcom_prideren_entity_User_Lcom_prideren_entity_PriderenAction_Handler")]
+		public virtual unsafe void LoadUserActivity (global::Com.Prideren.Entity.User p0, global::Com.Prideren.Entity.PriderenAction p1)
+		{
+			if (id_loadUserActivity_Lcom_prideren_entity_User_Lcom_prideren_entity_PriderenAction_ == IntPtr.Zero)
+				id_loadUserActivity_Lcom_prideren_entity_User_Lcom_prideren_entity_PriderenAction_ = JNIEnv.GetMethodID (class_ref, "loadUserActivity", "(Lcom/prideren/entity/User;Lcom/prideren/entity/PriderenAction;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_loadUserActivity_Lcom_prideren_entity_User_Lcom_prideren_entity_PriderenAction_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadUserActivity", "(Lcom/prideren/entity/User;Lcom/prideren/entity/PriderenAction;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.action']/class[@name='ActionDetailContentView']/method[@name='makeGradient' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
+		[Register ("makeGradient", "(II)Landroid/widget/FrameLayout;", "GetMakeGradient_IIHandler")]
+		public virtual unsafe global::Android.Widget.FrameLayout MakeGradient (int p0, int p1)
+		{
+			if (id_makeGradient_II == IntPtr.Zero)
+				id_makeGradient_II = JNIEnv.GetMethodID (class_ref, "makeGradient", "(II)Landroid/widget/FrameLayout;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Widget.FrameLayout> (JNIEnv.CallObjectMethod (Handle, id_makeGradient_II, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Widget.FrameLayout> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "makeGradient", "(II)Landroid/widget/FrameLayout;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.action']/class[@name='ActionDetailContentView']/method[@name='setAction' and count(parameter)=1 and parameter[1][@type='com.prideren.entity.PriderenAction']]"
+		[Register ("setAction", "(Lcom/prideren/entity/PriderenAction;)V", "GetSetAction_Lcom_prideren_entity_PriderenAction_Handler")]
+		public virtual unsafe void SetAction (global::Com.Prideren.Entity.PriderenAction p0)
+		{
+			if (id_setAction_Lcom_prideren_entity_PriderenAction_ == IntPtr.Zero)
+				id_setAction_Lcom_prideren_entity_PriderenAction_ = JNIEnv.GetMethodID (class_ref, "setAction", "(Lcom/prideren/entity/PriderenAction;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setAction_Lcom_prideren_entity_PriderenAction_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAction", "(Lcom/prideren/entity/PriderenAction;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.action']/class[@name='ActionDetailContentView']/method[@name='setColors' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.util.Colors']]"
+		[Register ("setColors", "(Lcom/prideren/ui/util/Colors;)V", "GetSetColors_Lcom_prideren_ui_util_Colors_Handler")]
+		public virtual unsafe void SetColors (global::Com.Prideren.UI.Util.Colors p0)
+		{
+			if (id_setColors_Lcom_prideren_ui_util_Colors_ == IntPtr.Zero)
+				id_setColors_Lcom_prideren_ui_util_Colors_ = JNIEnv.GetMethodID (class_ref, "setColors", "(Lcom/prideren/ui/util/Colors;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setColors_Lcom_prideren_ui_util_Colors_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setColors", "(Lcom/prideren/ui/util/Colors;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.action']/class[@name='ActionDetailContentView']/method[@name='setDisplayUtils' and count(parameter)=1 and parameter[1][@type='com.prideren.util.DisplayUtils']]"
+		[Register ("setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V", "GetSetDisplayUtils_Lcom_prideren_util_DisplayUtils_Handler")]
+		public virtual unsafe void SetDisplayUtils (global::Com.Prideren.Util.DisplayUtils p0)
+		{
+			if (id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ == IntPtr.Zero)
+				id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ = JNIEnv.GetMethodID (class_ref, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.action']/class[@name='ActionDetailContentView']/method[@name='setDrawables' and count(parameter)=1 and parameter[1][@type='com.prideren.util.Drawables']]"
+		[Register ("setDrawables", "(Lcom/prideren/util/Drawables;)V", "GetSetDrawables_Lcom_prideren_util_Drawables_Handler")]
+		public virtual unsafe void SetDrawables (global::Com.Prideren.Util.Drawables p0)
+		{
+			if (id_setDrawables_Lcom_prideren_util_Drawables_ == IntPtr.Zero)
+				id_setDrawables_Lcom_prideren_util_Drawables_ = JNIEnv.GetMethodID (class_ref, "setDrawables", "(Lcom/prideren/util/Drawables;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDrawables_Lcom_prideren_util_Drawables_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDrawables", "(Lcom/prideren/util/Drawables;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.action']/class[@name='ActionDetailContentView']/method[@name='setGeoUtils' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.util.GeoUtils']]"
+		[Register ("setGeoUtils", "(Lcom/prideren/ui/util/GeoUtils;)V", "GetSetGeoUtils_Lcom_prideren_ui_util_GeoUtils_Handler")]
+		public virtual unsafe void SetGeoUtils (global::Com.Prideren.UI.Util.GeoUtils p0)
+		{
+			if (id_setGeoUtils_Lcom_prideren_ui_util_GeoUtils_ == IntPtr.Zero)
+				id_setGeoUtils_Lcom_prideren_ui_util_GeoUtils_ = JNIEnv.GetMethodID (class_ref, "setGeoUtils", "(Lcom/prideren/ui/util/GeoUtils;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setGeoUtils_Lcom_prideren_ui_util_GeoUtils_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setGeoUtils", "(Lcom/prideren/ui/util/GeoUtils;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.action']/class[@name='ActionDetailContentView']/method[@name='setLogger' and count(parameter)=1 and parameter[1][@type='com.prideren.log.PriderenLogger']]"
+		[Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
+		public virtual unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
+		{
+			if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
+				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

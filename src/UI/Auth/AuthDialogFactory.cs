@@ -219,5 +219,115 @@ namespace Com.Prideren.UI.Auth {
 		}
 #pragma warning restore 0169
 
+		[Register ("preload", "(Landroid/content/Context;)V", "GetPreload_Landroid_content_Context_Handler")]
+		public virtual unsafe void Preload (global::Android.Content.Context p0)
+		{
+			if (id_preload_Landroid_content_Context_ == IntPtr.Zero)
+				id_preload_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "preload", "(Landroid/content/Context;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_preload_Landroid_content_Context_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "preload", "(Landroid/content/Context;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("recordEvent", "(Ljava/lang/String;)V", "GetRecordEvent_Ljava_lang_String_Handler")]
+		public virtual unsafe void RecordEvent (string p0)
+		{
+			if (id_recordEvent_Ljava_lang_String_ == IntPtr.Zero)
+				id_recordEvent_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "recordEvent", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_recordEvent_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "recordEvent", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("recordEvent", "(Ljava/lang/String;Ljava/lang/String;)V", "GetRecordEvent_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe void RecordEvent (string p0, string p1)
+		{
+			if (id_recordEvent_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_recordEvent_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "recordEvent", "(Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_recordEvent_Ljava_lang_String_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "recordEvent", "(Ljava/lang/String;Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		[Register ("setConfig", "(Lcom/prideren/config/PriderenConfig;)V", "GetSetConfig_Lcom_prideren_config_PriderenConfig_Handler")]
+		public virtual unsafe void SetConfig (global::Com.Prideren.Config.PriderenConfig p0)
+		{
+			if (id_setConfig_Lcom_prideren_config_PriderenConfig_ == IntPtr.Zero)
+				id_setConfig_Lcom_prideren_config_PriderenConfig_ = JNIEnv.GetMethodID (class_ref, "setConfig", "(Lcom/prideren/config/PriderenConfig;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setConfig_Lcom_prideren_config_PriderenConfig_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setConfig", "(Lcom/prideren/config/PriderenConfig;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setEventSystem", "(Lcom/prideren/api/event/EventSystem;)V", "GetSetEventSystem_Lcom_prideren_api_event_EventSystem_Handler")]
+		public virtual unsafe void SetEventSystem (global::Com.Prideren.Api.Event.IEventSystem p0)
+		{
+			if (id_setEventSystem_Lcom_prideren_api_event_EventSystem_ == IntPtr.Zero)
+				id_setEventSystem_Lcom_prideren_api_event_EventSystem_ = JNIEnv.GetMethodID (class_ref, "setEventSystem", "(Lcom/prideren/api/event/EventSystem;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setEventSystem_Lcom_prideren_api_event_EventSystem_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEventSystem", "(Lcom/prideren/api/event/EventSystem;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("show", "(Landroid/content/Context;Lcom/prideren/ui/auth/AuthDialogListener;Z)V", "GetShow_Landroid_content_Context_Lcom_prideren_ui_auth_AuthDialogListener_ZHandler")]
+		public virtual unsafe void Show (global::Android.Content.Context p0, global::Com.Prideren.UI.Auth.IAuthDialogListener p1, bool p2)
+		{
+			if (id_show_Landroid_content_Context_Lcom_prideren_ui_auth_AuthDialogListener_Z == IntPtr.Zero)
+				id_show_Landroid_content_Context_Lcom_prideren_ui_auth_AuthDialogListener_Z = JNIEnv.GetMethodID (class_ref, "show", "(Landroid/content/Context;Lcom/prideren/ui/auth/AuthDialogListener;Z)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_show_Landroid_content_Context_Lcom_prideren_ui_auth_AuthDialogListener_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "show", "(Landroid/content/Context;Lcom/prideren/ui/auth/AuthDialogListener;Z)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

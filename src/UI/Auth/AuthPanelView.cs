@@ -335,5 +335,177 @@ namespace Com.Prideren.UI.Auth
 			global::Com.Prideren.Api.IPriderenSessionPersister p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSessionPersister> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetSessionPersister (p0);
 		}
+
+		[Register ("getAuthClickListener", "(Lcom/prideren/ui/view/ClickableSectionCell;Lcom/prideren/networks/SocialNetwork;)Lcom/prideren/networks/SocialNetworkAuthClickListener;", "GetGetAuthClickListener_Lcom_prideren_ui_view_ClickableSectionCell_Lcom_prideren_networks_SocialNetwork_Handler")]
+		public virtual unsafe global::Com.Prideren.Networks.SocialNetworkAuthClickListener GetAuthClickListener (global::Com.Prideren.UI.View.ClickableSectionCell p0, global::Com.Prideren.Networks.SocialNetwork p1)
+		{
+			if (id_getAuthClickListener_Lcom_prideren_ui_view_ClickableSectionCell_Lcom_prideren_networks_SocialNetwork_ == IntPtr.Zero)
+				id_getAuthClickListener_Lcom_prideren_ui_view_ClickableSectionCell_Lcom_prideren_networks_SocialNetwork_ = JNIEnv.GetMethodID (class_ref, "getAuthClickListener", "(Lcom/prideren/ui/view/ClickableSectionCell;Lcom/prideren/networks/SocialNetwork;)Lcom/prideren/networks/SocialNetworkAuthClickListener;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Networks.SocialNetworkAuthClickListener> (JNIEnv.CallObjectMethod (Handle, id_getAuthClickListener_Lcom_prideren_ui_view_ClickableSectionCell_Lcom_prideren_networks_SocialNetwork_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Networks.SocialNetworkAuthClickListener> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAuthClickListener", "(Lcom/prideren/ui/view/ClickableSectionCell;Lcom/prideren/networks/SocialNetwork;)Lcom/prideren/networks/SocialNetworkAuthClickListener;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("makeHeaderView", "(IF)Landroid/view/View;", "GetMakeHeaderView_IFHandler")]
+		public virtual unsafe global::Android.Views.View MakeHeaderView (int p0, float p1)
+		{
+			if (id_makeHeaderView_IF == IntPtr.Zero)
+				id_makeHeaderView_IF = JNIEnv.GetMethodID (class_ref, "makeHeaderView", "(IF)Landroid/view/View;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod (Handle, id_makeHeaderView_IF, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "makeHeaderView", "(IF)Landroid/view/View;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("setAuthDialogListener", "(Lcom/prideren/ui/auth/AuthDialogListener;)V", "GetSetAuthDialogListener_Lcom_prideren_ui_auth_AuthDialogListener_Handler")]
+		public virtual unsafe void SetAuthDialogListener (global::Com.Prideren.UI.Auth.IAuthDialogListener p0)
+		{
+			if (id_setAuthDialogListener_Lcom_prideren_ui_auth_AuthDialogListener_ == IntPtr.Zero)
+				id_setAuthDialogListener_Lcom_prideren_ui_auth_AuthDialogListener_ = JNIEnv.GetMethodID (class_ref, "setAuthDialogListener", "(Lcom/prideren/ui/auth/AuthDialogListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setAuthDialogListener_Lcom_prideren_ui_auth_AuthDialogListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAuthDialogListener", "(Lcom/prideren/ui/auth/AuthDialogListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setAuthRequired", "(Z)V", "GetSetAuthRequired_ZHandler")]
+		public virtual unsafe void SetAuthRequired (bool p0)
+		{
+			if (id_setAuthRequired_Z == IntPtr.Zero)
+				id_setAuthRequired_Z = JNIEnv.GetMethodID (class_ref, "setAuthRequired", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setAuthRequired_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAuthRequired", "(Z)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setColors", "(Lcom/prideren/ui/util/Colors;)V", "GetSetColors_Lcom_prideren_ui_util_Colors_Handler")]
+		public virtual unsafe void SetColors (global::Com.Prideren.UI.Util.Colors p0)
+		{
+			if (id_setColors_Lcom_prideren_ui_util_Colors_ == IntPtr.Zero)
+				id_setColors_Lcom_prideren_ui_util_Colors_ = JNIEnv.GetMethodID (class_ref, "setColors", "(Lcom/prideren/ui/util/Colors;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setColors_Lcom_prideren_ui_util_Colors_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setColors", "(Lcom/prideren/ui/util/Colors;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setConfig", "(Lcom/prideren/config/PriderenConfig;)V", "GetSetConfig_Lcom_prideren_config_PriderenConfig_Handler")]
+		public virtual unsafe void SetConfig (global::Com.Prideren.Config.PriderenConfig p0)
+		{
+			if (id_setConfig_Lcom_prideren_config_PriderenConfig_ == IntPtr.Zero)
+				id_setConfig_Lcom_prideren_config_PriderenConfig_ = JNIEnv.GetMethodID (class_ref, "setConfig", "(Lcom/prideren/config/PriderenConfig;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setConfig_Lcom_prideren_config_PriderenConfig_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setConfig", "(Lcom/prideren/config/PriderenConfig;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V", "GetSetDisplayUtils_Lcom_prideren_util_DisplayUtils_Handler")]
+		public virtual unsafe void SetDisplayUtils (global::Com.Prideren.Util.DisplayUtils p0)
+		{
+			if (id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ == IntPtr.Zero)
+				id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ = JNIEnv.GetMethodID (class_ref, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setDrawables", "(Lcom/prideren/util/Drawables;)V", "GetSetDrawables_Lcom_prideren_util_Drawables_Handler")]
+		public virtual unsafe void SetDrawables (global::Com.Prideren.Util.Drawables p0)
+		{
+			if (id_setDrawables_Lcom_prideren_util_Drawables_ == IntPtr.Zero)
+				id_setDrawables_Lcom_prideren_util_Drawables_ = JNIEnv.GetMethodID (class_ref, "setDrawables", "(Lcom/prideren/util/Drawables;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDrawables_Lcom_prideren_util_Drawables_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDrawables", "(Lcom/prideren/util/Drawables;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V", "GetSetLocalizationService_Lcom_prideren_i18n_LocalizationService_Handler")]
+		public virtual unsafe void SetLocalizationService (global::Com.Prideren.I18n.ILocalizationService p0)
+		{
+			if (id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_ == IntPtr.Zero)
+				id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_ = JNIEnv.GetMethodID (class_ref, "setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setSessionPersister", "(Lcom/prideren/api/PriderenSessionPersister;)V", "GetSetSessionPersister_Lcom_prideren_api_PriderenSessionPersister_Handler")]
+		public virtual unsafe void SetSessionPersister (global::Com.Prideren.Api.IPriderenSessionPersister p0)
+		{
+			if (id_setSessionPersister_Lcom_prideren_api_PriderenSessionPersister_ == IntPtr.Zero)
+				id_setSessionPersister_Lcom_prideren_api_PriderenSessionPersister_ = JNIEnv.GetMethodID (class_ref, "setSessionPersister", "(Lcom/prideren/api/PriderenSessionPersister;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setSessionPersister_Lcom_prideren_api_PriderenSessionPersister_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSessionPersister", "(Lcom/prideren/api/PriderenSessionPersister;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

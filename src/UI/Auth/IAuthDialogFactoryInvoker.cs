@@ -84,5 +84,30 @@ namespace Com.Prideren.UI.Auth
 
 		static IntPtr java_class_ref = JNIEnv.FindClass ("com/prideren/ui/auth/IAuthDialogFactory");
 
+		public unsafe void Preload (global::Android.Content.Context context)
+		{
+			if (id_preload_Landroid_content_Context_ == IntPtr.Zero)
+				id_preload_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "preload", "(Landroid/content/Context;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (context);
+				JNIEnv.CallVoidMethod (Handle, id_preload_Landroid_content_Context_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void Show (global::Android.Content.Context context, global::Com.Prideren.UI.Auth.IAuthDialogListener listener, bool showAuthIfNotLinked)
+		{
+			if (id_show_Landroid_content_Context_Lcom_prideren_ui_auth_AuthDialogListener_Z == IntPtr.Zero)
+				id_show_Landroid_content_Context_Lcom_prideren_ui_auth_AuthDialogListener_Z = JNIEnv.GetMethodID (class_ref, "show", "(Landroid/content/Context;Lcom/prideren/ui/auth/AuthDialogListener;Z)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (context);
+				__args [1] = new JValue (listener);
+				__args [2] = new JValue (showAuthIfNotLinked);
+				JNIEnv.CallVoidMethod (Handle, id_show_Landroid_content_Context_Lcom_prideren_ui_auth_AuthDialogListener_Z, __args);
+			} finally {
+			}
+		}
 	}
 }

@@ -6,7 +6,6 @@ using Android.App;
 using Android.OS;
 using Java.Interop;
 using Android.Content;
-using Android.Text;
 using Com.Prideren.Log;
 using Com.Prideren.UI.Dialog;
 using Com.Prideren.Util;
@@ -148,5 +147,70 @@ namespace Com.Prideren.UI.Auth {
 			__this.OnShow (p0, p1);
 		}
 
+		public unsafe void OnAuthenticate (global::Android.App.Activity context, global::Android.App.Dialog dialog, global::Com.Prideren.Networks.SocialNetwork network)
+		{
+			if (id_onAuthenticate_Landroid_app_Activity_Landroid_app_Dialog_Lcom_prideren_networks_SocialNetwork_ == IntPtr.Zero)
+				id_onAuthenticate_Landroid_app_Activity_Landroid_app_Dialog_Lcom_prideren_networks_SocialNetwork_ = JNIEnv.GetMethodID (class_ref, "onAuthenticate", "(Landroid/app/Activity;Landroid/app/Dialog;Lcom/prideren/networks/SocialNetwork;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (context);
+				__args [1] = new JValue (dialog);
+				__args [2] = new JValue (network);
+				JNIEnv.CallVoidMethod (Handle, id_onAuthenticate_Landroid_app_Activity_Landroid_app_Dialog_Lcom_prideren_networks_SocialNetwork_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void OnError (global::Android.App.Activity context, global::Android.App.Dialog dialog, global::Java.Lang.Exception e)
+		{
+			if (id_onError_Landroid_app_Activity_Landroid_app_Dialog_Ljava_lang_Exception_ == IntPtr.Zero)
+				id_onError_Landroid_app_Activity_Landroid_app_Dialog_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "onError", "(Landroid/app/Activity;Landroid/app/Dialog;Ljava/lang/Exception;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (context);
+				__args [1] = new JValue (dialog);
+				__args [2] = new JValue (e);
+				JNIEnv.CallVoidMethod (Handle, id_onError_Landroid_app_Activity_Landroid_app_Dialog_Ljava_lang_Exception_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void OnSkipAuth (global::Android.App.Activity context, global::Android.App.Dialog dialog)
+		{
+			if (id_onSkipAuth_Landroid_app_Activity_Landroid_app_Dialog_ == IntPtr.Zero)
+				id_onSkipAuth_Landroid_app_Activity_Landroid_app_Dialog_ = JNIEnv.GetMethodID (class_ref, "onSkipAuth", "(Landroid/app/Activity;Landroid/app/Dialog;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (context);
+				__args [1] = new JValue (dialog);
+				JNIEnv.CallVoidMethod (Handle, id_onSkipAuth_Landroid_app_Activity_Landroid_app_Dialog_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void OnCancel (global::Android.App.Dialog dialog)
+		{
+			if (id_onCancel_Landroid_app_Dialog_ == IntPtr.Zero)
+				id_onCancel_Landroid_app_Dialog_ = JNIEnv.GetMethodID (class_ref, "onCancel", "(Landroid/app/Dialog;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (dialog);
+				JNIEnv.CallVoidMethod (Handle, id_onCancel_Landroid_app_Dialog_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void OnShow (global::Android.App.Dialog dialog, global::Java.Lang.Object contentView)
+		{
+			if (id_onShow_Landroid_app_Dialog_Landroid_view_View_ == IntPtr.Zero)
+				id_onShow_Landroid_app_Dialog_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "onShow", "(Landroid/app/Dialog;Landroid/view/View;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (dialog);
+				__args [1] = new JValue (contentView);
+				JNIEnv.CallVoidMethod (Handle, id_onShow_Landroid_app_Dialog_Landroid_view_View_, __args);
+			} finally {
+			}
+		}
 	}
 }

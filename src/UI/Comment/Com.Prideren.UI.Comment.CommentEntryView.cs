@@ -30,7 +30,7 @@ namespace Com.Prideren.UI.Comment
 		static IntPtr id_ctor_Landroid_content_Context_Lcom_prideren_ui_comment_CommentAddButtonListener_;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentEntryView']/constructor[@name='CommentEntryView' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.prideren.ui.comment.CommentAddButtonListener']]"
 		[Register (".ctor", "(Landroid/content/Context;Lcom/prideren/ui/comment/CommentAddButtonListener;)V", "")]
-		unsafe public CommentEntryView (global::Android.Content.Context p0, global::Com.Prideren.UI.Comment.ICommentAddButtonListener p1)
+		unsafe public CommentEntryView (global::Android.Content.Context p0, global::Com.Prideren.UI.Comment.CommentAddButtonListener p1)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
@@ -43,8 +43,10 @@ namespace Com.Prideren.UI.Comment
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (native_p1);
-				SetHandle (JNIEnv.StartCreateInstance (class_ref, __id, __args), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, class_ref, __id, __args);
+				if (id_ctor_Landroid_content_Context_Lcom_prideren_ui_comment_CommentAddButtonListener_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_Lcom_prideren_ui_comment_CommentAddButtonListener_ = JNIEnv.GetMethodID (class_ref, "<init>", __id);
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Lcom_prideren_ui_comment_CommentAddButtonListener_, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Lcom_prideren_ui_comment_CommentAddButtonListener_, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
@@ -756,6 +758,80 @@ namespace Com.Prideren.UI.Comment
 				else
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "updateUI", "()V"));
 			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentEntryView']/method[@name='setNotificationsEnabled' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[Register ("setNotificationsEnabled", "(Z)V", "GetSetNotificationsEnabled_ZHandler")]
+		public virtual unsafe void SetNotificationsEnabled (bool p0)
+		{
+			if (id_setNotificationsEnabled_Z == IntPtr.Zero)
+				id_setNotificationsEnabled_Z = JNIEnv.GetMethodID (class_ref, "setNotificationsEnabled", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setNotificationsEnabled_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNotificationsEnabled", "(Z)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentEntryView']/method[@name='setNotifySubscribeState' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[Register ("setNotifySubscribeState", "(Z)V", "GetSetNotifySubscribeState_ZHandler")]
+		public virtual unsafe void SetNotifySubscribeState (bool p0)
+		{
+			if (id_setNotifySubscribeState_Z == IntPtr.Zero)
+				id_setNotifySubscribeState_Z = JNIEnv.GetMethodID (class_ref, "setNotifySubscribeState", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setNotifySubscribeState_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNotifySubscribeState", "(Z)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentEntryView']/method[@name='setSubscribeNotificationButton' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.view.PriderenButton']]"
+		[Register ("setSubscribeNotificationButton", "(Lcom/prideren/ui/view/PriderenButton;)V", "GetSetSubscribeNotificationButton_Lcom_prideren_ui_view_PriderenButton_Handler")]
+		public virtual unsafe void SetSubscribeNotificationButton (global::Com.Prideren.UI.View.PriderenButton p0)
+		{
+			if (id_setSubscribeNotificationButton_Lcom_prideren_ui_view_PriderenButton_ == IntPtr.Zero)
+				id_setSubscribeNotificationButton_Lcom_prideren_ui_view_PriderenButton_ = JNIEnv.GetMethodID (class_ref, "setSubscribeNotificationButton", "(Lcom/prideren/ui/view/PriderenButton;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setSubscribeNotificationButton_Lcom_prideren_ui_view_PriderenButton_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSubscribeNotificationButton", "(Lcom/prideren/ui/view/PriderenButton;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentEntryView']/method[@name='toast' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("toast", "(Ljava/lang/String;)V", "GetToast_Ljava_lang_String_Handler")]
+		public virtual unsafe void Toast (string p0)
+		{
+			if (id_toast_Ljava_lang_String_ == IntPtr.Zero)
+				id_toast_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "toast", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_toast_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "toast", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
 			}
 		}
 	}

@@ -381,5 +381,106 @@ namespace Com.Prideren.UI.Comment
 			__this.SetLocalizationService (p0);
 		}
 
+		[Register ("onClear", "(Lcom/prideren/ui/slider/ActionBarSliderView;)V", "GetOnClear_Lcom_prideren_ui_slider_ActionBarSliderView_Handler")]
+		public virtual unsafe void OnClear (global::Com.Prideren.UI.Slider.ActionBarSliderView p0)
+		{
+			if (id_onClear_Lcom_prideren_ui_slider_ActionBarSliderView_ == IntPtr.Zero)
+				id_onClear_Lcom_prideren_ui_slider_ActionBarSliderView_ = JNIEnv.GetMethodID (class_ref, "onClear", "(Lcom/prideren/ui/slider/ActionBarSliderView;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onClear_Lcom_prideren_ui_slider_ActionBarSliderView_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onClear", "(Lcom/prideren/ui/slider/ActionBarSliderView;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onClose", "(Lcom/prideren/ui/slider/ActionBarSliderView;)V", "GetOnClose_Lcom_prideren_ui_slider_ActionBarSliderView_Handler")]
+		public virtual unsafe void OnClose (global::Com.Prideren.UI.Slider.ActionBarSliderView p0)
+		{
+			if (id_onClose_Lcom_prideren_ui_slider_ActionBarSliderView_ == IntPtr.Zero)
+				id_onClose_Lcom_prideren_ui_slider_ActionBarSliderView_ = JNIEnv.GetMethodID (class_ref, "onClose", "(Lcom/prideren/ui/slider/ActionBarSliderView;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onClose_Lcom_prideren_ui_slider_ActionBarSliderView_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onClose", "(Lcom/prideren/ui/slider/ActionBarSliderView;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onCreate", "(Lcom/prideren/ui/slider/ActionBarSliderView;)V", "GetOnCreate_Lcom_prideren_ui_slider_ActionBarSliderView_Handler")]
+		public virtual unsafe void OnCreate (global::Com.Prideren.UI.Slider.ActionBarSliderView p0)
+		{
+			if (id_onCreate_Lcom_prideren_ui_slider_ActionBarSliderView_ == IntPtr.Zero)
+				id_onCreate_Lcom_prideren_ui_slider_ActionBarSliderView_ = JNIEnv.GetMethodID (class_ref, "onCreate", "(Lcom/prideren/ui/slider/ActionBarSliderView;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onCreate_Lcom_prideren_ui_slider_ActionBarSliderView_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCreate", "(Lcom/prideren/ui/slider/ActionBarSliderView;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onOpen", "(Lcom/prideren/ui/slider/ActionBarSliderView;)V", "GetOnOpen_Lcom_prideren_ui_slider_ActionBarSliderView_Handler")]
+		public virtual unsafe void OnOpen (global::Com.Prideren.UI.Slider.ActionBarSliderView p0)
+		{
+			if (id_onOpen_Lcom_prideren_ui_slider_ActionBarSliderView_ == IntPtr.Zero)
+				id_onOpen_Lcom_prideren_ui_slider_ActionBarSliderView_ = JNIEnv.GetMethodID (class_ref, "onOpen", "(Lcom/prideren/ui/slider/ActionBarSliderView;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onOpen_Lcom_prideren_ui_slider_ActionBarSliderView_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onOpen", "(Lcom/prideren/ui/slider/ActionBarSliderView;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onUpdate", "(Lcom/prideren/ui/slider/ActionBarSliderView;)V", "GetOnUpdate_Lcom_prideren_ui_slider_ActionBarSliderView_Handler")]
+		public virtual unsafe void OnUpdate (global::Com.Prideren.UI.Slider.ActionBarSliderView p0)
+		{
+			if (id_onUpdate_Lcom_prideren_ui_slider_ActionBarSliderView_ == IntPtr.Zero)
+				id_onUpdate_Lcom_prideren_ui_slider_ActionBarSliderView_ = JNIEnv.GetMethodID (class_ref, "onUpdate", "(Lcom/prideren/ui/slider/ActionBarSliderView;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onUpdate_Lcom_prideren_ui_slider_ActionBarSliderView_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onUpdate", "(Lcom/prideren/ui/slider/ActionBarSliderView;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V", "GetSetLocalizationService_Lcom_prideren_i18n_LocalizationService_Handler")]
+		public virtual unsafe void SetLocalizationService (global::Com.Prideren.I18n.ILocalizationService p0)
+		{
+			if (id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_ == IntPtr.Zero)
+				id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_ = JNIEnv.GetMethodID (class_ref, "setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

@@ -37,18 +37,17 @@ namespace Com.Prideren.UI.Comment
 				return;
 
 			if (GetType () != typeof (CommentListItem)) {
-				VM.NewObject (this, __GetConstructor ("(Landroid/content/Context;)V", GetType (), typeof (global::Android.Content.Context)), (int) JniHandleOwnership.TransferLocalRef, new JValue (p0));
+				SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", new JValue (p0));
 				return;
 			}
 
 			if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
 				id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
-			JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", new JValue (p0));
 			SetHandle (
-					JNIEnv.FinishCreateInstance (JNIEnv.NewObject (class_ref, id_ctor_Landroid_content_Context_, new JValue (p0)),
-						JniHandleOwnership.TransferLocalRef),
-			"(Landroid/content/Context;)V",
-			new JValue (p0));
+					JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, new JValue (p0)),
+						JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, new JValue (p0));
 		}
 
 		static Delegate cb_getAuthor;
@@ -529,6 +528,96 @@ namespace Com.Prideren.UI.Comment
 			CommentListItem __this = global::Java.Lang.Object.GetObject<CommentListItem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Prideren.Log.PriderenLogger p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Log.PriderenLogger> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetLogger (p0);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentListItem']/method[@name='setBackgroundFactory' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.comment.CommentListItemBackgroundFactory']]"
+		[Register ("setBackgroundFactory", "(Lcom/prideren/ui/comment/CommentListItemBackgroundFactory;)V", "GetSetBackgroundFactory_Lcom_prideren_ui_comment_CommentListItemBackgroundFactory_Handler")]
+		public virtual unsafe void SetBackgroundFactory (global::Com.Prideren.UI.Comment.CommentListItemBackgroundFactory p0)
+		{
+			if (id_setBackgroundFactory_Lcom_prideren_ui_comment_CommentListItemBackgroundFactory_ == IntPtr.Zero)
+				id_setBackgroundFactory_Lcom_prideren_ui_comment_CommentListItemBackgroundFactory_ = JNIEnv.GetMethodID (class_ref, "setBackgroundFactory", "(Lcom/prideren/ui/comment/CommentListItemBackgroundFactory;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setBackgroundFactory_Lcom_prideren_ui_comment_CommentListItemBackgroundFactory_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBackgroundFactory", "(Lcom/prideren/ui/comment/CommentListItemBackgroundFactory;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentListItem']/method[@name='setColors' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.util.Colors']]"
+		[Register ("setColors", "(Lcom/prideren/ui/util/Colors;)V", "GetSetColors_Lcom_prideren_ui_util_Colors_Handler")]
+		public virtual unsafe void SetColors (global::Com.Prideren.UI.Util.Colors p0)
+		{
+			if (id_setColors_Lcom_prideren_ui_util_Colors_ == IntPtr.Zero)
+				id_setColors_Lcom_prideren_ui_util_Colors_ = JNIEnv.GetMethodID (class_ref, "setColors", "(Lcom/prideren/ui/util/Colors;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setColors_Lcom_prideren_ui_util_Colors_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setColors", "(Lcom/prideren/ui/util/Colors;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentListItem']/method[@name='setDisplayUtils' and count(parameter)=1 and parameter[1][@type='com.prideren.util.DisplayUtils']]"
+		[Register ("setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V", "GetSetDisplayUtils_Lcom_prideren_util_DisplayUtils_Handler")]
+		public virtual unsafe void SetDisplayUtils (global::Com.Prideren.Util.DisplayUtils p0)
+		{
+			if (id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ == IntPtr.Zero)
+				id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ = JNIEnv.GetMethodID (class_ref, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentListItem']/method[@name='setDrawables' and count(parameter)=1 and parameter[1][@type='com.prideren.util.Drawables']]"
+		[Register ("setDrawables", "(Lcom/prideren/util/Drawables;)V", "GetSetDrawables_Lcom_prideren_util_Drawables_Handler")]
+		public virtual unsafe void SetDrawables (global::Com.Prideren.Util.Drawables p0)
+		{
+			if (id_setDrawables_Lcom_prideren_util_Drawables_ == IntPtr.Zero)
+				id_setDrawables_Lcom_prideren_util_Drawables_ = JNIEnv.GetMethodID (class_ref, "setDrawables", "(Lcom/prideren/util/Drawables;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDrawables_Lcom_prideren_util_Drawables_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDrawables", "(Lcom/prideren/util/Drawables;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentListItem']/method[@name='setLogger' and count(parameter)=1 and parameter[1][@type='com.prideren.log.PriderenLogger']]"
+		[Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
+		public virtual unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
+		{
+			if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
+				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
+			} finally {
+			}
 		}
 	}
 }

@@ -1364,5 +1364,40 @@ namespace Com.Prideren.UI.Comment {
 			__this.SetUserUtils (p0);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentListView']/method[@name='setEndIndex' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setEndIndex", "(I)V", "GetSetEndIndex_IHandler")]
+		public virtual unsafe void SetEndIndex (int p0)
+		{
+			if (id_setEndIndex_I == IntPtr.Zero)
+				id_setEndIndex_I = JNIEnv.GetMethodID (class_ref, "setEndIndex", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setEndIndex_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEndIndex", "(I)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentListView']/method[@name='setStartIndex' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setStartIndex", "(I)V", "GetSetStartIndex_IHandler")]
+		public virtual unsafe void SetStartIndex (int p0)
+		{
+			if (id_setStartIndex_I == IntPtr.Zero)
+				id_setStartIndex_I = JNIEnv.GetMethodID (class_ref, "setStartIndex", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setStartIndex_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStartIndex", "(I)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

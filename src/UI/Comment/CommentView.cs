@@ -179,6 +179,23 @@ namespace Com.Prideren.UI.Comment {
 				} finally {
 				}
 			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentView']/method[@name='setEntity' and count(parameter)=1 and parameter[1][@type='com.prideren.entity.Entity']]"
+			[Register ("setEntity", "(Lcom/prideren/entity/Entity;)V", "GetSetEntity_Lcom_prideren_entity_Entity_Handler")]
+			set {
+				if (id_setEntity_Lcom_prideren_entity_Entity_ == IntPtr.Zero)
+					id_setEntity_Lcom_prideren_entity_Entity_ = JNIEnv.GetMethodID (class_ref, "setEntity", "(Lcom/prideren/entity/Entity;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setEntity_Lcom_prideren_entity_Entity_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEntity", "(Lcom/prideren/entity/Entity;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_isHeaderDisplayed;
@@ -224,6 +241,23 @@ namespace Com.Prideren.UI.Comment {
 						return JNIEnv.CallBooleanMethod (Handle, id_isHeaderDisplayed);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isHeaderDisplayed", "()Z"));
+				} finally {
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentView']/method[@name='setHeaderDisplayed' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register ("setHeaderDisplayed", "(Z)V", "GetSetHeaderDisplayed_ZHandler")]
+			set {
+				if (id_setHeaderDisplayed_Z == IntPtr.Zero)
+					id_setHeaderDisplayed_Z = JNIEnv.GetMethodID (class_ref, "setHeaderDisplayed", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setHeaderDisplayed_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setHeaderDisplayed", "(Z)V"), __args);
 				} finally {
 				}
 			}
@@ -427,5 +461,86 @@ namespace Com.Prideren.UI.Comment {
 			__this.Reload ();
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentView']/method[@name='getView' and count(parameter)=2 and parameter[1][@type='android.os.Bundle'] and parameter[2][@type='java.lang.Object[]']]"
+		[Register ("getView", "(Landroid/os/Bundle;[Ljava/lang/Object;)Landroid/view/View;", "GetGetView_Landroid_os_Bundle_arrayLjava_lang_Object_Handler")]
+		protected override unsafe global::Android.Views.View GetView (global::Android.OS.Bundle p0, params global::Java.Lang.Object[] p1)
+		{
+			if (id_getView_Landroid_os_Bundle_arrayLjava_lang_Object_ == IntPtr.Zero)
+				id_getView_Landroid_os_Bundle_arrayLjava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "getView", "(Landroid/os/Bundle;[Ljava/lang/Object;)Landroid/view/View;");
+			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod (Handle, id_getView_Landroid_os_Bundle_arrayLjava_lang_Object_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getView", "(Landroid/os/Bundle;[Ljava/lang/Object;)Landroid/view/View;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				if (p1 != null) {
+					JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentView']/method[@name='onContextItemSelected' and count(parameter)=2 and parameter[1][@type='com.prideren.ui.comment.CommentActivity'] and parameter[2][@type='android.view.MenuItem']]"
+		[Register ("onContextItemSelected", "(Lcom/prideren/ui/comment/CommentActivity;Landroid/view/MenuItem;)Z", "GetOnContextItemSelected_Lcom_prideren_ui_comment_CommentActivity_Landroid_view_MenuItem_Handler")]
+		public virtual unsafe bool OnContextItemSelected (global::Com.Prideren.UI.Comment.CommentActivity p0, global::Android.Views.IMenuItem p1)
+		{
+			if (id_onContextItemSelected_Lcom_prideren_ui_comment_CommentActivity_Landroid_view_MenuItem_ == IntPtr.Zero)
+				id_onContextItemSelected_Lcom_prideren_ui_comment_CommentActivity_Landroid_view_MenuItem_ = JNIEnv.GetMethodID (class_ref, "onContextItemSelected", "(Lcom/prideren/ui/comment/CommentActivity;Landroid/view/MenuItem;)Z");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_onContextItemSelected_Lcom_prideren_ui_comment_CommentActivity_Landroid_view_MenuItem_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onContextItemSelected", "(Lcom/prideren/ui/comment/CommentActivity;Landroid/view/MenuItem;)Z"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentView']/method[@name='onCreateContextMenu' and count(parameter)=4 and parameter[1][@type='com.prideren.ui.comment.CommentActivity'] and parameter[2][@type='android.view.ContextMenu'] and parameter[3][@type='android.view.View'] and parameter[4][@type='android.view.ContextMenu.ContextMenuInfo']]"
+		[Register ("onCreateContextMenu", "(Lcom/prideren/ui/comment/CommentActivity;Landroid/view/ContextMenu;Landroid/view/View;Landroid/view/ContextMenu$ContextMenuInfo;)V", "GetOnCreateContextMenu_Lcom_prideren_ui_comment_CommentActivity_Landroid_view_ContextMenu_Landroid_view_View_Landroid_view_ContextMenu_ContextMenuInfo_Handler")]
+		public virtual unsafe void OnCreateContextMenu (global::Com.Prideren.UI.Comment.CommentActivity p0, global::Android.Views.IContextMenu p1, global::Android.Views.View p2, global::Android.Views.IContextMenuContextMenuInfo p3)
+		{
+			if (id_onCreateContextMenu_Lcom_prideren_ui_comment_CommentActivity_Landroid_view_ContextMenu_Landroid_view_View_Landroid_view_ContextMenu_ContextMenuInfo_ == IntPtr.Zero)
+				id_onCreateContextMenu_Lcom_prideren_ui_comment_CommentActivity_Landroid_view_ContextMenu_Landroid_view_View_Landroid_view_ContextMenu_ContextMenuInfo_ = JNIEnv.GetMethodID (class_ref, "onCreateContextMenu", "(Lcom/prideren/ui/comment/CommentActivity;Landroid/view/ContextMenu;Landroid/view/View;Landroid/view/ContextMenu$ContextMenuInfo;)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onCreateContextMenu_Lcom_prideren_ui_comment_CommentActivity_Landroid_view_ContextMenu_Landroid_view_View_Landroid_view_ContextMenu_ContextMenuInfo_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCreateContextMenu", "(Lcom/prideren/ui/comment/CommentActivity;Landroid/view/ContextMenu;Landroid/view/View;Landroid/view/ContextMenu$ContextMenuInfo;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentView']/method[@name='setLocalizationService' and count(parameter)=1 and parameter[1][@type='com.prideren.i18n.LocalizationService']]"
+		[Register ("setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V", "GetSetLocalizationService_Lcom_prideren_i18n_LocalizationService_Handler")]
+		public virtual unsafe void SetLocalizationService (global::Com.Prideren.I18n.ILocalizationService p0)
+		{
+			if (id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_ == IntPtr.Zero)
+				id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_ = JNIEnv.GetMethodID (class_ref, "setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

@@ -243,5 +243,156 @@ namespace Com.Prideren.UI.Comment {
 #pragma warning restore 0169
 
 		static IntPtr java_class_ref = JNIEnv.FindClass ("com/prideren/ui/comment/OnCommentViewActionListener");
+
+		public unsafe void OnAfterSetComment (global::Com.Prideren.Entity.Comment comment, global::Com.Prideren.UI.Comment.CommentListItem item)
+		{
+			if (id_onAfterSetComment_Lcom_prideren_entity_Comment_Lcom_prideren_ui_comment_CommentListItem_ == IntPtr.Zero)
+				id_onAfterSetComment_Lcom_prideren_entity_Comment_Lcom_prideren_ui_comment_CommentListItem_ = JNIEnv.GetMethodID (class_ref, "onAfterSetComment", "(Lcom/prideren/entity/Comment;Lcom/prideren/ui/comment/CommentListItem;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (comment);
+				__args [1] = new JValue (item);
+				JNIEnv.CallVoidMethod (Handle, id_onAfterSetComment_Lcom_prideren_entity_Comment_Lcom_prideren_ui_comment_CommentListItem_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void OnBeforeSetComment (global::Com.Prideren.Entity.Comment comment, global::Com.Prideren.UI.Comment.CommentListItem item)
+		{
+			if (id_onBeforeSetComment_Lcom_prideren_entity_Comment_Lcom_prideren_ui_comment_CommentListItem_ == IntPtr.Zero)
+				id_onBeforeSetComment_Lcom_prideren_entity_Comment_Lcom_prideren_ui_comment_CommentListItem_ = JNIEnv.GetMethodID (class_ref, "onBeforeSetComment", "(Lcom/prideren/entity/Comment;Lcom/prideren/ui/comment/CommentListItem;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (comment);
+				__args [1] = new JValue (item);
+				JNIEnv.CallVoidMethod (Handle, id_onBeforeSetComment_Lcom_prideren_entity_Comment_Lcom_prideren_ui_comment_CommentListItem_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe bool OnCommentIconClicked (global::Com.Prideren.UI.Comment.CommentListItem item)
+		{
+			if (id_onCommentIconClicked_Lcom_prideren_ui_comment_CommentListItem_ == IntPtr.Zero)
+				id_onCommentIconClicked_Lcom_prideren_ui_comment_CommentListItem_ = JNIEnv.GetMethodID (class_ref, "onCommentIconClicked", "(Lcom/prideren/ui/comment/CommentListItem;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (item);
+				return JNIEnv.CallBooleanMethod (Handle, id_onCommentIconClicked_Lcom_prideren_ui_comment_CommentListItem_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe bool OnCommentItemClicked (global::Com.Prideren.UI.Comment.CommentListItem item)
+		{
+			if (id_onCommentItemClicked_Lcom_prideren_ui_comment_CommentListItem_ == IntPtr.Zero)
+				id_onCommentItemClicked_Lcom_prideren_ui_comment_CommentListItem_ = JNIEnv.GetMethodID (class_ref, "onCommentItemClicked", "(Lcom/prideren/ui/comment/CommentListItem;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (item);
+				return JNIEnv.CallBooleanMethod (Handle, id_onCommentItemClicked_Lcom_prideren_ui_comment_CommentListItem_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void OnCommentList (global::Com.Prideren.UI.Comment.CommentListView view, global::System.Collections.Generic.IList<global::Com.Prideren.Entity.Comment> results, int start, int end)
+		{
+			if (id_onCommentList_Lcom_prideren_ui_comment_CommentListView_Ljava_util_List_II == IntPtr.Zero)
+				id_onCommentList_Lcom_prideren_ui_comment_CommentListView_Ljava_util_List_II = JNIEnv.GetMethodID (class_ref, "onCommentList", "(Lcom/prideren/ui/comment/CommentListView;Ljava/util/List;II)V");
+			IntPtr native_results = global::Android.Runtime.JavaList<global::Com.Prideren.Entity.Comment>.ToLocalJniHandle (results);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (view);
+				__args [1] = new JValue (native_results);
+				__args [2] = new JValue (start);
+				__args [3] = new JValue (end);
+				JNIEnv.CallVoidMethod (Handle, id_onCommentList_Lcom_prideren_ui_comment_CommentListView_Ljava_util_List_II, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_results);
+			}
+		}
+
+		public unsafe void OnCreate (global::Com.Prideren.UI.Comment.CommentListView view)
+		{
+			if (id_onCreate_Lcom_prideren_ui_comment_CommentListView_ == IntPtr.Zero)
+				id_onCreate_Lcom_prideren_ui_comment_CommentListView_ = JNIEnv.GetMethodID (class_ref, "onCreate", "(Lcom/prideren/ui/comment/CommentListView;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (view);
+				JNIEnv.CallVoidMethod (Handle, id_onCreate_Lcom_prideren_ui_comment_CommentListView_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void OnPostComment (global::Com.Prideren.Entity.Comment comment)
+		{
+			if (id_onPostComment_Lcom_prideren_entity_Comment_ == IntPtr.Zero)
+				id_onPostComment_Lcom_prideren_entity_Comment_ = JNIEnv.GetMethodID (class_ref, "onPostComment", "(Lcom/prideren/entity/Comment;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (comment);
+				JNIEnv.CallVoidMethod (Handle, id_onPostComment_Lcom_prideren_entity_Comment_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe bool OnRefreshMenuItemClick (global::Android.Views.IMenuItem item)
+		{
+			if (id_onRefreshMenuItemClick_Landroid_view_MenuItem_ == IntPtr.Zero)
+				id_onRefreshMenuItemClick_Landroid_view_MenuItem_ = JNIEnv.GetMethodID (class_ref, "onRefreshMenuItemClick", "(Landroid/view/MenuItem;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (item);
+				return JNIEnv.CallBooleanMethod (Handle, id_onRefreshMenuItemClick_Landroid_view_MenuItem_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void OnReload (global::Com.Prideren.UI.Comment.CommentListView view)
+		{
+			if (id_onReload_Lcom_prideren_ui_comment_CommentListView_ == IntPtr.Zero)
+				id_onReload_Lcom_prideren_ui_comment_CommentListView_ = JNIEnv.GetMethodID (class_ref, "onReload", "(Lcom/prideren/ui/comment/CommentListView;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (view);
+				JNIEnv.CallVoidMethod (Handle, id_onReload_Lcom_prideren_ui_comment_CommentListView_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void OnRender (global::Com.Prideren.UI.Comment.CommentListView view)
+		{
+			if (id_onRender_Lcom_prideren_ui_comment_CommentListView_ == IntPtr.Zero)
+				id_onRender_Lcom_prideren_ui_comment_CommentListView_ = JNIEnv.GetMethodID (class_ref, "onRender", "(Lcom/prideren/ui/comment/CommentListView;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (view);
+				JNIEnv.CallVoidMethod (Handle, id_onRender_Lcom_prideren_ui_comment_CommentListView_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe bool OnSettingsMenuItemClick (global::Android.Views.IMenuItem item)
+		{
+			if (id_onSettingsMenuItemClick_Landroid_view_MenuItem_ == IntPtr.Zero)
+				id_onSettingsMenuItemClick_Landroid_view_MenuItem_ = JNIEnv.GetMethodID (class_ref, "onSettingsMenuItemClick", "(Landroid/view/MenuItem;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (item);
+				return JNIEnv.CallBooleanMethod (Handle, id_onSettingsMenuItemClick_Landroid_view_MenuItem_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void OnError (global::Com.Prideren.Error.PriderenException p0)
+		{
+			if (id_onError_Lcom_prideren_error_PriderenException_ == IntPtr.Zero)
+				id_onError_Lcom_prideren_error_PriderenException_ = JNIEnv.GetMethodID (class_ref, "onError", "(Lcom/prideren/error/PriderenException;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_onError_Lcom_prideren_error_PriderenException_, __args);
+			} finally {
+			}
+		}
 	}
 }

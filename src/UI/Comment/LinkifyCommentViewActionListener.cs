@@ -254,5 +254,216 @@ namespace Com.Prideren.UI.Comment
 			bool __ret = __this.OnSettingsMenuItemClick (p0);
 			return __ret;
 		}
+
+		[Register ("onAfterSetComment", "(Lcom/prideren/entity/Comment;Lcom/prideren/ui/comment/CommentListItem;)V", "GetOnAfterSetComment_Lcom_prideren_entity_Comment_Lcom_prideren_ui_comment_CommentListItem_Handler")]
+		public virtual unsafe void OnAfterSetComment (global::Com.Prideren.Entity.Comment p0, global::Com.Prideren.UI.Comment.CommentListItem p1)
+		{
+			if (id_onAfterSetComment_Lcom_prideren_entity_Comment_Lcom_prideren_ui_comment_CommentListItem_ == IntPtr.Zero)
+				id_onAfterSetComment_Lcom_prideren_entity_Comment_Lcom_prideren_ui_comment_CommentListItem_ = JNIEnv.GetMethodID (class_ref, "onAfterSetComment", "(Lcom/prideren/entity/Comment;Lcom/prideren/ui/comment/CommentListItem;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onAfterSetComment_Lcom_prideren_entity_Comment_Lcom_prideren_ui_comment_CommentListItem_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onAfterSetComment", "(Lcom/prideren/entity/Comment;Lcom/prideren/ui/comment/CommentListItem;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onBeforeSetComment", "(Lcom/prideren/entity/Comment;Lcom/prideren/ui/comment/CommentListItem;)V", "GetOnBeforeSetComment_Lcom_prideren_entity_Comment_Lcom_prideren_ui_comment_CommentListItem_Handler")]
+		public virtual unsafe void OnBeforeSetComment (global::Com.Prideren.Entity.Comment p0, global::Com.Prideren.UI.Comment.CommentListItem p1)
+		{
+			if (id_onBeforeSetComment_Lcom_prideren_entity_Comment_Lcom_prideren_ui_comment_CommentListItem_ == IntPtr.Zero)
+				id_onBeforeSetComment_Lcom_prideren_entity_Comment_Lcom_prideren_ui_comment_CommentListItem_ = JNIEnv.GetMethodID (class_ref, "onBeforeSetComment", "(Lcom/prideren/entity/Comment;Lcom/prideren/ui/comment/CommentListItem;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onBeforeSetComment_Lcom_prideren_entity_Comment_Lcom_prideren_ui_comment_CommentListItem_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onBeforeSetComment", "(Lcom/prideren/entity/Comment;Lcom/prideren/ui/comment/CommentListItem;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onCommentIconClicked", "(Lcom/prideren/ui/comment/CommentListItem;)Z", "GetOnCommentIconClicked_Lcom_prideren_ui_comment_CommentListItem_Handler")]
+		public virtual unsafe bool OnCommentIconClicked (global::Com.Prideren.UI.Comment.CommentListItem p0)
+		{
+			if (id_onCommentIconClicked_Lcom_prideren_ui_comment_CommentListItem_ == IntPtr.Zero)
+				id_onCommentIconClicked_Lcom_prideren_ui_comment_CommentListItem_ = JNIEnv.GetMethodID (class_ref, "onCommentIconClicked", "(Lcom/prideren/ui/comment/CommentListItem;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_onCommentIconClicked_Lcom_prideren_ui_comment_CommentListItem_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCommentIconClicked", "(Lcom/prideren/ui/comment/CommentListItem;)Z"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onCommentItemClicked", "(Lcom/prideren/ui/comment/CommentListItem;)Z", "GetOnCommentItemClicked_Lcom_prideren_ui_comment_CommentListItem_Handler")]
+		public virtual unsafe bool OnCommentItemClicked (global::Com.Prideren.UI.Comment.CommentListItem p0)
+		{
+			if (id_onCommentItemClicked_Lcom_prideren_ui_comment_CommentListItem_ == IntPtr.Zero)
+				id_onCommentItemClicked_Lcom_prideren_ui_comment_CommentListItem_ = JNIEnv.GetMethodID (class_ref, "onCommentItemClicked", "(Lcom/prideren/ui/comment/CommentListItem;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_onCommentItemClicked_Lcom_prideren_ui_comment_CommentListItem_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCommentItemClicked", "(Lcom/prideren/ui/comment/CommentListItem;)Z"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onCommentList", "(Lcom/prideren/ui/comment/CommentListView;Ljava/util/List;II)V", "GetOnCommentList_Lcom_prideren_ui_comment_CommentListView_Ljava_util_List_IIHandler")]
+		public virtual unsafe void OnCommentList (global::Com.Prideren.UI.Comment.CommentListView p0, global::System.Collections.Generic.IList<global::Com.Prideren.Entity.Comment> p1, int p2, int p3)
+		{
+			if (id_onCommentList_Lcom_prideren_ui_comment_CommentListView_Ljava_util_List_II == IntPtr.Zero)
+				id_onCommentList_Lcom_prideren_ui_comment_CommentListView_Ljava_util_List_II = JNIEnv.GetMethodID (class_ref, "onCommentList", "(Lcom/prideren/ui/comment/CommentListView;Ljava/util/List;II)V");
+			IntPtr native_p1 = global::Android.Runtime.JavaList<global::Com.Prideren.Entity.Comment>.ToLocalJniHandle (p1);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onCommentList_Lcom_prideren_ui_comment_CommentListView_Ljava_util_List_II, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCommentList", "(Lcom/prideren/ui/comment/CommentListView;Ljava/util/List;II)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		[Register ("onCreate", "(Lcom/prideren/ui/comment/CommentListView;)V", "GetOnCreate_Lcom_prideren_ui_comment_CommentListView_Handler")]
+		public virtual unsafe void OnCreate (global::Com.Prideren.UI.Comment.CommentListView p0)
+		{
+			if (id_onCreate_Lcom_prideren_ui_comment_CommentListView_ == IntPtr.Zero)
+				id_onCreate_Lcom_prideren_ui_comment_CommentListView_ = JNIEnv.GetMethodID (class_ref, "onCreate", "(Lcom/prideren/ui/comment/CommentListView;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onCreate_Lcom_prideren_ui_comment_CommentListView_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCreate", "(Lcom/prideren/ui/comment/CommentListView;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onError", "(Lcom/prideren/error/PriderenException;)V", "GetOnError_Lcom_prideren_error_PriderenException_Handler")]
+		public virtual unsafe void OnError (global::Com.Prideren.Error.PriderenException p0)
+		{
+			if (id_onError_Lcom_prideren_error_PriderenException_ == IntPtr.Zero)
+				id_onError_Lcom_prideren_error_PriderenException_ = JNIEnv.GetMethodID (class_ref, "onError", "(Lcom/prideren/error/PriderenException;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onError_Lcom_prideren_error_PriderenException_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onError", "(Lcom/prideren/error/PriderenException;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onPostComment", "(Lcom/prideren/entity/Comment;)V", "GetOnPostComment_Lcom_prideren_entity_Comment_Handler")]
+		public virtual unsafe void OnPostComment (global::Com.Prideren.Entity.Comment p0)
+		{
+			if (id_onPostComment_Lcom_prideren_entity_Comment_ == IntPtr.Zero)
+				id_onPostComment_Lcom_prideren_entity_Comment_ = JNIEnv.GetMethodID (class_ref, "onPostComment", "(Lcom/prideren/entity/Comment;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onPostComment_Lcom_prideren_entity_Comment_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPostComment", "(Lcom/prideren/entity/Comment;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onRefreshMenuItemClick", "(Landroid/view/MenuItem;)Z", "GetOnRefreshMenuItemClick_Landroid_view_MenuItem_Handler")]
+		public virtual unsafe bool OnRefreshMenuItemClick (global::Android.Views.IMenuItem p0)
+		{
+			if (id_onRefreshMenuItemClick_Landroid_view_MenuItem_ == IntPtr.Zero)
+				id_onRefreshMenuItemClick_Landroid_view_MenuItem_ = JNIEnv.GetMethodID (class_ref, "onRefreshMenuItemClick", "(Landroid/view/MenuItem;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_onRefreshMenuItemClick_Landroid_view_MenuItem_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onRefreshMenuItemClick", "(Landroid/view/MenuItem;)Z"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onReload", "(Lcom/prideren/ui/comment/CommentListView;)V", "GetOnReload_Lcom_prideren_ui_comment_CommentListView_Handler")]
+		public virtual unsafe void OnReload (global::Com.Prideren.UI.Comment.CommentListView p0)
+		{
+			if (id_onReload_Lcom_prideren_ui_comment_CommentListView_ == IntPtr.Zero)
+				id_onReload_Lcom_prideren_ui_comment_CommentListView_ = JNIEnv.GetMethodID (class_ref, "onReload", "(Lcom/prideren/ui/comment/CommentListView;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onReload_Lcom_prideren_ui_comment_CommentListView_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onReload", "(Lcom/prideren/ui/comment/CommentListView;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onRender", "(Lcom/prideren/ui/comment/CommentListView;)V", "GetOnRender_Lcom_prideren_ui_comment_CommentListView_Handler")]
+		public virtual unsafe void OnRender (global::Com.Prideren.UI.Comment.CommentListView p0)
+		{
+			if (id_onRender_Lcom_prideren_ui_comment_CommentListView_ == IntPtr.Zero)
+				id_onRender_Lcom_prideren_ui_comment_CommentListView_ = JNIEnv.GetMethodID (class_ref, "onRender", "(Lcom/prideren/ui/comment/CommentListView;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onRender_Lcom_prideren_ui_comment_CommentListView_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onRender", "(Lcom/prideren/ui/comment/CommentListView;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onSettingsMenuItemClick", "(Landroid/view/MenuItem;)Z", "GetOnSettingsMenuItemClick_Landroid_view_MenuItem_Handler")]
+		public virtual unsafe bool OnSettingsMenuItemClick (global::Android.Views.IMenuItem p0)
+		{
+			if (id_onSettingsMenuItemClick_Landroid_view_MenuItem_ == IntPtr.Zero)
+				id_onSettingsMenuItemClick_Landroid_view_MenuItem_ = JNIEnv.GetMethodID (class_ref, "onSettingsMenuItemClick", "(Landroid/view/MenuItem;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_onSettingsMenuItemClick_Landroid_view_MenuItem_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onSettingsMenuItemClick", "(Landroid/view/MenuItem;)Z"), __args);
+			} finally {
+			}
+		}
 	}
 }

@@ -149,5 +149,39 @@ namespace Com.Prideren.UI.Notifications
 		{
 			return new IDirectUrlListenerImplementor (this);
 		}
+
+		[Register ("setListener", "(Lcom/prideren/ui/notifications/DirectUrlListener;)V", "GetSetListener_Lcom_prideren_ui_notifications_DirectUrlListener_Handler")]
+		public virtual unsafe void SetListener (global::Com.Prideren.UI.Notifications.IDirectUrlListener p0)
+		{
+			if (id_setListener_Lcom_prideren_ui_notifications_DirectUrlListener_ == IntPtr.Zero)
+				id_setListener_Lcom_prideren_ui_notifications_DirectUrlListener_ = JNIEnv.GetMethodID (class_ref, "setListener", "(Lcom/prideren/ui/notifications/DirectUrlListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setListener_Lcom_prideren_ui_notifications_DirectUrlListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setListener", "(Lcom/prideren/ui/notifications/DirectUrlListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
+		public virtual unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
+		{
+			if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
+				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

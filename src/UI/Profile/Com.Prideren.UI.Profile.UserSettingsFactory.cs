@@ -228,5 +228,84 @@ namespace Com.Prideren.UI.Profile {
 			get { return typeof (UserSettingsFactory); }
 		}
 
+		[Register ("fromJSON", "(Lorg/json/JSONObject;Lcom/prideren/ui/profile/UserSettings;)V", "GetFromJSON_Lorg_json_JSONObject_Lcom_prideren_ui_profile_UserSettings_Handler")]
+		protected virtual unsafe void FromJSON (global::Org.Json.JSONObject p0, global::Com.Prideren.UI.Profile.UserSettings p1)
+		{
+			if (id_fromJSON_Lorg_json_JSONObject_Lcom_prideren_ui_profile_UserSettings_ == IntPtr.Zero)
+				id_fromJSON_Lorg_json_JSONObject_Lcom_prideren_ui_profile_UserSettings_ = JNIEnv.GetMethodID (class_ref, "fromJSON", "(Lorg/json/JSONObject;Lcom/prideren/ui/profile/UserSettings;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_fromJSON_Lorg_json_JSONObject_Lcom_prideren_ui_profile_UserSettings_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "fromJSON", "(Lorg/json/JSONObject;Lcom/prideren/ui/profile/UserSettings;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("instantiateObject", "(Lorg/json/JSONObject;)Ljava/lang/Object;", "GetInstantiateObject_Lorg_json_JSONObject_Handler")]
+		public override unsafe global::Java.Lang.Object InstantiateObject (global::Org.Json.JSONObject p0)
+		{
+			if (id_instantiateObject_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_instantiateObject_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "instantiateObject", "(Lorg/json/JSONObject;)Ljava/lang/Object;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_instantiateObject_Lorg_json_JSONObject_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "instantiateObject", "(Lorg/json/JSONObject;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("setBitmapUtils", "(Lcom/prideren/util/BitmapUtils;)V", "GetSetBitmapUtils_Lcom_prideren_util_BitmapUtils_Handler")]
+		public virtual unsafe void SetBitmapUtils (global::Com.Prideren.Util.BitmapUtils p0)
+		{
+			if (id_setBitmapUtils_Lcom_prideren_util_BitmapUtils_ == IntPtr.Zero)
+				id_setBitmapUtils_Lcom_prideren_util_BitmapUtils_ = JNIEnv.GetMethodID (class_ref, "setBitmapUtils", "(Lcom/prideren/util/BitmapUtils;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setBitmapUtils_Lcom_prideren_util_BitmapUtils_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBitmapUtils", "(Lcom/prideren/util/BitmapUtils;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("toJSON", "(Lcom/prideren/ui/profile/UserSettings;Lorg/json/JSONObject;)V", "GetToJSON_Lcom_prideren_ui_profile_UserSettings_Lorg_json_JSONObject_Handler")]
+		protected virtual unsafe void ToJSON (global::Com.Prideren.UI.Profile.UserSettings p0, global::Org.Json.JSONObject p1)
+		{
+			if (id_toJSON_Lcom_prideren_ui_profile_UserSettings_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_toJSON_Lcom_prideren_ui_profile_UserSettings_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "toJSON", "(Lcom/prideren/ui/profile/UserSettings;Lorg/json/JSONObject;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_toJSON_Lcom_prideren_ui_profile_UserSettings_Lorg_json_JSONObject_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "toJSON", "(Lcom/prideren/ui/profile/UserSettings;Lorg/json/JSONObject;)V"), __args);
+			} finally {
+			}
+		}
+
+		protected override void FromJSON (global::Org.Json.JSONObject p0, global::Java.Lang.Object p1)
+		{
+			FromJSON (p0, global::Java.Interop.JavaObjectExtensions.JavaCast<global::Com.Prideren.UI.Profile.UserSettings> (p1));
+		}
+
+		protected override void ToJSON (global::Java.Lang.Object p0, global::Org.Json.JSONObject p1)
+		{
+			ToJSON (global::Java.Interop.JavaObjectExtensions.JavaCast<global::Com.Prideren.UI.Profile.UserSettings> (p0), p1);
+		}
 	}
 }

@@ -113,5 +113,19 @@ namespace Com.Prideren.UI.Profile {
 			JNIEnv.CallVoidMethod (Handle, id_onSave);
 		}
 
+		public unsafe void OnError (global::Android.Content.Context context, string message)
+		{
+			if (id_onError_Landroid_content_Context_Ljava_lang_String_ == IntPtr.Zero)
+				id_onError_Landroid_content_Context_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onError", "(Landroid/content/Context;Ljava/lang/String;)V");
+			IntPtr native_message = JNIEnv.NewString (message);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (context);
+				__args [1] = new JValue (native_message);
+				JNIEnv.CallVoidMethod (Handle, id_onError_Landroid_content_Context_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_message);
+			}
+		}
 	}
 }

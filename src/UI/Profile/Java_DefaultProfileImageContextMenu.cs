@@ -145,5 +145,23 @@ namespace Com.Prideren.UI.Profile
 			} finally {
 			}
 		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.profile']/class[@name='DefaultProfileImageContextMenu']/method[@name='setDeviceUtils' and count(parameter)=1 and parameter[1][@type='com.prideren.util.DeviceUtils']]"
+		[Register ("setDeviceUtils", "(Lcom/prideren/util/DeviceUtils;)V", "GetSetDeviceUtils_Lcom_prideren_util_DeviceUtils_Handler")]
+		public virtual unsafe void SetDeviceUtils (global::Com.Prideren.Util.DeviceUtils p0)
+		{
+			if (id_setDeviceUtils_Lcom_prideren_util_DeviceUtils_ == IntPtr.Zero)
+				id_setDeviceUtils_Lcom_prideren_util_DeviceUtils_ = JNIEnv.GetMethodID (class_ref, "setDeviceUtils", "(Lcom/prideren/util/DeviceUtils;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDeviceUtils_Lcom_prideren_util_DeviceUtils_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDeviceUtils", "(Lcom/prideren/util/DeviceUtils;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

@@ -8,8 +8,6 @@ using Com.Prideren.I18n;
 using Com.Prideren.Networks;
 using Com.Prideren.View;
 using Com.Prideren.Entity;
-using Com.Prideren.UI.Button;
-using Com.Prideren.UI.Lightbox;
 using Com.Prideren.UI.View;
 using Com.Prideren.UI.Util;
 using Android.Widget;
@@ -187,6 +185,22 @@ namespace Com.Prideren.UI.Profile
 					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.User> (JNIEnv.CallObjectMethod (Handle, id_getCurrentUser), JniHandleOwnership.TransferLocalRef);
 				else
 					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.User> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCurrentUser", "()Lcom/prideren/entity/User;")), JniHandleOwnership.TransferLocalRef);
+			}
+
+			[Register ("setCurrentUser", "(Lcom/prideren/entity/User;)V", "GetSetCurrentUser_Lcom_prideren_entity_User_Handler")]
+			set {
+				if (id_setCurrentUser_Lcom_prideren_entity_User_ == IntPtr.Zero)
+					id_setCurrentUser_Lcom_prideren_entity_User_ = JNIEnv.GetMethodID (class_ref, "setCurrentUser", "(Lcom/prideren/entity/User;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setCurrentUser_Lcom_prideren_entity_User_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCurrentUser", "(Lcom/prideren/entity/User;)V"), __args);
+				} finally {
+				}
 			}
 		}
 
@@ -700,6 +714,184 @@ namespace Com.Prideren.UI.Profile
 			global::Com.Prideren.UI.Profile.ProfileContentView __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Profile.ProfileContentView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.Toast (p0);
+		}
+
+		[Register ("onProfilePictureChange", "(Landroid/graphics/Bitmap;)V", "GetOnProfilePictureChange_Landroid_graphics_Bitmap_Handler")]
+		public virtual unsafe void OnProfilePictureChange (global::Android.Graphics.Bitmap p0)
+		{
+			if (id_onProfilePictureChange_Landroid_graphics_Bitmap_ == IntPtr.Zero)
+				id_onProfilePictureChange_Landroid_graphics_Bitmap_ = JNIEnv.GetMethodID (class_ref, "onProfilePictureChange", "(Landroid/graphics/Bitmap;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onProfilePictureChange_Landroid_graphics_Bitmap_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onProfilePictureChange", "(Landroid/graphics/Bitmap;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setAppUtils", "(Lcom/prideren/util/AppUtils;)V", "GetSetAppUtils_Lcom_prideren_util_AppUtils_Handler")]
+		public virtual unsafe void SetAppUtils (global::Com.Prideren.Util.IAppUtils p0)
+		{
+			if (id_setAppUtils_Lcom_prideren_util_AppUtils_ == IntPtr.Zero)
+				id_setAppUtils_Lcom_prideren_util_AppUtils_ = JNIEnv.GetMethodID (class_ref, "setAppUtils", "(Lcom/prideren/util/AppUtils;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setAppUtils_Lcom_prideren_util_AppUtils_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAppUtils", "(Lcom/prideren/util/AppUtils;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V", "GetSetDisplayUtils_Lcom_prideren_util_DisplayUtils_Handler")]
+		public virtual unsafe void SetDisplayUtils (global::Com.Prideren.Util.DisplayUtils p0)
+		{
+			if (id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ == IntPtr.Zero)
+				id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ = JNIEnv.GetMethodID (class_ref, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setDrawables", "(Lcom/prideren/util/Drawables;)V", "GetSetDrawables_Lcom_prideren_util_Drawables_Handler")]
+		public virtual unsafe void SetDrawables (global::Com.Prideren.Util.Drawables p0)
+		{
+			if (id_setDrawables_Lcom_prideren_util_Drawables_ == IntPtr.Zero)
+				id_setDrawables_Lcom_prideren_util_Drawables_ = JNIEnv.GetMethodID (class_ref, "setDrawables", "(Lcom/prideren/util/Drawables;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDrawables_Lcom_prideren_util_Drawables_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDrawables", "(Lcom/prideren/util/Drawables;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V", "GetSetLocalizationService_Lcom_prideren_i18n_LocalizationService_Handler")]
+		public virtual unsafe void SetLocalizationService (global::Com.Prideren.I18n.ILocalizationService p0)
+		{
+			if (id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_ == IntPtr.Zero)
+				id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_ = JNIEnv.GetMethodID (class_ref, "setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setUserDetails", "(Lcom/prideren/entity/User;Lcom/prideren/ui/profile/UserSettings;)V", "GetSetUserDetails_Lcom_prideren_entity_User_Lcom_prideren_ui_profile_UserSettings_Handler")]
+		public virtual unsafe void SetUserDetails (global::Com.Prideren.Entity.User p0, global::Com.Prideren.UI.Profile.UserSettings p1)
+		{
+			if (id_setUserDetails_Lcom_prideren_entity_User_Lcom_prideren_ui_profile_UserSettings_ == IntPtr.Zero)
+				id_setUserDetails_Lcom_prideren_entity_User_Lcom_prideren_ui_profile_UserSettings_ = JNIEnv.GetMethodID (class_ref, "setUserDetails", "(Lcom/prideren/entity/User;Lcom/prideren/ui/profile/UserSettings;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setUserDetails_Lcom_prideren_entity_User_Lcom_prideren_ui_profile_UserSettings_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUserDetails", "(Lcom/prideren/entity/User;Lcom/prideren/ui/profile/UserSettings;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setUserService", "(Lcom/prideren/ui/user/UserService;)V", "GetSetUserService_Lcom_prideren_ui_user_UserService_Handler")]
+		public virtual unsafe void SetUserService (global::Com.Prideren.UI.User.IUserService p0)
+		{
+			if (id_setUserService_Lcom_prideren_ui_user_UserService_ == IntPtr.Zero)
+				id_setUserService_Lcom_prideren_ui_user_UserService_ = JNIEnv.GetMethodID (class_ref, "setUserService", "(Lcom/prideren/ui/user/UserService;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setUserService_Lcom_prideren_ui_user_UserService_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUserService", "(Lcom/prideren/ui/user/UserService;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setupSocialButton", "(Landroid/view/ViewGroup;Lcom/prideren/networks/SocialNetworkCheckbox;Landroid/widget/CheckBox;Ljava/lang/String;)V", "GetSetupSocialButton_Landroid_view_ViewGroup_Lcom_prideren_networks_SocialNetworkCheckbox_Landroid_widget_CheckBox_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetupSocialButton (global::Android.Views.ViewGroup p0, global::Com.Prideren.Networks.SocialNetworkCheckbox p1, global::Android.Widget.CheckBox p2, string p3)
+		{
+			if (id_setupSocialButton_Landroid_view_ViewGroup_Lcom_prideren_networks_SocialNetworkCheckbox_Landroid_widget_CheckBox_Ljava_lang_String_ == IntPtr.Zero)
+				id_setupSocialButton_Landroid_view_ViewGroup_Lcom_prideren_networks_SocialNetworkCheckbox_Landroid_widget_CheckBox_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setupSocialButton", "(Landroid/view/ViewGroup;Lcom/prideren/networks/SocialNetworkCheckbox;Landroid/widget/CheckBox;Ljava/lang/String;)V");
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (native_p3);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setupSocialButton_Landroid_view_ViewGroup_Lcom_prideren_networks_SocialNetworkCheckbox_Landroid_widget_CheckBox_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setupSocialButton", "(Landroid/view/ViewGroup;Lcom/prideren/networks/SocialNetworkCheckbox;Landroid/widget/CheckBox;Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
+		}
+
+		[Register ("setupSocialButtons", "(Landroid/view/ViewGroup;)V", "GetSetupSocialButtons_Landroid_view_ViewGroup_Handler")]
+		public virtual unsafe void SetupSocialButtons (global::Android.Views.ViewGroup p0)
+		{
+			if (id_setupSocialButtons_Landroid_view_ViewGroup_ == IntPtr.Zero)
+				id_setupSocialButtons_Landroid_view_ViewGroup_ = JNIEnv.GetMethodID (class_ref, "setupSocialButtons", "(Landroid/view/ViewGroup;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setupSocialButtons_Landroid_view_ViewGroup_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setupSocialButtons", "(Landroid/view/ViewGroup;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("toast", "(Ljava/lang/String;)V", "GetToast_Ljava_lang_String_Handler")]
+		public virtual unsafe void Toast (string p0)
+		{
+			if (id_toast_Ljava_lang_String_ == IntPtr.Zero)
+				id_toast_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "toast", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_toast_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "toast", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 	}
 }

@@ -263,5 +263,116 @@ namespace Com.Prideren.UI.Profile {
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetUserId (p0);
 		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.profile']/class[@name='ProfileLayoutView']/method[@name='onImageChange' and count(parameter)=1 and parameter[1][@type='android.graphics.Bitmap']]"
+		[Register ("onImageChange", "(Landroid/graphics/Bitmap;)V", "GetOnImageChange_Landroid_graphics_Bitmap_Handler")]
+		public virtual unsafe void OnImageChange (global::Android.Graphics.Bitmap p0)
+		{
+			if (id_onImageChange_Landroid_graphics_Bitmap_ == IntPtr.Zero)
+				id_onImageChange_Landroid_graphics_Bitmap_ = JNIEnv.GetMethodID (class_ref, "onImageChange", "(Landroid/graphics/Bitmap;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onImageChange_Landroid_graphics_Bitmap_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onImageChange", "(Landroid/graphics/Bitmap;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.profile']/class[@name='ProfileLayoutView']/method[@name='setBitmapUtils' and count(parameter)=1 and parameter[1][@type='com.prideren.util.BitmapUtils']]"
+		[Register ("setBitmapUtils", "(Lcom/prideren/util/BitmapUtils;)V", "GetSetBitmapUtils_Lcom_prideren_util_BitmapUtils_Handler")]
+		public virtual unsafe void SetBitmapUtils (global::Com.Prideren.Util.BitmapUtils p0)
+		{
+			if (id_setBitmapUtils_Lcom_prideren_util_BitmapUtils_ == IntPtr.Zero)
+				id_setBitmapUtils_Lcom_prideren_util_BitmapUtils_ = JNIEnv.GetMethodID (class_ref, "setBitmapUtils", "(Lcom/prideren/util/BitmapUtils;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setBitmapUtils_Lcom_prideren_util_BitmapUtils_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setBitmapUtils", "(Lcom/prideren/util/BitmapUtils;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.profile']/class[@name='ProfileLayoutView']/method[@name='setDisplayUtils' and count(parameter)=1 and parameter[1][@type='com.prideren.util.DisplayUtils']]"
+		[Register ("setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V", "GetSetDisplayUtils_Lcom_prideren_util_DisplayUtils_Handler")]
+		public virtual unsafe void SetDisplayUtils (global::Com.Prideren.Util.DisplayUtils p0)
+		{
+			if (id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ == IntPtr.Zero)
+				id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ = JNIEnv.GetMethodID (class_ref, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.profile']/class[@name='ProfileLayoutView']/method[@name='setProgressDialogFactory' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.dialog.ProgressDialogFactory']]"
+		[Register ("setProgressDialogFactory", "(Lcom/prideren/ui/dialog/ProgressDialogFactory;)V", "GetSetProgressDialogFactory_Lcom_prideren_ui_dialog_ProgressDialogFactory_Handler")]
+		public virtual unsafe void SetProgressDialogFactory (global::Com.Prideren.UI.Dialog.ProgressDialogFactory p0)
+		{
+			if (id_setProgressDialogFactory_Lcom_prideren_ui_dialog_ProgressDialogFactory_ == IntPtr.Zero)
+				id_setProgressDialogFactory_Lcom_prideren_ui_dialog_ProgressDialogFactory_ = JNIEnv.GetMethodID (class_ref, "setProgressDialogFactory", "(Lcom/prideren/ui/dialog/ProgressDialogFactory;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setProgressDialogFactory_Lcom_prideren_ui_dialog_ProgressDialogFactory_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setProgressDialogFactory", "(Lcom/prideren/ui/dialog/ProgressDialogFactory;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.profile']/class[@name='ProfileLayoutView']/method[@name='setUserDetails' and count(parameter)=2 and parameter[1][@type='com.prideren.entity.User'] and parameter[2][@type='com.prideren.ui.profile.UserSettings']]"
+		[Register ("setUserDetails", "(Lcom/prideren/entity/User;Lcom/prideren/ui/profile/UserSettings;)V", "GetSetUserDetails_Lcom_prideren_entity_User_Lcom_prideren_ui_profile_UserSettings_Handler")]
+		public virtual unsafe void SetUserDetails (global::Com.Prideren.Entity.User p0, global::Com.Prideren.UI.Profile.UserSettings p1)
+		{
+			if (id_setUserDetails_Lcom_prideren_entity_User_Lcom_prideren_ui_profile_UserSettings_ == IntPtr.Zero)
+				id_setUserDetails_Lcom_prideren_entity_User_Lcom_prideren_ui_profile_UserSettings_ = JNIEnv.GetMethodID (class_ref, "setUserDetails", "(Lcom/prideren/entity/User;Lcom/prideren/ui/profile/UserSettings;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setUserDetails_Lcom_prideren_entity_User_Lcom_prideren_ui_profile_UserSettings_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUserDetails", "(Lcom/prideren/entity/User;Lcom/prideren/ui/profile/UserSettings;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.profile']/class[@name='ProfileLayoutView']/method[@name='setUserId' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setUserId", "(Ljava/lang/String;)V", "GetSetUserId_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetUserId (string p0)
+		{
+			if (id_setUserId_Ljava_lang_String_ == IntPtr.Zero)
+				id_setUserId_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setUserId", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setUserId_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUserId", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	}
 }

@@ -250,5 +250,41 @@ namespace Com.Prideren.UI.Profile {
 			global::Com.Prideren.Entity.User p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.User> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetUserDetails (p0);
 		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.profile']/class[@name='ProfilePictureEditView']/method[@name='setImageLoader' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.image.ImageLoader']]"
+		[Register ("setImageLoader", "(Lcom/prideren/ui/image/ImageLoader;)V", "GetSetImageLoader_Lcom_prideren_ui_image_ImageLoader_Handler")]
+		public virtual unsafe void SetImageLoader (global::Com.Prideren.UI.Image.ImageLoader p0)
+		{
+			if (id_setImageLoader_Lcom_prideren_ui_image_ImageLoader_ == IntPtr.Zero)
+				id_setImageLoader_Lcom_prideren_ui_image_ImageLoader_ = JNIEnv.GetMethodID (class_ref, "setImageLoader", "(Lcom/prideren/ui/image/ImageLoader;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setImageLoader_Lcom_prideren_ui_image_ImageLoader_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setImageLoader", "(Lcom/prideren/ui/image/ImageLoader;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.profile']/class[@name='ProfilePictureEditView']/method[@name='setUserDetails' and count(parameter)=1 and parameter[1][@type='com.prideren.entity.User']]"
+		[Register ("setUserDetails", "(Lcom/prideren/entity/User;)V", "GetSetUserDetails_Lcom_prideren_entity_User_Handler")]
+		public virtual unsafe void SetUserDetails (global::Com.Prideren.Entity.User p0)
+		{
+			if (id_setUserDetails_Lcom_prideren_entity_User_ == IntPtr.Zero)
+				id_setUserDetails_Lcom_prideren_entity_User_ = JNIEnv.GetMethodID (class_ref, "setUserDetails", "(Lcom/prideren/entity/User;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setUserDetails_Lcom_prideren_entity_User_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUserDetails", "(Lcom/prideren/entity/User;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

@@ -123,5 +123,19 @@ namespace Com.Prideren.UI.Share {
 
 		IntPtr id_onContinue_Ljava_lang_String_;
 
+		[Register ("onContinue", "(Ljava/lang/String;)V", "GetOnContinue_Ljava_lang_String_Handler")]
+		public unsafe void OnContinue (string jsonShares)
+		{
+			if (id_onContinue_Ljava_lang_String_ == IntPtr.Zero)
+				id_onContinue_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onContinue", "(Ljava/lang/String;)V");
+			IntPtr native_jsonShares = JNIEnv.NewString (jsonShares);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_jsonShares);
+				JNIEnv.CallVoidMethod (Handle, id_onContinue_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_jsonShares);
+			}
+		}
 	}
 }

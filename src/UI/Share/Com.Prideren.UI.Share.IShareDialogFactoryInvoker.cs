@@ -135,5 +135,32 @@ namespace Com.Prideren.UI.Share {
 
 		IntPtr id_show_Landroid_content_Context_Lcom_prideren_entity_Entity_Lcom_prideren_networks_SocialNetworkListener_Lcom_prideren_ui_share_ShareDialogListener_I;
 
+		public unsafe void Preload (global::Android.Content.Context context)
+		{
+			if (id_preload_Landroid_content_Context_ == IntPtr.Zero)
+				id_preload_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "preload", "(Landroid/content/Context;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (context);
+				JNIEnv.CallVoidMethod (Handle, id_preload_Landroid_content_Context_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void Show (global::Android.Content.Context context, global::Com.Prideren.Entity.Entity entity, global::Com.Prideren.Networks.ISocialNetworkListener networkListener, global::Com.Prideren.UI.Share.IShareDialogListener shareListener, int flags)
+		{
+			if (id_show_Landroid_content_Context_Lcom_prideren_entity_Entity_Lcom_prideren_networks_SocialNetworkListener_Lcom_prideren_ui_share_ShareDialogListener_I == IntPtr.Zero)
+				id_show_Landroid_content_Context_Lcom_prideren_entity_Entity_Lcom_prideren_networks_SocialNetworkListener_Lcom_prideren_ui_share_ShareDialogListener_I = JNIEnv.GetMethodID (class_ref, "show", "(Landroid/content/Context;Lcom/prideren/entity/Entity;Lcom/prideren/networks/SocialNetworkListener;Lcom/prideren/ui/share/ShareDialogListener;I)V");
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (context);
+				__args [1] = new JValue (entity);
+				__args [2] = new JValue (networkListener);
+				__args [3] = new JValue (shareListener);
+				__args [4] = new JValue (flags);
+				JNIEnv.CallVoidMethod (Handle, id_show_Landroid_content_Context_Lcom_prideren_entity_Entity_Lcom_prideren_networks_SocialNetworkListener_Lcom_prideren_ui_share_ShareDialogListener_I, __args);
+			} finally {
+			}
+		}
 	}
 }

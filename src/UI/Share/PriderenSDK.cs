@@ -230,6 +230,78 @@ namespace Com.Prideren.UI.Share {
 		/// </summary>
 		static readonly IntPtr java_class_ref = JNIEnv.FindClass ("com/prideren/ui/share/ShareDialogListener");
 
+		[Register ("onContinue", "(Landroid/app/Dialog;Z[Lcom/prideren/networks/SocialNetwork;)Z", "GetOnContinue_Landroid_app_Dialog_ZarrayLcom_prideren_networks_SocialNetwork_Handler")]
+		public unsafe bool OnContinue (global::Android.App.Dialog p0, bool p1, global::Com.Prideren.Networks.SocialNetwork[] p2)
+		{
+			if (id_onContinue_Landroid_app_Dialog_ZarrayLcom_prideren_networks_SocialNetwork_ == IntPtr.Zero)
+				id_onContinue_Landroid_app_Dialog_ZarrayLcom_prideren_networks_SocialNetwork_ = JNIEnv.GetMethodID (class_ref, "onContinue", "(Landroid/app/Dialog;Z[Lcom/prideren/networks/SocialNetwork;)Z");
+			IntPtr native_p2 = JNIEnv.NewArray (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				return JNIEnv.CallBooleanMethod (Handle, id_onContinue_Landroid_app_Dialog_ZarrayLcom_prideren_networks_SocialNetwork_, __args);
+			} finally {
+				if (p2 != null) {
+					JNIEnv.CopyArray (native_p2, p2);
+					JNIEnv.DeleteLocalRef (native_p2);
+				}
+			}
+		}
+
+		[Register ("onFlowInterrupted", "(Lcom/prideren/ui/share/DialogFlowController;)V", "GetOnFlowInterrupted_Lcom_prideren_ui_share_DialogFlowController_Handler")]
+		public unsafe void OnFlowInterrupted (global::Com.Prideren.UI.Share.IDialogFlowController p0)
+		{
+			if (id_onFlowInterrupted_Lcom_prideren_ui_share_DialogFlowController_ == IntPtr.Zero)
+				id_onFlowInterrupted_Lcom_prideren_ui_share_DialogFlowController_ = JNIEnv.GetMethodID (class_ref, "onFlowInterrupted", "(Lcom/prideren/ui/share/DialogFlowController;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_onFlowInterrupted_Lcom_prideren_ui_share_DialogFlowController_, __args);
+			} finally {
+			}
+		}
+
+		[Register ("onSimpleShare", "(Lcom/prideren/api/action/ShareType;)V", "GetOnSimpleShare_Lcom_prideren_api_action_ShareType_Handler")]
+		public unsafe void OnSimpleShare (global::Com.Prideren.Api.Action.ShareType p0)
+		{
+			if (id_onSimpleShare_Lcom_prideren_api_action_ShareType_ == IntPtr.Zero)
+				id_onSimpleShare_Lcom_prideren_api_action_ShareType_ = JNIEnv.GetMethodID (class_ref, "onSimpleShare", "(Lcom/prideren/api/action/ShareType;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_onSimpleShare_Lcom_prideren_api_action_ShareType_, __args);
+			} finally {
+			}
+		}
+
+		[Register ("onCancel", "(Landroid/app/Dialog;)V", "GetOnCancel_Landroid_app_Dialog_Handler")]
+		public unsafe void OnCancel (global::Android.App.Dialog dialog)
+		{
+			if (id_onCancel_Landroid_app_Dialog_ == IntPtr.Zero)
+				id_onCancel_Landroid_app_Dialog_ = JNIEnv.GetMethodID (class_ref, "onCancel", "(Landroid/app/Dialog;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (dialog);
+				JNIEnv.CallVoidMethod (Handle, id_onCancel_Landroid_app_Dialog_, __args);
+			} finally {
+			}
+		}
+
+		[Register ("onShow", "(Landroid/app/Dialog;Landroid/view/View;)V", "GetOnShow_Landroid_app_Dialog_Landroid_view_View_Handler")]
+		public unsafe void OnShow (global::Android.App.Dialog dialog, global::Java.Lang.Object contentView)
+		{
+			if (id_onShow_Landroid_app_Dialog_Landroid_view_View_ == IntPtr.Zero)
+				id_onShow_Landroid_app_Dialog_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "onShow", "(Landroid/app/Dialog;Landroid/view/View;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (dialog);
+				__args [1] = new JValue (contentView);
+				JNIEnv.CallVoidMethod (Handle, id_onShow_Landroid_app_Dialog_Landroid_view_View_, __args);
+			} finally {
+			}
+		}
 	}
 }
 namespace Com.Prideren.UI.Share {
@@ -441,6 +513,25 @@ namespace Com.Prideren.UI.Share {
 			__this.SetTextKey (p0);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.share']/class[@name='RememberCell']/method[@name='setTextKey' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setTextKey", "(Ljava/lang/String;)V", "GetSetTextKey_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetTextKey (string p0)
+		{
+			if (id_setTextKey_Ljava_lang_String_ == IntPtr.Zero)
+				id_setTextKey_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setTextKey", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setTextKey_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTextKey", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	}
 }
 namespace Com.Prideren.UI.Share {

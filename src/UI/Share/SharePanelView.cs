@@ -113,6 +113,23 @@ namespace Com.Prideren.UI.Share {
 				else
 					return global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.View.PriderenButton> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCancelButton", "()Lcom/prideren/ui/view/PriderenButton;")), JniHandleOwnership.TransferLocalRef);
 			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.share']/class[@name='SharePanelView']/method[@name='setCancelButton' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.view.PriderenButton']]"
+			[Register ("setCancelButton", "(Lcom/prideren/ui/view/PriderenButton;)V", "GetSetCancelButton_Lcom_prideren_ui_view_PriderenButton_Handler")]
+			set {
+				if (id_setCancelButton_Lcom_prideren_ui_view_PriderenButton_ == IntPtr.Zero)
+					id_setCancelButton_Lcom_prideren_ui_view_PriderenButton_ = JNIEnv.GetMethodID (class_ref, "setCancelButton", "(Lcom/prideren/ui/view/PriderenButton;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setCancelButton_Lcom_prideren_ui_view_PriderenButton_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCancelButton", "(Lcom/prideren/ui/view/PriderenButton;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate GetGetContinueButtonHandler ()
@@ -151,6 +168,23 @@ namespace Com.Prideren.UI.Share {
 				else
 					return global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.View.PriderenButton> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getContinueButton", "()Lcom/prideren/ui/view/PriderenButton;")), JniHandleOwnership.TransferLocalRef);
 			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.share']/class[@name='SharePanelView']/method[@name='setContinueButton' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.view.PriderenButton']]"
+			[Register ("setContinueButton", "(Lcom/prideren/ui/view/PriderenButton;)V", "GetSetContinueButton_Lcom_prideren_ui_view_PriderenButton_Handler")]
+			set {
+				if (id_setContinueButton_Lcom_prideren_ui_view_PriderenButton_ == IntPtr.Zero)
+					id_setContinueButton_Lcom_prideren_ui_view_PriderenButton_ = JNIEnv.GetMethodID (class_ref, "setContinueButton", "(Lcom/prideren/ui/view/PriderenButton;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setContinueButton_Lcom_prideren_ui_view_PriderenButton_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContinueButton", "(Lcom/prideren/ui/view/PriderenButton;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate GetGetEntityHandler ()
@@ -188,6 +222,23 @@ namespace Com.Prideren.UI.Share {
 					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.Entity> (JNIEnv.CallObjectMethod  (Handle, id_getEntity), JniHandleOwnership.TransferLocalRef);
 				else
 					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.Entity> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getEntity", "()Lcom/prideren/entity/Entity;")), JniHandleOwnership.TransferLocalRef);
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.share']/class[@name='SharePanelView']/method[@name='setEntity' and count(parameter)=1 and parameter[1][@type='com.prideren.entity.Entity']]"
+			[Register ("setEntity", "(Lcom/prideren/entity/Entity;)V", "GetSetEntity_Lcom_prideren_entity_Entity_Handler")]
+			set {
+				if (id_setEntity_Lcom_prideren_entity_Entity_ == IntPtr.Zero)
+					id_setEntity_Lcom_prideren_entity_Entity_ = JNIEnv.GetMethodID (class_ref, "setEntity", "(Lcom/prideren/entity/Entity;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setEntity_Lcom_prideren_entity_Entity_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEntity", "(Lcom/prideren/entity/Entity;)V"), __args);
+				} finally {
+				}
 			}
 		}
 
@@ -549,5 +600,186 @@ namespace Com.Prideren.UI.Share {
 				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "updateNetworkButtonState", "()V"));
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.share']/class[@name='SharePanelView']/method[@name='getAuthClickListener' and count(parameter)=2 and parameter[1][@type='com.prideren.ui.view.ClickableSectionCell'] and parameter[2][@type='com.prideren.networks.SocialNetwork']]"
+		[Register ("getAuthClickListener", "(Lcom/prideren/ui/view/ClickableSectionCell;Lcom/prideren/networks/SocialNetwork;)Lcom/prideren/networks/SocialNetworkAuthClickListener;", "GetGetAuthClickListener_Lcom_prideren_ui_view_ClickableSectionCell_Lcom_prideren_networks_SocialNetwork_Handler")]
+		public virtual unsafe global::Com.Prideren.Networks.SocialNetworkAuthClickListener GetAuthClickListener (global::Com.Prideren.UI.View.ClickableSectionCell p0, global::Com.Prideren.Networks.SocialNetwork p1)
+		{
+			if (id_getAuthClickListener_Lcom_prideren_ui_view_ClickableSectionCell_Lcom_prideren_networks_SocialNetwork_ == IntPtr.Zero)
+				id_getAuthClickListener_Lcom_prideren_ui_view_ClickableSectionCell_Lcom_prideren_networks_SocialNetwork_ = JNIEnv.GetMethodID (class_ref, "getAuthClickListener", "(Lcom/prideren/ui/view/ClickableSectionCell;Lcom/prideren/networks/SocialNetwork;)Lcom/prideren/networks/SocialNetworkAuthClickListener;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Networks.SocialNetworkAuthClickListener> (JNIEnv.CallObjectMethod (Handle, id_getAuthClickListener_Lcom_prideren_ui_view_ClickableSectionCell_Lcom_prideren_networks_SocialNetwork_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Networks.SocialNetworkAuthClickListener> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getAuthClickListener", "(Lcom/prideren/ui/view/ClickableSectionCell;Lcom/prideren/networks/SocialNetwork;)Lcom/prideren/networks/SocialNetworkAuthClickListener;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.share']/class[@name='SharePanelView']/method[@name='makeHeaderView' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='float']]"
+		[Register ("makeHeaderView", "(IF)Landroid/view/View;", "GetMakeHeaderView_IFHandler")]
+		public virtual unsafe global::Android.Views.View MakeHeaderView (int p0, float p1)
+		{
+			if (id_makeHeaderView_IF == IntPtr.Zero)
+				id_makeHeaderView_IF = JNIEnv.GetMethodID (class_ref, "makeHeaderView", "(IF)Landroid/view/View;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallObjectMethod (Handle, id_makeHeaderView_IF, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Views.View> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "makeHeaderView", "(IF)Landroid/view/View;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.share']/class[@name='SharePanelView']/method[@name='setColors' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.util.Colors']]"
+		[Register ("setColors", "(Lcom/prideren/ui/util/Colors;)V", "GetSetColors_Lcom_prideren_ui_util_Colors_Handler")]
+		public virtual unsafe void SetColors (global::Com.Prideren.UI.Util.Colors p0)
+		{
+			if (id_setColors_Lcom_prideren_ui_util_Colors_ == IntPtr.Zero)
+				id_setColors_Lcom_prideren_ui_util_Colors_ = JNIEnv.GetMethodID (class_ref, "setColors", "(Lcom/prideren/ui/util/Colors;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setColors_Lcom_prideren_ui_util_Colors_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setColors", "(Lcom/prideren/ui/util/Colors;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.share']/class[@name='SharePanelView']/method[@name='setConfig' and count(parameter)=1 and parameter[1][@type='com.prideren.config.PriderenConfig']]"
+		[Register ("setConfig", "(Lcom/prideren/config/PriderenConfig;)V", "GetSetConfig_Lcom_prideren_config_PriderenConfig_Handler")]
+		public virtual unsafe void SetConfig (global::Com.Prideren.Config.PriderenConfig p0)
+		{
+			if (id_setConfig_Lcom_prideren_config_PriderenConfig_ == IntPtr.Zero)
+				id_setConfig_Lcom_prideren_config_PriderenConfig_ = JNIEnv.GetMethodID (class_ref, "setConfig", "(Lcom/prideren/config/PriderenConfig;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setConfig_Lcom_prideren_config_PriderenConfig_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setConfig", "(Lcom/prideren/config/PriderenConfig;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.share']/class[@name='SharePanelView']/method[@name='setDisplayOptions' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setDisplayOptions", "(I)V", "GetSetDisplayOptions_IHandler")]
+		public virtual unsafe void SetDisplayOptions (int p0)
+		{
+			if (id_setDisplayOptions_I == IntPtr.Zero)
+				id_setDisplayOptions_I = JNIEnv.GetMethodID (class_ref, "setDisplayOptions", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDisplayOptions_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDisplayOptions", "(I)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.share']/class[@name='SharePanelView']/method[@name='setDisplayUtils' and count(parameter)=1 and parameter[1][@type='com.prideren.util.DisplayUtils']]"
+		[Register ("setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V", "GetSetDisplayUtils_Lcom_prideren_util_DisplayUtils_Handler")]
+		public virtual unsafe void SetDisplayUtils (global::Com.Prideren.Util.DisplayUtils p0)
+		{
+			if (id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ == IntPtr.Zero)
+				id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ = JNIEnv.GetMethodID (class_ref, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.share']/class[@name='SharePanelView']/method[@name='setDrawables' and count(parameter)=1 and parameter[1][@type='com.prideren.util.Drawables']]"
+		[Register ("setDrawables", "(Lcom/prideren/util/Drawables;)V", "GetSetDrawables_Lcom_prideren_util_Drawables_Handler")]
+		public virtual unsafe void SetDrawables (global::Com.Prideren.Util.Drawables p0)
+		{
+			if (id_setDrawables_Lcom_prideren_util_Drawables_ == IntPtr.Zero)
+				id_setDrawables_Lcom_prideren_util_Drawables_ = JNIEnv.GetMethodID (class_ref, "setDrawables", "(Lcom/prideren/util/Drawables;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDrawables_Lcom_prideren_util_Drawables_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDrawables", "(Lcom/prideren/util/Drawables;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.share']/class[@name='SharePanelView']/method[@name='setLocalizationService' and count(parameter)=1 and parameter[1][@type='com.prideren.i18n.LocalizationService']]"
+		[Register ("setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V", "GetSetLocalizationService_Lcom_prideren_i18n_LocalizationService_Handler")]
+		public virtual unsafe void SetLocalizationService (global::Com.Prideren.I18n.ILocalizationService p0)
+		{
+			if (id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_ == IntPtr.Zero)
+				id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_ = JNIEnv.GetMethodID (class_ref, "setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.share']/class[@name='SharePanelView']/method[@name='setShareDialogListener' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.share.ShareDialogListener']]"
+		[Register ("setShareDialogListener", "(Lcom/prideren/ui/share/ShareDialogListener;)V", "GetSetShareDialogListener_Lcom_prideren_ui_share_ShareDialogListener_Handler")]
+		public virtual unsafe void SetShareDialogListener (global::Com.Prideren.UI.Share.IShareDialogListener p0)
+		{
+			if (id_setShareDialogListener_Lcom_prideren_ui_share_ShareDialogListener_ == IntPtr.Zero)
+				id_setShareDialogListener_Lcom_prideren_ui_share_ShareDialogListener_ = JNIEnv.GetMethodID (class_ref, "setShareDialogListener", "(Lcom/prideren/ui/share/ShareDialogListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setShareDialogListener_Lcom_prideren_ui_share_ShareDialogListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setShareDialogListener", "(Lcom/prideren/ui/share/ShareDialogListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.share']/class[@name='SharePanelView']/method[@name='setSocialNetworkListener' and count(parameter)=1 and parameter[1][@type='com.prideren.networks.SocialNetworkListener']]"
+		[Register ("setSocialNetworkListener", "(Lcom/prideren/networks/SocialNetworkListener;)V", "GetSetSocialNetworkListener_Lcom_prideren_networks_SocialNetworkListener_Handler")]
+		public virtual unsafe void SetSocialNetworkListener (global::Com.Prideren.Networks.ISocialNetworkListener p0)
+		{
+			if (id_setSocialNetworkListener_Lcom_prideren_networks_SocialNetworkListener_ == IntPtr.Zero)
+				id_setSocialNetworkListener_Lcom_prideren_networks_SocialNetworkListener_ = JNIEnv.GetMethodID (class_ref, "setSocialNetworkListener", "(Lcom/prideren/networks/SocialNetworkListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setSocialNetworkListener_Lcom_prideren_networks_SocialNetworkListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSocialNetworkListener", "(Lcom/prideren/networks/SocialNetworkListener;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

@@ -122,6 +122,42 @@ namespace Com.Prideren.UI.Profile.Activity
 			__this.SetTitleFontSize (p0);
 		}
 
+		public unsafe void SetAction (global::Android.Content.Context ctx, global::Com.Prideren.Entity.PriderenAction action)
+		{
+			if (id_setAction_Landroid_content_Context_Lcom_prideren_entity_PriderenAction_ == IntPtr.Zero)
+				id_setAction_Landroid_content_Context_Lcom_prideren_entity_PriderenAction_ = JNIEnv.GetMethodID (class_ref, "setAction", "(Landroid/content/Context;Lcom/prideren/entity/PriderenAction;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (ctx);
+				__args [1] = new JValue (action);
+				JNIEnv.CallVoidMethod (Handle, id_setAction_Landroid_content_Context_Lcom_prideren_entity_PriderenAction_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void SetContentFontSize (int fontSize)
+		{
+			if (id_setContentFontSize_I == IntPtr.Zero)
+				id_setContentFontSize_I = JNIEnv.GetMethodID (class_ref, "setContentFontSize", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (fontSize);
+				JNIEnv.CallVoidMethod (Handle, id_setContentFontSize_I, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void SetTitleFontSize (int fontSize)
+		{
+			if (id_setTitleFontSize_I == IntPtr.Zero)
+				id_setTitleFontSize_I = JNIEnv.GetMethodID (class_ref, "setTitleFontSize", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (fontSize);
+				JNIEnv.CallVoidMethod (Handle, id_setTitleFontSize_I, __args);
+			} finally {
+			}
+		}
 	}
 
 }

@@ -164,5 +164,42 @@ namespace Com.Prideren.UI.Profile.Activity
 #pragma warning restore 0169
 
 		static IntPtr id_setNumItems_I;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.profile.activity']/class[@name='UserActivityView']/method[@name='loadUserActivity' and count(parameter)=2 and parameter[1][@type='long'] and parameter[2][@type='com.prideren.entity.PriderenAction']]"
+		[Register ("loadUserActivity", "(JLcom/prideren/entity/PriderenAction;)V", "GetLoadUserActivity_JLcom_prideren_entity_PriderenAction_Handler")]
+		public virtual unsafe void LoadUserActivity (long p0, global::Com.Prideren.Entity.PriderenAction p1)
+		{
+			if (id_loadUserActivity_JLcom_prideren_entity_PriderenAction_ == IntPtr.Zero)
+				id_loadUserActivity_JLcom_prideren_entity_PriderenAction_ = JNIEnv.GetMethodID (class_ref, "loadUserActivity", "(JLcom/prideren/entity/PriderenAction;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_loadUserActivity_JLcom_prideren_entity_PriderenAction_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadUserActivity", "(JLcom/prideren/entity/PriderenAction;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.profile.activity']/class[@name='UserActivityView']/method[@name='setNumItems' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setNumItems", "(I)V", "GetSetNumItems_IHandler")]
+		public virtual unsafe void SetNumItems (int p0)
+		{
+			if (id_setNumItems_I == IntPtr.Zero)
+				id_setNumItems_I = JNIEnv.GetMethodID (class_ref, "setNumItems", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setNumItems_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNumItems", "(I)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

@@ -184,5 +184,132 @@ namespace Com.Prideren.UI.Profile.Activity
 			global::Com.Prideren.UI.Profile.Activity.UserActivityActionText __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Profile.Activity.UserActivityActionText> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			__this.SetTitleFontSize (p0);
 		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.profile.activity']/class[@name='UserActivityActionText']/method[@name='doSetAction' and count(parameter)=1 and parameter[1][@type='com.prideren.entity.PriderenAction']]"
+		[Register ("doSetAction", "(Lcom/prideren/entity/PriderenAction;)V", "GetDoSetAction_Lcom_prideren_entity_PriderenAction_Handler")]
+		public virtual unsafe void DoSetAction (global::Com.Prideren.Entity.PriderenAction p0)
+		{
+			if (id_doSetAction_Lcom_prideren_entity_PriderenAction_ == IntPtr.Zero)
+				id_doSetAction_Lcom_prideren_entity_PriderenAction_ = JNIEnv.GetMethodID (class_ref, "doSetAction", "(Lcom/prideren/entity/PriderenAction;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_doSetAction_Lcom_prideren_entity_PriderenAction_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "doSetAction", "(Lcom/prideren/entity/PriderenAction;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.profile.activity']/class[@name='UserActivityActionText']/method[@name='setAction' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.prideren.entity.PriderenAction']]"
+		[Register ("setAction", "(Landroid/content/Context;Lcom/prideren/entity/PriderenAction;)V", "GetSetAction_Landroid_content_Context_Lcom_prideren_entity_PriderenAction_Handler")]
+		public virtual unsafe void SetAction (global::Android.Content.Context p0, global::Com.Prideren.Entity.PriderenAction p1)
+		{
+			if (id_setAction_Landroid_content_Context_Lcom_prideren_entity_PriderenAction_ == IntPtr.Zero)
+				id_setAction_Landroid_content_Context_Lcom_prideren_entity_PriderenAction_ = JNIEnv.GetMethodID (class_ref, "setAction", "(Landroid/content/Context;Lcom/prideren/entity/PriderenAction;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setAction_Landroid_content_Context_Lcom_prideren_entity_PriderenAction_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAction", "(Landroid/content/Context;Lcom/prideren/entity/PriderenAction;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.profile.activity']/class[@name='UserActivityActionText']/method[@name='setColors' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.util.Colors']]"
+		[Register ("setColors", "(Lcom/prideren/ui/util/Colors;)V", "GetSetColors_Lcom_prideren_ui_util_Colors_Handler")]
+		public virtual unsafe void SetColors (global::Com.Prideren.UI.Util.Colors p0)
+		{
+			if (id_setColors_Lcom_prideren_ui_util_Colors_ == IntPtr.Zero)
+				id_setColors_Lcom_prideren_ui_util_Colors_ = JNIEnv.GetMethodID (class_ref, "setColors", "(Lcom/prideren/ui/util/Colors;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setColors_Lcom_prideren_ui_util_Colors_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setColors", "(Lcom/prideren/ui/util/Colors;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.profile.activity']/class[@name='UserActivityActionText']/method[@name='setContentFontSize' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setContentFontSize", "(I)V", "GetSetContentFontSize_IHandler")]
+		public virtual unsafe void SetContentFontSize (int p0)
+		{
+			if (id_setContentFontSize_I == IntPtr.Zero)
+				id_setContentFontSize_I = JNIEnv.GetMethodID (class_ref, "setContentFontSize", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setContentFontSize_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContentFontSize", "(I)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.profile.activity']/class[@name='UserActivityActionText']/method[@name='setDisplayUtils' and count(parameter)=1 and parameter[1][@type='com.prideren.util.DisplayUtils']]"
+		[Register ("setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V", "GetSetDisplayUtils_Lcom_prideren_util_DisplayUtils_Handler")]
+		public virtual unsafe void SetDisplayUtils (global::Com.Prideren.Util.DisplayUtils p0)
+		{
+			if (id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ == IntPtr.Zero)
+				id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ = JNIEnv.GetMethodID (class_ref, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.profile.activity']/class[@name='UserActivityActionText']/method[@name='setLogger' and count(parameter)=1 and parameter[1][@type='com.prideren.log.PriderenLogger']]"
+		[Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
+		public virtual unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
+		{
+			if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
+				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.profile.activity']/class[@name='UserActivityActionText']/method[@name='setTitleFontSize' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setTitleFontSize", "(I)V", "GetSetTitleFontSize_IHandler")]
+		public virtual unsafe void SetTitleFontSize (int p0)
+		{
+			if (id_setTitleFontSize_I == IntPtr.Zero)
+				id_setTitleFontSize_I = JNIEnv.GetMethodID (class_ref, "setTitleFontSize", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setTitleFontSize_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTitleFontSize", "(I)V"), __args);
+			} finally {
+			}
+		}
 	}
 }
