@@ -9,7 +9,7 @@ using Android.App;
 
 namespace Com.Prideren.UI
 {
-    [global::Android.Runtime.Register("mono/com/prideren/ui/PriderenActivityLifecycleListenerImplementor", DoNotGenerateAcw=true)]
+    [global::Android.Runtime.Register("mono/com/prideren/ui/PriderenActivityLifecycleListenerImplementor")]
 	internal sealed class IPriderenActivityLifecycleListenerImplementor : global::Java.Lang.Object, Com.Prideren.UI.IPriderenActivityLifecycleListener
 	{
 
