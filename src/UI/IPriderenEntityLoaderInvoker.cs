@@ -65,7 +65,6 @@ namespace Com.Prideren.UI {
 #pragma warning restore 0169
 
 		IntPtr id_canLoad_Landroid_content_Context_Lcom_prideren_entity_Entity_;
-		[Register ("canLoad", "(Landroid/content/Context;Lcom/prideren/entity/Entity;)Z", "GetCanLoad_Landroid_content_Context_Lcom_prideren_entity_Entity_Handler")]
 		public unsafe bool CanLoad (global::Android.Content.Context context, global::Com.Prideren.Entity.Entity entity)
 		{
 			if (id_canLoad_Landroid_content_Context_Lcom_prideren_entity_Entity_ == IntPtr.Zero)
@@ -99,7 +98,6 @@ namespace Com.Prideren.UI {
 #pragma warning restore 0169
 
 		IntPtr id_loadEntity_Landroid_app_Activity_Lcom_prideren_entity_Entity_;
-		[Register ("loadEntity", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;)V", "GetLoadEntity_Landroid_app_Activity_Lcom_prideren_entity_Entity_Handler")]
 		public unsafe void LoadEntity (global::Android.App.Activity context, global::Com.Prideren.Entity.Entity entity)
 		{
 			if (id_loadEntity_Landroid_app_Activity_Lcom_prideren_entity_Entity_ == IntPtr.Zero)

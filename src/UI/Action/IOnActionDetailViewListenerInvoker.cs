@@ -64,7 +64,6 @@ namespace Com.Prideren.UI.Action {
 #pragma warning restore 0169
 
 		IntPtr id_onCreate_Lcom_prideren_ui_action_ActionDetailLayoutView_;
-		[Register ("onCreate", "(Lcom/prideren/ui/action/ActionDetailLayoutView;)V", "GetOnCreate_Lcom_prideren_ui_action_ActionDetailLayoutView_Handler")]
 		public unsafe void OnCreate (global::Com.Prideren.UI.Action.ActionDetailLayoutView p0)
 		{
 			if (id_onCreate_Lcom_prideren_ui_action_ActionDetailLayoutView_ == IntPtr.Zero)
@@ -96,7 +95,6 @@ namespace Com.Prideren.UI.Action {
 #pragma warning restore 0169
 
 		IntPtr id_onRender_Lcom_prideren_ui_action_ActionDetailLayoutView_;
-		[Register ("onRender", "(Lcom/prideren/ui/action/ActionDetailLayoutView;)V", "GetOnRender_Lcom_prideren_ui_action_ActionDetailLayoutView_Handler")]
 		public unsafe void OnRender (global::Com.Prideren.UI.Action.ActionDetailLayoutView p0)
 		{
 			if (id_onRender_Lcom_prideren_ui_action_ActionDetailLayoutView_ == IntPtr.Zero)
@@ -128,7 +126,6 @@ namespace Com.Prideren.UI.Action {
 #pragma warning restore 0169
 
 		IntPtr id_onError_Lcom_prideren_error_PriderenException_;
-		[Register ("onError", "(Lcom/prideren/error/PriderenException;)V", "GetOnError_Lcom_prideren_error_PriderenException_Handler")]
 		public unsafe void OnError (global::Com.Prideren.Error.PriderenException p0)
 		{
 			if (id_onError_Lcom_prideren_error_PriderenException_ == IntPtr.Zero)

@@ -63,7 +63,6 @@ namespace Com.Prideren.UI.Comment {
 #pragma warning restore 0169
 
 		IntPtr id_onCancel;
-		[Register ("onCancel", "()V", "GetOnCancelHandler")]
 		public unsafe void OnCancel ()
 		{
 			if (id_onCancel == IntPtr.Zero)
@@ -93,7 +92,6 @@ namespace Com.Prideren.UI.Comment {
 #pragma warning restore 0169
 
 		IntPtr id_onComment_Ljava_lang_String_ZZ;
-		[Register ("onComment", "(Ljava/lang/String;ZZ)V", "GetOnComment_Ljava_lang_String_ZZHandler")]
 		public unsafe void OnComment (string comment, bool facebookShare, bool twitterShare)
 		{
 			if (id_onComment_Ljava_lang_String_ZZ == IntPtr.Zero)
@@ -130,7 +128,6 @@ namespace Com.Prideren.UI.Comment {
 #pragma warning restore 0169
 
 		IntPtr id_onError_Landroid_content_Context_Lcom_prideren_error_PriderenException_;
-		[Register ("onError", "(Landroid/content/Context;Lcom/prideren/error/PriderenException;)V", "GetOnError_Landroid_content_Context_Lcom_prideren_error_PriderenException_Handler")]
 		public unsafe void OnError (global::Android.Content.Context context, global::Com.Prideren.Error.PriderenException error)
 		{
 			if (id_onError_Landroid_content_Context_Lcom_prideren_error_PriderenException_ == IntPtr.Zero)

@@ -64,7 +64,6 @@ namespace Com.Prideren.UI.Comment {
 
 		IntPtr id_hasMoreItems;
 		public unsafe bool HasMoreItems {
-			[Register ("hasMoreItems", "()Z", "GetHasMoreItemsHandler")]
 			get {
 				if (id_hasMoreItems == IntPtr.Zero)
 					id_hasMoreItems = JNIEnv.GetMethodID (class_ref, "hasMoreItems", "()Z");
@@ -94,7 +93,6 @@ namespace Com.Prideren.UI.Comment {
 
 		IntPtr id_isLoading;
 		public unsafe bool IsLoading {
-			[Register ("isLoading", "()Z", "GetIsLoadingHandler")]
 			get {
 				if (id_isLoading == IntPtr.Zero)
 					id_isLoading = JNIEnv.GetMethodID (class_ref, "isLoading", "()Z");
@@ -123,7 +121,6 @@ namespace Com.Prideren.UI.Comment {
 #pragma warning restore 0169
 
 		IntPtr id_onGetNextSet;
-		[Register ("onGetNextSet", "()V", "GetOnGetNextSetHandler")]
 		public unsafe void OnGetNextSet ()
 		{
 			if (id_onGetNextSet == IntPtr.Zero)

@@ -145,6 +145,39 @@ namespace Com.Prideren.UI.Notifications
 
 		static IntPtr id_setLogger_Lcom_prideren_log_PriderenLogger_;
 
+		/// <summary>
+		/// The one listener that the three events share, held weakly; it is made on the first
+		/// subscription and handed to SetListener.
+		/// </summary>
+		WeakReference weak_implementor_SetListener;
+
+		public event EventHandler<AfterPageLoadedEventArgs> AfterPageLoaded {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<IDirectUrlListener, IDirectUrlListenerImplementor> (ref weak_implementor_SetListener, __CreateIDirectUrlListenerImplementor, SetListener, __h => __h.OnAfterPageLoadedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<IDirectUrlListener, IDirectUrlListenerImplementor> (ref weak_implementor_SetListener, IDirectUrlListenerImplementor.__IsEmpty, __v => SetListener (null), __h => __h.OnAfterPageLoadedHandler -= value);
+			}
+		}
+
+		public event EventHandler<BeforePageLoadedEventArgs> BeforePageLoaded {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<IDirectUrlListener, IDirectUrlListenerImplementor> (ref weak_implementor_SetListener, __CreateIDirectUrlListenerImplementor, SetListener, __h => __h.OnBeforePageLoadedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<IDirectUrlListener, IDirectUrlListenerImplementor> (ref weak_implementor_SetListener, IDirectUrlListenerImplementor.__IsEmpty, __v => SetListener (null), __h => __h.OnBeforePageLoadedHandler -= value);
+			}
+		}
+
+		public event EventHandler DialogClose {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<IDirectUrlListener, IDirectUrlListenerImplementor> (ref weak_implementor_SetListener, __CreateIDirectUrlListenerImplementor, SetListener, __h => __h.OnDialogCloseHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<IDirectUrlListener, IDirectUrlListenerImplementor> (ref weak_implementor_SetListener, IDirectUrlListenerImplementor.__IsEmpty, __v => SetListener (null), __h => __h.OnDialogCloseHandler -= value);
+			}
+		}
+
 		IDirectUrlListenerImplementor __CreateIDirectUrlListenerImplementor()
 		{
 			return new IDirectUrlListenerImplementor (this);

@@ -123,7 +123,6 @@ namespace Com.Prideren.UI.Share {
 
 		IntPtr id_onContinue_Ljava_lang_String_;
 
-		[Register ("onContinue", "(Ljava/lang/String;)V", "GetOnContinue_Ljava_lang_String_Handler")]
 		public unsafe void OnContinue (string jsonShares)
 		{
 			if (id_onContinue_Ljava_lang_String_ == IntPtr.Zero)

@@ -230,7 +230,6 @@ namespace Com.Prideren.UI.Share {
 		/// </summary>
 		static readonly IntPtr java_class_ref = JNIEnv.FindClass ("com/prideren/ui/share/ShareDialogListener");
 
-		[Register ("onContinue", "(Landroid/app/Dialog;Z[Lcom/prideren/networks/SocialNetwork;)Z", "GetOnContinue_Landroid_app_Dialog_ZarrayLcom_prideren_networks_SocialNetwork_Handler")]
 		public unsafe bool OnContinue (global::Android.App.Dialog p0, bool p1, global::Com.Prideren.Networks.SocialNetwork[] p2)
 		{
 			if (id_onContinue_Landroid_app_Dialog_ZarrayLcom_prideren_networks_SocialNetwork_ == IntPtr.Zero)
@@ -250,7 +249,6 @@ namespace Com.Prideren.UI.Share {
 			}
 		}
 
-		[Register ("onFlowInterrupted", "(Lcom/prideren/ui/share/DialogFlowController;)V", "GetOnFlowInterrupted_Lcom_prideren_ui_share_DialogFlowController_Handler")]
 		public unsafe void OnFlowInterrupted (global::Com.Prideren.UI.Share.IDialogFlowController p0)
 		{
 			if (id_onFlowInterrupted_Lcom_prideren_ui_share_DialogFlowController_ == IntPtr.Zero)
@@ -263,7 +261,6 @@ namespace Com.Prideren.UI.Share {
 			}
 		}
 
-		[Register ("onSimpleShare", "(Lcom/prideren/api/action/ShareType;)V", "GetOnSimpleShare_Lcom_prideren_api_action_ShareType_Handler")]
 		public unsafe void OnSimpleShare (global::Com.Prideren.Api.Action.ShareType p0)
 		{
 			if (id_onSimpleShare_Lcom_prideren_api_action_ShareType_ == IntPtr.Zero)
@@ -276,7 +273,6 @@ namespace Com.Prideren.UI.Share {
 			}
 		}
 
-		[Register ("onCancel", "(Landroid/app/Dialog;)V", "GetOnCancel_Landroid_app_Dialog_Handler")]
 		public unsafe void OnCancel (global::Android.App.Dialog dialog)
 		{
 			if (id_onCancel_Landroid_app_Dialog_ == IntPtr.Zero)
@@ -289,7 +285,6 @@ namespace Com.Prideren.UI.Share {
 			}
 		}
 
-		[Register ("onShow", "(Landroid/app/Dialog;Landroid/view/View;)V", "GetOnShow_Landroid_app_Dialog_Landroid_view_View_Handler")]
 		public unsafe void OnShow (global::Android.App.Dialog dialog, global::Java.Lang.Object contentView)
 		{
 			if (id_onShow_Landroid_app_Dialog_Landroid_view_View_ == IntPtr.Zero)
