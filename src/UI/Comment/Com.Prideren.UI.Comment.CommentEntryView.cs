@@ -312,7 +312,7 @@ namespace Com.Prideren.UI.Comment
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.prideren.util']/interface[@name='AppUtils']"
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentEntryView']/method[@name='setAppUtils' and count(parameter)=1 and parameter[1][@type='com.prideren.util.AppUtils']]"
 		[Register ("setAppUtils", "(Lcom/prideren/util/AppUtils;)V", "GetSetAppUtils_Lcom_prideren_util_AppUtils_Handler")]
-		public override unsafe void SetAppUtils (global::Com.Prideren.Util.IAppUtils p0)
+		public virtual unsafe void SetAppUtils (global::Com.Prideren.Util.IAppUtils p0)
 		{
 			if (id_setAppUtils_Lcom_prideren_util_AppUtils_ == IntPtr.Zero)
 				id_setAppUtils_Lcom_prideren_util_AppUtils_ = JNIEnv.GetMethodID (class_ref, "setAppUtils", "(Lcom/prideren/util/AppUtils;)V");
@@ -387,7 +387,7 @@ namespace Com.Prideren.UI.Comment
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.prideren.ui.util']/class[@name='Colors']"
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentEntryView']/method[@name='setColors' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.util.Colors']]"
 		[Register ("setColors", "(Lcom/prideren/ui/util/Colors;)V", "GetSetColors_Lcom_prideren_ui_util_Colors_Handler")]
-		public override unsafe void SetColors (global::Com.Prideren.UI.Util.Colors p0)
+		public virtual unsafe void SetColors (global::Com.Prideren.UI.Util.Colors p0)
 		{
 			if (id_setColors_Lcom_prideren_ui_util_Colors_ == IntPtr.Zero)
 				id_setColors_Lcom_prideren_ui_util_Colors_ = JNIEnv.GetMethodID (class_ref, "setColors", "(Lcom/prideren/ui/util/Colors;)V");
@@ -425,7 +425,7 @@ namespace Com.Prideren.UI.Comment
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.prideren.util']/class[@name='DisplayUtils']"
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentEntryView']/method[@name='setDisplayUtils' and count(parameter)=1 and parameter[1][@type='com.prideren.util.DisplayUtils']]"
 		[Register ("setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V", "GetSetDisplayUtils_Lcom_prideren_util_DisplayUtils_Handler")]
-		public override unsafe void SetDisplayUtils (global::Com.Prideren.Util.DisplayUtils p0)
+		public virtual unsafe void SetDisplayUtils (global::Com.Prideren.Util.DisplayUtils p0)
 		{
 			if (id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ == IntPtr.Zero)
 				id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ = JNIEnv.GetMethodID (class_ref, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V");
@@ -463,7 +463,7 @@ namespace Com.Prideren.UI.Comment
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.prideren.util']/class[@name='Drawables']"
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentEntryView']/method[@name='setDrawables' and count(parameter)=1 and parameter[1][@type='com.prideren.util.Drawables']]"
 		[Register ("setDrawables", "(Lcom/prideren/util/Drawables;)V", "GetSetDrawables_Lcom_prideren_util_Drawables_Handler")]
-		public override unsafe void SetDrawables (global::Com.Prideren.Util.Drawables p0)
+		public virtual unsafe void SetDrawables (global::Com.Prideren.Util.Drawables p0)
 		{
 			if (id_setDrawables_Lcom_prideren_util_Drawables_ == IntPtr.Zero)
 				id_setDrawables_Lcom_prideren_util_Drawables_ = JNIEnv.GetMethodID (class_ref, "setDrawables", "(Lcom/prideren/util/Drawables;)V");
@@ -501,7 +501,7 @@ namespace Com.Prideren.UI.Comment
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.prideren.ui.util']/class[@name='KeyboardUtils']"
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentEntryView']/method[@name='setKeyboardUtils' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.util.KeyboardUtils']]"
 		[Register ("setKeyboardUtils", "(Lcom/prideren/ui/util/KeyboardUtils;)V", "GetSetKeyboardUtils_Lcom_prideren_ui_util_KeyboardUtils_Handler")]
-		public override unsafe void SetKeyboardUtils (global::Com.Prideren.UI.Util.KeyboardUtils p0)
+		public virtual unsafe void SetKeyboardUtils (global::Com.Prideren.UI.Util.KeyboardUtils p0)
 		{
 			if (id_setKeyboardUtils_Lcom_prideren_ui_util_KeyboardUtils_ == IntPtr.Zero)
 				id_setKeyboardUtils_Lcom_prideren_ui_util_KeyboardUtils_ = JNIEnv.GetMethodID (class_ref, "setKeyboardUtils", "(Lcom/prideren/ui/util/KeyboardUtils;)V");
@@ -539,7 +539,7 @@ namespace Com.Prideren.UI.Comment
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.prideren.i18n']/interface[@name='LocalizationService']"
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentEntryView']/method[@name='setLocalizationService' and count(parameter)=1 and parameter[1][@type='com.prideren.i18n.LocalizationService']]"
 		[Register ("setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V", "GetSetLocalizationService_Lcom_prideren_i18n_LocalizationService_Handler")]
-		public override unsafe void SetLocalizationService (global::Com.Prideren.I18n.ILocalizationService p0)
+		public virtual unsafe void SetLocalizationService (global::Com.Prideren.I18n.ILocalizationService p0)
 		{
 			if (id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_ == IntPtr.Zero)
 				id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_ = JNIEnv.GetMethodID (class_ref, "setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V");

@@ -849,11 +849,11 @@ namespace Com.Prideren.UI.Comment {
 		static Delegate cb_setAppUtils_Lcom_prideren_util_AppUtils_;
 		static IntPtr id_setAppUtils_Lcom_prideren_util_AppUtils_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentListView']/method[@name='setAppUtils' and count(parameter)=1 and parameter[1][@type='com.prideren.util.IAppUtils']]"
-		[Android.Runtime.RegisterAttribute ("setAppUtils", "(Lcom/prideren/util/IAppUtils;)V", "GetSetAppUtils_Lcom_prideren_util_AppUtils_Handler")]
-		public override unsafe void SetAppUtils (global::Com.Prideren.Util.IAppUtils p0)
+		[Android.Runtime.RegisterAttribute ("setAppUtils", "(Lcom/prideren/util/AppUtils;)V", "GetSetAppUtils_Lcom_prideren_util_AppUtils_Handler")]
+		public virtual unsafe void SetAppUtils (global::Com.Prideren.Util.IAppUtils p0)
 		{
 			if (id_setAppUtils_Lcom_prideren_util_AppUtils_ == IntPtr.Zero)
-				id_setAppUtils_Lcom_prideren_util_AppUtils_ = JNIEnv.GetMethodID (class_ref, "setAppUtils", "(Lcom/prideren/util/IAppUtils;)V");
+				id_setAppUtils_Lcom_prideren_util_AppUtils_ = JNIEnv.GetMethodID (class_ref, "setAppUtils", "(Lcom/prideren/util/AppUtils;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
 			JNIEnv.CallVoidMethod (Handle, id_setAppUtils_Lcom_prideren_util_AppUtils_, __args);
@@ -904,7 +904,7 @@ namespace Com.Prideren.UI.Comment {
 		static IntPtr id_setConfig_Lcom_prideren_config_PriderenConfig_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentListView']/method[@name='setConfig' and count(parameter)=1 and parameter[1][@type='com.prideren.config.PriderenConfig']]"
 		[Android.Runtime.RegisterAttribute ("setConfig", "(Lcom/prideren/config/PriderenConfig;)V", "GetSetConfig_Lcom_prideren_config_PriderenConfig_Handler")]
-		public override unsafe void SetConfig (global::Com.Prideren.Config.PriderenConfig p0)
+		public virtual unsafe void SetConfig (global::Com.Prideren.Config.PriderenConfig p0)
 		{
 			if (id_setConfig_Lcom_prideren_config_PriderenConfig_ == IntPtr.Zero)
 				id_setConfig_Lcom_prideren_config_PriderenConfig_ = JNIEnv.GetMethodID (class_ref, "setConfig", "(Lcom/prideren/config/PriderenConfig;)V");
@@ -958,7 +958,7 @@ namespace Com.Prideren.UI.Comment {
 		static IntPtr id_setDefaultGrabLength_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentListView']/method[@name='setDefaultGrabLength' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Android.Runtime.RegisterAttribute ("setDefaultGrabLength", "(I)V", "GetSetDefaultGrabLength_IHandler")]
-		public override unsafe void SetDefaultGrabLength (int p0)
+		public virtual unsafe void SetDefaultGrabLength (int p0)
 		{
 			if (id_setDefaultGrabLength_I == IntPtr.Zero)
 				id_setDefaultGrabLength_I = JNIEnv.GetMethodID (class_ref, "setDefaultGrabLength", "(I)V");
@@ -984,7 +984,7 @@ namespace Com.Prideren.UI.Comment {
 		static IntPtr id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentListView']/method[@name='setDisplayUtils' and count(parameter)=1 and parameter[1][@type='com.prideren.util.DisplayUtils']]"
 		[Android.Runtime.RegisterAttribute ("setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V", "GetSetDisplayUtils_Lcom_prideren_util_DisplayUtils_Handler")]
-		public override unsafe void SetDisplayUtils (global::Com.Prideren.Util.DisplayUtils p0)
+		public virtual unsafe void SetDisplayUtils (global::Com.Prideren.Util.DisplayUtils p0)
 		{
 			if (id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ == IntPtr.Zero)
 				id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ = JNIEnv.GetMethodID (class_ref, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V");
@@ -1011,7 +1011,7 @@ namespace Com.Prideren.UI.Comment {
 		static IntPtr id_setDrawables_Lcom_prideren_util_Drawables_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentListView']/method[@name='setDrawables' and count(parameter)=1 and parameter[1][@type='com.prideren.util.Drawables']]"
 		[Android.Runtime.RegisterAttribute ("setDrawables", "(Lcom/prideren/util/Drawables;)V", "GetSetDrawables_Lcom_prideren_util_Drawables_Handler")]
-		public override unsafe void SetDrawables (global::Com.Prideren.Util.Drawables p0)
+		public virtual unsafe void SetDrawables (global::Com.Prideren.Util.Drawables p0)
 		{
 			if (id_setDrawables_Lcom_prideren_util_Drawables_ == IntPtr.Zero)
 				id_setDrawables_Lcom_prideren_util_Drawables_ = JNIEnv.GetMethodID (class_ref, "setDrawables", "(Lcom/prideren/util/Drawables;)V");
@@ -1083,7 +1083,7 @@ namespace Com.Prideren.UI.Comment {
 		static IntPtr id_setHeaderDisplayed_Z;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentListView']/method[@name='setHeaderDisplayed' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[Android.Runtime.RegisterAttribute ("setHeaderDisplayed", "(Z)V", "GetSetHeaderDisplayed_ZHandler")]
-		public override unsafe void SetHeaderDisplayed (bool p0)
+		public virtual unsafe void SetHeaderDisplayed (bool p0)
 		{
 			if (id_setHeaderDisplayed_Z == IntPtr.Zero)
 				id_setHeaderDisplayed_Z = JNIEnv.GetMethodID (class_ref, "setHeaderDisplayed", "(Z)V");
@@ -1188,7 +1188,7 @@ namespace Com.Prideren.UI.Comment {
 		static IntPtr id_setLogger_Lcom_prideren_log_PriderenLogger_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentListView']/method[@name='setLogger' and count(parameter)=1 and parameter[1][@type='com.prideren.log.PriderenLogger']]"
 		[Android.Runtime.RegisterAttribute ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
-		public override unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
+		public virtual unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
 		{
 			if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
 				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
@@ -1242,7 +1242,7 @@ namespace Com.Prideren.UI.Comment {
 		static IntPtr id_setProgressDialogFactory_Lcom_prideren_ui_dialog_SimpleDialogFactory_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentListView']/method[@name='setProgressDialogFactory' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.dialog.SimpleDialogFactory']]"
 		[Android.Runtime.RegisterAttribute ("setProgressDialogFactory", "(Lcom/prideren/ui/dialog/SimpleDialogFactory;)V", "GetSetProgressDialogFactory_Lcom_prideren_ui_dialog_SimpleDialogFactory_Handler")]
-		public override unsafe void SetProgressDialogFactory (global::Com.Prideren.UI.Dialog.ISimpleDialogFactory p0)
+		public virtual unsafe void SetProgressDialogFactory (global::Com.Prideren.UI.Dialog.ISimpleDialogFactory p0)
 		{
 			if (id_setProgressDialogFactory_Lcom_prideren_ui_dialog_SimpleDialogFactory_ == IntPtr.Zero)
 				id_setProgressDialogFactory_Lcom_prideren_ui_dialog_SimpleDialogFactory_ = JNIEnv.GetMethodID (class_ref, "setProgressDialogFactory", "(Lcom/prideren/ui/dialog/SimpleDialogFactory;)V");
