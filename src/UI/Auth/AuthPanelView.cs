@@ -25,7 +25,66 @@ namespace Com.Prideren.UI.Auth
 	{
 		internal static IntPtr java_class_handle;
 		static IntPtr id_ctor_Landroid_content_Context_;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.ui.auth']/class[@name='AuthPanelView']/constructor[@name='AuthPanelView' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public unsafe AuthPanelView (global::Android.Content.Context p0)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (AuthPanelView)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_ctor_Landroid_content_Context_Lcom_prideren_ui_auth_AuthDialogListener_;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.ui.auth']/class[@name='AuthPanelView']/constructor[@name='AuthPanelView' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.prideren.ui.auth.AuthDialogListener']]"
+		[Register (".ctor", "(Landroid/content/Context;Lcom/prideren/ui/auth/AuthDialogListener;)V", "")]
+		public unsafe AuthPanelView (global::Android.Content.Context p0, global::Com.Prideren.UI.Auth.IAuthDialogListener p1)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () != typeof (AuthPanelView)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Lcom/prideren/ui/auth/AuthDialogListener;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Lcom/prideren/ui/auth/AuthDialogListener;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_Lcom_prideren_ui_auth_AuthDialogListener_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_Lcom_prideren_ui_auth_AuthDialogListener_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Lcom/prideren/ui/auth/AuthDialogListener;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Lcom_prideren_ui_auth_AuthDialogListener_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Lcom_prideren_ui_auth_AuthDialogListener_, __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getFacebookSignInCell;
 		static IntPtr id_getFacebookSignInCell;
 		static Delegate cb_getTwitterSignInCell;

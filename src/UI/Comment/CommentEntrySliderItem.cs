@@ -34,6 +34,34 @@ namespace Com.Prideren.UI.Comment
 		}
 
 		static IntPtr id_ctor_Lcom_prideren_ui_comment_CommentAddButtonListener_;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentEntrySliderItem']/constructor[@name='CommentEntrySliderItem' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.comment.CommentAddButtonListener']]"
+		[Register (".ctor", "(Lcom/prideren/ui/comment/CommentAddButtonListener;)V", "")]
+		public unsafe CommentEntrySliderItem (global::Com.Prideren.UI.Comment.CommentAddButtonListener p0)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (CommentEntrySliderItem)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Lcom/prideren/ui/comment/CommentAddButtonListener;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Lcom/prideren/ui/comment/CommentAddButtonListener;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Lcom_prideren_ui_comment_CommentAddButtonListener_ == IntPtr.Zero)
+					id_ctor_Lcom_prideren_ui_comment_CommentAddButtonListener_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/prideren/ui/comment/CommentAddButtonListener;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_prideren_ui_comment_CommentAddButtonListener_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_prideren_ui_comment_CommentAddButtonListener_, __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getCommentEntryView;
 		static IntPtr id_getCommentEntryView;

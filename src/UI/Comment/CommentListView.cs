@@ -27,6 +27,35 @@ namespace Com.Prideren.UI.Comment {
 
 #pragma warning disable 0169
 		static IntPtr id_ctor_Landroid_content_Context_;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentListView']/constructor[@name='CommentListView' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public unsafe CommentListView (global::Android.Content.Context p0)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (CommentListView)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
+			} finally {
+			}
+		}
+
 #pragma warning restore 0169
 
 		static Delegate cb_getCommentAdapter;
@@ -447,7 +476,14 @@ namespace Com.Prideren.UI.Comment {
 					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isShowCommentCountInHeader", "()Z"));
 			}
 			[Android.Runtime.RegisterAttribute ("setShowCommentCountInHeader", "(Z)V", "GetSetShowCommentCountInHeader_ZHandler")]
-			set { SetShowCommentCountInHeader (value); }
+			set {
+				if (id_setShowCommentCountInHeader_Z == IntPtr.Zero)
+					id_setShowCommentCountInHeader_Z = JNIEnv.GetMethodID (class_ref, "setShowCommentCountInHeader", "(Z)V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setShowCommentCountInHeader_Z, new JValue (value));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setShowCommentCountInHeader", "(Z)V"), new JValue (value));
+			}
 		}
 
 		static bool n_IsShowCommentCountInHeader (IntPtr jnienv, IntPtr native__this)

@@ -54,6 +54,34 @@ namespace Com.Prideren.UI.Comment
 
 		static IntPtr id_ctor;
 		static IntPtr id_ctor_I;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='LinkifyCommentViewActionListener']/constructor[@name='LinkifyCommentViewActionListener' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register (".ctor", "(I)V", "")]
+		public unsafe LinkifyCommentViewActionListener (int p0)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (LinkifyCommentViewActionListener)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(I)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(I)V", __args);
+					return;
+				}
+
+				if (id_ctor_I == IntPtr.Zero)
+					id_ctor_I = JNIEnv.GetMethodID (class_ref, "<init>", "(I)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_I, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_I, __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_onAfterSetComment_Lcom_prideren_entity_Comment_Lcom_prideren_ui_comment_CommentListItem_;
 		static IntPtr id_onAfterSetComment_Lcom_prideren_entity_Comment_Lcom_prideren_ui_comment_CommentListItem_;

@@ -45,6 +45,20 @@ namespace Com.Prideren.UI.Dialog
 		}
 
 		static IntPtr id_register_Landroid_content_Context_Landroid_app_Dialog_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.dialog']/class[@name='DialogRegistration']/method[@name='register' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.app.Dialog']]"
+		[Register ("register", "(Landroid/content/Context;Landroid/app/Dialog;)V", "")]
+		public static unsafe void Register (global::Android.Content.Context p0, global::Android.App.Dialog p1)
+		{
+			if (id_register_Landroid_content_Context_Landroid_app_Dialog_ == IntPtr.Zero)
+				id_register_Landroid_content_Context_Landroid_app_Dialog_ = JNIEnv.GetStaticMethodID (class_ref, "register", "(Landroid/content/Context;Landroid/app/Dialog;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallStaticVoidMethod (class_ref, id_register_Landroid_content_Context_Landroid_app_Dialog_, __args);
+			} finally {
+			}
+		}
 
 		internal static IntPtr class_ref {
 			get {

@@ -70,15 +70,152 @@ namespace Com.Prideren.UI.Dialog {
 		}
 
 		static IntPtr id_ctor_Landroid_content_Context_I;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.ui.dialog']/class[@name='SafeProgressDialog']/constructor[@name='SafeProgressDialog' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='int']]"
+		[Register (".ctor", "(Landroid/content/Context;I)V", "")]
+		public unsafe SafeProgressDialog (global::Android.Content.Context p0, int p1)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () != typeof (SafeProgressDialog)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;I)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;I)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_I == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_I = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;I)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_I, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_I, __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_ctor_Landroid_content_Context_;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.ui.dialog']/class[@name='SafeProgressDialog']/constructor[@name='SafeProgressDialog' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public unsafe SafeProgressDialog (global::Android.Content.Context p0)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (SafeProgressDialog)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_makeDialog_Landroid_content_Context_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.dialog']/class[@name='SafeProgressDialog']/method[@name='makeDialog' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register ("makeDialog", "(Landroid/content/Context;)Landroid/app/ProgressDialog;", "")]
+		protected static unsafe global::Android.App.ProgressDialog MakeDialog (global::Android.Content.Context p0)
+		{
+			if (id_makeDialog_Landroid_content_Context_ == IntPtr.Zero)
+				id_makeDialog_Landroid_content_Context_ = JNIEnv.GetStaticMethodID (class_ref, "makeDialog", "(Landroid/content/Context;)Landroid/app/ProgressDialog;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				return global::Java.Lang.Object.GetObject<global::Android.App.ProgressDialog> (JNIEnv.CallStaticObjectMethod (class_ref, id_makeDialog_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		static IntPtr id_show_Landroid_content_Context_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.dialog']/class[@name='SafeProgressDialog']/method[@name='show' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register ("show", "(Landroid/content/Context;)Landroid/app/ProgressDialog;", "")]
+		public static unsafe global::Android.App.ProgressDialog Show (global::Android.Content.Context p0)
+		{
+			if (id_show_Landroid_content_Context_ == IntPtr.Zero)
+				id_show_Landroid_content_Context_ = JNIEnv.GetStaticMethodID (class_ref, "show", "(Landroid/content/Context;)Landroid/app/ProgressDialog;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				return global::Java.Lang.Object.GetObject<global::Android.App.ProgressDialog> (JNIEnv.CallStaticObjectMethod (class_ref, id_show_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static IntPtr id_show_Landroid_content_Context_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.dialog']/class[@name='SafeProgressDialog']/method[@name='show' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='int']]"
+		[Register ("show", "(Landroid/content/Context;I)Landroid/app/ProgressDialog;", "")]
+		public static unsafe global::Android.App.ProgressDialog Show (global::Android.Content.Context p0, int p1)
+		{
+			if (id_show_Landroid_content_Context_I == IntPtr.Zero)
+				id_show_Landroid_content_Context_I = JNIEnv.GetStaticMethodID (class_ref, "show", "(Landroid/content/Context;I)Landroid/app/ProgressDialog;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				return global::Java.Lang.Object.GetObject<global::Android.App.ProgressDialog> (JNIEnv.CallStaticObjectMethod (class_ref, id_show_Landroid_content_Context_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static IntPtr id_show_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.dialog']/class[@name='SafeProgressDialog']/method[@name='show' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String']]"
+		[Register ("show", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;)Landroid/app/ProgressDialog;", "")]
+		public static unsafe global::Android.App.ProgressDialog Show (global::Android.Content.Context p0, string p1, string p2)
+		{
+			if (id_show_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_show_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "show", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;)Landroid/app/ProgressDialog;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				return global::Java.Lang.Object.GetObject<global::Android.App.ProgressDialog> (JNIEnv.CallStaticObjectMethod (class_ref, id_show_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
 
 		static IntPtr id_show_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_I;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.dialog']/class[@name='SafeProgressDialog']/method[@name='show' and count(parameter)=4 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='int']]"
+		[Register ("show", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;I)Landroid/app/ProgressDialog;", "")]
+		public static unsafe global::Android.App.ProgressDialog Show (global::Android.Content.Context p0, string p1, string p2, int p3)
+		{
+			if (id_show_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_I == IntPtr.Zero)
+				id_show_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_I = JNIEnv.GetStaticMethodID (class_ref, "show", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;I)Landroid/app/ProgressDialog;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+				return global::Java.Lang.Object.GetObject<global::Android.App.ProgressDialog> (JNIEnv.CallStaticObjectMethod (class_ref, id_show_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
 	}
 }

@@ -27,6 +27,34 @@ namespace Com.Prideren.UI.Profile
 		}
 
 		static IntPtr id_ctor_Landroid_app_Activity_;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.ui.profile']/class[@name='DefaultProfileImageContextMenu']/constructor[@name='DefaultProfileImageContextMenu' and count(parameter)=1 and parameter[1][@type='android.app.Activity']]"
+		[Register (".ctor", "(Landroid/app/Activity;)V", "")]
+		public unsafe DefaultProfileImageContextMenu (global::Android.App.Activity p0)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (DefaultProfileImageContextMenu)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/app/Activity;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/app/Activity;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_app_Activity_ == IntPtr.Zero)
+					id_ctor_Landroid_app_Activity_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/app/Activity;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_app_Activity_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_app_Activity_, __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_launchCamera;
 #pragma warning disable 0169

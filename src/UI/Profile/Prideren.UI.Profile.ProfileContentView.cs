@@ -22,6 +22,36 @@ namespace Com.Prideren.UI.Profile
 	{
 		internal static IntPtr java_class_handle;
 		static IntPtr id_ctor_Landroid_app_Activity_Lcom_prideren_ui_profile_ProfileLayoutView_;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.ui.profile']/class[@name='ProfileContentView']/constructor[@name='ProfileContentView' and count(parameter)=2 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='com.prideren.ui.profile.ProfileLayoutView']]"
+		[Register (".ctor", "(Landroid/app/Activity;Lcom/prideren/ui/profile/ProfileLayoutView;)V", "")]
+		public unsafe ProfileContentView (global::Android.App.Activity p0, global::Com.Prideren.UI.Profile.ProfileLayoutView p1)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				if (GetType () != typeof (ProfileContentView)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/app/Activity;Lcom/prideren/ui/profile/ProfileLayoutView;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/app/Activity;Lcom/prideren/ui/profile/ProfileLayoutView;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_app_Activity_Lcom_prideren_ui_profile_ProfileLayoutView_ == IntPtr.Zero)
+					id_ctor_Landroid_app_Activity_Lcom_prideren_ui_profile_ProfileLayoutView_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/app/Activity;Lcom/prideren/ui/profile/ProfileLayoutView;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_app_Activity_Lcom_prideren_ui_profile_ProfileLayoutView_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_app_Activity_Lcom_prideren_ui_profile_ProfileLayoutView_, __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getAutoPostFacebook;
 		static IntPtr id_getAutoPostFacebook;
 		static Delegate cb_getAutoPostTwitter;
