@@ -5,7 +5,9 @@
  * handler method named in its Register attribute. Each callback turns raw JNI handles into managed
  * peers and then calls the matching managed member. ThresholdType and ThresholdClass decide
  * whether a call dispatches virtually or goes straight to the Java implementation, and
- * PriderenUIActivityInvoker is the concrete peer type for this abstract class.
+ * PriderenUIActivityInvoker is the concrete peer type for this abstract class. The lifecycle
+ * events share one listener, made on the first subscription and handed to
+ * setPriderenActivityLifecycleListener; it is cleared once no handler is left.
  */
 using System;
 using System.Collections.Generic;
