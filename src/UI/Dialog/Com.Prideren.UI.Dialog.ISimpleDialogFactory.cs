@@ -63,7 +63,7 @@ namespace Com.Prideren.UI.Dialog
 			global::Android.Content.Context context = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_context, JniHandleOwnership.DoNotTransfer);
 			string title = JNIEnv.GetString (native_title, JniHandleOwnership.DoNotTransfer);
 			string message = JNIEnv.GetString (native_message, JniHandleOwnership.DoNotTransfer);
-			global::Android.App.Dialog __ret = __this.Show (context, title, message);
+			global::Java.Lang.Object __ret = __this.Show (context, title, message);
 			return JNIEnv.ToLocalJniHandle (__ret);
 		}
 
