@@ -64,5 +64,24 @@ namespace Prideren.Android.Tests
 			Assert.Equal ("com/prideren/ui/action/ActionDetailActivity", call.Class);
 			Assert.Equal (intent.Handle, call.Args [0]);
 		}
+
+		[Fact]
+		public void UserActivityTextShowsTheActionThroughJava ()
+		{
+			JavaCalls.Clear ();
+			var context = new global::Android.App.Activity ();
+			Com.Prideren.UI.Profile.Activity.IUserActivityAction text = new Com.Prideren.UI.Profile.Activity.UserActivityActionText (context);
+			var comment = HostObject<Com.Prideren.Entity.PriderenAction> ("com/prideren/entity/Comment");
+
+			text.SetTitleFontSize (14);
+			text.SetAction (context, comment);
+
+			var size = JavaCalls.Last ("setTitleFontSize");
+			Assert.Equal ("com/prideren/ui/profile/activity/UserActivityActionText", size.Class);
+			Assert.Equal (14, size.Args [0]);
+			var call = JavaCalls.Last ("setAction");
+			Assert.Equal ("(Landroid/content/Context;Lcom/prideren/entity/PriderenAction;)V", call.Signature);
+			Assert.Equal (new object [] { context.Handle, comment.Handle }, call.Args);
+		}
 	}
 }

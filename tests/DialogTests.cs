@@ -79,5 +79,91 @@ namespace Prideren.Android.Tests
 			Assert.Equal (view, listener.Content.Handle);
 			Assert.Same (listener.Shown, listener.Cancelled);
 		}
+
+		class ToastingErrorHandler : Com.Prideren.UI.Error.DialogErrorHandler
+		{
+			public global::Android.Content.Context Context;
+			public Java.Lang.Exception Error;
+
+			public override void HandleError (global::Android.Content.Context context, Java.Lang.Exception error)
+			{
+				Context = context;
+				Error = error;
+			}
+		}
+
+		class PlainDialogs : ProgressDialogFactory
+		{
+			public global::Android.Content.Context Asked;
+
+			public override global::Android.App.ProgressDialog MakeDialog (global::Android.Content.Context context)
+			{
+				Asked = context;
+				return null;
+			}
+		}
+
+		[Fact]
+		public void ErrorHandlerShowsTheErrorOrMessageThroughJava ()
+		{
+			JavaCalls.Clear ();
+			var handler = new Com.Prideren.UI.Error.DialogErrorHandler ();
+			var context = new global::Android.App.Activity ();
+			var error = new Java.Lang.Exception ("offline");
+
+			handler.HandleError (context, error);
+			var withError = JavaCalls.Last ("handleError");
+			handler.HandleError (context, "Try again");
+			var withText = JavaCalls.Last ("handleError");
+
+			Assert.Equal ("com/prideren/ui/error/DialogErrorHandler", withError.Class);
+			Assert.Equal ("(Landroid/content/Context;Ljava/lang/Exception;)V", withError.Signature);
+			Assert.Equal (new object [] { context.Handle, error.Handle }, withError.Args);
+			Assert.Equal ("(Landroid/content/Context;Ljava/lang/String;)V", withText.Signature);
+			Assert.Equal (new object [] { context.Handle, "Try again" }, withText.Args);
+		}
+
+		[Fact]
+		public void HostErrorsReachTheAppsErrorHandler ()
+		{
+			JavaCalls.Clear ();
+			var handler = new ToastingErrorHandler ();
+			var context = new global::Android.App.Activity ();
+			IntPtr error = HostObject ("java/lang/Exception");
+
+			JNIEnv.CallVoidMethod (handler.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (handler.Handle), "handleError", "(Landroid/content/Context;Ljava/lang/Exception;)V"),
+				new JValue (context), new JValue (error));
+
+			Assert.Same (context, handler.Context);
+			Assert.Equal (error, handler.Error.Handle);
+		}
+
+		[Fact]
+		public void ProgressDialogFactoryShowsThroughJavaAlsoAsSimpleDialogFactory ()
+		{
+			JavaCalls.Clear ();
+			ISimpleDialogFactory factory = new ProgressDialogFactory ();
+			var context = new global::Android.App.Activity ();
+
+			factory.Show (context, "Loading", "One moment");
+
+			var call = JavaCalls.Last ("show");
+			Assert.Equal ("com/prideren/ui/dialog/ProgressDialogFactory", call.Class);
+			Assert.Equal ("(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;)Landroid/app/ProgressDialog;", call.Signature);
+			Assert.Equal (new object [] { context.Handle, "Loading", "One moment" }, call.Args);
+		}
+
+		[Fact]
+		public void HostAskingForADialogReachesTheFactoryOverride ()
+		{
+			JavaCalls.Clear ();
+			var factory = new PlainDialogs ();
+			var context = new global::Android.App.Activity ();
+
+			IntPtr dialog = JNIEnv.CallObjectMethod (factory.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (factory.Handle), "makeDialog", "(Landroid/content/Context;)Landroid/app/ProgressDialog;"), new JValue (context));
+
+			Assert.Same (context, factory.Asked);
+			Assert.Equal (IntPtr.Zero, dialog);
+		}
 	}
 }
