@@ -5,7 +5,7 @@ using Xunit;
 
 namespace Prideren.Android.Tests
 {
-	public class ActivityUiTests
+	public partial class ActivityUiTests
 	{
 		class Screen : PriderenUIActivity
 		{
