@@ -80,11 +80,6 @@ namespace Android.App
 			protected Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 			{
 			}
-
-			public Builder (Android.Content.Context context) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-			{
-				SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", new JValue (context)), JniHandleOwnership.TransferLocalRef);
-			}
 		}
 	}
 
