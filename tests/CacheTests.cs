@@ -115,5 +115,18 @@ namespace Prideren.Android.Tests
 			Assert.Equal ("(Z)Z", JavaCalls.Last ("onRemove").Signature);
 			Assert.Equal (new object [] { false }, JavaCalls.Last ("onRemove").Args);
 		}
+
+		[Fact]
+		public void KeysCompareThroughJava ()
+		{
+			JavaCalls.Clear ();
+			var first = new Key (new Java.Lang.String ("a"), 1L);
+			var second = new Key (new Java.Lang.String ("b"), 2L);
+			first.CompareTo ((Java.Lang.Object) second);
+
+			var call = JavaCalls.Last ("compareTo");
+			Assert.Equal ("(Lcom/prideren/cache/Key;)I", call.Signature);
+			Assert.Equal (new object [] { second.Handle }, call.Args);
+		}
 	}
 }

@@ -110,10 +110,27 @@ namespace Com.Prideren.Cache
 
 		public virtual int CompareTo (global::Java.Lang.Object p0)
 		{
-			return CompareTo (p0);
+			return CompareTo (global::Java.Interop.JavaObjectExtensions.JavaCast<global::Com.Prideren.Cache.Key> (p0));
 		}
 
 		static IntPtr id_compareTo_Lcom_prideren_cache_Key_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.cache']/class[@name='Key']/method[@name='compareTo' and count(parameter)=1 and parameter[1][@type='com.prideren.cache.Key']]"
+		[Register ("compareTo", "(Lcom/prideren/cache/Key;)I", "GetCompareTo_Lcom_prideren_cache_Key_Handler")]
+		public virtual unsafe int CompareTo (global::Com.Prideren.Cache.Key p0)
+		{
+			if (id_compareTo_Lcom_prideren_cache_Key_ == IntPtr.Zero)
+				id_compareTo_Lcom_prideren_cache_Key_ = JNIEnv.GetMethodID (class_ref, "compareTo", "(Lcom/prideren/cache/Key;)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (Handle, id_compareTo_Lcom_prideren_cache_Key_, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "compareTo", "(Lcom/prideren/cache/Key;)I"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getKey;
 #pragma warning disable 0169

@@ -146,6 +146,23 @@ namespace Com.Prideren.Util {
 #pragma warning restore 0169
 
         static IntPtr id_setConfig_Lcom_prideren_config_PriderenConfig_;
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.util']/class[@name='PriderenEntityLoaderUtils']/method[@name='setConfig' and count(parameter)=1 and parameter[1][@type='com.prideren.config.PriderenConfig']]"
+        [Register ("setConfig", "(Lcom/prideren/config/PriderenConfig;)V", "GetSetConfig_Lcom_prideren_config_PriderenConfig_Handler")]
+        public virtual unsafe void SetConfig (global::Com.Prideren.Config.PriderenConfig p0)
+        {
+            if (id_setConfig_Lcom_prideren_config_PriderenConfig_ == IntPtr.Zero)
+                id_setConfig_Lcom_prideren_config_PriderenConfig_ = JNIEnv.GetMethodID (class_ref, "setConfig", "(Lcom/prideren/config/PriderenConfig;)V");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_setConfig_Lcom_prideren_config_PriderenConfig_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setConfig", "(Lcom/prideren/config/PriderenConfig;)V"), __args);
+            } finally {
+            }
+        }
 
         static Delegate cb_setLogger_Lcom_prideren_log_PriderenLogger_;
         #pragma warning disable 0169
@@ -169,6 +186,23 @@ namespace Com.Prideren.Util {
 #pragma warning restore 0169
 
         static IntPtr id_setLogger_Lcom_prideren_log_PriderenLogger_;
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.util']/class[@name='PriderenEntityLoaderUtils']/method[@name='setLogger' and count(parameter)=1 and parameter[1][@type='com.prideren.log.PriderenLogger']]"
+        [Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
+        public virtual unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
+        {
+            if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
+                id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
+            } finally {
+            }
+        }
 
         static Delegate cb_setObjectUtils_Lcom_prideren_util_ObjectUtils_;
         #pragma warning disable 0169
@@ -192,6 +226,23 @@ namespace Com.Prideren.Util {
 #pragma warning restore 0169
 
         static IntPtr id_setObjectUtils_Lcom_prideren_util_ObjectUtils_;
+        // Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.util']/class[@name='PriderenEntityLoaderUtils']/method[@name='setObjectUtils' and count(parameter)=1 and parameter[1][@type='com.prideren.util.ObjectUtils']]"
+        [Register ("setObjectUtils", "(Lcom/prideren/util/ObjectUtils;)V", "GetSetObjectUtils_Lcom_prideren_util_ObjectUtils_Handler")]
+        public virtual unsafe void SetObjectUtils (global::Com.Prideren.Util.IObjectUtils p0)
+        {
+            if (id_setObjectUtils_Lcom_prideren_util_ObjectUtils_ == IntPtr.Zero)
+                id_setObjectUtils_Lcom_prideren_util_ObjectUtils_ = JNIEnv.GetMethodID (class_ref, "setObjectUtils", "(Lcom/prideren/util/ObjectUtils;)V");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_setObjectUtils_Lcom_prideren_util_ObjectUtils_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setObjectUtils", "(Lcom/prideren/util/ObjectUtils;)V"), __args);
+            } finally {
+            }
+        }
 
     }
 }
