@@ -124,6 +124,29 @@ namespace Com.Prideren.Api {
 		}
 #pragma warning restore 0169
 
+		[Register ("buildShareMessage", "(Lcom/prideren/entity/Entity;Lcom/prideren/entity/PropagationInfo;Ljava/lang/String;ZZ)Ljava/lang/String;", "GetBuildShareMessage_Lcom_prideren_entity_Entity_Lcom_prideren_entity_PropagationInfo_Ljava_lang_String_ZZHandler")]
+		public virtual unsafe string BuildShareMessage (global::Com.Prideren.Entity.Entity p0, global::Com.Prideren.Entity.IPropagationInfo p1, string p2, bool p3, bool p4)
+		{
+			if (id_buildShareMessage_Lcom_prideren_entity_Entity_Lcom_prideren_entity_PropagationInfo_Ljava_lang_String_ZZ == IntPtr.Zero)
+				id_buildShareMessage_Lcom_prideren_entity_Entity_Lcom_prideren_entity_PropagationInfo_Ljava_lang_String_ZZ = JNIEnv.GetMethodID (class_ref, "buildShareMessage", "(Lcom/prideren/entity/Entity;Lcom/prideren/entity/PropagationInfo;Ljava/lang/String;ZZ)Ljava/lang/String;");
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_buildShareMessage_Lcom_prideren_entity_Entity_Lcom_prideren_entity_PropagationInfo_Ljava_lang_String_ZZ, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "buildShareMessage", "(Lcom/prideren/entity/Entity;Lcom/prideren/entity/PropagationInfo;Ljava/lang/String;ZZ)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
 		static Delegate cb_buildShareSubject_Lcom_prideren_entity_Entity_;
 		static IntPtr id_buildShareSubject_Lcom_prideren_entity_Entity_;
 #pragma warning disable 0169
@@ -146,6 +169,23 @@ namespace Com.Prideren.Api {
 			return __ret;
 		}
 #pragma warning restore 0169
+
+		[Register ("buildShareSubject", "(Lcom/prideren/entity/Entity;)Ljava/lang/String;", "GetBuildShareSubject_Lcom_prideren_entity_Entity_Handler")]
+		public virtual unsafe string BuildShareSubject (global::Com.Prideren.Entity.Entity p0)
+		{
+			if (id_buildShareSubject_Lcom_prideren_entity_Entity_ == IntPtr.Zero)
+				id_buildShareSubject_Lcom_prideren_entity_Entity_ = JNIEnv.GetMethodID (class_ref, "buildShareSubject", "(Lcom/prideren/entity/Entity;)Ljava/lang/String;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_buildShareSubject_Lcom_prideren_entity_Entity_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "buildShareSubject", "(Lcom/prideren/entity/Entity;)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getEntityLink_Lcom_prideren_entity_Entity_Lcom_prideren_entity_PropagationInfo_Z;
 		static IntPtr id_getEntityLink_Lcom_prideren_entity_Entity_Lcom_prideren_entity_PropagationInfo_Z;
@@ -171,6 +211,25 @@ namespace Com.Prideren.Api {
 		}
 #pragma warning restore 0169
 
+		[Register ("getEntityLink", "(Lcom/prideren/entity/Entity;Lcom/prideren/entity/PropagationInfo;Z)Ljava/lang/String;", "GetGetEntityLink_Lcom_prideren_entity_Entity_Lcom_prideren_entity_PropagationInfo_ZHandler")]
+		public virtual unsafe string GetEntityLink (global::Com.Prideren.Entity.Entity p0, global::Com.Prideren.Entity.IPropagationInfo p1, bool p2)
+		{
+			if (id_getEntityLink_Lcom_prideren_entity_Entity_Lcom_prideren_entity_PropagationInfo_Z == IntPtr.Zero)
+				id_getEntityLink_Lcom_prideren_entity_Entity_Lcom_prideren_entity_PropagationInfo_Z = JNIEnv.GetMethodID (class_ref, "getEntityLink", "(Lcom/prideren/entity/Entity;Lcom/prideren/entity/PropagationInfo;Z)Ljava/lang/String;");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getEntityLink_Lcom_prideren_entity_Entity_Lcom_prideren_entity_PropagationInfo_Z, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getEntityLink", "(Lcom/prideren/entity/Entity;Lcom/prideren/entity/PropagationInfo;Z)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static Delegate cb_getNewLine_Z;
 		static IntPtr id_getNewLine_Z;
 #pragma warning disable 0169
@@ -191,6 +250,23 @@ namespace Com.Prideren.Api {
 			return JNIEnv.NewString (__this.GetNewLine (p0));
 		}
 #pragma warning restore 0169
+
+		[Register ("getNewLine", "(Z)Ljava/lang/String;", "GetGetNewLine_ZHandler")]
+		public virtual unsafe string GetNewLine (bool p0)
+		{
+			if (id_getNewLine_Z == IntPtr.Zero)
+				id_getNewLine_Z = JNIEnv.GetMethodID (class_ref, "getNewLine", "(Z)Ljava/lang/String;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getNewLine_Z, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getNewLine", "(Z)Ljava/lang/String;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setAppUtils_Lcom_prideren_util_AppUtils_;
 		static IntPtr id_setAppUtils_Lcom_prideren_util_AppUtils_;
@@ -217,6 +293,23 @@ namespace Com.Prideren.Api {
 		}
 #pragma warning restore 0169
 
+		[Register ("setAppUtils", "(Lcom/prideren/util/AppUtils;)V", "GetSetAppUtils_Lcom_prideren_util_AppUtils_Handler")]
+		public virtual unsafe void SetAppUtils (global::Com.Prideren.Util.IAppUtils p0)
+		{
+			if (id_setAppUtils_Lcom_prideren_util_AppUtils_ == IntPtr.Zero)
+				id_setAppUtils_Lcom_prideren_util_AppUtils_ = JNIEnv.GetMethodID (class_ref, "setAppUtils", "(Lcom/prideren/util/AppUtils;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setAppUtils_Lcom_prideren_util_AppUtils_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAppUtils", "(Lcom/prideren/util/AppUtils;)V"), __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_setLocalizationService_Lcom_prideren_i18n_LocalizationService_;
 		static IntPtr id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_;
 #pragma warning disable 0169
@@ -238,6 +331,23 @@ namespace Com.Prideren.Api {
 			__this.SetLocalizationService (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V", "GetSetLocalizationService_Lcom_prideren_i18n_LocalizationService_Handler")]
+		public virtual unsafe void SetLocalizationService (global::Com.Prideren.I18n.ILocalizationService p0)
+		{
+			if (id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_ == IntPtr.Zero)
+				id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_ = JNIEnv.GetMethodID (class_ref, "setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V"), __args);
+			} finally {
+			}
+		}
 
 	}
 }

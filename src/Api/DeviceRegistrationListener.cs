@@ -83,6 +83,25 @@ namespace Com.Prideren.Api {
 		public abstract void OnError (global::Com.Prideren.Error.PriderenException p0);
 
 		static IntPtr id_onResult_Lcom_prideren_api_PriderenApi_RequestType_Lcom_prideren_api_PriderenResponse_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api']/class[@name='DeviceRegistrationListener']/method[@name='onResult' and count(parameter)=2 and parameter[1][@type='com.prideren.api.PriderenApi.RequestType'] and parameter[2][@type='com.prideren.api.PriderenResponse']]"
+		[Register ("onResult", "(Lcom/prideren/api/PriderenApi$RequestType;Lcom/prideren/api/PriderenResponse;)V", "GetOnResult_Lcom_prideren_api_PriderenApi_RequestType_Lcom_prideren_api_PriderenResponse_Handler")]
+		public virtual unsafe void OnResult (global::Com.Prideren.Api.PriderenApi.RequestType p0, global::Com.Prideren.Api.IPriderenResponse p1)
+		{
+			if (id_onResult_Lcom_prideren_api_PriderenApi_RequestType_Lcom_prideren_api_PriderenResponse_ == IntPtr.Zero)
+				id_onResult_Lcom_prideren_api_PriderenApi_RequestType_Lcom_prideren_api_PriderenResponse_ = JNIEnv.GetMethodID (class_ref, "onResult", "(Lcom/prideren/api/PriderenApi$RequestType;Lcom/prideren/api/PriderenResponse;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onResult_Lcom_prideren_api_PriderenApi_RequestType_Lcom_prideren_api_PriderenResponse_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onResult", "(Lcom/prideren/api/PriderenApi$RequestType;Lcom/prideren/api/PriderenResponse;)V"), __args);
+			} finally {
+			}
+		}
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api']/class[@name='DeviceRegistrationListener']/method[@name='onSuccess' and count(parameter)=0]"
 		[Register ("onSuccess", "()V", "GetOnSuccessHandler")]
 		public abstract void OnSuccess ();
@@ -127,6 +146,24 @@ namespace Com.Prideren.Api {
 		}
 
 		static IntPtr id_onError_Lcom_prideren_error_PriderenException_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api']/class[@name='DeviceRegistrationListener']/method[@name='onError' and count(parameter)=1 and parameter[1][@type='com.prideren.error.PriderenException']]"
+		[Register ("onError", "(Lcom/prideren/error/PriderenException;)V", "GetOnError_Lcom_prideren_error_PriderenException_Handler")]
+		public override unsafe void OnError (global::Com.Prideren.Error.PriderenException p0)
+		{
+			if (id_onError_Lcom_prideren_error_PriderenException_ == IntPtr.Zero)
+				id_onError_Lcom_prideren_error_PriderenException_ = JNIEnv.GetMethodID (class_ref, "onError", "(Lcom/prideren/error/PriderenException;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onError_Lcom_prideren_error_PriderenException_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onError", "(Lcom/prideren/error/PriderenException;)V"), __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_onSuccess;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api']/class[@name='DeviceRegistrationListener']/method[@name='onSuccess' and count(parameter)=0]"
 		[Register ("onSuccess", "()V", "GetOnSuccessHandler")]
@@ -139,7 +176,6 @@ namespace Com.Prideren.Api {
 			} finally {
 			}
 		}
-
 	}
 }
 #pragma warning restore 1591

@@ -62,6 +62,19 @@ namespace Com.Prideren.Api {
 #pragma warning restore 0169
 
 		IntPtr id_auth_Lcom_prideren_api_PriderenRequest_Lcom_prideren_listener_PriderenActionListener_;
+		public unsafe void Auth (global::Com.Prideren.Api.PriderenRequest p0, global::Com.Prideren.Listener.IPriderenActionListener p1)
+		{
+			if (id_auth_Lcom_prideren_api_PriderenRequest_Lcom_prideren_listener_PriderenActionListener_ == IntPtr.Zero)
+				id_auth_Lcom_prideren_api_PriderenRequest_Lcom_prideren_listener_PriderenActionListener_ = JNIEnv.GetMethodID (class_ref, "auth", "(Lcom/prideren/api/PriderenRequest;Lcom/prideren/listener/PriderenActionListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_auth_Lcom_prideren_api_PriderenRequest_Lcom_prideren_listener_PriderenActionListener_, __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_get_Lcom_prideren_api_PriderenRequest_Lcom_prideren_listener_PriderenActionListener_;
 #pragma warning disable 0169
 		static Delegate GetGet_Lcom_prideren_api_PriderenRequest_Lcom_prideren_listener_PriderenActionListener_Handler ()
@@ -81,6 +94,19 @@ namespace Com.Prideren.Api {
 #pragma warning restore 0169
 
 		IntPtr id_get_Lcom_prideren_api_PriderenRequest_Lcom_prideren_listener_PriderenActionListener_;
+		public unsafe void Get (global::Com.Prideren.Api.PriderenRequest p0, global::Com.Prideren.Listener.IPriderenActionListener p1)
+		{
+			if (id_get_Lcom_prideren_api_PriderenRequest_Lcom_prideren_listener_PriderenActionListener_ == IntPtr.Zero)
+				id_get_Lcom_prideren_api_PriderenRequest_Lcom_prideren_listener_PriderenActionListener_ = JNIEnv.GetMethodID (class_ref, "get", "(Lcom/prideren/api/PriderenRequest;Lcom/prideren/listener/PriderenActionListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_get_Lcom_prideren_api_PriderenRequest_Lcom_prideren_listener_PriderenActionListener_, __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_put_Lcom_prideren_api_PriderenRequest_Lcom_prideren_listener_PriderenActionListener_;
 #pragma warning disable 0169
 		static Delegate GetPut_Lcom_prideren_api_PriderenRequest_Lcom_prideren_listener_PriderenActionListener_Handler ()
@@ -100,5 +126,18 @@ namespace Com.Prideren.Api {
 #pragma warning restore 0169
 
 		IntPtr id_put_Lcom_prideren_api_PriderenRequest_Lcom_prideren_listener_PriderenActionListener_;
+		public unsafe void Put (global::Com.Prideren.Api.PriderenRequest p0, global::Com.Prideren.Listener.IPriderenActionListener p1)
+		{
+			if (id_put_Lcom_prideren_api_PriderenRequest_Lcom_prideren_listener_PriderenActionListener_ == IntPtr.Zero)
+				id_put_Lcom_prideren_api_PriderenRequest_Lcom_prideren_listener_PriderenActionListener_ = JNIEnv.GetMethodID (class_ref, "put", "(Lcom/prideren/api/PriderenRequest;Lcom/prideren/listener/PriderenActionListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_put_Lcom_prideren_api_PriderenRequest_Lcom_prideren_listener_PriderenActionListener_, __args);
+			} finally {
+			}
+		}
+
 	}
 }

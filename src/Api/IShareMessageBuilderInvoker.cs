@@ -150,8 +150,52 @@ namespace Com.Prideren.Api
 		}
 
 		IntPtr id_buildShareMessage_Lcom_prideren_entity_Entity_Lcom_prideren_entity_PropagationInfo_Ljava_lang_String_ZZ;
+		public unsafe string BuildShareMessage (global::Com.Prideren.Entity.Entity p0, global::Com.Prideren.Entity.IPropagationInfo p1, string p2, bool p3, bool p4)
+		{
+			if (id_buildShareMessage_Lcom_prideren_entity_Entity_Lcom_prideren_entity_PropagationInfo_Ljava_lang_String_ZZ == IntPtr.Zero)
+				id_buildShareMessage_Lcom_prideren_entity_Entity_Lcom_prideren_entity_PropagationInfo_Ljava_lang_String_ZZ = JNIEnv.GetMethodID (class_ref, "buildShareMessage", "(Lcom/prideren/entity/Entity;Lcom/prideren/entity/PropagationInfo;Ljava/lang/String;ZZ)Ljava/lang/String;");
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_buildShareMessage_Lcom_prideren_entity_Entity_Lcom_prideren_entity_PropagationInfo_Ljava_lang_String_ZZ, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
 		IntPtr id_buildShareSubject_Lcom_prideren_entity_Entity_;
+		public unsafe string BuildShareSubject (global::Com.Prideren.Entity.Entity p0)
+		{
+			if (id_buildShareSubject_Lcom_prideren_entity_Entity_ == IntPtr.Zero)
+				id_buildShareSubject_Lcom_prideren_entity_Entity_ = JNIEnv.GetMethodID (class_ref, "buildShareSubject", "(Lcom/prideren/entity/Entity;)Ljava/lang/String;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_buildShareSubject_Lcom_prideren_entity_Entity_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		IntPtr id_getEntityLink_Lcom_prideren_entity_Entity_Lcom_prideren_entity_PropagationInfo_Z;
+		public unsafe string GetEntityLink (global::Com.Prideren.Entity.Entity p0, global::Com.Prideren.Entity.IPropagationInfo p1, bool p2)
+		{
+			if (id_getEntityLink_Lcom_prideren_entity_Entity_Lcom_prideren_entity_PropagationInfo_Z == IntPtr.Zero)
+				id_getEntityLink_Lcom_prideren_entity_Entity_Lcom_prideren_entity_PropagationInfo_Z = JNIEnv.GetMethodID (class_ref, "getEntityLink", "(Lcom/prideren/entity/Entity;Lcom/prideren/entity/PropagationInfo;Z)Ljava/lang/String;");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getEntityLink_Lcom_prideren_entity_Entity_Lcom_prideren_entity_PropagationInfo_Z, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 	}
 
 }
