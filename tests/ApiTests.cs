@@ -1,0 +1,129 @@
+using System;
+using Android.Runtime;
+using Com.Prideren.Api;
+using Com.Prideren.Listener;
+using Com.Prideren.Provider;
+using Xunit;
+
+namespace Prideren.Android.Tests
+{
+	public class ApiTests
+	{
+		static IntPtr HostObject (string javaClass)
+		{
+			IntPtr cls = JNIEnv.FindClass (javaClass);
+			return JNIEnv.NewObject (cls, JNIEnv.GetMethodID (cls, "<init>", "()V"));
+		}
+
+		static T Wrap<T> (string javaClass) where T : class, IJavaObject
+		{
+			return Java.Lang.Object.GetObject<T> (HostObject (javaClass), JniHandleOwnership.TransferLocalRef);
+		}
+
+		class ActionListener : Java.Lang.Object, IPriderenActionListener
+		{
+			public PriderenApi.RequestType Type;
+			public IPriderenResponse Response;
+			public Com.Prideren.Error.PriderenException Error;
+
+			public void OnResult (PriderenApi.RequestType type, IPriderenResponse response) { Type = type; Response = response; }
+			public void OnError (Com.Prideren.Error.PriderenException error) { Error = error; }
+		}
+
+		class HttpListener : Java.Lang.Object, Com.Prideren.Net.IHttpRequestListener
+		{
+			public string Body;
+
+			public void OnSuccess (Org.Apache.Http.IHttpResponse response, string body) { Body = body; }
+			public void OnError (Java.Lang.Exception error, Org.Apache.Http.IHttpResponse response, int status, string message) { }
+		}
+
+		class Provider : DefaultPriderenProvider
+		{
+			public Org.Json.JSONObject Json;
+			public Com.Prideren.Entity.Like Made = Wrap<Com.Prideren.Entity.Like> ("com/prideren/entity/Like");
+
+			public override Java.Lang.Object FromJSON (Org.Json.JSONObject json, Com.Prideren.Api.Action.ActionType type)
+			{
+				Json = json;
+				return Made;
+			}
+		}
+
+		[Fact]
+		public void RestCallsReachJavaAndTheAnswerReachesTheListener ()
+		{
+			JavaCalls.Clear ();
+			var api = Wrap<PriderenApi> ("com/prideren/api/PriderenApi");
+			var session = Wrap<IPriderenSession> ("com/prideren/api/PriderenSessionImpl");
+			var listener = new ActionListener ();
+			api.Get (session, "/entity/", "42");
+			api.List (session, "/like/", 0, 10);
+			api.ListAsync (session, "/like/", "key", listener, new [] { "a", "b" });
+			api.PutAsync (session, "/view/", (Java.Lang.Object) null, listener);
+
+			var get = JavaCalls.Last ("get");
+			Assert.Equal ("com/prideren/api/PriderenApi", get.Class);
+			Assert.Equal ("(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/lang/String;)Lcom/prideren/entity/PriderenObject;", get.Signature);
+			Assert.Equal (new object [] { session.Handle, "/entity/", "42" }, get.Args);
+			Assert.Equal (new object [] { session.Handle, "/like/", 0, 10 }, JavaCalls.Last ("list").Args);
+			var list = JavaCalls.Last ("listAsync");
+			Assert.Equal ("(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/lang/String;Lcom/prideren/listener/PriderenActionListener;[Ljava/lang/String;)V", list.Signature);
+			Assert.Equal (listener.Handle, list.Args [3]);
+			Assert.Equal (listener.Handle, JavaCalls.Last ("putAsync").Args [3]);
+
+			// The SDK answers the async call through the listener.
+			var response = Wrap<PriderenEntityResponse> ("com/prideren/api/PriderenEntityResponse");
+			JNIEnv.CallVoidMethod (listener.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (listener.Handle), "onResult", "(Lcom/prideren/api/PriderenApi$RequestType;Lcom/prideren/api/PriderenResponse;)V"), new JValue (PriderenApi.RequestType.List), new JValue (response));
+			Assert.Same (PriderenApi.RequestType.List, listener.Type);
+			Assert.Same (response, listener.Response);
+		}
+
+		[Fact]
+		public void ProviderCallsReachJavaAndItsParsingReachesTheSubclass ()
+		{
+			JavaCalls.Clear ();
+			var session = Wrap<IPriderenSession> ("com/prideren/api/PriderenSessionImpl");
+			IPriderenProvider provider = new Provider ();
+			provider.List (session, "/comment/", "key", new [] { "1", "2" }, 0, 5);
+			var list = JavaCalls.Last ("list");
+			Assert.Equal ("(Lcom/prideren/api/PriderenSession;Ljava/lang/String;Ljava/lang/String;[Ljava/lang/String;II)Lcom/prideren/entity/ListResult;", list.Signature);
+			Assert.Equal (session.Handle, list.Args [0]);
+			Assert.Equal (5, list.Args [5]);
+
+			var p = (Provider) provider;
+			var json = Wrap<Org.Json.JSONObject> ("org/json/JSONObject");
+			IntPtr made = JNIEnv.CallObjectMethod (p.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (p.Handle), "fromJSON", "(Lorg/json/JSONObject;Lcom/prideren/api/action/ActionType;)Lcom/prideren/entity/PriderenObject;"), new JValue (json), new JValue (Com.Prideren.Api.Action.ActionType.Like));
+			Assert.Same (json, p.Json);
+			Assert.Equal (p.Made.Handle, made);
+		}
+
+		[Fact]
+		public void ToolsJsonAndFactoriesReachJavaAndHttpAnswersReachTheListener ()
+		{
+			JavaCalls.Clear ();
+			var context = new global::Android.App.Activity ();
+			var tools = new Com.Prideren.Tools.PriderenToolsImpl ();
+			var json = new Com.Prideren.Util.GSONUtils ();
+			var entity = Wrap<Com.Prideren.Entity.Entity> ("com/prideren/entity/Entity");
+			var requests = Wrap<IPriderenRequestFactory> ("com/prideren/api/PriderenRequestFactory");
+			var session = Wrap<IPriderenSession> ("com/prideren/api/PriderenSessionImpl");
+			tools.GetDisplayUtils (context);
+			requests.GetListRequest (session, "/entity/", 0, 10);
+			new DefaultPriderenResponseFactory ().NewAuthResponse ();
+			Assert.Null (tools.GetExternalLogFilePaths (context));
+			json.ToJSON (entity);
+
+			Assert.Equal ("(Landroid/content/Context;)Lcom/prideren/util/DisplayUtils;", JavaCalls.Last ("getDisplayUtils").Signature);
+			Assert.Equal (new object [] { context.Handle }, JavaCalls.Last ("getExternalLogFilePaths").Args);
+			Assert.Equal (new object [] { entity.Handle }, JavaCalls.Last ("toJSON").Args);
+			Assert.Equal ("com/prideren/util/GSONUtils", JavaCalls.Last ("toJSON").Class);
+			Assert.Equal ("(Lcom/prideren/api/PriderenSession;Ljava/lang/String;II)Lorg/apache/http/client/methods/HttpUriRequest;", JavaCalls.Last ("getListRequest").Signature);
+			Assert.Equal ("()Lcom/prideren/api/PriderenAuthResponse;", JavaCalls.Last ("newAuthResponse").Signature);
+
+			var http = new HttpListener ();
+			JNIEnv.CallVoidMethod (http.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (http.Handle), "onSuccess", "(Lorg/apache/http/HttpResponse;Ljava/lang/String;)V"), new JValue (IntPtr.Zero), new JValue (JNIEnv.NewString ("{}")));
+			Assert.Equal ("{}", http.Body);
+		}
+	}
+}
