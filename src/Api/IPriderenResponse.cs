@@ -1,7 +1,8 @@
 /*
  * Binds the Java interface com.prideren.api.PriderenResponse to C#: what a request to the server
- * answers with (PriderenEntityResponse, PriderenAuthResponse), handed to a PriderenActionListener's
- * onResult. A Java object of it is wrapped as IPriderenResponseInvoker (Api/Prideren.Android.cs).
+ * answers with (PriderenEntityResponse, PriderenAuthResponse), handed to a
+ * PriderenActionListener's onResult. A Java object of it is wrapped as IPriderenResponseInvoker
+ * (Api/Prideren.Android.cs).
  */
 using System;
 using Android.Runtime;

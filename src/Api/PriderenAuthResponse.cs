@@ -1,8 +1,8 @@
 /*
  * Binds the Java class com.prideren.api.PriderenAuthResponse to C#: the response to an
  * authentication request, made by the response factory (newAuthResponse) and returned by
- * PriderenApi.AsyncAuthenicator. Java objects of it are wrapped through the
- * (IntPtr, JniHandleOwnership) constructor.
+ * PriderenApi.AsyncAuthenicator. Java objects of it are wrapped through the (IntPtr,
+ * JniHandleOwnership) constructor.
  */
 using System;
 using Android.Runtime;

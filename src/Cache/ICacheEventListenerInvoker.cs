@@ -1,6 +1,6 @@
 /*
- * Wraps a Java object of com.prideren.cache.ICacheEventListener handed over by the host, so C# code
- * holds it as ICacheEventListener, and carries the connectors through which Java reaches a C#
+ * Wraps a Java object of com.prideren.cache.ICacheEventListener handed over by the host, so C#
+ * code holds it as ICacheEventListener, and carries the connectors through which Java reaches a C#
  * implementation.
  */
 using System;

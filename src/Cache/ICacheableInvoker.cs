@@ -1,7 +1,6 @@
 /*
- * Wraps a Java object of com.prideren.cache.ICacheable handed over by the host, so C# code
- * holds it as ICacheable, and carries the connectors through which Java reaches a C#
- * implementation.
+ * Wraps a Java object of com.prideren.cache.ICacheable handed over by the host, so C# code holds
+ * it as ICacheable, and carries the connectors through which Java reaches a C# implementation.
  */
 using System;
 using Android.Runtime;

@@ -1,7 +1,7 @@
 /*
- * Binds the Java class com.prideren.net.AsyncHttpRequest to C#: a request that AsyncHttpRequestProcessor runs
- * in the background (doInBackground takes an array of them). Java objects of the class are
- * wrapped through the (IntPtr, JniHandleOwnership) constructor.
+ * Binds the Java class com.prideren.net.AsyncHttpRequest to C#: a request that
+ * AsyncHttpRequestProcessor runs in the background (doInBackground takes an array of them). Java
+ * objects of the class are wrapped through the (IntPtr, JniHandleOwnership) constructor.
  */
 using System;
 using Android.Runtime;

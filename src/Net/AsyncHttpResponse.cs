@@ -1,7 +1,7 @@
 /*
- * Binds the Java class com.prideren.net.AsyncHttpResponse to C#: the result that AsyncHttpRequestProcessor
- * hands to onPostExecuteManaged. Java objects of the class are
- * wrapped through the (IntPtr, JniHandleOwnership) constructor.
+ * Binds the Java class com.prideren.net.AsyncHttpResponse to C#: the result that
+ * AsyncHttpRequestProcessor hands to onPostExecuteManaged. Java objects of the class are wrapped
+ * through the (IntPtr, JniHandleOwnership) constructor.
  */
 using System;
 using Android.Runtime;

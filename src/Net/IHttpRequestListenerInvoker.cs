@@ -1,6 +1,7 @@
 /*
- * Wraps a Java object of com.prideren.net.HttpRequestListener handed over by the host, so C# code holds it as
- * IHttpRequestListener, and carries the connectors through which Java reaches a C# implementation.
+ * Wraps a Java object of com.prideren.net.HttpRequestListener handed over by the host, so C# code
+ * holds it as IHttpRequestListener, and carries the connectors through which Java reaches a C#
+ * implementation.
  */
 using System;
 using Android.Runtime;

@@ -1,6 +1,7 @@
 /*
- * Binds the Java class com.prideren.util.Base64Utils to C#. BitmapUtils is given one through setBase64Utils.
- * Java objects of the class are wrapped through the (IntPtr, JniHandleOwnership) constructor.
+ * Binds the Java class com.prideren.util.Base64Utils to C#. BitmapUtils is given one through
+ * setBase64Utils. Java objects of the class are wrapped through the (IntPtr, JniHandleOwnership)
+ * constructor.
  */
 using System;
 using Android.Runtime;

@@ -1,7 +1,7 @@
 /*
- * Binds the Java class com.prideren.util.BitmapBuilder to C#. BitmapUtils is built with one or given one through
- * setBitmapBuilder.
- * Java objects of the class are wrapped through the (IntPtr, JniHandleOwnership) constructor.
+ * Binds the Java class com.prideren.util.BitmapBuilder to C#. BitmapUtils is built with one or
+ * given one through setBitmapBuilder. Java objects of the class are wrapped through the (IntPtr,
+ * JniHandleOwnership) constructor.
  */
 using System;
 using Android.Runtime;

@@ -1,7 +1,7 @@
 /*
- * Binds the Java class com.prideren.util.DeviceUtils to C#. The user system and the profile image menu are given one
- * through setDeviceUtils.
- * Java objects of the class are wrapped through the (IntPtr, JniHandleOwnership) constructor.
+ * Binds the Java class com.prideren.util.DeviceUtils to C#. The user system and the profile image
+ * menu are given one through setDeviceUtils. Java objects of the class are wrapped through the
+ * (IntPtr, JniHandleOwnership) constructor.
  */
 using System;
 using Android.Runtime;

@@ -1,7 +1,8 @@
 /*
- * Binds the Java class com.prideren.util.IOUtils to C#. The tools proxy hands one out (getIOUtils); the provider and the
- * request processor are given one through setIOUtils/setIoUtils.
- * Java objects of the class are wrapped through the (IntPtr, JniHandleOwnership) constructor.
+ * Binds the Java class com.prideren.util.IOUtils to C#. The tools proxy hands one out
+ * (getIOUtils); the provider and the request processor are given one through
+ * setIOUtils/setIoUtils. Java objects of the class are wrapped through the (IntPtr,
+ * JniHandleOwnership) constructor.
  */
 using System;
 using Android.Runtime;

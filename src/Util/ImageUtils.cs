@@ -1,7 +1,7 @@
 /*
- * Binds the Java class com.prideren.util.ImageUtils to C#. The Facebook and Twitter posters are given one through
- * setImageUtils.
- * Java objects of the class are wrapped through the (IntPtr, JniHandleOwnership) constructor.
+ * Binds the Java class com.prideren.util.ImageUtils to C#. The Facebook and Twitter posters are
+ * given one through setImageUtils. Java objects of the class are wrapped through the (IntPtr,
+ * JniHandleOwnership) constructor.
  */
 using System;
 using Android.Runtime;

@@ -1,7 +1,7 @@
 /*
- * Binds the Java class com.prideren.util.JSONParser to C#. The provider and the Twitter utils are given one through
- * setJsonParser.
- * Java objects of the class are wrapped through the (IntPtr, JniHandleOwnership) constructor.
+ * Binds the Java class com.prideren.util.JSONParser to C#. The provider and the Twitter utils are
+ * given one through setJsonParser. Java objects of the class are wrapped through the (IntPtr,
+ * JniHandleOwnership) constructor.
  */
 using System;
 using Android.Runtime;

@@ -1,7 +1,7 @@
 /*
- * Binds the Java class com.prideren.google.gson.FieldAttributes to C#: the field that an ExclusionStrategy decides
- * about. Java objects of the class are
- * wrapped through the (IntPtr, JniHandleOwnership) constructor.
+ * Binds the Java class com.prideren.google.gson.FieldAttributes to C#: the field that an
+ * ExclusionStrategy decides about. Java objects of the class are wrapped through the (IntPtr,
+ * JniHandleOwnership) constructor.
  */
 using System;
 using Android.Runtime;

@@ -1,7 +1,7 @@
 /*
- * Binds the Java class com.prideren.google.gson.Gson to C#: the JSON converter that GSONUtils makes in newGson
- * and that a TypeAdapterFactory is handed. Java objects of the class are
- * wrapped through the (IntPtr, JniHandleOwnership) constructor.
+ * Binds the Java class com.prideren.google.gson.Gson to C#: the JSON converter that GSONUtils
+ * makes in newGson and that a TypeAdapterFactory is handed. Java objects of the class are wrapped
+ * through the (IntPtr, JniHandleOwnership) constructor.
  */
 using System;
 using Android.Runtime;

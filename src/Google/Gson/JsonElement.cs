@@ -1,7 +1,7 @@
 /*
- * Binds the Java class com.prideren.google.gson.JsonElement to C#: a parsed JSON value, handed to and returned by the
- * JSON serializers and deserializers. Java objects of the class are
- * wrapped through the (IntPtr, JniHandleOwnership) constructor.
+ * Binds the Java class com.prideren.google.gson.JsonElement to C#: a parsed JSON value, handed to
+ * and returned by the JSON serializers and deserializers. Java objects of the class are wrapped
+ * through the (IntPtr, JniHandleOwnership) constructor.
  */
 using System;
 using Android.Runtime;

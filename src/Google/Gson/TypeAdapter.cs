@@ -1,6 +1,7 @@
 /*
- * Binds the Java class com.prideren.google.gson.TypeAdapter to C#: what a TypeAdapterFactory creates. Java objects of the class are
- * wrapped through the (IntPtr, JniHandleOwnership) constructor.
+ * Binds the Java class com.prideren.google.gson.TypeAdapter to C#: what a TypeAdapterFactory
+ * creates. Java objects of the class are wrapped through the (IntPtr, JniHandleOwnership)
+ * constructor.
  */
 using System;
 using Android.Runtime;

@@ -1,7 +1,7 @@
 /*
  * Binds the Java class com.prideren.ui.util.GeoUtils to C#. The tools proxy hands one out
- * (getGeoUtils) and the SDK's views are given one; only the type is needed here. Java objects of the
- * class are wrapped through the (IntPtr, JniHandleOwnership) constructor.
+ * (getGeoUtils) and the SDK's views are given one; only the type is needed here. Java objects of
+ * the class are wrapped through the (IntPtr, JniHandleOwnership) constructor.
  */
 using System;
 using Android.Runtime;

@@ -1,7 +1,7 @@
 /*
- * Binds the Java class com.prideren.google.gson.reflect.TypeToken to C#: the type that a TypeAdapterFactory is asked to
- * create an adapter for. Java objects of the class are
- * wrapped through the (IntPtr, JniHandleOwnership) constructor.
+ * Binds the Java class com.prideren.google.gson.reflect.TypeToken to C#: the type that a
+ * TypeAdapterFactory is asked to create an adapter for. Java objects of the class are wrapped
+ * through the (IntPtr, JniHandleOwnership) constructor.
  */
 using System;
 using Android.Runtime;
