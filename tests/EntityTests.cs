@@ -50,6 +50,22 @@ namespace Prideren.Android.Tests
 			}
 		}
 
+		// The app's own entity loader, which the Java SDK asks when an entity is opened.
+		class AppEntityLoader : Java.Lang.Object, Com.Prideren.UI.IPriderenEntityLoader
+		{
+			public Com.Prideren.Entity.Entity Loaded;
+
+			public bool CanLoad (global::Android.Content.Context context, Com.Prideren.Entity.Entity entity)
+			{
+				return entity != null;
+			}
+
+			public void LoadEntity (global::Android.App.Activity context, Com.Prideren.Entity.Entity entity)
+			{
+				Loaded = entity;
+			}
+		}
+
 		static T Host<T> (string javaClass) where T : class, IJavaObject
 		{
 			IntPtr cls = JNIEnv.FindClass (javaClass);
@@ -146,6 +162,25 @@ namespace Prideren.Android.Tests
 			new PriderenEntityUtils ().SetEntitySystem (system);
 			Assert.Equal ("(Lcom/prideren/api/action/entity/EntitySystem;)V", JavaCalls.Last ("setEntitySystem").Signature);
 			Assert.Equal (system.Handle, JavaCalls.Last ("setEntitySystem").Args [0]);
+		}
+
+		[Fact]
+		public void EntityLoaderIsHandedToJavaAndTheHostReachesTheAppsLoader ()
+		{
+			JavaCalls.Clear ();
+			var loaderUtils = new Com.Prideren.Util.PriderenEntityLoaderUtils ();
+			new PriderenEntityUtils ().SetEntityLoaderUtils (loaderUtils);
+			Assert.Equal ("(Lcom/prideren/util/EntityLoaderUtils;)V", JavaCalls.Last ("setEntityLoaderUtils").Signature);
+			Assert.Equal (loaderUtils.Handle, JavaCalls.Last ("setEntityLoaderUtils").Args [0]);
+
+			var loader = new AppEntityLoader ();
+			var activity = new global::Android.App.Activity ();
+			var entity = Host<Com.Prideren.Entity.Entity> ("com/prideren/entity/Entity");
+			IntPtr cls = JNIEnv.GetObjectClass (loader.Handle);
+			Assert.True (JNIEnv.CallBooleanMethod (loader.Handle, JNIEnv.GetMethodID (cls, "canLoad", "(Landroid/content/Context;Lcom/prideren/entity/Entity;)Z"), new JValue (activity), new JValue (entity)));
+			Assert.False (JNIEnv.CallBooleanMethod (loader.Handle, JNIEnv.GetMethodID (cls, "canLoad", "(Landroid/content/Context;Lcom/prideren/entity/Entity;)Z"), new JValue (activity), new JValue (IntPtr.Zero)));
+			Callback (loader, "loadEntity", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;)V", new JValue (activity), new JValue (entity));
+			Assert.Same (entity, loader.Loaded);
 		}
 	}
 }
