@@ -5,7 +5,7 @@
  * JNI method ID once into a static field and calls it on this object's handle. Each also has a
  * static n_ counterpart that Java calls for registered overrides; it turns handles into managed
  * wrappers, calls the virtual method and converts any result back into a JNI value. SetLogger
- * overrides the BaseLauncher member using the same pattern.
+ * uses the same pattern.
  */
 using System;
 using Android.Runtime;
@@ -75,18 +75,21 @@ namespace Com.Prideren.Launcher {
 		static IntPtr id_getConfig_Landroid_content_Context_;
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.launcher']/class[@name='ActionDelegateLauncher']/method[@name='getConfig' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
-		[Register ("getConfig", "(Landroid/content/Context;)Lcom/prideren/Config;", "GetGetConfig_Landroid_content_Context_Handler")]
-		public virtual unsafe global::Com.Prideren.IConfig GetConfig (global::Android.Content.Context p0)
+		[Register ("getConfig", "(Landroid/content/Context;)Lcom/prideren/config/PriderenConfig;", "GetGetConfig_Landroid_content_Context_Handler")]
+		public virtual unsafe global::Com.Prideren.Config.PriderenConfig GetConfig (global::Android.Content.Context p0)
 		{
 			// A zero ID means getConfig has not been looked up yet; after the first call every
 			// call reuses the cached ID.
 			if (id_getConfig_Landroid_content_Context_ == IntPtr.Zero)
-				id_getConfig_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "getConfig", "(Landroid/content/Context;)Lcom/prideren/Config;");
+				id_getConfig_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "getConfig", "(Landroid/content/Context;)Lcom/prideren/config/PriderenConfig;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
 			// The Java result arrives as a local reference and its ownership passes to the
 			// returned wrapper; a null Java result comes back as null.
-			return global::Java.Lang.Object.GetObject<global::Com.Prideren.IConfig> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getConfig_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+			if (GetType () == ThresholdType)
+				return global::Java.Lang.Object.GetObject<global::Com.Prideren.Config.PriderenConfig> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getConfig_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+			else
+				return global::Java.Lang.Object.GetObject<global::Com.Prideren.Config.PriderenConfig> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getConfig", "(Landroid/content/Context;)Lcom/prideren/config/PriderenConfig;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_getConfig_Landroid_content_Context_;
@@ -127,7 +130,10 @@ namespace Com.Prideren.Launcher {
 			__args [0] = new JValue (p0);
 			// The launcher comes back typed as the ILauncher interface, wrapped from the local
 			// reference that this call takes over.
-			return global::Java.Lang.Object.GetObject<global::Com.Prideren.Launcher.ILauncher> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getLauncher_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+			if (GetType () == ThresholdType)
+				return global::Java.Lang.Object.GetObject<global::Com.Prideren.Launcher.ILauncher> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_getLauncher_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+			else
+				return global::Java.Lang.Object.GetObject<global::Com.Prideren.Launcher.ILauncher> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLauncher", "(Landroid/content/Context;)Lcom/prideren/launcher/Launcher;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_getLauncher_Landroid_content_Context_;
@@ -154,7 +160,7 @@ namespace Com.Prideren.Launcher {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.launcher']/class[@name='ActionDelegateLauncher']/method[@name='launch' and count(parameter)=2 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='android.os.Bundle']]"
 		[Register ("launch", "(Landroid/app/Activity;Landroid/os/Bundle;)Z", "GetLaunch_Landroid_app_Activity_Landroid_os_Bundle_Handler")]
-		public virtual unsafe bool Launch (global::Android.App.Activity p0, global::Android.OS.Bundle p1)
+		public override unsafe bool Launch (global::Android.App.Activity p0, global::Android.OS.Bundle p1)
 		{
 			// The signature string must match the Java method exactly, here an Activity and a
 			// Bundle returning a boolean, or the lookup finds no method.
@@ -165,7 +171,10 @@ namespace Com.Prideren.Launcher {
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
 			// The Java boolean is returned directly; no wrapper or ownership transfer is involved.
-			return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_launch_Landroid_app_Activity_Landroid_os_Bundle_, __args);
+			if (GetType () == ThresholdType)
+				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_launch_Landroid_app_Activity_Landroid_os_Bundle_, __args);
+			else
+				return JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "launch", "(Landroid/app/Activity;Landroid/os/Bundle;)Z"), __args);
 		}
 
 		static Delegate cb_launch_Landroid_app_Activity_Landroid_os_Bundle_;
@@ -205,7 +214,10 @@ namespace Com.Prideren.Launcher {
 			__args [0] = new JValue (p0);
 			// A void Java call, so nothing is converted back and only the side effect on the Java
 			// object remains.
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setActionLauncher_Lcom_prideren_launcher_Launcher_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setActionLauncher_Lcom_prideren_launcher_Launcher_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setActionLauncher", "(Lcom/prideren/launcher/Launcher;)V"), __args);
 		}
 
 		static Delegate cb_setActionLauncher_Lcom_prideren_launcher_Launcher_;
@@ -241,7 +253,10 @@ namespace Com.Prideren.Launcher {
 				id_setCommentListLauncher_Lcom_prideren_launcher_Launcher_ = JNIEnv.GetMethodID (class_ref, "setCommentListLauncher", "(Lcom/prideren/launcher/Launcher;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setCommentListLauncher_Lcom_prideren_launcher_Launcher_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setCommentListLauncher_Lcom_prideren_launcher_Launcher_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCommentListLauncher", "(Lcom/prideren/launcher/Launcher;)V"), __args);
 		}
 
 		static Delegate cb_setCommentListLauncher_Lcom_prideren_launcher_Launcher_;
@@ -271,7 +286,7 @@ namespace Com.Prideren.Launcher {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.launcher']/class[@name='ActionDelegateLauncher']/method[@name='setLogger' and count(parameter)=1 and parameter[1][@type='com.prideren.log.PriderenLogger']]"
 		[Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
-		public override unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
+		public virtual unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
 		{
 			// The ID comes from this class's Java class, so the call goes to the setLogger that
 			// Java resolves for an ActionDelegateLauncher.
@@ -279,7 +294,10 @@ namespace Com.Prideren.Launcher {
 				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
 		}
 
 		static Delegate cb_setLogger_Lcom_prideren_log_PriderenLogger_;

@@ -115,7 +115,10 @@ namespace Com.Prideren.Launcher {
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
 			__args [2] = new JValue (p2);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_handleIntent_Landroid_app_Activity_Landroid_content_Intent_Landroid_os_Bundle_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_handleIntent_Landroid_app_Activity_Landroid_content_Intent_Landroid_os_Bundle_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "handleIntent", "(Landroid/app/Activity;Landroid/content/Intent;Landroid/os/Bundle;)V"), __args);
 		}
 
 		static Delegate cb_handleIntent_Landroid_app_Activity_Landroid_content_Intent_Landroid_os_Bundle_;
@@ -143,7 +146,7 @@ namespace Com.Prideren.Launcher {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.launcher']/class[@name='ActivityLauncher']/method[@name='launch' and count(parameter)=2 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='android.os.Bundle']]"
 		[Register ("launch", "(Landroid/app/Activity;Landroid/os/Bundle;)Z", "GetLaunch_Landroid_app_Activity_Landroid_os_Bundle_Handler")]
-		public virtual unsafe bool Launch (global::Android.App.Activity p0, global::Android.OS.Bundle p1)
+		public override unsafe bool Launch (global::Android.App.Activity p0, global::Android.OS.Bundle p1)
 		{
 			// launch has its own cached ID at this class level, separate from the one kept by the
 			// other launcher class.
@@ -153,7 +156,10 @@ namespace Com.Prideren.Launcher {
 			__args [0] = new JValue (p0);
 			__args [1] = new JValue (p1);
 			// The boolean result comes straight back from Java without any conversion.
-			return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_launch_Landroid_app_Activity_Landroid_os_Bundle_, __args);
+			if (GetType () == ThresholdType)
+				return JNIEnv.CallBooleanMethod (((global::Java.Lang.Object) this).Handle, id_launch_Landroid_app_Activity_Landroid_os_Bundle_, __args);
+			else
+				return JNIEnv.CallNonvirtualBooleanMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "launch", "(Landroid/app/Activity;Landroid/os/Bundle;)Z"), __args);
 		}
 
 		static Delegate cb_launch_Landroid_app_Activity_Landroid_os_Bundle_;
@@ -191,7 +197,10 @@ namespace Com.Prideren.Launcher {
 			__args [1] = new JValue (p1);
 			// The intent arrives as a local reference whose ownership moves to the returned
 			// wrapper; a null Java result gives null.
-			return global::Java.Lang.Object.GetObject<global::Android.Content.Intent> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_newIntent_Landroid_app_Activity_Ljava_lang_Class_, __args), JniHandleOwnership.TransferLocalRef);
+			if (GetType () == ThresholdType)
+				return global::Java.Lang.Object.GetObject<global::Android.Content.Intent> (JNIEnv.CallObjectMethod (((global::Java.Lang.Object) this).Handle, id_newIntent_Landroid_app_Activity_Ljava_lang_Class_, __args), JniHandleOwnership.TransferLocalRef);
+			else
+				return global::Java.Lang.Object.GetObject<global::Android.Content.Intent> (JNIEnv.CallNonvirtualObjectMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "newIntent", "(Landroid/app/Activity;Ljava/lang/Class;)Landroid/content/Intent;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		static Delegate cb_newIntent_Landroid_app_Activity_Ljava_lang_Class_;
@@ -228,7 +237,10 @@ namespace Com.Prideren.Launcher {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
 			// A void call that only passes the helper along; nothing is read back.
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setAppUtils_Lcom_prideren_util_AppUtils_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setAppUtils_Lcom_prideren_util_AppUtils_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAppUtils", "(Lcom/prideren/util/AppUtils;)V"), __args);
 		}
 
 		static Delegate cb_setAppUtils_Lcom_prideren_util_AppUtils_;
@@ -263,7 +275,10 @@ namespace Com.Prideren.Launcher {
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
 			// The helper's handle is passed as the single argument; nothing is returned.
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setEntityLoaderUtils_Lcom_prideren_util_EntityLoaderUtils_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setEntityLoaderUtils_Lcom_prideren_util_EntityLoaderUtils_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEntityLoaderUtils", "(Lcom/prideren/util/EntityLoaderUtils;)V"), __args);
 		}
 
 		static Delegate cb_setEntityLoaderUtils_Lcom_prideren_util_EntityLoaderUtils_;

@@ -168,6 +168,19 @@ namespace Com.Prideren.Launcher {
     }
 
     IntPtr id_execute_Landroid_content_Context_Landroid_os_Bundle_;
+
+    public unsafe void Execute (global::Android.Content.Context p0, global::Android.OS.Bundle p1)
+    {
+      if (id_execute_Landroid_content_Context_Landroid_os_Bundle_ == IntPtr.Zero)
+        id_execute_Landroid_content_Context_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "execute", "(Landroid/content/Context;Landroid/os/Bundle;)V");
+      try {
+        JValue* __args = stackalloc JValue [2];
+        __args [0] = new JValue (p0);
+        __args [1] = new JValue (p1);
+        JNIEnv.CallVoidMethod (Handle, id_execute_Landroid_content_Context_Landroid_os_Bundle_, __args);
+      } finally {
+      }
+    }
   }
 
   [Register ("com/prideren/launcher/UrlLauncher", DoNotGenerateAcw=true)]
@@ -309,6 +322,59 @@ namespace Com.Prideren.Launcher {
     }
 
     IntPtr id_shouldFinish_Landroid_app_Activity_;
+
+    public unsafe void SetDirectUrlListener (global::Com.Prideren.UI.Notifications.IDirectUrlListener p0)
+    {
+      if (id_setDirectUrlListener_Lcom_prideren_ui_notifications_DirectUrlListener_ == IntPtr.Zero)
+        id_setDirectUrlListener_Lcom_prideren_ui_notifications_DirectUrlListener_ = JNIEnv.GetMethodID (class_ref, "setDirectUrlListener", "(Lcom/prideren/ui/notifications/DirectUrlListener;)V");
+      try {
+        JValue* __args = stackalloc JValue [1];
+        __args [0] = new JValue (p0);
+        JNIEnv.CallVoidMethod (Handle, id_setDirectUrlListener_Lcom_prideren_ui_notifications_DirectUrlListener_, __args);
+      } finally {
+      }
+    }
+
+    public unsafe bool Launch (global::Android.App.Activity p0, global::Android.OS.Bundle p1)
+    {
+      if (id_launch_Landroid_app_Activity_Landroid_os_Bundle_ == IntPtr.Zero)
+        id_launch_Landroid_app_Activity_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "launch", "(Landroid/app/Activity;Landroid/os/Bundle;)Z");
+      try {
+        JValue* __args = stackalloc JValue [2];
+        __args [0] = new JValue (p0);
+        __args [1] = new JValue (p1);
+        return JNIEnv.CallBooleanMethod (Handle, id_launch_Landroid_app_Activity_Landroid_os_Bundle_, __args);
+      } finally {
+      }
+    }
+
+    public unsafe void OnResult (global::Android.App.Activity p0, int p1, int p2, global::Android.Content.Intent p3, global::Android.Content.Intent p4)
+    {
+      if (id_onResult_Landroid_app_Activity_IILandroid_content_Intent_Landroid_content_Intent_ == IntPtr.Zero)
+        id_onResult_Landroid_app_Activity_IILandroid_content_Intent_Landroid_content_Intent_ = JNIEnv.GetMethodID (class_ref, "onResult", "(Landroid/app/Activity;IILandroid/content/Intent;Landroid/content/Intent;)V");
+      try {
+        JValue* __args = stackalloc JValue [5];
+        __args [0] = new JValue (p0);
+        __args [1] = new JValue (p1);
+        __args [2] = new JValue (p2);
+        __args [3] = new JValue (p3);
+        __args [4] = new JValue (p4);
+        JNIEnv.CallVoidMethod (Handle, id_onResult_Landroid_app_Activity_IILandroid_content_Intent_Landroid_content_Intent_, __args);
+      } finally {
+      }
+    }
+
+    public unsafe bool ShouldFinish (global::Android.App.Activity p0)
+    {
+      if (id_shouldFinish_Landroid_app_Activity_ == IntPtr.Zero)
+        id_shouldFinish_Landroid_app_Activity_ = JNIEnv.GetMethodID (class_ref, "shouldFinish", "(Landroid/app/Activity;)Z");
+      try {
+        JValue* __args = stackalloc JValue [1];
+        __args [0] = new JValue (p0);
+        return JNIEnv.CallBooleanMethod (Handle, id_shouldFinish_Landroid_app_Activity_, __args);
+      } finally {
+      }
+    }
   }
 
   [Register ("com/prideren/launcher/Launcher", DoNotGenerateAcw=true)]
@@ -432,5 +498,46 @@ namespace Com.Prideren.Launcher {
     }
 
     IntPtr id_shouldFinish_Landroid_app_Activity_;
+
+    public unsafe bool Launch (global::Android.App.Activity p0, global::Android.OS.Bundle p1)
+    {
+      if (id_launch_Landroid_app_Activity_Landroid_os_Bundle_ == IntPtr.Zero)
+        id_launch_Landroid_app_Activity_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "launch", "(Landroid/app/Activity;Landroid/os/Bundle;)Z");
+      try {
+        JValue* __args = stackalloc JValue [2];
+        __args [0] = new JValue (p0);
+        __args [1] = new JValue (p1);
+        return JNIEnv.CallBooleanMethod (Handle, id_launch_Landroid_app_Activity_Landroid_os_Bundle_, __args);
+      } finally {
+      }
+    }
+
+    public unsafe void OnResult (global::Android.App.Activity p0, int p1, int p2, global::Android.Content.Intent p3, global::Android.Content.Intent p4)
+    {
+      if (id_onResult_Landroid_app_Activity_IILandroid_content_Intent_Landroid_content_Intent_ == IntPtr.Zero)
+        id_onResult_Landroid_app_Activity_IILandroid_content_Intent_Landroid_content_Intent_ = JNIEnv.GetMethodID (class_ref, "onResult", "(Landroid/app/Activity;IILandroid/content/Intent;Landroid/content/Intent;)V");
+      try {
+        JValue* __args = stackalloc JValue [5];
+        __args [0] = new JValue (p0);
+        __args [1] = new JValue (p1);
+        __args [2] = new JValue (p2);
+        __args [3] = new JValue (p3);
+        __args [4] = new JValue (p4);
+        JNIEnv.CallVoidMethod (Handle, id_onResult_Landroid_app_Activity_IILandroid_content_Intent_Landroid_content_Intent_, __args);
+      } finally {
+      }
+    }
+
+    public unsafe bool ShouldFinish (global::Android.App.Activity p0)
+    {
+      if (id_shouldFinish_Landroid_app_Activity_ == IntPtr.Zero)
+        id_shouldFinish_Landroid_app_Activity_ = JNIEnv.GetMethodID (class_ref, "shouldFinish", "(Landroid/app/Activity;)Z");
+      try {
+        JValue* __args = stackalloc JValue [1];
+        __args [0] = new JValue (p0);
+        return JNIEnv.CallBooleanMethod (Handle, id_shouldFinish_Landroid_app_Activity_, __args);
+      } finally {
+      }
+    }
   }
 }

@@ -151,5 +151,44 @@ namespace Com.Prideren.Launcher
 		[Register ("launch", "(Landroid/app/Activity;Landroid/os/Bundle;)Z", "GetLaunch_Landroid_app_Activity_Landroid_os_Bundle_Handler")]
 		public abstract bool Launch (global::Android.App.Activity p0, global::Android.OS.Bundle p1);
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.launcher']/class[@name='BaseLauncher']/method[@name='onResult' and count(parameter)=5 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='int'] and parameter[3][@type='int'] and parameter[4][@type='android.content.Intent'] and parameter[5][@type='android.content.Intent']]"
+		[Register ("onResult", "(Landroid/app/Activity;IILandroid/content/Intent;Landroid/content/Intent;)V", "GetOnResult_Landroid_app_Activity_IILandroid_content_Intent_Landroid_content_Intent_Handler")]
+		public virtual unsafe void OnResult (global::Android.App.Activity p0, int p1, int p2, global::Android.Content.Intent p3, global::Android.Content.Intent p4)
+		{
+			if (id_onResult_Landroid_app_Activity_IILandroid_content_Intent_Landroid_content_Intent_ == IntPtr.Zero)
+				id_onResult_Landroid_app_Activity_IILandroid_content_Intent_Landroid_content_Intent_ = JNIEnv.GetMethodID (class_ref, "onResult", "(Landroid/app/Activity;IILandroid/content/Intent;Landroid/content/Intent;)V");
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onResult_Landroid_app_Activity_IILandroid_content_Intent_Landroid_content_Intent_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onResult", "(Landroid/app/Activity;IILandroid/content/Intent;Landroid/content/Intent;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.launcher']/class[@name='BaseLauncher']/method[@name='shouldFinish' and count(parameter)=1 and parameter[1][@type='android.app.Activity']]"
+		[Register ("shouldFinish", "(Landroid/app/Activity;)Z", "GetShouldFinish_Landroid_app_Activity_Handler")]
+		public virtual unsafe bool ShouldFinish (global::Android.App.Activity p0)
+		{
+			if (id_shouldFinish_Landroid_app_Activity_ == IntPtr.Zero)
+				id_shouldFinish_Landroid_app_Activity_ = JNIEnv.GetMethodID (class_ref, "shouldFinish", "(Landroid/app/Activity;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_shouldFinish_Landroid_app_Activity_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "shouldFinish", "(Landroid/app/Activity;)Z"), __args);
+			} finally {
+			}
+		}
 	}
 }

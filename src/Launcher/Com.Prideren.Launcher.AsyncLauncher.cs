@@ -24,6 +24,38 @@ namespace Com.Prideren.Launcher {
 		{
 		}
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.launcher']/class[@name='AsyncLauncher']/constructor[@name='AsyncLauncher' and count(parameter)=4 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='com.prideren.launcher.Launcher'] and parameter[3][@type='android.os.Bundle'] and parameter[4][@type='com.prideren.launcher.LaunchListener']]"
+		[Register (".ctor", "(Landroid/app/Activity;Lcom/prideren/launcher/Launcher;Landroid/os/Bundle;Lcom/prideren/launcher/LaunchListener;)V", "")]
+		public unsafe AsyncLauncher (global::Android.App.Activity p0, global::Com.Prideren.Launcher.ILauncher p1, global::Android.OS.Bundle p2, global::Com.Prideren.Launcher.ILaunchListener p3)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				if (GetType () != typeof (AsyncLauncher)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/app/Activity;Lcom/prideren/launcher/Launcher;Landroid/os/Bundle;Lcom/prideren/launcher/LaunchListener;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/app/Activity;Lcom/prideren/launcher/Launcher;Landroid/os/Bundle;Lcom/prideren/launcher/LaunchListener;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_app_Activity_Lcom_prideren_launcher_Launcher_Landroid_os_Bundle_Lcom_prideren_launcher_LaunchListener_ == IntPtr.Zero)
+					id_ctor_Landroid_app_Activity_Lcom_prideren_launcher_Launcher_Landroid_os_Bundle_Lcom_prideren_launcher_LaunchListener_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/app/Activity;Lcom/prideren/launcher/Launcher;Landroid/os/Bundle;Lcom/prideren/launcher/LaunchListener;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_app_Activity_Lcom_prideren_launcher_Launcher_Landroid_os_Bundle_Lcom_prideren_launcher_LaunchListener_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_app_Activity_Lcom_prideren_launcher_Launcher_Landroid_os_Bundle_Lcom_prideren_launcher_LaunchListener_, __args);
+			} finally {
+			}
+		}
+
 		protected override Java.Lang.Object DoInBackground (params Java.Lang.Object[] p0)
 		{
 			return base.DoInBackground (p0);
@@ -86,6 +118,23 @@ namespace Com.Prideren.Launcher {
 			// OnPostExecuteManaged.
 			Java.Lang.Boolean p0 = Java.Lang.Object.GetObject<Java.Lang.Boolean> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.OnPostExecuteManaged (p0);
+		}
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.launcher']/class[@name='AsyncLauncher']/method[@name='onPostExecuteManaged' and count(parameter)=1 and parameter[1][@type='java.lang.Boolean']]"
+		[Register ("onPostExecuteManaged", "(Ljava/lang/Boolean;)V", "GetOnPostExecuteManaged_Ljava_lang_Boolean_Handler")]
+		protected virtual unsafe void OnPostExecuteManaged (global::Java.Lang.Boolean p0)
+		{
+			if (id_onPostExecuteManaged_Ljava_lang_Boolean_ == IntPtr.Zero)
+				id_onPostExecuteManaged_Ljava_lang_Boolean_ = JNIEnv.GetMethodID (class_ref, "onPostExecuteManaged", "(Ljava/lang/Boolean;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onPostExecuteManaged_Ljava_lang_Boolean_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPostExecuteManaged", "(Ljava/lang/Boolean;)V"), __args);
+			} finally {
+			}
 		}
 	}
 }

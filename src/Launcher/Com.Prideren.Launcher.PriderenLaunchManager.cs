@@ -168,5 +168,77 @@ namespace Com.Prideren.Launcher {
 		__this.SetLogger (p0);
 	}
 
+	
+		[Register ("getLaucher", "(Lcom/prideren/launcher/LaunchAction;)Lcom/prideren/launcher/Launcher;", "GetGetLaucher_Lcom_prideren_launcher_LaunchAction_Handler")]
+		public virtual unsafe global::Com.Prideren.Launcher.ILauncher GetLaucher (global::Com.Prideren.Launcher.LaunchAction p0)
+		{
+			if (id_getLaucher_Lcom_prideren_launcher_LaunchAction_ == IntPtr.Zero)
+				id_getLaucher_Lcom_prideren_launcher_LaunchAction_ = JNIEnv.GetMethodID (class_ref, "getLaucher", "(Lcom/prideren/launcher/LaunchAction;)Lcom/prideren/launcher/Launcher;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Launcher.ILauncher> (JNIEnv.CallObjectMethod (Handle, id_getLaucher_Lcom_prideren_launcher_LaunchAction_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Launcher.ILauncher> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLaucher", "(Lcom/prideren/launcher/LaunchAction;)Lcom/prideren/launcher/Launcher;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("getLaucher", "(Ljava/lang/String;)Lcom/prideren/launcher/Launcher;", "GetGetLaucher_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Com.Prideren.Launcher.ILauncher GetLaucher (string p0)
+		{
+			if (id_getLaucher_Ljava_lang_String_ == IntPtr.Zero)
+				id_getLaucher_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getLaucher", "(Ljava/lang/String;)Lcom/prideren/launcher/Launcher;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Launcher.ILauncher> (JNIEnv.CallObjectMethod (Handle, id_getLaucher_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Launcher.ILauncher> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getLaucher", "(Ljava/lang/String;)Lcom/prideren/launcher/Launcher;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("setLaunchers", "(Ljava/util/Map;)V", "GetSetLaunchers_Ljava_util_Map_Handler")]
+		public virtual unsafe void SetLaunchers (global::System.Collections.Generic.IDictionary<string, global::Com.Prideren.Launcher.ILauncher> p0)
+		{
+			if (id_setLaunchers_Ljava_util_Map_ == IntPtr.Zero)
+				id_setLaunchers_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "setLaunchers", "(Ljava/util/Map;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Prideren.Launcher.ILauncher>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLaunchers_Ljava_util_Map_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLaunchers", "(Ljava/util/Map;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
+		public virtual unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
+		{
+			if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
+				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

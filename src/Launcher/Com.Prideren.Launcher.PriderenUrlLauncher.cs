@@ -201,6 +201,112 @@ namespace Com.Prideren.Launcher {
 		__this.SetLogger (p0);
 	}
 
+		[Register ("handleCloseEvent", "(Landroid/webkit/WebView;Landroid/app/Activity;)V", "GetHandleCloseEvent_Landroid_webkit_WebView_Landroid_app_Activity_Handler")]
+		public virtual unsafe void HandleCloseEvent (global::Android.Webkit.WebView p0, global::Android.App.Activity p1)
+		{
+			if (id_handleCloseEvent_Landroid_webkit_WebView_Landroid_app_Activity_ == IntPtr.Zero)
+				id_handleCloseEvent_Landroid_webkit_WebView_Landroid_app_Activity_ = JNIEnv.GetMethodID (class_ref, "handleCloseEvent", "(Landroid/webkit/WebView;Landroid/app/Activity;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_handleCloseEvent_Landroid_webkit_WebView_Landroid_app_Activity_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "handleCloseEvent", "(Landroid/webkit/WebView;Landroid/app/Activity;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("handleWarn", "(Ljava/lang/String;)V", "GetHandleWarn_Ljava_lang_String_Handler")]
+		public virtual unsafe void HandleWarn (string p0)
+		{
+			if (id_handleWarn_Ljava_lang_String_ == IntPtr.Zero)
+				id_handleWarn_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "handleWarn", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_handleWarn_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "handleWarn", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("launch", "(Landroid/app/Activity;Landroid/os/Bundle;)Z", "GetLaunch_Landroid_app_Activity_Landroid_os_Bundle_Handler")]
+		public override unsafe bool Launch (global::Android.App.Activity p0, global::Android.OS.Bundle p1)
+		{
+			if (id_launch_Landroid_app_Activity_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_launch_Landroid_app_Activity_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "launch", "(Landroid/app/Activity;Landroid/os/Bundle;)Z");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_launch_Landroid_app_Activity_Landroid_os_Bundle_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "launch", "(Landroid/app/Activity;Landroid/os/Bundle;)Z"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setDialogFactory", "(Lcom/prideren/ui/dialog/FullScreenDialogFactory;)V", "GetSetDialogFactory_Lcom_prideren_ui_dialog_FullScreenDialogFactory_Handler")]
+		public virtual unsafe void SetDialogFactory (global::Com.Prideren.UI.Dialog.FullScreenDialogFactory p0)
+		{
+			if (id_setDialogFactory_Lcom_prideren_ui_dialog_FullScreenDialogFactory_ == IntPtr.Zero)
+				id_setDialogFactory_Lcom_prideren_ui_dialog_FullScreenDialogFactory_ = JNIEnv.GetMethodID (class_ref, "setDialogFactory", "(Lcom/prideren/ui/dialog/FullScreenDialogFactory;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDialogFactory_Lcom_prideren_ui_dialog_FullScreenDialogFactory_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDialogFactory", "(Lcom/prideren/ui/dialog/FullScreenDialogFactory;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setDirectUrlListener", "(Lcom/prideren/ui/notifications/DirectUrlListener;)V", "GetSetDirectUrlListener_Lcom_prideren_ui_notifications_DirectUrlListener_Handler")]
+		public virtual unsafe void SetDirectUrlListener (global::Com.Prideren.UI.Notifications.IDirectUrlListener p0)
+		{
+			if (id_setDirectUrlListener_Lcom_prideren_ui_notifications_DirectUrlListener_ == IntPtr.Zero)
+				id_setDirectUrlListener_Lcom_prideren_ui_notifications_DirectUrlListener_ = JNIEnv.GetMethodID (class_ref, "setDirectUrlListener", "(Lcom/prideren/ui/notifications/DirectUrlListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDirectUrlListener_Lcom_prideren_ui_notifications_DirectUrlListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDirectUrlListener", "(Lcom/prideren/ui/notifications/DirectUrlListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
+		public virtual unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
+		{
+			if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
+				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Weak reference to the single listener implementor that all three events share; because
 		/// it is weak, this wrapper on its own does not keep the implementor alive.

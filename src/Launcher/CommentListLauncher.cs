@@ -184,5 +184,130 @@ namespace Com.Prideren.Launcher
 #pragma warning restore 0169
 
 		static IntPtr id_setNotificationAuthenticator_Lcom_prideren_notifications_NotificationAuthenticator_;
+
+		[Register ("handleError", "(Ljava/lang/String;Ljava/lang/Exception;)V", "GetHandleError_Ljava_lang_String_Ljava_lang_Exception_Handler")]
+		public virtual unsafe void HandleError (string p0, global::Java.Lang.Exception p1)
+		{
+			if (id_handleError_Ljava_lang_String_Ljava_lang_Exception_ == IntPtr.Zero)
+				id_handleError_Ljava_lang_String_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "handleError", "(Ljava/lang/String;Ljava/lang/Exception;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_handleError_Ljava_lang_String_Ljava_lang_Exception_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "handleError", "(Ljava/lang/String;Ljava/lang/Exception;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("handleWarn", "(Ljava/lang/String;)V", "GetHandleWarn_Ljava_lang_String_Handler")]
+		public virtual unsafe void HandleWarn (string p0)
+		{
+			if (id_handleWarn_Ljava_lang_String_ == IntPtr.Zero)
+				id_handleWarn_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "handleWarn", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_handleWarn_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "handleWarn", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("launch", "(Landroid/app/Activity;Landroid/os/Bundle;)Z", "GetLaunch_Landroid_app_Activity_Landroid_os_Bundle_Handler")]
+		public override unsafe bool Launch (global::Android.App.Activity p0, global::Android.OS.Bundle p1)
+		{
+			if (id_launch_Landroid_app_Activity_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_launch_Landroid_app_Activity_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "launch", "(Landroid/app/Activity;Landroid/os/Bundle;)Z");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_launch_Landroid_app_Activity_Landroid_os_Bundle_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "launch", "(Landroid/app/Activity;Landroid/os/Bundle;)Z"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setActivitySystem", "(Lcom/prideren/api/action/activity/ActivitySystem;)V", "GetSetActivitySystem_Lcom_prideren_api_action_activity_ActivitySystem_Handler")]
+		public virtual unsafe void SetActivitySystem (global::Com.Prideren.Api.Action.Activity.IActivitySystem p0)
+		{
+			if (id_setActivitySystem_Lcom_prideren_api_action_activity_ActivitySystem_ == IntPtr.Zero)
+				id_setActivitySystem_Lcom_prideren_api_action_activity_ActivitySystem_ = JNIEnv.GetMethodID (class_ref, "setActivitySystem", "(Lcom/prideren/api/action/activity/ActivitySystem;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setActivitySystem_Lcom_prideren_api_action_activity_ActivitySystem_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setActivitySystem", "(Lcom/prideren/api/action/activity/ActivitySystem;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setEntityLoaderUtils", "(Lcom/prideren/util/EntityLoaderUtils;)V", "GetSetEntityLoaderUtils_Lcom_prideren_util_EntityLoaderUtils_Handler")]
+		public virtual unsafe void SetEntityLoaderUtils (global::Com.Prideren.Util.IEntityLoaderUtils p0)
+		{
+			if (id_setEntityLoaderUtils_Lcom_prideren_util_EntityLoaderUtils_ == IntPtr.Zero)
+				id_setEntityLoaderUtils_Lcom_prideren_util_EntityLoaderUtils_ = JNIEnv.GetMethodID (class_ref, "setEntityLoaderUtils", "(Lcom/prideren/util/EntityLoaderUtils;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setEntityLoaderUtils_Lcom_prideren_util_EntityLoaderUtils_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEntityLoaderUtils", "(Lcom/prideren/util/EntityLoaderUtils;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
+		public virtual unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
+		{
+			if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
+				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setNotificationAuthenticator", "(Lcom/prideren/notifications/NotificationAuthenticator;)V", "GetSetNotificationAuthenticator_Lcom_prideren_notifications_NotificationAuthenticator_Handler")]
+		public virtual unsafe void SetNotificationAuthenticator (global::Com.Prideren.Notifications.INotificationAuthenticator p0)
+		{
+			if (id_setNotificationAuthenticator_Lcom_prideren_notifications_NotificationAuthenticator_ == IntPtr.Zero)
+				id_setNotificationAuthenticator_Lcom_prideren_notifications_NotificationAuthenticator_ = JNIEnv.GetMethodID (class_ref, "setNotificationAuthenticator", "(Lcom/prideren/notifications/NotificationAuthenticator;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setNotificationAuthenticator_Lcom_prideren_notifications_NotificationAuthenticator_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNotificationAuthenticator", "(Lcom/prideren/notifications/NotificationAuthenticator;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }
