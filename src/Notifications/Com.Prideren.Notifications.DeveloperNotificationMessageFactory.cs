@@ -91,5 +91,28 @@ namespace Com.Prideren.Notifications {
 			NotificationMessage p1 = Java.Lang.Object.GetObject<NotificationMessage> (native_p1, JniHandleOwnership.DoNotTransfer);
 			__this.FromJSON (p0, p1);
 		}
+
+		[Register ("fromJSON", "(Lorg/json/JSONObject;Lcom/prideren/notifications/NotificationMessage;)V", "GetFromJSON_Lorg_json_JSONObject_Lcom_prideren_notifications_NotificationMessage_Handler")]
+		protected virtual unsafe void FromJSON (global::Org.Json.JSONObject p0, global::Com.Prideren.Notifications.NotificationMessage p1)
+		{
+			if (id_fromJSON_Lorg_json_JSONObject_Lcom_prideren_notifications_NotificationMessage_ == IntPtr.Zero)
+				id_fromJSON_Lorg_json_JSONObject_Lcom_prideren_notifications_NotificationMessage_ = JNIEnv.GetMethodID (class_ref, "fromJSON", "(Lorg/json/JSONObject;Lcom/prideren/notifications/NotificationMessage;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_fromJSON_Lorg_json_JSONObject_Lcom_prideren_notifications_NotificationMessage_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "fromJSON", "(Lorg/json/JSONObject;Lcom/prideren/notifications/NotificationMessage;)V"), __args);
+			} finally {
+			}
+		}
+
+		protected override void FromJSON (global::Org.Json.JSONObject p0, global::Java.Lang.Object p1)
+		{
+			FromJSON (p0, global::Java.Interop.JavaObjectExtensions.JavaCast<global::Com.Prideren.Notifications.NotificationMessage> (p1));
+		}
 	}
 }

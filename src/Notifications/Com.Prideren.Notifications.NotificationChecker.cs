@@ -284,5 +284,141 @@ namespace Com.Prideren.Notifications {
 
 		static IntPtr id_setNotificationRegistrationSystem_Lcom_prideren_notifications_NotificationRegistrationSystem_;
 
+		[Register ("checkRegistrations", "(Landroid/content/Context;)V", "GetCheckRegistrations_Landroid_content_Context_Handler")]
+		public virtual unsafe void CheckRegistrations (global::Android.Content.Context p0)
+		{
+			if (id_checkRegistrations_Landroid_content_Context_ == IntPtr.Zero)
+				id_checkRegistrations_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "checkRegistrations", "(Landroid/content/Context;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_checkRegistrations_Landroid_content_Context_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "checkRegistrations", "(Landroid/content/Context;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("checkRegistrations", "(Landroid/content/Context;Lcom/prideren/api/PriderenSession;)Z", "GetCheckRegistrations_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Handler")]
+		public virtual unsafe bool CheckRegistrations (global::Android.Content.Context p0, global::Com.Prideren.Api.IPriderenSession p1)
+		{
+			if (id_checkRegistrations_Landroid_content_Context_Lcom_prideren_api_PriderenSession_ == IntPtr.Zero)
+				id_checkRegistrations_Landroid_content_Context_Lcom_prideren_api_PriderenSession_ = JNIEnv.GetMethodID (class_ref, "checkRegistrations", "(Landroid/content/Context;Lcom/prideren/api/PriderenSession;)Z");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_checkRegistrations_Landroid_content_Context_Lcom_prideren_api_PriderenSession_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "checkRegistrations", "(Landroid/content/Context;Lcom/prideren/api/PriderenSession;)Z"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("logError", "(Ljava/lang/Exception;)V", "GetLogError_Ljava_lang_Exception_Handler")]
+		public virtual unsafe void LogError (global::Java.Lang.Exception p0)
+		{
+			if (id_logError_Ljava_lang_Exception_ == IntPtr.Zero)
+				id_logError_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "logError", "(Ljava/lang/Exception;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_logError_Ljava_lang_Exception_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "logError", "(Ljava/lang/Exception;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setAppUtils", "(Lcom/prideren/util/AppUtils;)V", "GetSetAppUtils_Lcom_prideren_util_AppUtils_Handler")]
+		public virtual unsafe void SetAppUtils (global::Com.Prideren.Util.IAppUtils p0)
+		{
+			if (id_setAppUtils_Lcom_prideren_util_AppUtils_ == IntPtr.Zero)
+				id_setAppUtils_Lcom_prideren_util_AppUtils_ = JNIEnv.GetMethodID (class_ref, "setAppUtils", "(Lcom/prideren/util/AppUtils;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setAppUtils_Lcom_prideren_util_AppUtils_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAppUtils", "(Lcom/prideren/util/AppUtils;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setConfig", "(Lcom/prideren/config/PriderenConfig;)V", "GetSetConfig_Lcom_prideren_config_PriderenConfig_Handler")]
+		public virtual unsafe void SetConfig (global::Com.Prideren.Config.PriderenConfig p0)
+		{
+			if (id_setConfig_Lcom_prideren_config_PriderenConfig_ == IntPtr.Zero)
+				id_setConfig_Lcom_prideren_config_PriderenConfig_ = JNIEnv.GetMethodID (class_ref, "setConfig", "(Lcom/prideren/config/PriderenConfig;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setConfig_Lcom_prideren_config_PriderenConfig_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setConfig", "(Lcom/prideren/config/PriderenConfig;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
+		public virtual unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
+		{
+			if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
+				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setNotificationRegistrationState", "(Lcom/prideren/notifications/NotificationRegistrationState;)V", "GetSetNotificationRegistrationState_Lcom_prideren_notifications_NotificationRegistrationState_Handler")]
+		public virtual unsafe void SetNotificationRegistrationState (global::Com.Prideren.Notifications.NotificationRegistrationState p0)
+		{
+			if (id_setNotificationRegistrationState_Lcom_prideren_notifications_NotificationRegistrationState_ == IntPtr.Zero)
+				id_setNotificationRegistrationState_Lcom_prideren_notifications_NotificationRegistrationState_ = JNIEnv.GetMethodID (class_ref, "setNotificationRegistrationState", "(Lcom/prideren/notifications/NotificationRegistrationState;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setNotificationRegistrationState_Lcom_prideren_notifications_NotificationRegistrationState_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNotificationRegistrationState", "(Lcom/prideren/notifications/NotificationRegistrationState;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setNotificationRegistrationSystem", "(Lcom/prideren/notifications/NotificationRegistrationSystem;)V", "GetSetNotificationRegistrationSystem_Lcom_prideren_notifications_NotificationRegistrationSystem_Handler")]
+		public virtual unsafe void SetNotificationRegistrationSystem (global::Com.Prideren.Notifications.INotificationRegistrationSystem p0)
+		{
+			if (id_setNotificationRegistrationSystem_Lcom_prideren_notifications_NotificationRegistrationSystem_ == IntPtr.Zero)
+				id_setNotificationRegistrationSystem_Lcom_prideren_notifications_NotificationRegistrationSystem_ = JNIEnv.GetMethodID (class_ref, "setNotificationRegistrationSystem", "(Lcom/prideren/notifications/NotificationRegistrationSystem;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setNotificationRegistrationSystem_Lcom_prideren_notifications_NotificationRegistrationSystem_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNotificationRegistrationSystem", "(Lcom/prideren/notifications/NotificationRegistrationSystem;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

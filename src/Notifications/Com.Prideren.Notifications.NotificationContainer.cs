@@ -245,5 +245,40 @@ namespace Com.Prideren.Notifications {
 
 		static IntPtr id_onDestroy_Landroid_content_Context_;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.notifications']/class[@name='NotificationContainer']/method[@name='onCreate' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register ("onCreate", "(Landroid/content/Context;)V", "GetOnCreate_Landroid_content_Context_Handler")]
+		public virtual unsafe void OnCreate (global::Android.Content.Context p0)
+		{
+			if (id_onCreate_Landroid_content_Context_ == IntPtr.Zero)
+				id_onCreate_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "onCreate", "(Landroid/content/Context;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onCreate_Landroid_content_Context_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCreate", "(Landroid/content/Context;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.notifications']/class[@name='NotificationContainer']/method[@name='onDestroy' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register ("onDestroy", "(Landroid/content/Context;)V", "GetOnDestroy_Landroid_content_Context_Handler")]
+		public virtual unsafe void OnDestroy (global::Android.Content.Context p0)
+		{
+			if (id_onDestroy_Landroid_content_Context_ == IntPtr.Zero)
+				id_onDestroy_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "onDestroy", "(Landroid/content/Context;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onDestroy_Landroid_content_Context_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onDestroy", "(Landroid/content/Context;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

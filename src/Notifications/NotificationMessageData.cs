@@ -3,16 +3,18 @@ using Android.Runtime;
 
 namespace Com.Prideren.Notifications {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.prideren.notifications']/interface[@name='NotificationMessageData']"
-	[Register ("com/prideren/notifications/NotificationMessageData", DoNotGenerateAcw=true)]
+	[Register ("com/prideren/notifications/NotificationMessageData", "", "Com.Prideren.Notifications.INotificationMessageDataInvoker")]
 	public partial interface INotificationMessageData : IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.notifications']/interface[@name='NotificationMessageData']/method[@name='getText' and count(parameter)=0]"
 		string Text {
+			[Register ("getText", "()Ljava/lang/String;", "GetGetTextHandler:Com.Prideren.Notifications.INotificationMessageDataInvoker, Prideren.Android")]
 			get;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.notifications']/interface[@name='NotificationMessageData']/method[@name='getTitle' and count(parameter)=0]"
 		string Title {
+			[Register ("getTitle", "()Ljava/lang/String;", "GetGetTitleHandler:Com.Prideren.Notifications.INotificationMessageDataInvoker, Prideren.Android")]
 			get;
 		}
 

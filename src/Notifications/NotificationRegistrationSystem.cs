@@ -3,34 +3,42 @@ using Android.Runtime;
 
 namespace Com.Prideren.Notifications {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.prideren.notifications']/interface[@name='NotificationRegistrationSystem']"
-	[Register ("com/prideren/notifications/NotificationRegistrationSystem", DoNotGenerateAcw=true)]
+	[Register ("com/prideren/notifications/NotificationRegistrationSystem", "", "Com.Prideren.Notifications.INotificationRegistrationSystemInvoker")]
 	public partial interface INotificationRegistrationSystem : IJavaObject {
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.notifications']/interface[@name='NotificationRegistrationSystem']/method[@name='isRegisteredC2DM' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register ("isRegisteredC2DM", "(Landroid/content/Context;)Z", "GetIsRegisteredC2DM_Landroid_content_Context_Handler:Com.Prideren.Notifications.INotificationRegistrationSystemInvoker, Prideren.Android")]
 		bool IsRegisteredC2DM (global::Android.Content.Context p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.notifications']/interface[@name='NotificationRegistrationSystem']/method[@name='isRegisteredPrideren' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.prideren.entity.User']]"
+		[Register ("isRegisteredPrideren", "(Landroid/content/Context;Lcom/prideren/entity/User;)Z", "GetIsRegisteredPrideren_Landroid_content_Context_Lcom_prideren_entity_User_Handler:Com.Prideren.Notifications.INotificationRegistrationSystemInvoker, Prideren.Android")]
 		bool IsRegisteredPrideren (global::Android.Content.Context p0, global::Com.Prideren.Entity.User p1);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.notifications']/interface[@name='NotificationRegistrationSystem']/method[@name='registerC2DM' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register ("registerC2DM", "(Landroid/content/Context;)V", "GetRegisterC2DM_Landroid_content_Context_Handler:Com.Prideren.Notifications.INotificationRegistrationSystemInvoker, Prideren.Android")]
 		void RegisterC2DM (global::Android.Content.Context p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.notifications']/interface[@name='NotificationRegistrationSystem']/method[@name='registerC2DMAsync' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register ("registerC2DMAsync", "(Landroid/content/Context;)V", "GetRegisterC2DMAsync_Landroid_content_Context_Handler:Com.Prideren.Notifications.INotificationRegistrationSystemInvoker, Prideren.Android")]
 		void RegisterC2DMAsync (global::Android.Content.Context p0);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.notifications']/interface[@name='NotificationRegistrationSystem']/method[@name='registerC2DMFailed' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.lang.String']]"
+		[Register ("registerC2DMFailed", "(Landroid/content/Context;Ljava/lang/String;)V", "GetRegisterC2DMFailed_Landroid_content_Context_Ljava_lang_String_Handler:Com.Prideren.Notifications.INotificationRegistrationSystemInvoker, Prideren.Android")]
 		void RegisterC2DMFailed (global::Android.Content.Context p0, string p1);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.notifications']/interface[@name='NotificationRegistrationSystem']/method[@name='registerPrideren' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.lang.String']]"
+		[Register ("registerPrideren", "(Landroid/content/Context;Ljava/lang/String;)V", "GetRegisterPrideren_Landroid_content_Context_Ljava_lang_String_Handler:Com.Prideren.Notifications.INotificationRegistrationSystemInvoker, Prideren.Android")]
 		void RegisterPrideren (global::Android.Content.Context p0, string p1);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.notifications']/interface[@name='NotificationRegistrationSystem']/method[@name='isRegistrationPending' and count(parameter)=0]"
 		bool IsRegistrationPending {
+			[Register ("isRegistrationPending", "()Z", "GetIsRegistrationPendingHandler:Com.Prideren.Notifications.INotificationRegistrationSystemInvoker, Prideren.Android")]
 			get;
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.notifications']/interface[@name='NotificationRegistrationSystem']/method[@name='isPriderenRegistrationPending' and count(parameter)=0]"
 		bool IsPriderenRegistrationPending {
+			[Register ("isPriderenRegistrationPending", "()Z", "GetIsPriderenRegistrationPendingHandler:Com.Prideren.Notifications.INotificationRegistrationSystemInvoker, Prideren.Android")]
 			get;
 		}
 
@@ -250,5 +258,83 @@ namespace Com.Prideren.Notifications {
 		}
 #pragma warning restore 0169
 
+		public unsafe bool IsRegisteredC2DM (global::Android.Content.Context p0)
+		{
+			if (id_isRegisteredC2DM_Landroid_content_Context_ == IntPtr.Zero)
+				id_isRegisteredC2DM_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "isRegisteredC2DM", "(Landroid/content/Context;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				return JNIEnv.CallBooleanMethod (Handle, id_isRegisteredC2DM_Landroid_content_Context_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe bool IsRegisteredPrideren (global::Android.Content.Context p0, global::Com.Prideren.Entity.User p1)
+		{
+			if (id_isRegisteredPrideren_Landroid_content_Context_Lcom_prideren_entity_User_ == IntPtr.Zero)
+				id_isRegisteredPrideren_Landroid_content_Context_Lcom_prideren_entity_User_ = JNIEnv.GetMethodID (class_ref, "isRegisteredPrideren", "(Landroid/content/Context;Lcom/prideren/entity/User;)Z");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				return JNIEnv.CallBooleanMethod (Handle, id_isRegisteredPrideren_Landroid_content_Context_Lcom_prideren_entity_User_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void RegisterC2DM (global::Android.Content.Context p0)
+		{
+			if (id_registerC2DM_Landroid_content_Context_ == IntPtr.Zero)
+				id_registerC2DM_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "registerC2DM", "(Landroid/content/Context;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_registerC2DM_Landroid_content_Context_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void RegisterC2DMAsync (global::Android.Content.Context p0)
+		{
+			if (id_registerC2DMAsync_Landroid_content_Context_ == IntPtr.Zero)
+				id_registerC2DMAsync_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "registerC2DMAsync", "(Landroid/content/Context;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_registerC2DMAsync_Landroid_content_Context_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void RegisterC2DMFailed (global::Android.Content.Context p0, string p1)
+		{
+			if (id_registerC2DMFailed_Landroid_content_Context_Ljava_lang_String_ == IntPtr.Zero)
+				id_registerC2DMFailed_Landroid_content_Context_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "registerC2DMFailed", "(Landroid/content/Context;Ljava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_registerC2DMFailed_Landroid_content_Context_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		public unsafe void RegisterPrideren (global::Android.Content.Context p0, string p1)
+		{
+			if (id_registerPrideren_Landroid_content_Context_Ljava_lang_String_ == IntPtr.Zero)
+				id_registerPrideren_Landroid_content_Context_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "registerPrideren", "(Landroid/content/Context;Ljava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_registerPrideren_Landroid_content_Context_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 	}
 }

@@ -163,6 +163,86 @@ namespace Com.Prideren.Notifications {
 
 		static IntPtr id_toJSON_Lcom_prideren_notifications_NotificationMessage_Lorg_json_JSONObject_;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.notifications']/class[@name='BaseNotificationMessageFactory']/method[@name='handleError' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.Exception']]"
+		[Register ("handleError", "(Ljava/lang/String;Ljava/lang/Exception;)V", "GetHandleError_Ljava_lang_String_Ljava_lang_Exception_Handler")]
+		public virtual unsafe void HandleError (string p0, global::Java.Lang.Exception p1)
+		{
+			if (id_handleError_Ljava_lang_String_Ljava_lang_Exception_ == IntPtr.Zero)
+				id_handleError_Ljava_lang_String_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "handleError", "(Ljava/lang/String;Ljava/lang/Exception;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_handleError_Ljava_lang_String_Ljava_lang_Exception_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "handleError", "(Ljava/lang/String;Ljava/lang/Exception;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.notifications']/class[@name='BaseNotificationMessageFactory']/method[@name='instantiateObject' and count(parameter)=1 and parameter[1][@type='org.json.JSONObject']]"
+		[Register ("instantiateObject", "(Lorg/json/JSONObject;)Ljava/lang/Object;", "GetInstantiateObject_Lorg_json_JSONObject_Handler")]
+		public override unsafe global::Java.Lang.Object InstantiateObject (global::Org.Json.JSONObject p0)
+		{
+			if (id_instantiateObject_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_instantiateObject_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "instantiateObject", "(Lorg/json/JSONObject;)Ljava/lang/Object;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_instantiateObject_Lorg_json_JSONObject_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "instantiateObject", "(Lorg/json/JSONObject;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.notifications']/class[@name='BaseNotificationMessageFactory']/method[@name='setLogger' and count(parameter)=1 and parameter[1][@type='com.prideren.log.PriderenLogger']]"
+		[Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
+		public virtual unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
+		{
+			if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
+				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.notifications']/class[@name='BaseNotificationMessageFactory']/method[@name='toJSON' and count(parameter)=2 and parameter[1][@type='com.prideren.notifications.NotificationMessage'] and parameter[2][@type='org.json.JSONObject']]"
+		[Register ("toJSON", "(Lcom/prideren/notifications/NotificationMessage;Lorg/json/JSONObject;)V", "GetToJSON_Lcom_prideren_notifications_NotificationMessage_Lorg_json_JSONObject_Handler")]
+		protected virtual unsafe void ToJSON (global::Com.Prideren.Notifications.NotificationMessage p0, global::Org.Json.JSONObject p1)
+		{
+			if (id_toJSON_Lcom_prideren_notifications_NotificationMessage_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_toJSON_Lcom_prideren_notifications_NotificationMessage_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "toJSON", "(Lcom/prideren/notifications/NotificationMessage;Lorg/json/JSONObject;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_toJSON_Lcom_prideren_notifications_NotificationMessage_Lorg_json_JSONObject_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "toJSON", "(Lcom/prideren/notifications/NotificationMessage;Lorg/json/JSONObject;)V"), __args);
+			} finally {
+			}
+		}
+
+		protected override void ToJSON (global::Java.Lang.Object p0, global::Org.Json.JSONObject p1)
+		{
+			ToJSON (global::Java.Interop.JavaObjectExtensions.JavaCast<global::Com.Prideren.Notifications.NotificationMessage> (p0), p1);
+		}
 	}
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.prideren.notifications']/class[@name='BaseNotificationMessageBuilder']"
@@ -395,6 +475,159 @@ namespace Com.Prideren.Notifications {
 		}
 #pragma warning restore 0169
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.notifications']/class[@name='BaseNotificationMessageBuilder']/method[@name='build' and count(parameter)=4 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.os.Bundle'] and parameter[3][@type='com.prideren.notifications.NotificationMessage'] and parameter[4][@type='int']]"
+		[Register ("build", "(Landroid/content/Context;Landroid/os/Bundle;Lcom/prideren/notifications/NotificationMessage;I)Landroid/app/Notification;", "GetBuild_Landroid_content_Context_Landroid_os_Bundle_Lcom_prideren_notifications_NotificationMessage_IHandler")]
+		public virtual unsafe global::Android.App.Notification Build (global::Android.Content.Context p0, global::Android.OS.Bundle p1, global::Com.Prideren.Notifications.NotificationMessage p2, int p3)
+		{
+			if (id_build_Landroid_content_Context_Landroid_os_Bundle_Lcom_prideren_notifications_NotificationMessage_I == IntPtr.Zero)
+				id_build_Landroid_content_Context_Landroid_os_Bundle_Lcom_prideren_notifications_NotificationMessage_I = JNIEnv.GetMethodID (class_ref, "build", "(Landroid/content/Context;Landroid/os/Bundle;Lcom/prideren/notifications/NotificationMessage;I)Landroid/app/Notification;");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.App.Notification> (JNIEnv.CallObjectMethod (Handle, id_build_Landroid_content_Context_Landroid_os_Bundle_Lcom_prideren_notifications_NotificationMessage_I, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.App.Notification> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "build", "(Landroid/content/Context;Landroid/os/Bundle;Lcom/prideren/notifications/NotificationMessage;I)Landroid/app/Notification;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.notifications']/class[@name='BaseNotificationMessageBuilder']/method[@name='getNotificationId' and count(parameter)=1 and parameter[1][@type='com.prideren.notifications.NotificationMessage']]"
+		[Register ("getNotificationId", "(Lcom/prideren/notifications/NotificationMessage;)I", "GetGetNotificationId_Lcom_prideren_notifications_NotificationMessage_Handler")]
+		public virtual unsafe int GetNotificationId (global::Com.Prideren.Notifications.NotificationMessage p0)
+		{
+			if (id_getNotificationId_Lcom_prideren_notifications_NotificationMessage_ == IntPtr.Zero)
+				id_getNotificationId_Lcom_prideren_notifications_NotificationMessage_ = JNIEnv.GetMethodID (class_ref, "getNotificationId", "(Lcom/prideren/notifications/NotificationMessage;)I");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (Handle, id_getNotificationId_Lcom_prideren_notifications_NotificationMessage_, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getNotificationId", "(Lcom/prideren/notifications/NotificationMessage;)I"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.notifications']/class[@name='BaseNotificationMessageBuilder']/method[@name='getPendingIntent' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.prideren.notifications.NotificationMessage'] and parameter[3][@type='android.content.Intent']]"
+		[Register ("getPendingIntent", "(Landroid/content/Context;Lcom/prideren/notifications/NotificationMessage;Landroid/content/Intent;)Landroid/app/PendingIntent;", "GetGetPendingIntent_Landroid_content_Context_Lcom_prideren_notifications_NotificationMessage_Landroid_content_Intent_Handler")]
+		public virtual unsafe global::Android.App.PendingIntent GetPendingIntent (global::Android.Content.Context p0, global::Com.Prideren.Notifications.NotificationMessage p1, global::Android.Content.Intent p2)
+		{
+			if (id_getPendingIntent_Landroid_content_Context_Lcom_prideren_notifications_NotificationMessage_Landroid_content_Intent_ == IntPtr.Zero)
+				id_getPendingIntent_Landroid_content_Context_Lcom_prideren_notifications_NotificationMessage_Landroid_content_Intent_ = JNIEnv.GetMethodID (class_ref, "getPendingIntent", "(Landroid/content/Context;Lcom/prideren/notifications/NotificationMessage;Landroid/content/Intent;)Landroid/app/PendingIntent;");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent> (JNIEnv.CallObjectMethod (Handle, id_getPendingIntent_Landroid_content_Context_Lcom_prideren_notifications_NotificationMessage_Landroid_content_Intent_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getPendingIntent", "(Landroid/content/Context;Lcom/prideren/notifications/NotificationMessage;Landroid/content/Intent;)Landroid/app/PendingIntent;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.notifications']/class[@name='BaseNotificationMessageBuilder']/method[@name='newIntent' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.lang.Class']]"
+		[Register ("newIntent", "(Landroid/content/Context;Ljava/lang/Class;)Landroid/content/Intent;", "GetNewIntent_Landroid_content_Context_Ljava_lang_Class_Handler")]
+		public virtual unsafe global::Android.Content.Intent NewIntent (global::Android.Content.Context p0, global::Java.Lang.Class p1)
+		{
+			if (id_newIntent_Landroid_content_Context_Ljava_lang_Class_ == IntPtr.Zero)
+				id_newIntent_Landroid_content_Context_Ljava_lang_Class_ = JNIEnv.GetMethodID (class_ref, "newIntent", "(Landroid/content/Context;Ljava/lang/Class;)Landroid/content/Intent;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Content.Intent> (JNIEnv.CallObjectMethod (Handle, id_newIntent_Landroid_content_Context_Ljava_lang_Class_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Content.Intent> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "newIntent", "(Landroid/content/Context;Ljava/lang/Class;)Landroid/content/Intent;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.notifications']/class[@name='BaseNotificationMessageBuilder']/method[@name='newNotification' and count(parameter)=3 and parameter[1][@type='int'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='long']]"
+		[Register ("newNotification", "(ILjava/lang/String;J)Landroid/app/Notification;", "GetNewNotification_ILjava_lang_String_JHandler")]
+		public virtual unsafe global::Android.App.Notification NewNotification (int p0, string p1, long p2)
+		{
+			if (id_newNotification_ILjava_lang_String_J == IntPtr.Zero)
+				id_newNotification_ILjava_lang_String_J = JNIEnv.GetMethodID (class_ref, "newNotification", "(ILjava/lang/String;J)Landroid/app/Notification;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.App.Notification> (JNIEnv.CallObjectMethod (Handle, id_newNotification_ILjava_lang_String_J, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.App.Notification> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "newNotification", "(ILjava/lang/String;J)Landroid/app/Notification;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.notifications']/class[@name='BaseNotificationMessageBuilder']/method[@name='setAppUtils' and count(parameter)=1 and parameter[1][@type='com.prideren.util.AppUtils']]"
+		[Register ("setAppUtils", "(Lcom/prideren/util/AppUtils;)V", "GetSetAppUtils_Lcom_prideren_util_AppUtils_Handler")]
+		public virtual unsafe void SetAppUtils (global::Com.Prideren.Util.IAppUtils p0)
+		{
+			if (id_setAppUtils_Lcom_prideren_util_AppUtils_ == IntPtr.Zero)
+				id_setAppUtils_Lcom_prideren_util_AppUtils_ = JNIEnv.GetMethodID (class_ref, "setAppUtils", "(Lcom/prideren/util/AppUtils;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setAppUtils_Lcom_prideren_util_AppUtils_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAppUtils", "(Lcom/prideren/util/AppUtils;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.notifications']/class[@name='BaseNotificationMessageBuilder']/method[@name='setLogger' and count(parameter)=1 and parameter[1][@type='com.prideren.log.PriderenLogger']]"
+		[Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
+		public virtual unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
+		{
+			if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
+				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.notifications']/class[@name='BaseNotificationMessageBuilder']/method[@name='setMessageTranslator' and count(parameter)=1 and parameter[1][@type='com.prideren.notifications.MessageTranslator']]"
+		[Register ("setMessageTranslator", "(Lcom/prideren/notifications/MessageTranslator;)V", "GetSetMessageTranslator_Lcom_prideren_notifications_MessageTranslator_Handler")]
+		public virtual unsafe void SetMessageTranslator (global::Com.Prideren.Notifications.IMessageTranslator p0)
+		{
+			if (id_setMessageTranslator_Lcom_prideren_notifications_MessageTranslator_ == IntPtr.Zero)
+				id_setMessageTranslator_Lcom_prideren_notifications_MessageTranslator_ = JNIEnv.GetMethodID (class_ref, "setMessageTranslator", "(Lcom/prideren/notifications/MessageTranslator;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setMessageTranslator_Lcom_prideren_notifications_MessageTranslator_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setMessageTranslator", "(Lcom/prideren/notifications/MessageTranslator;)V"), __args);
+			} finally {
+			}
+		}
 	}
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.prideren.notifications']/class[@name='BaseNotificationMessageBuilder']"
@@ -408,6 +641,22 @@ namespace Com.Prideren.Notifications {
 		}
 
 		static IntPtr id_getNotificationView_Landroid_content_Context_Landroid_app_Notification_Lcom_prideren_notifications_NotificationMessage_Lcom_prideren_notifications_NotificationMessageData_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.notifications']/class[@name='BaseNotificationMessageBuilder']/method[@name='getNotificationView' and count(parameter)=4 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.app.Notification'] and parameter[3][@type='com.prideren.notifications.NotificationMessage'] and parameter[4][@type='M']]"
+		[Register ("getNotificationView", "(Landroid/content/Context;Landroid/app/Notification;Lcom/prideren/notifications/NotificationMessage;Lcom/prideren/notifications/NotificationMessageData;)Landroid/widget/RemoteViews;", "GetGetNotificationView_Landroid_content_Context_Landroid_app_Notification_Lcom_prideren_notifications_NotificationMessage_Lcom_prideren_notifications_NotificationMessageData_Handler")]
+		public override unsafe global::Android.Widget.RemoteViews GetNotificationView (global::Android.Content.Context p0, global::Android.App.Notification p1, global::Com.Prideren.Notifications.NotificationMessage p2, global::Java.Lang.Object p3)
+		{
+			if (id_getNotificationView_Landroid_content_Context_Landroid_app_Notification_Lcom_prideren_notifications_NotificationMessage_Lcom_prideren_notifications_NotificationMessageData_ == IntPtr.Zero)
+				id_getNotificationView_Landroid_content_Context_Landroid_app_Notification_Lcom_prideren_notifications_NotificationMessage_Lcom_prideren_notifications_NotificationMessageData_ = JNIEnv.GetMethodID (class_ref, "getNotificationView", "(Landroid/content/Context;Landroid/app/Notification;Lcom/prideren/notifications/NotificationMessage;Lcom/prideren/notifications/NotificationMessageData;)Landroid/widget/RemoteViews;");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				return global::Java.Lang.Object.GetObject<global::Android.Widget.RemoteViews> (JNIEnv.CallObjectMethod (Handle, id_getNotificationView_Landroid_content_Context_Landroid_app_Notification_Lcom_prideren_notifications_NotificationMessage_Lcom_prideren_notifications_NotificationMessageData_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 	}
 }

@@ -323,5 +323,170 @@ namespace Com.Prideren.Notifications
 #pragma warning restore 0169
 
 		static IntPtr id_setNotificationCallback_Lcom_prideren_notifications_C2DMCallback_;
+
+		[Register ("logError", "(Ljava/lang/String;Ljava/lang/Exception;)V", "GetLogError_Ljava_lang_String_Ljava_lang_Exception_Handler")]
+		public virtual unsafe void LogError (string p0, global::Java.Lang.Exception p1)
+		{
+			if (id_logError_Ljava_lang_String_Ljava_lang_Exception_ == IntPtr.Zero)
+				id_logError_Ljava_lang_String_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "logError", "(Ljava/lang/String;Ljava/lang/Exception;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_logError_Ljava_lang_String_Ljava_lang_Exception_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "logError", "(Ljava/lang/String;Ljava/lang/Exception;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("logWarn", "(Ljava/lang/String;)V", "GetLogWarn_Ljava_lang_String_Handler")]
+		public virtual unsafe void LogWarn (string p0)
+		{
+			if (id_logWarn_Ljava_lang_String_ == IntPtr.Zero)
+				id_logWarn_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "logWarn", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_logWarn_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "logWarn", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("onCreate", "(Landroid/content/Context;)V", "GetOnCreate_Landroid_content_Context_Handler")]
+		public virtual unsafe void OnCreate (global::Android.Content.Context p0)
+		{
+			if (id_onCreate_Landroid_content_Context_ == IntPtr.Zero)
+				id_onCreate_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "onCreate", "(Landroid/content/Context;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onCreate_Landroid_content_Context_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCreate", "(Landroid/content/Context;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onDestroy", "(Landroid/content/Context;)V", "GetOnDestroy_Landroid_content_Context_Handler")]
+		public virtual unsafe void OnDestroy (global::Android.Content.Context p0)
+		{
+			if (id_onDestroy_Landroid_content_Context_ == IntPtr.Zero)
+				id_onDestroy_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "onDestroy", "(Landroid/content/Context;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onDestroy_Landroid_content_Context_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onDestroy", "(Landroid/content/Context;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onError", "(Landroid/content/Context;Ljava/lang/String;)V", "GetOnError_Landroid_content_Context_Ljava_lang_String_Handler")]
+		public virtual unsafe void OnError (global::Android.Content.Context p0, string p1)
+		{
+			if (id_onError_Landroid_content_Context_Ljava_lang_String_ == IntPtr.Zero)
+				id_onError_Landroid_content_Context_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onError", "(Landroid/content/Context;Ljava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onError_Landroid_content_Context_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onError", "(Landroid/content/Context;Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		[Register ("onMessage", "(Landroid/content/Context;Landroid/content/Intent;)V", "GetOnMessage_Landroid_content_Context_Landroid_content_Intent_Handler")]
+		public virtual unsafe void OnMessage (global::Android.Content.Context p0, global::Android.Content.Intent p1)
+		{
+			if (id_onMessage_Landroid_content_Context_Landroid_content_Intent_ == IntPtr.Zero)
+				id_onMessage_Landroid_content_Context_Landroid_content_Intent_ = JNIEnv.GetMethodID (class_ref, "onMessage", "(Landroid/content/Context;Landroid/content/Intent;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onMessage_Landroid_content_Context_Landroid_content_Intent_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onMessage", "(Landroid/content/Context;Landroid/content/Intent;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onRegistered", "(Landroid/content/Context;Ljava/lang/String;)V", "GetOnRegistered_Landroid_content_Context_Ljava_lang_String_Handler")]
+		public virtual unsafe void OnRegistered (global::Android.Content.Context p0, string p1)
+		{
+			if (id_onRegistered_Landroid_content_Context_Ljava_lang_String_ == IntPtr.Zero)
+				id_onRegistered_Landroid_content_Context_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onRegistered", "(Landroid/content/Context;Ljava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onRegistered_Landroid_content_Context_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onRegistered", "(Landroid/content/Context;Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		[Register ("onUnregistered", "(Landroid/content/Context;)V", "GetOnUnregistered_Landroid_content_Context_Handler")]
+		public virtual unsafe void OnUnregistered (global::Android.Content.Context p0)
+		{
+			if (id_onUnregistered_Landroid_content_Context_ == IntPtr.Zero)
+				id_onUnregistered_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "onUnregistered", "(Landroid/content/Context;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onUnregistered_Landroid_content_Context_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onUnregistered", "(Landroid/content/Context;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setNotificationCallback", "(Lcom/prideren/notifications/C2DMCallback;)V", "GetSetNotificationCallback_Lcom_prideren_notifications_C2DMCallback_Handler")]
+		public virtual unsafe void SetNotificationCallback (global::Com.Prideren.Notifications.IC2DMCallback p0)
+		{
+			if (id_setNotificationCallback_Lcom_prideren_notifications_C2DMCallback_ == IntPtr.Zero)
+				id_setNotificationCallback_Lcom_prideren_notifications_C2DMCallback_ = JNIEnv.GetMethodID (class_ref, "setNotificationCallback", "(Lcom/prideren/notifications/C2DMCallback;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setNotificationCallback_Lcom_prideren_notifications_C2DMCallback_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNotificationCallback", "(Lcom/prideren/notifications/C2DMCallback;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

@@ -115,21 +115,21 @@ namespace Com.Prideren.Notifications {
 
 		static IntPtr id_authenticate_Landroid_content_Context_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.notifications']/class[@name='PriderenNotificationAuthenticator']/method[@name='authenticate' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
-		[global::Android.Runtime.Register ("authenticate", "(Landroid/content/Context;)Ljava/lang/String;", "GetAuthenticate_Landroid_content_Context_Handler")]
-		public unsafe global::Java.Lang.String Authenticate (global::Android.Content.Context p0)
+		[global::Android.Runtime.Register ("authenticate", "(Landroid/content/Context;)Lcom/prideren/api/PriderenSession;", "GetAuthenticate_Landroid_content_Context_Handler")]
+		public unsafe global::Com.Prideren.Api.IPriderenSession Authenticate (global::Android.Content.Context p0)
 		{
 			// The method ID is looked up on first call and shared by all instances; every wrapper
 			// below follows the same pattern.
 			if (id_authenticate_Landroid_content_Context_ == IntPtr.Zero)
-				id_authenticate_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "authenticate", "(Landroid/content/Context;)Ljava/lang/String;");
+				id_authenticate_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "authenticate", "(Landroid/content/Context;)Lcom/prideren/api/PriderenSession;");
 			try {
 				
-				// Whichever dispatch path runs, TransferLocalRef makes the returned Java string
+				// Whichever dispatch path runs, TransferLocalRef makes the returned session
 				// wrapper the owner of the local reference Java hands back.
 				if (GetType () == ThresholdType)
-					return global::Java.Lang.Object.GetObject<global::Java.Lang.String> (JNIEnv.CallObjectMethod  (Handle, id_authenticate_Landroid_content_Context_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (JNIEnv.CallObjectMethod  (Handle, id_authenticate_Landroid_content_Context_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Java.Lang.String> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_authenticate_Landroid_content_Context_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, id_authenticate_Landroid_content_Context_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}

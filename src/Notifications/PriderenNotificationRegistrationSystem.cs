@@ -374,6 +374,272 @@ namespace Com.Prideren.Notifications
 			__this.SetUserSystem (p0);
 		}
 
+        [Register ("doRegistrationPrideren", "(Landroid/content/Context;Lcom/prideren/api/PriderenSession;Ljava/lang/String;)V", "GetDoRegistrationPrideren_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Ljava_lang_String_Handler")]
+        public virtual unsafe void DoRegistrationPrideren (global::Android.Content.Context p0, global::Com.Prideren.Api.IPriderenSession p1, string p2)
+        {
+            if (id_doRegistrationPrideren_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Ljava_lang_String_ == IntPtr.Zero)
+                id_doRegistrationPrideren_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "doRegistrationPrideren", "(Landroid/content/Context;Lcom/prideren/api/PriderenSession;Ljava/lang/String;)V");
+            IntPtr native_p2 = JNIEnv.NewString (p2);
+            try {
+                JValue* __args = stackalloc JValue [3];
+                __args [0] = new JValue (p0);
+                __args [1] = new JValue (p1);
+                __args [2] = new JValue (native_p2);
+
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_doRegistrationPrideren_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Ljava_lang_String_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "doRegistrationPrideren", "(Landroid/content/Context;Lcom/prideren/api/PriderenSession;Ljava/lang/String;)V"), __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p2);
+            }
+        }
+
+        [Register ("isRegisteredC2DM", "(Landroid/content/Context;)Z", "GetIsRegisteredC2DM_Landroid_content_Context_Handler")]
+        public virtual unsafe bool IsRegisteredC2DM (global::Android.Content.Context p0)
+        {
+            if (id_isRegisteredC2DM_Landroid_content_Context_ == IntPtr.Zero)
+                id_isRegisteredC2DM_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "isRegisteredC2DM", "(Landroid/content/Context;)Z");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+
+                if (GetType () == ThresholdType)
+                    return JNIEnv.CallBooleanMethod (Handle, id_isRegisteredC2DM_Landroid_content_Context_, __args);
+                else
+                    return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isRegisteredC2DM", "(Landroid/content/Context;)Z"), __args);
+            } finally {
+            }
+        }
+
+        [Register ("isRegisteredPrideren", "(Landroid/content/Context;Lcom/prideren/entity/User;)Z", "GetIsRegisteredPrideren_Landroid_content_Context_Lcom_prideren_entity_User_Handler")]
+        public virtual unsafe bool IsRegisteredPrideren (global::Android.Content.Context p0, global::Com.Prideren.Entity.User p1)
+        {
+            if (id_isRegisteredPrideren_Landroid_content_Context_Lcom_prideren_entity_User_ == IntPtr.Zero)
+                id_isRegisteredPrideren_Landroid_content_Context_Lcom_prideren_entity_User_ = JNIEnv.GetMethodID (class_ref, "isRegisteredPrideren", "(Landroid/content/Context;Lcom/prideren/entity/User;)Z");
+            try {
+                JValue* __args = stackalloc JValue [2];
+                __args [0] = new JValue (p0);
+                __args [1] = new JValue (p1);
+
+                if (GetType () == ThresholdType)
+                    return JNIEnv.CallBooleanMethod (Handle, id_isRegisteredPrideren_Landroid_content_Context_Lcom_prideren_entity_User_, __args);
+                else
+                    return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isRegisteredPrideren", "(Landroid/content/Context;Lcom/prideren/entity/User;)Z"), __args);
+            } finally {
+            }
+        }
+
+        [Register ("logError", "(Ljava/lang/Exception;)V", "GetLogError_Ljava_lang_Exception_Handler")]
+        public virtual unsafe void LogError (global::Java.Lang.Exception p0)
+        {
+            if (id_logError_Ljava_lang_Exception_ == IntPtr.Zero)
+                id_logError_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "logError", "(Ljava/lang/Exception;)V");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_logError_Ljava_lang_Exception_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "logError", "(Ljava/lang/Exception;)V"), __args);
+            } finally {
+            }
+        }
+        [Register ("newIntent", "(Ljava/lang/String;)Landroid/content/Intent;", "GetNewIntent_Ljava_lang_String_Handler")]
+        public virtual unsafe global::Android.Content.Intent NewIntent (string p0)
+        {
+            if (id_newIntent_Ljava_lang_String_ == IntPtr.Zero)
+                id_newIntent_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "newIntent", "(Ljava/lang/String;)Landroid/content/Intent;");
+            IntPtr native_p0 = JNIEnv.NewString (p0);
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (native_p0);
+
+                if (GetType () == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Android.Content.Intent> (JNIEnv.CallObjectMethod (Handle, id_newIntent_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Java.Lang.Object.GetObject<global::Android.Content.Intent> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "newIntent", "(Ljava/lang/String;)Landroid/content/Intent;"), __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+        [Register ("newPendingIntent", "(Landroid/content/Context;)Landroid/app/PendingIntent;", "GetNewPendingIntent_Landroid_content_Context_Handler")]
+        public virtual unsafe global::Android.App.PendingIntent NewPendingIntent (global::Android.Content.Context p0)
+        {
+            if (id_newPendingIntent_Landroid_content_Context_ == IntPtr.Zero)
+                id_newPendingIntent_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "newPendingIntent", "(Landroid/content/Context;)Landroid/app/PendingIntent;");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+
+                if (GetType () == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent> (JNIEnv.CallObjectMethod (Handle, id_newPendingIntent_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Java.Lang.Object.GetObject<global::Android.App.PendingIntent> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "newPendingIntent", "(Landroid/content/Context;)Landroid/app/PendingIntent;"), __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+            }
+        }
+
+        [Register ("registerC2DM", "(Landroid/content/Context;)V", "GetRegisterC2DM_Landroid_content_Context_Handler")]
+        public virtual unsafe void RegisterC2DM (global::Android.Content.Context p0)
+        {
+            if (id_registerC2DM_Landroid_content_Context_ == IntPtr.Zero)
+                id_registerC2DM_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "registerC2DM", "(Landroid/content/Context;)V");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_registerC2DM_Landroid_content_Context_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerC2DM", "(Landroid/content/Context;)V"), __args);
+            } finally {
+            }
+        }
+
+        [Register ("registerC2DMAsync", "(Landroid/content/Context;)V", "GetRegisterC2DMAsync_Landroid_content_Context_Handler")]
+        public virtual unsafe void RegisterC2DMAsync (global::Android.Content.Context p0)
+        {
+            if (id_registerC2DMAsync_Landroid_content_Context_ == IntPtr.Zero)
+                id_registerC2DMAsync_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "registerC2DMAsync", "(Landroid/content/Context;)V");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_registerC2DMAsync_Landroid_content_Context_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerC2DMAsync", "(Landroid/content/Context;)V"), __args);
+            } finally {
+            }
+        }
+
+        [Register ("registerC2DMFailed", "(Landroid/content/Context;Ljava/lang/String;)V", "GetRegisterC2DMFailed_Landroid_content_Context_Ljava_lang_String_Handler")]
+        public virtual unsafe void RegisterC2DMFailed (global::Android.Content.Context p0, string p1)
+        {
+            if (id_registerC2DMFailed_Landroid_content_Context_Ljava_lang_String_ == IntPtr.Zero)
+                id_registerC2DMFailed_Landroid_content_Context_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "registerC2DMFailed", "(Landroid/content/Context;Ljava/lang/String;)V");
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            try {
+                JValue* __args = stackalloc JValue [2];
+                __args [0] = new JValue (p0);
+                __args [1] = new JValue (native_p1);
+
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_registerC2DMFailed_Landroid_content_Context_Ljava_lang_String_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerC2DMFailed", "(Landroid/content/Context;Ljava/lang/String;)V"), __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
+
+        [Register ("registerPrideren", "(Landroid/content/Context;Ljava/lang/String;)V", "GetRegisterPrideren_Landroid_content_Context_Ljava_lang_String_Handler")]
+        public virtual unsafe void RegisterPrideren (global::Android.Content.Context p0, string p1)
+        {
+            if (id_registerPrideren_Landroid_content_Context_Ljava_lang_String_ == IntPtr.Zero)
+                id_registerPrideren_Landroid_content_Context_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "registerPrideren", "(Landroid/content/Context;Ljava/lang/String;)V");
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            try {
+                JValue* __args = stackalloc JValue [2];
+                __args [0] = new JValue (p0);
+                __args [1] = new JValue (native_p1);
+
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_registerPrideren_Landroid_content_Context_Ljava_lang_String_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerPrideren", "(Landroid/content/Context;Ljava/lang/String;)V"), __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
+
+        [Register ("setConfig", "(Lcom/prideren/config/PriderenConfig;)V", "GetSetConfig_Lcom_prideren_config_PriderenConfig_Handler")]
+        public virtual unsafe void SetConfig (global::Com.Prideren.Config.PriderenConfig p0)
+        {
+            if (id_setConfig_Lcom_prideren_config_PriderenConfig_ == IntPtr.Zero)
+                id_setConfig_Lcom_prideren_config_PriderenConfig_ = JNIEnv.GetMethodID (class_ref, "setConfig", "(Lcom/prideren/config/PriderenConfig;)V");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_setConfig_Lcom_prideren_config_PriderenConfig_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setConfig", "(Lcom/prideren/config/PriderenConfig;)V"), __args);
+            } finally {
+            }
+        }
+
+        [Register ("setDeviceRegistrationSystem", "(Lcom/prideren/api/DeviceRegistrationSystem;)V", "GetSetDeviceRegistrationSystem_Lcom_prideren_api_DeviceRegistrationSystem_Handler")]
+        public virtual unsafe void SetDeviceRegistrationSystem (global::Com.Prideren.Api.IDeviceRegistrationSystem p0)
+        {
+            if (id_setDeviceRegistrationSystem_Lcom_prideren_api_DeviceRegistrationSystem_ == IntPtr.Zero)
+                id_setDeviceRegistrationSystem_Lcom_prideren_api_DeviceRegistrationSystem_ = JNIEnv.GetMethodID (class_ref, "setDeviceRegistrationSystem", "(Lcom/prideren/api/DeviceRegistrationSystem;)V");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_setDeviceRegistrationSystem_Lcom_prideren_api_DeviceRegistrationSystem_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDeviceRegistrationSystem", "(Lcom/prideren/api/DeviceRegistrationSystem;)V"), __args);
+            } finally {
+            }
+        }
+
+        [Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
+        public virtual unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
+        {
+            if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
+                id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
+            } finally {
+            }
+        }
+
+        [Register ("setNotificationRegistrationState", "(Lcom/prideren/notifications/NotificationRegistrationState;)V", "GetSetNotificationRegistrationState_Lcom_prideren_notifications_NotificationRegistrationState_Handler")]
+        public virtual unsafe void SetNotificationRegistrationState (global::Com.Prideren.Notifications.NotificationRegistrationState p0)
+        {
+            if (id_setNotificationRegistrationState_Lcom_prideren_notifications_NotificationRegistrationState_ == IntPtr.Zero)
+                id_setNotificationRegistrationState_Lcom_prideren_notifications_NotificationRegistrationState_ = JNIEnv.GetMethodID (class_ref, "setNotificationRegistrationState", "(Lcom/prideren/notifications/NotificationRegistrationState;)V");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_setNotificationRegistrationState_Lcom_prideren_notifications_NotificationRegistrationState_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNotificationRegistrationState", "(Lcom/prideren/notifications/NotificationRegistrationState;)V"), __args);
+            } finally {
+            }
+        }
+
+        [Register ("setUserSystem", "(Lcom/prideren/api/action/user/UserSystem;)V", "GetSetUserSystem_Lcom_prideren_api_action_user_UserSystem_Handler")]
+        public virtual unsafe void SetUserSystem (global::Com.Prideren.Api.Action.User.IUserSystem p0)
+        {
+            if (id_setUserSystem_Lcom_prideren_api_action_user_UserSystem_ == IntPtr.Zero)
+                id_setUserSystem_Lcom_prideren_api_action_user_UserSystem_ = JNIEnv.GetMethodID (class_ref, "setUserSystem", "(Lcom/prideren/api/action/user/UserSystem;)V");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_setUserSystem_Lcom_prideren_api_action_user_UserSystem_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUserSystem", "(Lcom/prideren/api/action/user/UserSystem;)V"), __args);
+            } finally {
+            }
+        }
+
 		/*
 		 * Fields.
 		 */

@@ -108,6 +108,14 @@ namespace Android.App
 		{
 		}
 	}
+
+	[Register ("android/app/PendingIntent", DoNotGenerateAcw = true)]
+	public sealed partial class PendingIntent : Java.Lang.Object, Android.OS.IParcelable
+	{
+		internal PendingIntent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
 }
 
 namespace Android.OS
