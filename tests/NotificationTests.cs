@@ -1,0 +1,157 @@
+using System;
+using Android.Content;
+using Android.OS;
+using Android.Runtime;
+using Com.Prideren.Notifications;
+using Org.Json;
+using Xunit;
+
+namespace Prideren.Android.Tests
+{
+	public class NotificationTests
+	{
+		class ReceiverHandler : PriderenC2DMReceiverHandler
+		{
+			public Context Context;
+			public string RegistrationId;
+
+			public override void OnRegistered (Context context, string registrationId)
+			{
+				Context = context;
+				RegistrationId = registrationId;
+			}
+		}
+
+		class MessageFactory : DeveloperNotificationMessageFactory
+		{
+			public JSONObject Json;
+			public NotificationMessage Read;
+			public NotificationMessage Written;
+
+			protected override void FromJSON (JSONObject json, NotificationMessage message)
+			{
+				Json = json;
+				Read = message;
+			}
+
+			protected override void ToJSON (NotificationMessage message, JSONObject json)
+			{
+				Written = message;
+			}
+		}
+
+		class MessageData : Java.Lang.Object, INotificationMessageData
+		{
+			public string Text => "3 new comments";
+			public string Title => "Prideren";
+		}
+
+		class RegistrationSystem : Java.Lang.Object, INotificationRegistrationSystem
+		{
+			public string Registered;
+
+			public bool IsRegistrationPending => true;
+			public bool IsPriderenRegistrationPending => false;
+			public bool IsRegisteredC2DM (Context context) => false;
+			public bool IsRegisteredPrideren (Context context, Com.Prideren.Entity.User user) => false;
+			public void RegisterC2DM (Context context) {}
+			public void RegisterC2DMAsync (Context context) {}
+			public void RegisterC2DMFailed (Context context, string error) {}
+
+			public void RegisterPrideren (Context context, string registrationId)
+			{
+				Registered = registrationId;
+			}
+		}
+
+		class Callback : Java.Lang.Object, IC2DMCallback
+		{
+			public Bundle Message;
+
+			public void OnError (Context context, string error) {}
+			public void OnMessage (Context context, Bundle message) { Message = message; }
+			public void OnRegister (Context context, string registrationId) {}
+			public void OnUnregister (Context context) {}
+		}
+
+		static IntPtr HostObject (string javaClass)
+		{
+			IntPtr cls = JNIEnv.FindClass (javaClass);
+			return JNIEnv.NewObject (cls, JNIEnv.GetMethodID (cls, "<init>", "()V"));
+		}
+
+		static IntPtr Method (Java.Lang.Object target, string name, string sig)
+		{
+			return JNIEnv.GetMethodID (JNIEnv.GetObjectClass (target.Handle), name, sig);
+		}
+
+		[Fact]
+		public void ReceiverHandlerGetsTheRegistrationIdAndTheStateKeepsItInJava ()
+		{
+			JavaCalls.Clear ();
+			var handler = new ReceiverHandler ();
+			var state = new NotificationRegistrationState ();
+			var context = new global::Android.App.Activity ();
+
+			JNIEnv.CallVoidMethod (handler.Handle, Method (handler, "onRegistered", "(Landroid/content/Context;Ljava/lang/String;)V"), new JValue (context), new JValue (JNIEnv.NewString ("reg-42")));
+			state.C2DMRegistrationId = handler.RegistrationId;
+			state.IsRegisteredC2DM (handler.Context);
+
+			var set = JavaCalls.Last ("setC2DMRegistrationId");
+			Assert.Equal (("com/prideren/notifications/NotificationRegistrationState", state.Handle, "reg-42"), (set.Class, set.Target, set.Args [0]));
+			Assert.Equal ("reg-42", state.C2DMRegistrationId);
+			Assert.Equal (context.Handle, JavaCalls.Last ("isRegisteredC2DM").Args [0]);
+		}
+
+		[Fact]
+		public void JavaReachesTheTypedMessageFactoryMembersThroughTheGenericOnes ()
+		{
+			var factory = new MessageFactory ();
+			IntPtr json = HostObject ("org/json/JSONObject");
+			IntPtr message = HostObject ("com/prideren/notifications/NotificationMessage");
+
+			JNIEnv.CallVoidMethod (factory.Handle, Method (factory, "fromJSON", "(Lorg/json/JSONObject;Ljava/lang/Object;)V"), new JValue (json), new JValue (message));
+			JNIEnv.CallVoidMethod (factory.Handle, Method (factory, "toJSON", "(Ljava/lang/Object;Lorg/json/JSONObject;)V"), new JValue (message), new JValue (json));
+
+			Assert.Equal (json, factory.Json.Handle);
+			Assert.IsType<NotificationMessage> (factory.Read);
+			Assert.Equal (message, factory.Read.Handle);
+			Assert.Equal (message, factory.Written.Handle);
+		}
+
+		[Fact]
+		public void JavaReachesManagedNotificationDataRegistrationSystemAndCallback ()
+		{
+			var data = new MessageData ();
+			var system = new RegistrationSystem ();
+			var callback = new Callback ();
+			var context = new global::Android.App.Activity ();
+			var bundle = new Bundle ();
+
+			string title = JNIEnv.GetString (JNIEnv.CallObjectMethod (data.Handle, Method (data, "getTitle", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
+			bool pending = JNIEnv.CallBooleanMethod (system.Handle, Method (system, "isRegistrationPending", "()Z"));
+			JNIEnv.CallVoidMethod (system.Handle, Method (system, "registerPrideren", "(Landroid/content/Context;Ljava/lang/String;)V"), new JValue (context), new JValue (JNIEnv.NewString ("reg-7")));
+			JNIEnv.CallVoidMethod (callback.Handle, Method (callback, "onMessage", "(Landroid/content/Context;Landroid/os/Bundle;)V"), new JValue (context), new JValue (bundle));
+
+			Assert.Equal ("Prideren", title);
+			Assert.True (pending);
+			Assert.Equal ("reg-7", system.Registered);
+			Assert.Same (bundle, callback.Message);
+		}
+
+		[Fact]
+		public void HostRegistrationSystemIsCalledThroughItsInvoker ()
+		{
+			JavaCalls.Clear ();
+			IntPtr handle = HostObject ("com/prideren/notifications/NotificationRegistrationSystem");
+			var system = Java.Lang.Object.GetObject<INotificationRegistrationSystem> (handle, JniHandleOwnership.DoNotTransfer);
+			var context = new global::Android.App.Activity ();
+
+			system.RegisterC2DMFailed (context, "SERVICE_NOT_AVAILABLE");
+
+			var call = JavaCalls.Last ("registerC2DMFailed");
+			Assert.Equal ((handle, "(Landroid/content/Context;Ljava/lang/String;)V"), (call.Target, call.Signature));
+			Assert.Equal (new object [] { context.Handle, "SERVICE_NOT_AVAILABLE" }, call.Args);
+		}
+	}
+}
