@@ -86,7 +86,7 @@ namespace Prideren.Android.Tests
 		}
 
 		[Fact]
-		public void ReceiverHandlerGetsTheRegistrationIdAndTheStateKeepsItInJava ()
+		public void ReceiverHandlerGetsTheRegistrationIdTheStateKeepsItAndTheCheckerChecksTheSession ()
 		{
 			JavaCalls.Clear ();
 			var handler = new ReceiverHandler ();
@@ -96,11 +96,16 @@ namespace Prideren.Android.Tests
 			JNIEnv.CallVoidMethod (handler.Handle, Method (handler, "onRegistered", "(Landroid/content/Context;Ljava/lang/String;)V"), new JValue (context), new JValue (JNIEnv.NewString ("reg-42")));
 			state.C2DMRegistrationId = handler.RegistrationId;
 			state.IsRegisteredC2DM (handler.Context);
+			IntPtr session = HostObject ("com/prideren/api/PriderenSession");
+			new NotificationChecker ().CheckRegistrations (context, Java.Lang.Object.GetObject<Com.Prideren.Api.IPriderenSession> (session, JniHandleOwnership.DoNotTransfer));
 
 			var set = JavaCalls.Last ("setC2DMRegistrationId");
 			Assert.Equal (("com/prideren/notifications/NotificationRegistrationState", state.Handle, "reg-42"), (set.Class, set.Target, set.Args [0]));
 			Assert.Equal ("reg-42", state.C2DMRegistrationId);
 			Assert.Equal (context.Handle, JavaCalls.Last ("isRegisteredC2DM").Args [0]);
+			var check = JavaCalls.Last ("checkRegistrations");
+			Assert.Equal (("com/prideren/notifications/NotificationChecker", "(Landroid/content/Context;Lcom/prideren/api/PriderenSession;)Z"), (check.Class, check.Signature));
+			Assert.Equal (new object [] { context.Handle, session }, check.Args);
 		}
 
 		[Fact]
