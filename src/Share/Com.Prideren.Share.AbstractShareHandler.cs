@@ -97,6 +97,29 @@ namespace Com.Prideren.Share {
 #pragma warning restore 0169
 
 		static IntPtr id_handle_Landroid_app_Activity_Lcom_prideren_entity_PriderenAction_Landroid_location_Location_Ljava_lang_String_Lcom_prideren_networks_SocialNetworkListener_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.share']/class[@name='AbstractShareHandler']/method[@name='handle' and count(parameter)=5 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='com.prideren.entity.PriderenAction'] and parameter[3][@type='android.location.Location'] and parameter[4][@type='java.lang.String'] and parameter[5][@type='com.prideren.networks.SocialNetworkListener']]"
+		[global::Android.Runtime.Register ("handle", "(Landroid/app/Activity;Lcom/prideren/entity/PriderenAction;Landroid/location/Location;Ljava/lang/String;Lcom/prideren/networks/SocialNetworkListener;)V", "GetHandleShare_Landroid_app_Activity_Lcom_prideren_entity_PriderenAction_Landroid_location_Location_Ljava_lang_String_Lcom_prideren_networks_SocialNetworkListener_Handler")]
+		public virtual unsafe void HandleShare (global::Android.App.Activity p0, global::Com.Prideren.Entity.PriderenAction p1, global::Android.Locations.Location p2, string p3, global::Com.Prideren.Networks.ISocialNetworkListener p4)
+		{
+			if (id_handle_Landroid_app_Activity_Lcom_prideren_entity_PriderenAction_Landroid_location_Location_Ljava_lang_String_Lcom_prideren_networks_SocialNetworkListener_ == IntPtr.Zero)
+				id_handle_Landroid_app_Activity_Lcom_prideren_entity_PriderenAction_Landroid_location_Location_Ljava_lang_String_Lcom_prideren_networks_SocialNetworkListener_ = JNIEnv.GetMethodID (class_ref, "handle", "(Landroid/app/Activity;Lcom/prideren/entity/PriderenAction;Landroid/location/Location;Ljava/lang/String;Lcom/prideren/networks/SocialNetworkListener;)V");
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (native_p3);
+				__args [4] = new JValue (p4);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_handle_Landroid_app_Activity_Lcom_prideren_entity_PriderenAction_Landroid_location_Location_Ljava_lang_String_Lcom_prideren_networks_SocialNetworkListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "handle", "(Landroid/app/Activity;Lcom/prideren/entity/PriderenAction;Landroid/location/Location;Ljava/lang/String;Lcom/prideren/networks/SocialNetworkListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
+		}
 
 		static Delegate cb_handle_Landroid_app_Activity_Lcom_prideren_entity_PriderenAction_Ljava_lang_String_Lcom_prideren_entity_PropagationInfo_Lcom_prideren_networks_SocialNetworkListener_;
 #pragma warning disable 0169
@@ -145,6 +168,29 @@ namespace Com.Prideren.Share {
 #pragma warning restore 0169
 
 		static IntPtr id_logError_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Lcom_prideren_entity_PriderenAction_Ljava_lang_String_Lcom_prideren_networks_SocialNetworkListener_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.share']/class[@name='AbstractShareHandler']/method[@name='logError' and count(parameter)=5 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='com.prideren.networks.SocialNetwork'] and parameter[3][@type='com.prideren.entity.PriderenAction'] and parameter[4][@type='java.lang.String'] and parameter[5][@type='com.prideren.networks.SocialNetworkListener']]"
+		[Register ("logError", "(Landroid/app/Activity;Lcom/prideren/networks/SocialNetwork;Lcom/prideren/entity/PriderenAction;Ljava/lang/String;Lcom/prideren/networks/SocialNetworkListener;)V", "GetLogError_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Lcom_prideren_entity_PriderenAction_Ljava_lang_String_Lcom_prideren_networks_SocialNetworkListener_Handler")]
+		public virtual unsafe void LogError (global::Android.App.Activity p0, global::Com.Prideren.Networks.SocialNetwork p1, global::Com.Prideren.Entity.PriderenAction p2, string p3, global::Com.Prideren.Networks.ISocialNetworkListener p4)
+		{
+			if (id_logError_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Lcom_prideren_entity_PriderenAction_Ljava_lang_String_Lcom_prideren_networks_SocialNetworkListener_ == IntPtr.Zero)
+				id_logError_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Lcom_prideren_entity_PriderenAction_Ljava_lang_String_Lcom_prideren_networks_SocialNetworkListener_ = JNIEnv.GetMethodID (class_ref, "logError", "(Landroid/app/Activity;Lcom/prideren/networks/SocialNetwork;Lcom/prideren/entity/PriderenAction;Ljava/lang/String;Lcom/prideren/networks/SocialNetworkListener;)V");
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (native_p3);
+				__args [4] = new JValue (p4);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_logError_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Lcom_prideren_entity_PriderenAction_Ljava_lang_String_Lcom_prideren_networks_SocialNetworkListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "logError", "(Landroid/app/Activity;Lcom/prideren/networks/SocialNetwork;Lcom/prideren/entity/PriderenAction;Ljava/lang/String;Lcom/prideren/networks/SocialNetworkListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
+		}
 
 		static Delegate cb_setLogger_Lcom_prideren_log_PriderenLogger_;
 #pragma warning disable 0169
@@ -164,6 +210,23 @@ namespace Com.Prideren.Share {
 #pragma warning restore 0169
 
 		static IntPtr id_setLogger_Lcom_prideren_log_PriderenLogger_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.share']/class[@name='AbstractShareHandler']/method[@name='setLogger' and count(parameter)=1 and parameter[1][@type='com.prideren.log.PriderenLogger']]"
+		[Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
+		public virtual unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
+		{
+			if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
+				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_isAvailableOnDevice_Landroid_content_Context_;
 #pragma warning disable 0169
@@ -210,9 +273,39 @@ namespace Com.Prideren.Share {
 		}
 
 		static IntPtr id_handle_Landroid_app_Activity_Lcom_prideren_entity_PriderenAction_Ljava_lang_String_Lcom_prideren_entity_PropagationInfo_Lcom_prideren_networks_SocialNetworkListener_;
+		[global::Android.Runtime.Register ("handle", "(Landroid/app/Activity;Lcom/prideren/entity/PriderenAction;Ljava/lang/String;Lcom/prideren/entity/PropagationInfo;Lcom/prideren/networks/SocialNetworkListener;)V", "GetHandleShare_Landroid_app_Activity_Lcom_prideren_entity_PriderenAction_Ljava_lang_String_Lcom_prideren_entity_PropagationInfo_Lcom_prideren_networks_SocialNetworkListener_Handler")]
+		protected override unsafe void HandleShare (global::Android.App.Activity p0, global::Com.Prideren.Entity.PriderenAction p1, string p2, global::Com.Prideren.Entity.IPropagationInfo p3, global::Com.Prideren.Networks.ISocialNetworkListener p4)
+		{
+			if (id_handle_Landroid_app_Activity_Lcom_prideren_entity_PriderenAction_Ljava_lang_String_Lcom_prideren_entity_PropagationInfo_Lcom_prideren_networks_SocialNetworkListener_ == IntPtr.Zero)
+				id_handle_Landroid_app_Activity_Lcom_prideren_entity_PriderenAction_Ljava_lang_String_Lcom_prideren_entity_PropagationInfo_Lcom_prideren_networks_SocialNetworkListener_ = JNIEnv.GetMethodID (class_ref, "handle", "(Landroid/app/Activity;Lcom/prideren/entity/PriderenAction;Ljava/lang/String;Lcom/prideren/entity/PropagationInfo;Lcom/prideren/networks/SocialNetworkListener;)V");
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+				JNIEnv.CallVoidMethod (Handle, id_handle_Landroid_app_Activity_Lcom_prideren_entity_PriderenAction_Ljava_lang_String_Lcom_prideren_entity_PropagationInfo_Lcom_prideren_networks_SocialNetworkListener_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
 
 
 		static IntPtr id_isAvailableOnDevice_Landroid_content_Context_;
+		[global::Android.Runtime.Register ("isAvailableOnDevice", "(Landroid/content/Context;)Z", "GetIsAvailableOnDevice_Landroid_content_Context_Handler")]
+		public override unsafe bool IsAvailableOnDevice (global::Android.Content.Context p0)
+		{
+			if (id_isAvailableOnDevice_Landroid_content_Context_ == IntPtr.Zero)
+				id_isAvailableOnDevice_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "isAvailableOnDevice", "(Landroid/content/Context;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				return JNIEnv.CallBooleanMethod (Handle, id_isAvailableOnDevice_Landroid_content_Context_, __args);
+			} finally {
+			}
+		}
 	}
 
 }

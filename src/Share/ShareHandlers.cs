@@ -90,4 +90,41 @@ public partial class ShareHandlers : global::Java.Lang.Object {
 
 	static IntPtr id_getShareHandler_Lcom_prideren_api_action_ShareType_;
 	static IntPtr id_setHandlers_Ljava_util_Map_;
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.share']/class[@name='ShareHandlers']/method[@name='getShareHandler' and count(parameter)=1 and parameter[1][@type='com.prideren.api.action.ShareType']]"
+	[Register ("getShareHandler", "(Lcom/prideren/api/action/ShareType;)Lcom/prideren/share/ShareHandler;", "GetGetShareHandler_Lcom_prideren_api_action_ShareType_Handler")]
+	public virtual unsafe global::Com.Prideren.Share.IShareHandler GetShareHandler (ShareType p0)
+	{
+		if (id_getShareHandler_Lcom_prideren_api_action_ShareType_ == IntPtr.Zero)
+			id_getShareHandler_Lcom_prideren_api_action_ShareType_ = JNIEnv.GetMethodID (class_ref, "getShareHandler", "(Lcom/prideren/api/action/ShareType;)Lcom/prideren/share/ShareHandler;");
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+
+			if (GetType () == ThresholdType)
+				return global::Java.Lang.Object.GetObject<global::Com.Prideren.Share.IShareHandler> (JNIEnv.CallObjectMethod (Handle, id_getShareHandler_Lcom_prideren_api_action_ShareType_, __args), JniHandleOwnership.TransferLocalRef);
+			else
+				return global::Java.Lang.Object.GetObject<global::Com.Prideren.Share.IShareHandler> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getShareHandler", "(Lcom/prideren/api/action/ShareType;)Lcom/prideren/share/ShareHandler;"), __args), JniHandleOwnership.TransferLocalRef);
+		} finally {
+		}
+	}
+
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.share']/class[@name='ShareHandlers']/method[@name='setHandlers' and count(parameter)=1 and parameter[1][@type='java.util.Map&lt;java.lang.String, com.prideren.share.ShareHandler&gt;']]"
+	[Register ("setHandlers", "(Ljava/util/Map;)V", "GetSetHandlers_Ljava_util_Map_Handler")]
+	public virtual unsafe void SetHandlers (global::System.Collections.Generic.IDictionary<string, global::Com.Prideren.Share.IShareHandler> p0)
+	{
+		if (id_setHandlers_Ljava_util_Map_ == IntPtr.Zero)
+			id_setHandlers_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "setHandlers", "(Ljava/util/Map;)V");
+		IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Prideren.Share.IShareHandler>.ToLocalJniHandle (p0);
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (native_p0);
+
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setHandlers_Ljava_util_Map_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setHandlers", "(Ljava/util/Map;)V"), __args);
+		} finally {
+			JNIEnv.DeleteLocalRef (native_p0);
+		}
+	}
 }

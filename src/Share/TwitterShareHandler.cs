@@ -110,6 +110,29 @@ public partial class TwitterShareHandler : global::Com.Prideren.Share.AbstractSh
 #pragma warning restore 0169
 
 	static IntPtr id_handle_Landroid_app_Activity_Lcom_prideren_entity_PriderenAction_Ljava_lang_String_Lcom_prideren_entity_PropagationInfo_Lcom_prideren_networks_SocialNetworkListener_;
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.share']/class[@name='TwitterShareHandler']/method[@name='handle' and count(parameter)=5 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='com.prideren.entity.PriderenAction'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='com.prideren.entity.PropagationInfo'] and parameter[5][@type='com.prideren.networks.SocialNetworkListener']]"
+	[Register ("handle", "(Landroid/app/Activity;Lcom/prideren/entity/PriderenAction;Ljava/lang/String;Lcom/prideren/entity/PropagationInfo;Lcom/prideren/networks/SocialNetworkListener;)V", "GetHandleShare_Landroid_app_Activity_Lcom_prideren_entity_PriderenAction_Ljava_lang_String_Lcom_prideren_entity_PropagationInfo_Lcom_prideren_networks_SocialNetworkListener_Handler")]
+	protected override unsafe void HandleShare (global::Android.App.Activity p0, global::Com.Prideren.Entity.PriderenAction p1, string p2, global::Com.Prideren.Entity.IPropagationInfo p3, global::Com.Prideren.Networks.ISocialNetworkListener p4)
+	{
+		if (id_handle_Landroid_app_Activity_Lcom_prideren_entity_PriderenAction_Ljava_lang_String_Lcom_prideren_entity_PropagationInfo_Lcom_prideren_networks_SocialNetworkListener_ == IntPtr.Zero)
+			id_handle_Landroid_app_Activity_Lcom_prideren_entity_PriderenAction_Ljava_lang_String_Lcom_prideren_entity_PropagationInfo_Lcom_prideren_networks_SocialNetworkListener_ = JNIEnv.GetMethodID (class_ref, "handle", "(Landroid/app/Activity;Lcom/prideren/entity/PriderenAction;Ljava/lang/String;Lcom/prideren/entity/PropagationInfo;Lcom/prideren/networks/SocialNetworkListener;)V");
+		IntPtr native_p2 = JNIEnv.NewString (p2);
+		try {
+			JValue* __args = stackalloc JValue [5];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (native_p2);
+			__args [3] = new JValue (p3);
+			__args [4] = new JValue (p4);
+
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_handle_Landroid_app_Activity_Lcom_prideren_entity_PriderenAction_Ljava_lang_String_Lcom_prideren_entity_PropagationInfo_Lcom_prideren_networks_SocialNetworkListener_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "handle", "(Landroid/app/Activity;Lcom/prideren/entity/PriderenAction;Ljava/lang/String;Lcom/prideren/entity/PropagationInfo;Lcom/prideren/networks/SocialNetworkListener;)V"), __args);
+		} finally {
+			JNIEnv.DeleteLocalRef (native_p2);
+		}
+	}
 
 	static Delegate cb_isAvailableOnDevice_Landroid_content_Context_;
 #pragma warning disable 0169
@@ -130,6 +153,24 @@ public partial class TwitterShareHandler : global::Com.Prideren.Share.AbstractSh
 #pragma warning restore 0169
 
 	static IntPtr id_isAvailableOnDevice_Landroid_content_Context_;
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.share']/class[@name='TwitterShareHandler']/method[@name='isAvailableOnDevice' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+	[Register ("isAvailableOnDevice", "(Landroid/content/Context;)Z", "GetIsAvailableOnDevice_Landroid_content_Context_Handler")]
+	public override unsafe bool IsAvailableOnDevice (global::Android.Content.Context p0)
+	{
+		if (id_isAvailableOnDevice_Landroid_content_Context_ == IntPtr.Zero)
+			id_isAvailableOnDevice_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "isAvailableOnDevice", "(Landroid/content/Context;)Z");
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+
+			if (GetType () == ThresholdType)
+				return JNIEnv.CallBooleanMethod (Handle, id_isAvailableOnDevice_Landroid_content_Context_, __args);
+			else
+				return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isAvailableOnDevice", "(Landroid/content/Context;)Z"), __args);
+		} finally {
+		}
+	}
+
 
 	static Delegate cb_setTwitterSharer_Lcom_prideren_networks_twitter_TwitterSharer_;
 #pragma warning disable 0169
@@ -149,4 +190,21 @@ public partial class TwitterShareHandler : global::Com.Prideren.Share.AbstractSh
 #pragma warning restore 0169
 
 	static IntPtr id_setTwitterSharer_Lcom_prideren_networks_twitter_TwitterSharer_;
+	// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.share']/class[@name='TwitterShareHandler']/method[@name='setTwitterSharer' and count(parameter)=1 and parameter[1][@type='com.prideren.networks.twitter.TwitterSharer']]"
+	[Register ("setTwitterSharer", "(Lcom/prideren/networks/twitter/TwitterSharer;)V", "GetSetTwitterSharer_Lcom_prideren_networks_twitter_TwitterSharer_Handler")]
+	public virtual unsafe void SetTwitterSharer (global::Com.Prideren.Networks.Twitter.TwitterSharer p0)
+	{
+		if (id_setTwitterSharer_Lcom_prideren_networks_twitter_TwitterSharer_ == IntPtr.Zero)
+			id_setTwitterSharer_Lcom_prideren_networks_twitter_TwitterSharer_ = JNIEnv.GetMethodID (class_ref, "setTwitterSharer", "(Lcom/prideren/networks/twitter/TwitterSharer;)V");
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setTwitterSharer_Lcom_prideren_networks_twitter_TwitterSharer_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTwitterSharer", "(Lcom/prideren/networks/twitter/TwitterSharer;)V"), __args);
+		} finally {
+		}
+	}
 }
