@@ -89,6 +89,21 @@ namespace Com.Prideren.Api.Action
 		internal ActionType (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static IntPtr id_valueOf_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action']/class[@name='ActionType']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/prideren/api/action/ActionType;", "")]
+		public static unsafe global::Com.Prideren.Api.Action.ActionType ValueOf (string p0)
+		{
+			if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
+				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/prideren/api/action/ActionType;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.ActionType> (JNIEnv.CallStaticObjectMethod  (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static IntPtr id_values;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action']/class[@name='ActionType']/method[@name='values' and count(parameter)=0]"

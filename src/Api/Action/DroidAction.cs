@@ -131,7 +131,7 @@ namespace Com.Prideren.Api.Action {
 		}
 
 		public int Id {
-			[global::Android.Runtime.Register ("getId", "()I", "GetGetIdHandler")]
+			[global::Android.Runtime.Register ("getId", "()I", "")]
 			get {
 				if (id_getId == IntPtr.Zero)
 					id_getId = JNIEnv.GetMethodID (class_ref, "getId", "()I");
@@ -142,7 +142,7 @@ namespace Com.Prideren.Api.Action {
 		}
 
 		public string Name {
-			[global::Android.Runtime.Register ("getName", "()Ljava/lang/String;", "GetGetNameHandler")]
+			[global::Android.Runtime.Register ("getName", "()Ljava/lang/String;", "")]
 			get {
 				if (id_getName == IntPtr.Zero)
 					id_getName = JNIEnv.GetMethodID (class_ref, "getName", "()Ljava/lang/String;");
@@ -153,7 +153,7 @@ namespace Com.Prideren.Api.Action {
 		}
 
 		public string DisplayName {
-			[global::Android.Runtime.Register ("getDisplayName", "()Ljava/lang/String;", "GetGetDisplayNameHandler")]
+			[global::Android.Runtime.Register ("getDisplayName", "()Ljava/lang/String;", "")]
 			get {
                 if (id_getDisplayName == IntPtr.Zero)
                     id_getDisplayName = JNIEnv.GetMethodID(class_ref, "getDisplayName", "()Ljava/lang/String;");
@@ -170,6 +170,47 @@ namespace Com.Prideren.Api.Action {
             // The static Java values() returns a new array of all constants in declaration order;
             // GetArray copies it into a managed array of ShareType wrappers.
             return (ShareType[])JNIEnv.GetArray(JNIEnv.CallStaticObjectMethod(class_ref, id_values), JniHandleOwnership.TransferLocalRef, typeof(ShareType));
+		}
+
+		[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/prideren/api/action/ShareType;", "")]
+		public static unsafe global::Com.Prideren.Api.Action.ShareType ValueOf (string p0)
+		{
+			if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
+				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/prideren/api/action/ShareType;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.ShareType> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[global::Android.Runtime.Register ("valueOf", "(I)Lcom/prideren/api/action/ShareType;", "")]
+		public static unsafe global::Com.Prideren.Api.Action.ShareType ValueOf (int p0)
+		{
+			if (id_valueOf_I == IntPtr.Zero)
+				id_valueOf_I = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(I)Lcom/prideren/api/action/ShareType;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.ShareType> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_I, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[global::Android.Runtime.Register ("valueOf", "(Lcom/prideren/networks/SocialNetwork;)Lcom/prideren/api/action/ShareType;", "")]
+		public static unsafe global::Com.Prideren.Api.Action.ShareType ValueOf (global::Com.Prideren.Networks.SocialNetwork p0)
+		{
+			if (id_valueOf_Lcom_prideren_networks_SocialNetwork_ == IntPtr.Zero)
+				id_valueOf_Lcom_prideren_networks_SocialNetwork_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Lcom/prideren/networks/SocialNetwork;)Lcom/prideren/api/action/ShareType;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.ShareType> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Lcom_prideren_networks_SocialNetwork_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
 		}
 	}
 	

@@ -95,6 +95,34 @@ namespace Com.Prideren.Api.Action {
 #pragma warning restore 0169
 
 		static IntPtr id_doActionShare_Landroid_app_Activity_Lcom_prideren_entity_PriderenAction_Ljava_lang_String_Lcom_prideren_networks_SocialNetworkListener_arrayLcom_prideren_networks_SocialNetwork_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action']/class[@name='PriderenActionUtilsBase']/method[@name='doActionShare' and count(parameter)=5 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='com.prideren.entity.PriderenAction'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='com.prideren.networks.SocialNetworkListener'] and parameter[5][@type='com.prideren.networks.SocialNetwork[]']]"
+		[Register ("doActionShare", "(Landroid/app/Activity;Lcom/prideren/entity/PriderenAction;Ljava/lang/String;Lcom/prideren/networks/SocialNetworkListener;[Lcom/prideren/networks/SocialNetwork;)V", "GetDoActionShare_Landroid_app_Activity_Lcom_prideren_entity_PriderenAction_Ljava_lang_String_Lcom_prideren_networks_SocialNetworkListener_arrayLcom_prideren_networks_SocialNetwork_Handler")]
+		public virtual unsafe void DoActionShare (global::Android.App.Activity p0, global::Com.Prideren.Entity.PriderenAction p1, string p2, global::Com.Prideren.Networks.ISocialNetworkListener p3, global::Com.Prideren.Networks.SocialNetwork[] p4)
+		{
+			if (id_doActionShare_Landroid_app_Activity_Lcom_prideren_entity_PriderenAction_Ljava_lang_String_Lcom_prideren_networks_SocialNetworkListener_arrayLcom_prideren_networks_SocialNetwork_ == IntPtr.Zero)
+				id_doActionShare_Landroid_app_Activity_Lcom_prideren_entity_PriderenAction_Ljava_lang_String_Lcom_prideren_networks_SocialNetworkListener_arrayLcom_prideren_networks_SocialNetwork_ = JNIEnv.GetMethodID (class_ref, "doActionShare", "(Landroid/app/Activity;Lcom/prideren/entity/PriderenAction;Ljava/lang/String;Lcom/prideren/networks/SocialNetworkListener;[Lcom/prideren/networks/SocialNetwork;)V");
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p4 = JNIEnv.NewArray (p4);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (native_p4);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_doActionShare_Landroid_app_Activity_Lcom_prideren_entity_PriderenAction_Ljava_lang_String_Lcom_prideren_networks_SocialNetworkListener_arrayLcom_prideren_networks_SocialNetwork_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "doActionShare", "(Landroid/app/Activity;Lcom/prideren/entity/PriderenAction;Ljava/lang/String;Lcom/prideren/networks/SocialNetworkListener;[Lcom/prideren/networks/SocialNetwork;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p2);
+				if (p4 != null) {
+					JNIEnv.CopyArray (native_p4, p4);
+					JNIEnv.DeleteLocalRef (native_p4);
+				}
+			}
+		}
 
 		static Delegate cb_isDisplayAuthDialog_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Lcom_prideren_api_action_ActionOptions_arrayLcom_prideren_networks_SocialNetwork_;
 #pragma warning disable 0169
@@ -120,6 +148,31 @@ namespace Com.Prideren.Api.Action {
 #pragma warning restore 0169
 
 		static IntPtr id_isDisplayAuthDialog_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Lcom_prideren_api_action_ActionOptions_arrayLcom_prideren_networks_SocialNetwork_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action']/class[@name='PriderenActionUtilsBase']/method[@name='isDisplayAuthDialog' and count(parameter)=4 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.prideren.api.PriderenSession'] and parameter[3][@type='com.prideren.api.action.ActionOptions'] and parameter[4][@type='com.prideren.networks.SocialNetwork[]']]"
+		[Register ("isDisplayAuthDialog", "(Landroid/content/Context;Lcom/prideren/api/PriderenSession;Lcom/prideren/api/action/ActionOptions;[Lcom/prideren/networks/SocialNetwork;)Z", "GetIsDisplayAuthDialog_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Lcom_prideren_api_action_ActionOptions_arrayLcom_prideren_networks_SocialNetwork_Handler")]
+		public virtual unsafe bool IsDisplayAuthDialog (global::Android.Content.Context p0, global::Com.Prideren.Api.IPriderenSession p1, global::Com.Prideren.Api.Action.ActionOptions p2, global::Com.Prideren.Networks.SocialNetwork[] p3)
+		{
+			if (id_isDisplayAuthDialog_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Lcom_prideren_api_action_ActionOptions_arrayLcom_prideren_networks_SocialNetwork_ == IntPtr.Zero)
+				id_isDisplayAuthDialog_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Lcom_prideren_api_action_ActionOptions_arrayLcom_prideren_networks_SocialNetwork_ = JNIEnv.GetMethodID (class_ref, "isDisplayAuthDialog", "(Landroid/content/Context;Lcom/prideren/api/PriderenSession;Lcom/prideren/api/action/ActionOptions;[Lcom/prideren/networks/SocialNetwork;)Z");
+			IntPtr native_p3 = JNIEnv.NewArray (p3);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (native_p3);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isDisplayAuthDialog_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Lcom_prideren_api_action_ActionOptions_arrayLcom_prideren_networks_SocialNetwork_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isDisplayAuthDialog", "(Landroid/content/Context;Lcom/prideren/api/PriderenSession;Lcom/prideren/api/action/ActionOptions;[Lcom/prideren/networks/SocialNetwork;)Z"), __args);
+			} finally {
+				if (p3 != null) {
+					JNIEnv.CopyArray (native_p3, p3);
+					JNIEnv.DeleteLocalRef (native_p3);
+				}
+			}
+		}
 
 		static Delegate cb_isDisplayShareDialog_Landroid_content_Context_Lcom_prideren_api_action_ShareableActionOptions_;
 #pragma warning disable 0169
@@ -141,6 +194,24 @@ namespace Com.Prideren.Api.Action {
 #pragma warning restore 0169
 
 		static IntPtr id_isDisplayShareDialog_Landroid_content_Context_Lcom_prideren_api_action_ShareableActionOptions_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action']/class[@name='PriderenActionUtilsBase']/method[@name='isDisplayShareDialog' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.prideren.api.action.ShareableActionOptions']]"
+		[Register ("isDisplayShareDialog", "(Landroid/content/Context;Lcom/prideren/api/action/ShareableActionOptions;)Z", "GetIsDisplayShareDialog_Landroid_content_Context_Lcom_prideren_api_action_ShareableActionOptions_Handler")]
+		public virtual unsafe bool IsDisplayShareDialog (global::Android.Content.Context p0, global::Com.Prideren.Api.Action.ShareableActionOptions p1)
+		{
+			if (id_isDisplayShareDialog_Landroid_content_Context_Lcom_prideren_api_action_ShareableActionOptions_ == IntPtr.Zero)
+				id_isDisplayShareDialog_Landroid_content_Context_Lcom_prideren_api_action_ShareableActionOptions_ = JNIEnv.GetMethodID (class_ref, "isDisplayShareDialog", "(Landroid/content/Context;Lcom/prideren/api/action/ShareableActionOptions;)Z");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isDisplayShareDialog_Landroid_content_Context_Lcom_prideren_api_action_ShareableActionOptions_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isDisplayShareDialog", "(Landroid/content/Context;Lcom/prideren/api/action/ShareableActionOptions;)Z"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_populateActionOptions_Landroid_content_Context_Lcom_prideren_api_action_ActionOptions_;
 #pragma warning disable 0169
@@ -161,6 +232,24 @@ namespace Com.Prideren.Api.Action {
 #pragma warning restore 0169
 
 		static IntPtr id_populateActionOptions_Landroid_content_Context_Lcom_prideren_api_action_ActionOptions_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action']/class[@name='PriderenActionUtilsBase']/method[@name='populateActionOptions' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.prideren.api.action.ActionOptions']]"
+		[Register ("populateActionOptions", "(Landroid/content/Context;Lcom/prideren/api/action/ActionOptions;)V", "GetPopulateActionOptions_Landroid_content_Context_Lcom_prideren_api_action_ActionOptions_Handler")]
+		public virtual unsafe void PopulateActionOptions (global::Android.Content.Context p0, global::Com.Prideren.Api.Action.ActionOptions p1)
+		{
+			if (id_populateActionOptions_Landroid_content_Context_Lcom_prideren_api_action_ActionOptions_ == IntPtr.Zero)
+				id_populateActionOptions_Landroid_content_Context_Lcom_prideren_api_action_ActionOptions_ = JNIEnv.GetMethodID (class_ref, "populateActionOptions", "(Landroid/content/Context;Lcom/prideren/api/action/ActionOptions;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_populateActionOptions_Landroid_content_Context_Lcom_prideren_api_action_ActionOptions_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "populateActionOptions", "(Landroid/content/Context;Lcom/prideren/api/action/ActionOptions;)V"), __args);
+			} finally {
+			}
+		}
 
 		static IntPtr id_setConfig_Lcom_prideren_config_PriderenConfig_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action']/class[@name='PriderenActionUtilsBase']/method[@name='setConfig' and count(parameter)=1 and parameter[1][@type='com.prideren.config.PriderenConfig']]"
@@ -196,6 +285,23 @@ namespace Com.Prideren.Api.Action {
 #pragma warning restore 0169
 
 		static IntPtr id_setShareHandlers_Lcom_prideren_share_ShareHandlers_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action']/class[@name='PriderenActionUtilsBase']/method[@name='setShareHandlers' and count(parameter)=1 and parameter[1][@type='com.prideren.share.ShareHandlers']]"
+		[Register ("setShareHandlers", "(Lcom/prideren/share/ShareHandlers;)V", "GetSetShareHandlers_Lcom_prideren_share_ShareHandlers_Handler")]
+		public virtual unsafe void SetShareHandlers (global::Com.Prideren.Share.ShareHandlers p0)
+		{
+			if (id_setShareHandlers_Lcom_prideren_share_ShareHandlers_ == IntPtr.Zero)
+				id_setShareHandlers_Lcom_prideren_share_ShareHandlers_ = JNIEnv.GetMethodID (class_ref, "setShareHandlers", "(Lcom/prideren/share/ShareHandlers;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setShareHandlers_Lcom_prideren_share_ShareHandlers_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setShareHandlers", "(Lcom/prideren/share/ShareHandlers;)V"), __args);
+			} finally {
+			}
+		}
 	}
 
 	[Register ("com/prideren/api/action/PriderenActionUtilsBase", DoNotGenerateAcw=true)]

@@ -67,6 +67,25 @@ public partial class PriderenActionUtils : global::Java.Lang.Object, global::Com
 
 	static Delegate cb_getActionsByApplication_Landroid_app_Activity_IILcom_prideren_listener_activity_ActionListListener_;
 	static IntPtr id_getActionsByApplication_Landroid_app_Activity_IILcom_prideren_listener_activity_ActionListListener_;
+	[Register ("getActionsByApplication", "(Landroid/app/Activity;IILcom/prideren/listener/activity/ActionListListener;)V", "GetGetActionsByApplication_Landroid_app_Activity_IILcom_prideren_listener_activity_ActionListListener_Handler")]
+	public virtual unsafe void GetActionsByApplication (global::Android.App.Activity p0, int p1, int p2, global::Com.Prideren.Listener.Activity.ActionListListener p3)
+	{
+		if (id_getActionsByApplication_Landroid_app_Activity_IILcom_prideren_listener_activity_ActionListListener_ == IntPtr.Zero)
+			id_getActionsByApplication_Landroid_app_Activity_IILcom_prideren_listener_activity_ActionListListener_ = JNIEnv.GetMethodID (class_ref, "getActionsByApplication", "(Landroid/app/Activity;IILcom/prideren/listener/activity/ActionListListener;)V");
+		try {
+			JValue* __args = stackalloc JValue [4];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			__args [3] = new JValue (p3);
+
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_getActionsByApplication_Landroid_app_Activity_IILcom_prideren_listener_activity_ActionListListener_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getActionsByApplication", "(Landroid/app/Activity;IILcom/prideren/listener/activity/ActionListListener;)V"), __args);
+		} finally {
+		}
+	}
 #pragma warning disable 0169
 	static Delegate GetGetActionsByApplication_Landroid_app_Activity_IILcom_prideren_listener_activity_ActionListListener_Handler ()
 	{
@@ -86,6 +105,28 @@ public partial class PriderenActionUtils : global::Java.Lang.Object, global::Com
 
 	static Delegate cb_getActionsByEntity_Landroid_app_Activity_Ljava_lang_String_IILcom_prideren_listener_activity_ActionListListener_;
 	static IntPtr id_getActionsByEntity_Landroid_app_Activity_Ljava_lang_String_IILcom_prideren_listener_activity_ActionListListener_;
+	[Register ("getActionsByEntity", "(Landroid/app/Activity;Ljava/lang/String;IILcom/prideren/listener/activity/ActionListListener;)V", "GetGetActionsByEntity_Landroid_app_Activity_Ljava_lang_String_IILcom_prideren_listener_activity_ActionListListener_Handler")]
+	public virtual unsafe void GetActionsByEntity (global::Android.App.Activity p0, string p1, int p2, int p3, global::Com.Prideren.Listener.Activity.ActionListListener p4)
+	{
+		if (id_getActionsByEntity_Landroid_app_Activity_Ljava_lang_String_IILcom_prideren_listener_activity_ActionListListener_ == IntPtr.Zero)
+			id_getActionsByEntity_Landroid_app_Activity_Ljava_lang_String_IILcom_prideren_listener_activity_ActionListListener_ = JNIEnv.GetMethodID (class_ref, "getActionsByEntity", "(Landroid/app/Activity;Ljava/lang/String;IILcom/prideren/listener/activity/ActionListListener;)V");
+		IntPtr native_p1 = JNIEnv.NewString (p1);
+		try {
+			JValue* __args = stackalloc JValue [5];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (native_p1);
+			__args [2] = new JValue (p2);
+			__args [3] = new JValue (p3);
+			__args [4] = new JValue (p4);
+
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_getActionsByEntity_Landroid_app_Activity_Ljava_lang_String_IILcom_prideren_listener_activity_ActionListListener_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getActionsByEntity", "(Landroid/app/Activity;Ljava/lang/String;IILcom/prideren/listener/activity/ActionListListener;)V"), __args);
+		} finally {
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
+	}
 #pragma warning disable 0169
 	static Delegate GetGetActionsByEntity_Landroid_app_Activity_Ljava_lang_String_IILcom_prideren_listener_activity_ActionListListener_Handler ()
 	{
@@ -106,6 +147,26 @@ public partial class PriderenActionUtils : global::Java.Lang.Object, global::Com
 
 	static Delegate cb_getActionsByUser_Landroid_app_Activity_JIILcom_prideren_listener_activity_ActionListListener_;
 	static IntPtr id_getActionsByUser_Landroid_app_Activity_JIILcom_prideren_listener_activity_ActionListListener_;
+	[Register ("getActionsByUser", "(Landroid/app/Activity;JIILcom/prideren/listener/activity/ActionListListener;)V", "GetGetActionsByUser_Landroid_app_Activity_JIILcom_prideren_listener_activity_ActionListListener_Handler")]
+	public virtual unsafe void GetActionsByUser (global::Android.App.Activity p0, long p1, int p2, int p3, global::Com.Prideren.Listener.Activity.ActionListListener p4)
+	{
+		if (id_getActionsByUser_Landroid_app_Activity_JIILcom_prideren_listener_activity_ActionListListener_ == IntPtr.Zero)
+			id_getActionsByUser_Landroid_app_Activity_JIILcom_prideren_listener_activity_ActionListListener_ = JNIEnv.GetMethodID (class_ref, "getActionsByUser", "(Landroid/app/Activity;JIILcom/prideren/listener/activity/ActionListListener;)V");
+		try {
+			JValue* __args = stackalloc JValue [5];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			__args [3] = new JValue (p3);
+			__args [4] = new JValue (p4);
+
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_getActionsByUser_Landroid_app_Activity_JIILcom_prideren_listener_activity_ActionListListener_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getActionsByUser", "(Landroid/app/Activity;JIILcom/prideren/listener/activity/ActionListListener;)V"), __args);
+		} finally {
+		}
+	}
 #pragma warning disable 0169
 	static Delegate GetGetActionsByUser_Landroid_app_Activity_JIILcom_prideren_listener_activity_ActionListListener_Handler ()
 	{
@@ -125,6 +186,29 @@ public partial class PriderenActionUtils : global::Java.Lang.Object, global::Com
 
 	static Delegate cb_getActionsByUserAndEntity_Landroid_app_Activity_JLjava_lang_String_IILcom_prideren_listener_activity_ActionListListener_;
 	static IntPtr id_getActionsByUserAndEntity_Landroid_app_Activity_JLjava_lang_String_IILcom_prideren_listener_activity_ActionListListener_;
+	[Register ("getActionsByUserAndEntity", "(Landroid/app/Activity;JLjava/lang/String;IILcom/prideren/listener/activity/ActionListListener;)V", "GetGetActionsByUserAndEntity_Landroid_app_Activity_JLjava_lang_String_IILcom_prideren_listener_activity_ActionListListener_Handler")]
+	public virtual unsafe void GetActionsByUserAndEntity (global::Android.App.Activity p0, long p1, string p2, int p3, int p4, global::Com.Prideren.Listener.Activity.ActionListListener p5)
+	{
+		if (id_getActionsByUserAndEntity_Landroid_app_Activity_JLjava_lang_String_IILcom_prideren_listener_activity_ActionListListener_ == IntPtr.Zero)
+			id_getActionsByUserAndEntity_Landroid_app_Activity_JLjava_lang_String_IILcom_prideren_listener_activity_ActionListListener_ = JNIEnv.GetMethodID (class_ref, "getActionsByUserAndEntity", "(Landroid/app/Activity;JLjava/lang/String;IILcom/prideren/listener/activity/ActionListListener;)V");
+		IntPtr native_p2 = JNIEnv.NewString (p2);
+		try {
+			JValue* __args = stackalloc JValue [6];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (native_p2);
+			__args [3] = new JValue (p3);
+			__args [4] = new JValue (p4);
+			__args [5] = new JValue (p5);
+
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_getActionsByUserAndEntity_Landroid_app_Activity_JLjava_lang_String_IILcom_prideren_listener_activity_ActionListListener_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getActionsByUserAndEntity", "(Landroid/app/Activity;JLjava/lang/String;IILcom/prideren/listener/activity/ActionListListener;)V"), __args);
+		} finally {
+			JNIEnv.DeleteLocalRef (native_p2);
+		}
+	}
 #pragma warning disable 0169
 	static Delegate GetGetActionsByUserAndEntity_Landroid_app_Activity_JLjava_lang_String_IILcom_prideren_listener_activity_ActionListListener_Handler ()
 	{
@@ -145,6 +229,22 @@ public partial class PriderenActionUtils : global::Java.Lang.Object, global::Com
 
 	static Delegate cb_setActivitySystem_Lcom_prideren_api_action_activity_ActivitySystem_;
 	static IntPtr id_setActivitySystem_Lcom_prideren_api_action_activity_ActivitySystem_;
+	[Register ("setActivitySystem", "(Lcom/prideren/api/action/activity/ActivitySystem;)V", "GetSetActivitySystem_Lcom_prideren_api_action_activity_ActivitySystem_Handler")]
+	public virtual unsafe void SetActivitySystem (global::Com.Prideren.Api.Action.Activity.IActivitySystem p0)
+	{
+		if (id_setActivitySystem_Lcom_prideren_api_action_activity_ActivitySystem_ == IntPtr.Zero)
+			id_setActivitySystem_Lcom_prideren_api_action_activity_ActivitySystem_ = JNIEnv.GetMethodID (class_ref, "setActivitySystem", "(Lcom/prideren/api/action/activity/ActivitySystem;)V");
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setActivitySystem_Lcom_prideren_api_action_activity_ActivitySystem_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setActivitySystem", "(Lcom/prideren/api/action/activity/ActivitySystem;)V"), __args);
+		} finally {
+		}
+	}
 #pragma warning disable 0169
 	static Delegate GetSetActivitySystem_Lcom_prideren_api_action_activity_ActivitySystem_Handler ()
 	{

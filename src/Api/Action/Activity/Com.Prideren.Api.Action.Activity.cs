@@ -61,6 +61,19 @@ internal partial class IActivitySystemInvoker : global::Java.Lang.Object, global
 
 	static Delegate cb_getAction_Lcom_prideren_api_PriderenSession_JLcom_prideren_api_action_ActionType_;
 	IntPtr id_getAction_Lcom_prideren_api_PriderenSession_JLcom_prideren_api_action_ActionType_;
+	public unsafe global::Com.Prideren.Entity.PriderenAction GetAction (global::Com.Prideren.Api.IPriderenSession p0, long p1, global::Com.Prideren.Api.Action.ActionType p2)
+	{
+		if (id_getAction_Lcom_prideren_api_PriderenSession_JLcom_prideren_api_action_ActionType_ == IntPtr.Zero)
+			id_getAction_Lcom_prideren_api_PriderenSession_JLcom_prideren_api_action_ActionType_ = JNIEnv.GetMethodID (class_ref, "getAction", "(Lcom/prideren/api/PriderenSession;JLcom/prideren/api/action/ActionType;)Lcom/prideren/entity/PriderenAction;");
+		try {
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			return global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.PriderenAction> (JNIEnv.CallObjectMethod (Handle, id_getAction_Lcom_prideren_api_PriderenSession_JLcom_prideren_api_action_ActionType_, __args), JniHandleOwnership.TransferLocalRef);
+		} finally {
+		}
+	}
 	static Delegate GetGetAction_Lcom_prideren_api_PriderenSession_JLcom_prideren_api_action_ActionType_Handler ()
 	{
 		if (cb_getAction_Lcom_prideren_api_PriderenSession_JLcom_prideren_api_action_ActionType_ == null)
@@ -79,6 +92,20 @@ internal partial class IActivitySystemInvoker : global::Java.Lang.Object, global
 
 	static Delegate cb_getActivityByApplication_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_activity_ActionListener_;
 	IntPtr id_getActivityByApplication_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_activity_ActionListener_;
+	public unsafe void GetActivityByApplication (global::Com.Prideren.Api.IPriderenSession p0, int p1, int p2, global::Com.Prideren.Listener.Activity.ActionListener p3)
+	{
+		if (id_getActivityByApplication_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_activity_ActionListener_ == IntPtr.Zero)
+			id_getActivityByApplication_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_activity_ActionListener_ = JNIEnv.GetMethodID (class_ref, "getActivityByApplication", "(Lcom/prideren/api/PriderenSession;IILcom/prideren/listener/activity/ActionListener;)V");
+		try {
+			JValue* __args = stackalloc JValue [4];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			__args [3] = new JValue (p3);
+			JNIEnv.CallVoidMethod (Handle, id_getActivityByApplication_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_activity_ActionListener_, __args);
+		} finally {
+		}
+	}
 	static Delegate GetGetActivityByApplication_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_activity_ActionListener_Handler ()
 	{
 		if (cb_getActivityByApplication_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_activity_ActionListener_ == null)
@@ -96,6 +123,23 @@ internal partial class IActivitySystemInvoker : global::Java.Lang.Object, global
 
 	static Delegate cb_getActivityByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_IILcom_prideren_listener_activity_ActionListener_;
 	IntPtr id_getActivityByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_IILcom_prideren_listener_activity_ActionListener_;
+	public unsafe void GetActivityByEntity (global::Com.Prideren.Api.IPriderenSession p0, string p1, int p2, int p3, global::Com.Prideren.Listener.Activity.ActionListener p4)
+	{
+		if (id_getActivityByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_IILcom_prideren_listener_activity_ActionListener_ == IntPtr.Zero)
+			id_getActivityByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_IILcom_prideren_listener_activity_ActionListener_ = JNIEnv.GetMethodID (class_ref, "getActivityByEntity", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;IILcom/prideren/listener/activity/ActionListener;)V");
+		IntPtr native_p1 = JNIEnv.NewString (p1);
+		try {
+			JValue* __args = stackalloc JValue [5];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (native_p1);
+			__args [2] = new JValue (p2);
+			__args [3] = new JValue (p3);
+			__args [4] = new JValue (p4);
+			JNIEnv.CallVoidMethod (Handle, id_getActivityByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_IILcom_prideren_listener_activity_ActionListener_, __args);
+		} finally {
+			JNIEnv.DeleteLocalRef (native_p1);
+		}
+	}
 	static Delegate GetGetActivityByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_IILcom_prideren_listener_activity_ActionListener_Handler ()
 	{
 		if (cb_getActivityByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_IILcom_prideren_listener_activity_ActionListener_ == null)
@@ -114,6 +158,19 @@ internal partial class IActivitySystemInvoker : global::Java.Lang.Object, global
 
 	static Delegate cb_getActivityByUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_activity_ActionListener_;
 	IntPtr id_getActivityByUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_activity_ActionListener_;
+	public unsafe void GetActivityByUser (global::Com.Prideren.Api.IPriderenSession p0, long p1, global::Com.Prideren.Listener.Activity.ActionListener p2)
+	{
+		if (id_getActivityByUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_activity_ActionListener_ == IntPtr.Zero)
+			id_getActivityByUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_activity_ActionListener_ = JNIEnv.GetMethodID (class_ref, "getActivityByUser", "(Lcom/prideren/api/PriderenSession;JLcom/prideren/listener/activity/ActionListener;)V");
+		try {
+			JValue* __args = stackalloc JValue [3];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			JNIEnv.CallVoidMethod (Handle, id_getActivityByUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_activity_ActionListener_, __args);
+		} finally {
+		}
+	}
 	static Delegate GetGetActivityByUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_activity_ActionListener_Handler ()
 	{
 		if (cb_getActivityByUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_activity_ActionListener_ == null)
@@ -131,6 +188,21 @@ internal partial class IActivitySystemInvoker : global::Java.Lang.Object, global
 
 	static Delegate cb_getActivityByUser_Lcom_prideren_api_PriderenSession_JIILcom_prideren_listener_activity_ActionListener_;
 	IntPtr id_getActivityByUser_Lcom_prideren_api_PriderenSession_JIILcom_prideren_listener_activity_ActionListener_;
+	public unsafe void GetActivityByUser (global::Com.Prideren.Api.IPriderenSession p0, long p1, int p2, int p3, global::Com.Prideren.Listener.Activity.ActionListener p4)
+	{
+		if (id_getActivityByUser_Lcom_prideren_api_PriderenSession_JIILcom_prideren_listener_activity_ActionListener_ == IntPtr.Zero)
+			id_getActivityByUser_Lcom_prideren_api_PriderenSession_JIILcom_prideren_listener_activity_ActionListener_ = JNIEnv.GetMethodID (class_ref, "getActivityByUser", "(Lcom/prideren/api/PriderenSession;JIILcom/prideren/listener/activity/ActionListener;)V");
+		try {
+			JValue* __args = stackalloc JValue [5];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (p2);
+			__args [3] = new JValue (p3);
+			__args [4] = new JValue (p4);
+			JNIEnv.CallVoidMethod (Handle, id_getActivityByUser_Lcom_prideren_api_PriderenSession_JIILcom_prideren_listener_activity_ActionListener_, __args);
+		} finally {
+		}
+	}
 	static Delegate GetGetActivityByUser_Lcom_prideren_api_PriderenSession_JIILcom_prideren_listener_activity_ActionListener_Handler ()
 	{
 		if (cb_getActivityByUser_Lcom_prideren_api_PriderenSession_JIILcom_prideren_listener_activity_ActionListener_ == null)
@@ -148,6 +220,24 @@ internal partial class IActivitySystemInvoker : global::Java.Lang.Object, global
 
 	static Delegate cb_getActivityByUserAndEntity_Lcom_prideren_api_PriderenSession_JLjava_lang_String_IILcom_prideren_listener_activity_ActionListener_;
 	IntPtr id_getActivityByUserAndEntity_Lcom_prideren_api_PriderenSession_JLjava_lang_String_IILcom_prideren_listener_activity_ActionListener_;
+	public unsafe void GetActivityByUserAndEntity (global::Com.Prideren.Api.IPriderenSession p0, long p1, string p2, int p3, int p4, global::Com.Prideren.Listener.Activity.ActionListener p5)
+	{
+		if (id_getActivityByUserAndEntity_Lcom_prideren_api_PriderenSession_JLjava_lang_String_IILcom_prideren_listener_activity_ActionListener_ == IntPtr.Zero)
+			id_getActivityByUserAndEntity_Lcom_prideren_api_PriderenSession_JLjava_lang_String_IILcom_prideren_listener_activity_ActionListener_ = JNIEnv.GetMethodID (class_ref, "getActivityByUserAndEntity", "(Lcom/prideren/api/PriderenSession;JLjava/lang/String;IILcom/prideren/listener/activity/ActionListener;)V");
+		IntPtr native_p2 = JNIEnv.NewString (p2);
+		try {
+			JValue* __args = stackalloc JValue [6];
+			__args [0] = new JValue (p0);
+			__args [1] = new JValue (p1);
+			__args [2] = new JValue (native_p2);
+			__args [3] = new JValue (p3);
+			__args [4] = new JValue (p4);
+			__args [5] = new JValue (p5);
+			JNIEnv.CallVoidMethod (Handle, id_getActivityByUserAndEntity_Lcom_prideren_api_PriderenSession_JLjava_lang_String_IILcom_prideren_listener_activity_ActionListener_, __args);
+		} finally {
+			JNIEnv.DeleteLocalRef (native_p2);
+		}
+	}
 	static Delegate GetGetActivityByUserAndEntity_Lcom_prideren_api_PriderenSession_JLjava_lang_String_IILcom_prideren_listener_activity_ActionListener_Handler ()
 	{
 		if (cb_getActivityByUserAndEntity_Lcom_prideren_api_PriderenSession_JLjava_lang_String_IILcom_prideren_listener_activity_ActionListener_ == null)

@@ -47,6 +47,20 @@ namespace Com.Prideren.Api.Action.Activity
 
 		static Delegate cb_getActionsByApplication_Landroid_app_Activity_IILcom_prideren_listener_activity_ActionListListener_;
 		IntPtr id_getActionsByApplication_Landroid_app_Activity_IILcom_prideren_listener_activity_ActionListListener_;
+		public unsafe void GetActionsByApplication (global::Android.App.Activity p0, int p1, int p2, global::Com.Prideren.Listener.Activity.ActionListListener p3)
+		{
+			if (id_getActionsByApplication_Landroid_app_Activity_IILcom_prideren_listener_activity_ActionListListener_ == IntPtr.Zero)
+				id_getActionsByApplication_Landroid_app_Activity_IILcom_prideren_listener_activity_ActionListListener_ = JNIEnv.GetMethodID (class_ref, "getActionsByApplication", "(Landroid/app/Activity;IILcom/prideren/listener/activity/ActionListListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				JNIEnv.CallVoidMethod (Handle, id_getActionsByApplication_Landroid_app_Activity_IILcom_prideren_listener_activity_ActionListListener_, __args);
+			} finally {
+			}
+		}
 
 		static Delegate GetGetActionsByApplication_Landroid_app_Activity_IILcom_prideren_listener_activity_ActionListListener_Handler ()
 		{
@@ -65,6 +79,23 @@ namespace Com.Prideren.Api.Action.Activity
 
 		static Delegate cb_getActionsByEntity_Landroid_app_Activity_Ljava_lang_String_IILcom_prideren_listener_activity_ActionListListener_;
 		IntPtr id_getActionsByEntity_Landroid_app_Activity_Ljava_lang_String_IILcom_prideren_listener_activity_ActionListListener_;
+		public unsafe void GetActionsByEntity (global::Android.App.Activity p0, string p1, int p2, int p3, global::Com.Prideren.Listener.Activity.ActionListListener p4)
+		{
+			if (id_getActionsByEntity_Landroid_app_Activity_Ljava_lang_String_IILcom_prideren_listener_activity_ActionListListener_ == IntPtr.Zero)
+				id_getActionsByEntity_Landroid_app_Activity_Ljava_lang_String_IILcom_prideren_listener_activity_ActionListListener_ = JNIEnv.GetMethodID (class_ref, "getActionsByEntity", "(Landroid/app/Activity;Ljava/lang/String;IILcom/prideren/listener/activity/ActionListListener;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+				JNIEnv.CallVoidMethod (Handle, id_getActionsByEntity_Landroid_app_Activity_Ljava_lang_String_IILcom_prideren_listener_activity_ActionListListener_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 
 		static Delegate GetGetActionsByEntity_Landroid_app_Activity_Ljava_lang_String_IILcom_prideren_listener_activity_ActionListListener_Handler ()
 		{
@@ -84,6 +115,21 @@ namespace Com.Prideren.Api.Action.Activity
 
 		static Delegate cb_getActionsByUser_Landroid_app_Activity_JIILcom_prideren_listener_activity_ActionListListener_;
 		IntPtr id_getActionsByUser_Landroid_app_Activity_JIILcom_prideren_listener_activity_ActionListListener_;
+		public unsafe void GetActionsByUser (global::Android.App.Activity p0, long p1, int p2, int p3, global::Com.Prideren.Listener.Activity.ActionListListener p4)
+		{
+			if (id_getActionsByUser_Landroid_app_Activity_JIILcom_prideren_listener_activity_ActionListListener_ == IntPtr.Zero)
+				id_getActionsByUser_Landroid_app_Activity_JIILcom_prideren_listener_activity_ActionListListener_ = JNIEnv.GetMethodID (class_ref, "getActionsByUser", "(Landroid/app/Activity;JIILcom/prideren/listener/activity/ActionListListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+				JNIEnv.CallVoidMethod (Handle, id_getActionsByUser_Landroid_app_Activity_JIILcom_prideren_listener_activity_ActionListListener_, __args);
+			} finally {
+			}
+		}
 
 		static Delegate GetGetActionsByUser_Landroid_app_Activity_JIILcom_prideren_listener_activity_ActionListListener_Handler ()
 		{
@@ -102,6 +148,24 @@ namespace Com.Prideren.Api.Action.Activity
 
 		static Delegate cb_getActionsByUserAndEntity_Landroid_app_Activity_JLjava_lang_String_IILcom_prideren_listener_activity_ActionListListener_;
 		IntPtr id_getActionsByUserAndEntity_Landroid_app_Activity_JLjava_lang_String_IILcom_prideren_listener_activity_ActionListListener_;
+		public unsafe void GetActionsByUserAndEntity (global::Android.App.Activity p0, long p1, string p2, int p3, int p4, global::Com.Prideren.Listener.Activity.ActionListListener p5)
+		{
+			if (id_getActionsByUserAndEntity_Landroid_app_Activity_JLjava_lang_String_IILcom_prideren_listener_activity_ActionListListener_ == IntPtr.Zero)
+				id_getActionsByUserAndEntity_Landroid_app_Activity_JLjava_lang_String_IILcom_prideren_listener_activity_ActionListListener_ = JNIEnv.GetMethodID (class_ref, "getActionsByUserAndEntity", "(Landroid/app/Activity;JLjava/lang/String;IILcom/prideren/listener/activity/ActionListListener;)V");
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [6];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+				__args [5] = new JValue (p5);
+				JNIEnv.CallVoidMethod (Handle, id_getActionsByUserAndEntity_Landroid_app_Activity_JLjava_lang_String_IILcom_prideren_listener_activity_ActionListListener_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
 
 		static Delegate GetGetActionsByUserAndEntity_Landroid_app_Activity_JLjava_lang_String_IILcom_prideren_listener_activity_ActionListListener_Handler ()
 		{

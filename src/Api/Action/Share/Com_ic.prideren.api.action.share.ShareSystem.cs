@@ -70,6 +70,27 @@ namespace Com.Prideren.Api.Action.Share {
 #pragma warning restore 0169
 
 		IntPtr id_addShare_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_ShareType_Lcom_prideren_listener_share_ShareListener_arrayLcom_prideren_networks_SocialNetwork_;
+		public unsafe void AddShare (global::Android.Content.Context context, global::Com.Prideren.Api.IPriderenSession session, global::Com.Prideren.Entity.Entity entity, global::Com.Prideren.Api.Action.ShareType shareType, global::Com.Prideren.Listener.Share.ShareListener listener, params global::Com.Prideren.Networks.SocialNetwork[] networks)
+		{
+			if (id_addShare_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_ShareType_Lcom_prideren_listener_share_ShareListener_arrayLcom_prideren_networks_SocialNetwork_ == IntPtr.Zero)
+				id_addShare_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_ShareType_Lcom_prideren_listener_share_ShareListener_arrayLcom_prideren_networks_SocialNetwork_ = JNIEnv.GetMethodID (class_ref, "addShare", "(Landroid/content/Context;Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Lcom/prideren/api/action/ShareType;Lcom/prideren/listener/share/ShareListener;[Lcom/prideren/networks/SocialNetwork;)V");
+			IntPtr native_networks = JNIEnv.NewArray (networks);
+			try {
+				JValue* __args = stackalloc JValue [6];
+				__args [0] = new JValue (context);
+				__args [1] = new JValue (session);
+				__args [2] = new JValue (entity);
+				__args [3] = new JValue (shareType);
+				__args [4] = new JValue (listener);
+				__args [5] = new JValue (native_networks);
+				JNIEnv.CallVoidMethod (Handle, id_addShare_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_ShareType_Lcom_prideren_listener_share_ShareListener_arrayLcom_prideren_networks_SocialNetwork_, __args);
+			} finally {
+				if (networks != null) {
+					JNIEnv.CopyArray (native_networks, networks);
+					JNIEnv.DeleteLocalRef (native_networks);
+				}
+			}
+		}
 
 		static Delegate cb_addShare_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_ShareType_Landroid_location_Location_Lcom_prideren_listener_share_ShareListener_;
 #pragma warning disable 0169
@@ -95,6 +116,25 @@ namespace Com.Prideren.Api.Action.Share {
 #pragma warning restore 0169
 
 		IntPtr id_addShare_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_ShareType_Landroid_location_Location_Lcom_prideren_listener_share_ShareListener_;
+		public unsafe void AddShare (global::Android.Content.Context context, global::Com.Prideren.Api.IPriderenSession session, global::Com.Prideren.Entity.Entity entity, string text, global::Com.Prideren.Api.Action.ShareType shareType, global::Android.Locations.Location location, global::Com.Prideren.Listener.Share.ShareListener listener)
+		{
+			if (id_addShare_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_ShareType_Landroid_location_Location_Lcom_prideren_listener_share_ShareListener_ == IntPtr.Zero)
+				id_addShare_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_ShareType_Landroid_location_Location_Lcom_prideren_listener_share_ShareListener_ = JNIEnv.GetMethodID (class_ref, "addShare", "(Landroid/content/Context;Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Ljava/lang/String;Lcom/prideren/api/action/ShareType;Landroid/location/Location;Lcom/prideren/listener/share/ShareListener;)V");
+			IntPtr native_text = JNIEnv.NewString (text);
+			try {
+				JValue* __args = stackalloc JValue [7];
+				__args [0] = new JValue (context);
+				__args [1] = new JValue (session);
+				__args [2] = new JValue (entity);
+				__args [3] = new JValue (native_text);
+				__args [4] = new JValue (shareType);
+				__args [5] = new JValue (location);
+				__args [6] = new JValue (listener);
+				JNIEnv.CallVoidMethod (Handle, id_addShare_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_ShareType_Landroid_location_Location_Lcom_prideren_listener_share_ShareListener_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_text);
+			}
+		}
 
 		static Delegate cb_addShare_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_ShareType_Lcom_prideren_listener_share_ShareListener_arrayLcom_prideren_networks_SocialNetwork_;
 #pragma warning disable 0169
@@ -122,6 +162,30 @@ namespace Com.Prideren.Api.Action.Share {
 #pragma warning restore 0169
 
 		IntPtr id_addShare_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_ShareType_Lcom_prideren_listener_share_ShareListener_arrayLcom_prideren_networks_SocialNetwork_;
+		public unsafe void AddShare (global::Android.Content.Context context, global::Com.Prideren.Api.IPriderenSession session, global::Com.Prideren.Entity.Entity entity, string text, global::Com.Prideren.Api.Action.ShareType shareType, global::Com.Prideren.Listener.Share.ShareListener listener, params global::Com.Prideren.Networks.SocialNetwork[] networks)
+		{
+			if (id_addShare_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_ShareType_Lcom_prideren_listener_share_ShareListener_arrayLcom_prideren_networks_SocialNetwork_ == IntPtr.Zero)
+				id_addShare_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_ShareType_Lcom_prideren_listener_share_ShareListener_arrayLcom_prideren_networks_SocialNetwork_ = JNIEnv.GetMethodID (class_ref, "addShare", "(Landroid/content/Context;Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Ljava/lang/String;Lcom/prideren/api/action/ShareType;Lcom/prideren/listener/share/ShareListener;[Lcom/prideren/networks/SocialNetwork;)V");
+			IntPtr native_text = JNIEnv.NewString (text);
+			IntPtr native_networks = JNIEnv.NewArray (networks);
+			try {
+				JValue* __args = stackalloc JValue [7];
+				__args [0] = new JValue (context);
+				__args [1] = new JValue (session);
+				__args [2] = new JValue (entity);
+				__args [3] = new JValue (native_text);
+				__args [4] = new JValue (shareType);
+				__args [5] = new JValue (listener);
+				__args [6] = new JValue (native_networks);
+				JNIEnv.CallVoidMethod (Handle, id_addShare_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_ShareType_Lcom_prideren_listener_share_ShareListener_arrayLcom_prideren_networks_SocialNetwork_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_text);
+				if (networks != null) {
+					JNIEnv.CopyArray (native_networks, networks);
+					JNIEnv.DeleteLocalRef (native_networks);
+				}
+			}
+		}
 
 		static Delegate cb_addShare_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_networks_SocialNetwork_Landroid_location_Location_Lcom_prideren_listener_share_ShareListener_;
 #pragma warning disable 0169
@@ -147,6 +211,25 @@ namespace Com.Prideren.Api.Action.Share {
 #pragma warning restore 0169
 
 		IntPtr id_addShare_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_networks_SocialNetwork_Landroid_location_Location_Lcom_prideren_listener_share_ShareListener_;
+		public unsafe void AddShare (global::Android.Content.Context context, global::Com.Prideren.Api.IPriderenSession session, global::Com.Prideren.Entity.Entity entity, string text, global::Com.Prideren.Networks.SocialNetwork network, global::Android.Locations.Location location, global::Com.Prideren.Listener.Share.ShareListener listener)
+		{
+			if (id_addShare_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_networks_SocialNetwork_Landroid_location_Location_Lcom_prideren_listener_share_ShareListener_ == IntPtr.Zero)
+				id_addShare_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_networks_SocialNetwork_Landroid_location_Location_Lcom_prideren_listener_share_ShareListener_ = JNIEnv.GetMethodID (class_ref, "addShare", "(Landroid/content/Context;Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Ljava/lang/String;Lcom/prideren/networks/SocialNetwork;Landroid/location/Location;Lcom/prideren/listener/share/ShareListener;)V");
+			IntPtr native_text = JNIEnv.NewString (text);
+			try {
+				JValue* __args = stackalloc JValue [7];
+				__args [0] = new JValue (context);
+				__args [1] = new JValue (session);
+				__args [2] = new JValue (entity);
+				__args [3] = new JValue (native_text);
+				__args [4] = new JValue (network);
+				__args [5] = new JValue (location);
+				__args [6] = new JValue (listener);
+				JNIEnv.CallVoidMethod (Handle, id_addShare_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_networks_SocialNetwork_Landroid_location_Location_Lcom_prideren_listener_share_ShareListener_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_text);
+			}
+		}
 
 		static Delegate cb_canShare_Landroid_content_Context_Lcom_prideren_api_action_ShareType_;
 #pragma warning disable 0169
@@ -168,6 +251,18 @@ namespace Com.Prideren.Api.Action.Share {
 #pragma warning restore 0169
 
 		IntPtr id_canShare_Landroid_content_Context_Lcom_prideren_api_action_ShareType_;
+		public unsafe bool CanShare (global::Android.Content.Context context, global::Com.Prideren.Api.Action.ShareType shareType)
+		{
+			if (id_canShare_Landroid_content_Context_Lcom_prideren_api_action_ShareType_ == IntPtr.Zero)
+				id_canShare_Landroid_content_Context_Lcom_prideren_api_action_ShareType_ = JNIEnv.GetMethodID (class_ref, "canShare", "(Landroid/content/Context;Lcom/prideren/api/action/ShareType;)Z");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (context);
+				__args [1] = new JValue (shareType);
+				return JNIEnv.CallBooleanMethod (Handle, id_canShare_Landroid_content_Context_Lcom_prideren_api_action_ShareType_, __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getShare_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_share_ShareListener_;
 #pragma warning disable 0169
@@ -188,6 +283,19 @@ namespace Com.Prideren.Api.Action.Share {
 #pragma warning restore 0169
 
 		IntPtr id_getShare_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_share_ShareListener_;
+		public unsafe void GetShare (global::Com.Prideren.Api.IPriderenSession session, long id, global::Com.Prideren.Listener.Share.ShareListener listener)
+		{
+			if (id_getShare_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_share_ShareListener_ == IntPtr.Zero)
+				id_getShare_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_share_ShareListener_ = JNIEnv.GetMethodID (class_ref, "getShare", "(Lcom/prideren/api/PriderenSession;JLcom/prideren/listener/share/ShareListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (session);
+				__args [1] = new JValue (id);
+				__args [2] = new JValue (listener);
+				JNIEnv.CallVoidMethod (Handle, id_getShare_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_share_ShareListener_, __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getSharesByApplication_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_share_ShareListener_;
 #pragma warning disable 0169
@@ -208,6 +316,20 @@ namespace Com.Prideren.Api.Action.Share {
 #pragma warning restore 0169
 
 		IntPtr id_getSharesByApplication_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_share_ShareListener_;
+		public unsafe void GetSharesByApplication (global::Com.Prideren.Api.IPriderenSession session, int start, int end, global::Com.Prideren.Listener.Share.ShareListener listener)
+		{
+			if (id_getSharesByApplication_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_share_ShareListener_ == IntPtr.Zero)
+				id_getSharesByApplication_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_share_ShareListener_ = JNIEnv.GetMethodID (class_ref, "getSharesByApplication", "(Lcom/prideren/api/PriderenSession;IILcom/prideren/listener/share/ShareListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (session);
+				__args [1] = new JValue (start);
+				__args [2] = new JValue (end);
+				__args [3] = new JValue (listener);
+				JNIEnv.CallVoidMethod (Handle, id_getSharesByApplication_Lcom_prideren_api_PriderenSession_IILcom_prideren_listener_share_ShareListener_, __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getSharesByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_IILcom_prideren_listener_share_ShareListener_;
 #pragma warning disable 0169
@@ -229,6 +351,23 @@ namespace Com.Prideren.Api.Action.Share {
 #pragma warning restore 0169
 
 		IntPtr id_getSharesByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_IILcom_prideren_listener_share_ShareListener_;
+		public unsafe void GetSharesByEntity (global::Com.Prideren.Api.IPriderenSession session, string key, int start, int end, global::Com.Prideren.Listener.Share.ShareListener listener)
+		{
+			if (id_getSharesByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_IILcom_prideren_listener_share_ShareListener_ == IntPtr.Zero)
+				id_getSharesByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_IILcom_prideren_listener_share_ShareListener_ = JNIEnv.GetMethodID (class_ref, "getSharesByEntity", "(Lcom/prideren/api/PriderenSession;Ljava/lang/String;IILcom/prideren/listener/share/ShareListener;)V");
+			IntPtr native_key = JNIEnv.NewString (key);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (session);
+				__args [1] = new JValue (native_key);
+				__args [2] = new JValue (start);
+				__args [3] = new JValue (end);
+				__args [4] = new JValue (listener);
+				JNIEnv.CallVoidMethod (Handle, id_getSharesByEntity_Lcom_prideren_api_PriderenSession_Ljava_lang_String_IILcom_prideren_listener_share_ShareListener_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_key);
+			}
+		}
 
 		static Delegate cb_getSharesById_Lcom_prideren_api_PriderenSession_Lcom_prideren_listener_share_ShareListener_arrayJ;
 #pragma warning disable 0169
@@ -252,6 +391,24 @@ namespace Com.Prideren.Api.Action.Share {
 #pragma warning restore 0169
 
 		IntPtr id_getSharesById_Lcom_prideren_api_PriderenSession_Lcom_prideren_listener_share_ShareListener_arrayJ;
+		public unsafe void GetSharesById (global::Com.Prideren.Api.IPriderenSession session, global::Com.Prideren.Listener.Share.ShareListener listener, params long[] id)
+		{
+			if (id_getSharesById_Lcom_prideren_api_PriderenSession_Lcom_prideren_listener_share_ShareListener_arrayJ == IntPtr.Zero)
+				id_getSharesById_Lcom_prideren_api_PriderenSession_Lcom_prideren_listener_share_ShareListener_arrayJ = JNIEnv.GetMethodID (class_ref, "getSharesById", "(Lcom/prideren/api/PriderenSession;Lcom/prideren/listener/share/ShareListener;[J)V");
+			IntPtr native_id = JNIEnv.NewArray (id);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (session);
+				__args [1] = new JValue (listener);
+				__args [2] = new JValue (native_id);
+				JNIEnv.CallVoidMethod (Handle, id_getSharesById_Lcom_prideren_api_PriderenSession_Lcom_prideren_listener_share_ShareListener_arrayJ, __args);
+			} finally {
+				if (id != null) {
+					JNIEnv.CopyArray (native_id, id);
+					JNIEnv.DeleteLocalRef (native_id);
+				}
+			}
+		}
 
 		static Delegate cb_getSharesByUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_share_ShareListener_;
 #pragma warning disable 0169
@@ -272,6 +429,19 @@ namespace Com.Prideren.Api.Action.Share {
 #pragma warning restore 0169
 
 		IntPtr id_getSharesByUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_share_ShareListener_;
+		public unsafe void GetSharesByUser (global::Com.Prideren.Api.IPriderenSession session, long id, global::Com.Prideren.Listener.Share.ShareListener listener)
+		{
+			if (id_getSharesByUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_share_ShareListener_ == IntPtr.Zero)
+				id_getSharesByUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_share_ShareListener_ = JNIEnv.GetMethodID (class_ref, "getSharesByUser", "(Lcom/prideren/api/PriderenSession;JLcom/prideren/listener/share/ShareListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (session);
+				__args [1] = new JValue (id);
+				__args [2] = new JValue (listener);
+				JNIEnv.CallVoidMethod (Handle, id_getSharesByUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_share_ShareListener_, __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getSharesByUser_Lcom_prideren_api_PriderenSession_JIILcom_prideren_listener_share_ShareListener_;
 #pragma warning disable 0169
@@ -292,6 +462,21 @@ namespace Com.Prideren.Api.Action.Share {
 #pragma warning restore 0169
 
 		IntPtr id_getSharesByUser_Lcom_prideren_api_PriderenSession_JIILcom_prideren_listener_share_ShareListener_;
+		public unsafe void GetSharesByUser (global::Com.Prideren.Api.IPriderenSession session, long id, int start, int end, global::Com.Prideren.Listener.Share.ShareListener listener)
+		{
+			if (id_getSharesByUser_Lcom_prideren_api_PriderenSession_JIILcom_prideren_listener_share_ShareListener_ == IntPtr.Zero)
+				id_getSharesByUser_Lcom_prideren_api_PriderenSession_JIILcom_prideren_listener_share_ShareListener_ = JNIEnv.GetMethodID (class_ref, "getSharesByUser", "(Lcom/prideren/api/PriderenSession;JIILcom/prideren/listener/share/ShareListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (session);
+				__args [1] = new JValue (id);
+				__args [2] = new JValue (start);
+				__args [3] = new JValue (end);
+				__args [4] = new JValue (listener);
+				JNIEnv.CallVoidMethod (Handle, id_getSharesByUser_Lcom_prideren_api_PriderenSession_JIILcom_prideren_listener_share_ShareListener_, __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_share_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_PriderenAction_Ljava_lang_String_Landroid_location_Location_Lcom_prideren_api_action_ShareType_Lcom_prideren_networks_SocialNetworkListener_;
 #pragma warning disable 0169
@@ -317,5 +502,24 @@ namespace Com.Prideren.Api.Action.Share {
 #pragma warning restore 0169
 
 		IntPtr id_share_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_PriderenAction_Ljava_lang_String_Landroid_location_Location_Lcom_prideren_api_action_ShareType_Lcom_prideren_networks_SocialNetworkListener_;
+		public unsafe void Share (global::Android.App.Activity activity, global::Com.Prideren.Api.IPriderenSession session, global::Com.Prideren.Entity.PriderenAction action, string text, global::Android.Locations.Location location, global::Com.Prideren.Api.Action.ShareType shareType, global::Com.Prideren.Networks.ISocialNetworkListener listener)
+		{
+			if (id_share_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_PriderenAction_Ljava_lang_String_Landroid_location_Location_Lcom_prideren_api_action_ShareType_Lcom_prideren_networks_SocialNetworkListener_ == IntPtr.Zero)
+				id_share_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_PriderenAction_Ljava_lang_String_Landroid_location_Location_Lcom_prideren_api_action_ShareType_Lcom_prideren_networks_SocialNetworkListener_ = JNIEnv.GetMethodID (class_ref, "share", "(Landroid/app/Activity;Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/PriderenAction;Ljava/lang/String;Landroid/location/Location;Lcom/prideren/api/action/ShareType;Lcom/prideren/networks/SocialNetworkListener;)V");
+			IntPtr native_text = JNIEnv.NewString (text);
+			try {
+				JValue* __args = stackalloc JValue [7];
+				__args [0] = new JValue (activity);
+				__args [1] = new JValue (session);
+				__args [2] = new JValue (action);
+				__args [3] = new JValue (native_text);
+				__args [4] = new JValue (location);
+				__args [5] = new JValue (shareType);
+				__args [6] = new JValue (listener);
+				JNIEnv.CallVoidMethod (Handle, id_share_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_PriderenAction_Ljava_lang_String_Landroid_location_Location_Lcom_prideren_api_action_ShareType_Lcom_prideren_networks_SocialNetworkListener_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_text);
+			}
+		}
 	}
 }

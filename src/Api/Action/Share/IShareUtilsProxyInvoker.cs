@@ -60,6 +60,17 @@ namespace Com.Prideren.Api.Action.Share {
 		}
 
 		IntPtr id_canShareViaEmail_Landroid_app_Activity_;
+		public unsafe bool CanShareViaEmail (global::Android.App.Activity activity)
+		{
+			if (id_canShareViaEmail_Landroid_app_Activity_ == IntPtr.Zero)
+				id_canShareViaEmail_Landroid_app_Activity_ = JNIEnv.GetMethodID (class_ref, "canShareViaEmail", "(Landroid/app/Activity;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (activity);
+				return JNIEnv.CallBooleanMethod (Handle, id_canShareViaEmail_Landroid_app_Activity_, __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_canShareViaSMS_Landroid_app_Activity_;
 		#pragma warning disable 0169
@@ -80,6 +91,17 @@ namespace Com.Prideren.Api.Action.Share {
 		#pragma warning restore 0169
 
 		IntPtr id_canShareViaSMS_Landroid_app_Activity_;
+		public unsafe bool CanShareViaSMS (global::Android.App.Activity activity)
+		{
+			if (id_canShareViaSMS_Landroid_app_Activity_ == IntPtr.Zero)
+				id_canShareViaSMS_Landroid_app_Activity_ = JNIEnv.GetMethodID (class_ref, "canShareViaSMS", "(Landroid/app/Activity;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (activity);
+				return JNIEnv.CallBooleanMethod (Handle, id_canShareViaSMS_Landroid_app_Activity_, __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getShare_Landroid_app_Activity_Lcom_prideren_listener_share_ShareGetListener_J;
 		#pragma warning disable 0169
@@ -100,6 +122,19 @@ namespace Com.Prideren.Api.Action.Share {
 		#pragma warning restore 0169
 
 		IntPtr id_getShare_Landroid_app_Activity_Lcom_prideren_listener_share_ShareGetListener_J;
+		public unsafe void GetShare (global::Android.App.Activity activity, global::Com.Prideren.Listener.Share.ShareGetListener listener, long id)
+		{
+			if (id_getShare_Landroid_app_Activity_Lcom_prideren_listener_share_ShareGetListener_J == IntPtr.Zero)
+				id_getShare_Landroid_app_Activity_Lcom_prideren_listener_share_ShareGetListener_J = JNIEnv.GetMethodID (class_ref, "getShare", "(Landroid/app/Activity;Lcom/prideren/listener/share/ShareGetListener;J)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (activity);
+				__args [1] = new JValue (listener);
+				__args [2] = new JValue (id);
+				JNIEnv.CallVoidMethod (Handle, id_getShare_Landroid_app_Activity_Lcom_prideren_listener_share_ShareGetListener_J, __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getShares_Landroid_app_Activity_Lcom_prideren_listener_share_ShareListListener_arrayJ;
 		#pragma warning disable 0169
@@ -123,6 +158,24 @@ namespace Com.Prideren.Api.Action.Share {
 		#pragma warning restore 0169
 
 		IntPtr id_getShares_Landroid_app_Activity_Lcom_prideren_listener_share_ShareListListener_arrayJ;
+		public unsafe void GetShares (global::Android.App.Activity activity, global::Com.Prideren.Listener.Share.ShareListListener listener, params long[] ids)
+		{
+			if (id_getShares_Landroid_app_Activity_Lcom_prideren_listener_share_ShareListListener_arrayJ == IntPtr.Zero)
+				id_getShares_Landroid_app_Activity_Lcom_prideren_listener_share_ShareListListener_arrayJ = JNIEnv.GetMethodID (class_ref, "getShares", "(Landroid/app/Activity;Lcom/prideren/listener/share/ShareListListener;[J)V");
+			IntPtr native_ids = JNIEnv.NewArray (ids);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (activity);
+				__args [1] = new JValue (listener);
+				__args [2] = new JValue (native_ids);
+				JNIEnv.CallVoidMethod (Handle, id_getShares_Landroid_app_Activity_Lcom_prideren_listener_share_ShareListListener_arrayJ, __args);
+			} finally {
+				if (ids != null) {
+					JNIEnv.CopyArray (native_ids, ids);
+					JNIEnv.DeleteLocalRef (native_ids);
+				}
+			}
+		}
 
 		static Delegate cb_getSharesByApplication_Landroid_app_Activity_IILcom_prideren_listener_share_ShareListListener_;
 		#pragma warning disable 0169
@@ -143,6 +196,20 @@ namespace Com.Prideren.Api.Action.Share {
 		#pragma warning restore 0169
 
 		IntPtr id_getSharesByApplication_Landroid_app_Activity_IILcom_prideren_listener_share_ShareListListener_;
+		public unsafe void GetSharesByApplication (global::Android.App.Activity activity, int start, int end, global::Com.Prideren.Listener.Share.ShareListListener listener)
+		{
+			if (id_getSharesByApplication_Landroid_app_Activity_IILcom_prideren_listener_share_ShareListListener_ == IntPtr.Zero)
+				id_getSharesByApplication_Landroid_app_Activity_IILcom_prideren_listener_share_ShareListListener_ = JNIEnv.GetMethodID (class_ref, "getSharesByApplication", "(Landroid/app/Activity;IILcom/prideren/listener/share/ShareListListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (activity);
+				__args [1] = new JValue (start);
+				__args [2] = new JValue (end);
+				__args [3] = new JValue (listener);
+				JNIEnv.CallVoidMethod (Handle, id_getSharesByApplication_Landroid_app_Activity_IILcom_prideren_listener_share_ShareListListener_, __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getSharesByEntity_Landroid_app_Activity_Ljava_lang_String_IILcom_prideren_listener_share_ShareListListener_;
 		#pragma warning disable 0169
@@ -164,6 +231,23 @@ namespace Com.Prideren.Api.Action.Share {
 		#pragma warning restore 0169
 
 		IntPtr id_getSharesByEntity_Landroid_app_Activity_Ljava_lang_String_IILcom_prideren_listener_share_ShareListListener_;
+		public unsafe void GetSharesByEntity (global::Android.App.Activity activity, string entityKey, int start, int end, global::Com.Prideren.Listener.Share.ShareListListener listener)
+		{
+			if (id_getSharesByEntity_Landroid_app_Activity_Ljava_lang_String_IILcom_prideren_listener_share_ShareListListener_ == IntPtr.Zero)
+				id_getSharesByEntity_Landroid_app_Activity_Ljava_lang_String_IILcom_prideren_listener_share_ShareListListener_ = JNIEnv.GetMethodID (class_ref, "getSharesByEntity", "(Landroid/app/Activity;Ljava/lang/String;IILcom/prideren/listener/share/ShareListListener;)V");
+			IntPtr native_entityKey = JNIEnv.NewString (entityKey);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (activity);
+				__args [1] = new JValue (native_entityKey);
+				__args [2] = new JValue (start);
+				__args [3] = new JValue (end);
+				__args [4] = new JValue (listener);
+				JNIEnv.CallVoidMethod (Handle, id_getSharesByEntity_Landroid_app_Activity_Ljava_lang_String_IILcom_prideren_listener_share_ShareListListener_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_entityKey);
+			}
+		}
 
 		static Delegate cb_getSharesByUser_Landroid_app_Activity_Lcom_prideren_entity_User_IILcom_prideren_listener_share_ShareListListener_;
 		#pragma warning disable 0169
@@ -185,6 +269,21 @@ namespace Com.Prideren.Api.Action.Share {
 		#pragma warning restore 0169
 
 		IntPtr id_getSharesByUser_Landroid_app_Activity_Lcom_prideren_entity_User_IILcom_prideren_listener_share_ShareListListener_;
+		public unsafe void GetSharesByUser (global::Android.App.Activity activity, global::Com.Prideren.Entity.User user, int start, int end, global::Com.Prideren.Listener.Share.ShareListListener listener)
+		{
+			if (id_getSharesByUser_Landroid_app_Activity_Lcom_prideren_entity_User_IILcom_prideren_listener_share_ShareListListener_ == IntPtr.Zero)
+				id_getSharesByUser_Landroid_app_Activity_Lcom_prideren_entity_User_IILcom_prideren_listener_share_ShareListListener_ = JNIEnv.GetMethodID (class_ref, "getSharesByUser", "(Landroid/app/Activity;Lcom/prideren/entity/User;IILcom/prideren/listener/share/ShareListListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (activity);
+				__args [1] = new JValue (user);
+				__args [2] = new JValue (start);
+				__args [3] = new JValue (end);
+				__args [4] = new JValue (listener);
+				JNIEnv.CallVoidMethod (Handle, id_getSharesByUser_Landroid_app_Activity_Lcom_prideren_entity_User_IILcom_prideren_listener_share_ShareListListener_, __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getUserShareOptions_Landroid_content_Context_;
 		#pragma warning disable 0169
@@ -205,6 +304,17 @@ namespace Com.Prideren.Api.Action.Share {
 		#pragma warning restore 0169
 
 		IntPtr id_getUserShareOptions_Landroid_content_Context_;
+		public unsafe global::Com.Prideren.Api.Action.Share.ShareOptions GetUserShareOptions (global::Android.Content.Context context)
+		{
+			if (id_getUserShareOptions_Landroid_content_Context_ == IntPtr.Zero)
+				id_getUserShareOptions_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "getUserShareOptions", "(Landroid/content/Context;)Lcom/prideren/api/action/share/ShareOptions;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (context);
+				return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Share.ShareOptions> (JNIEnv.CallObjectMethod (Handle, id_getUserShareOptions_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_preloadLinkDialog_Landroid_app_Activity_;
 		#pragma warning disable 0169
@@ -224,6 +334,17 @@ namespace Com.Prideren.Api.Action.Share {
 		#pragma warning restore 0169
 
 		IntPtr id_preloadLinkDialog_Landroid_app_Activity_;
+		public unsafe void PreloadLinkDialog (global::Android.App.Activity activity)
+		{
+			if (id_preloadLinkDialog_Landroid_app_Activity_ == IntPtr.Zero)
+				id_preloadLinkDialog_Landroid_app_Activity_ = JNIEnv.GetMethodID (class_ref, "preloadLinkDialog", "(Landroid/app/Activity;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (activity);
+				JNIEnv.CallVoidMethod (Handle, id_preloadLinkDialog_Landroid_app_Activity_, __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_preloadShareDialog_Landroid_app_Activity_;
 		#pragma warning disable 0169
@@ -243,6 +364,17 @@ namespace Com.Prideren.Api.Action.Share {
 		#pragma warning restore 0169
 
 		IntPtr id_preloadShareDialog_Landroid_app_Activity_;
+		public unsafe void PreloadShareDialog (global::Android.App.Activity activity)
+		{
+			if (id_preloadShareDialog_Landroid_app_Activity_ == IntPtr.Zero)
+				id_preloadShareDialog_Landroid_app_Activity_ = JNIEnv.GetMethodID (class_ref, "preloadShareDialog", "(Landroid/app/Activity;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (activity);
+				JNIEnv.CallVoidMethod (Handle, id_preloadShareDialog_Landroid_app_Activity_, __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_registerShare_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_share_ShareOptions_Lcom_prideren_listener_share_ShareAddListener_arrayLcom_prideren_networks_SocialNetwork_;
 		#pragma warning disable 0169
@@ -268,6 +400,26 @@ namespace Com.Prideren.Api.Action.Share {
 		#pragma warning restore 0169
 
 		IntPtr id_registerShare_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_share_ShareOptions_Lcom_prideren_listener_share_ShareAddListener_arrayLcom_prideren_networks_SocialNetwork_;
+		public unsafe void RegisterShare (global::Android.App.Activity activity, global::Com.Prideren.Entity.Entity entity, global::Com.Prideren.Api.Action.Share.ShareOptions options, global::Com.Prideren.Listener.Share.ShareAddListener listener, params global::Com.Prideren.Networks.SocialNetwork[] networks)
+		{
+			if (id_registerShare_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_share_ShareOptions_Lcom_prideren_listener_share_ShareAddListener_arrayLcom_prideren_networks_SocialNetwork_ == IntPtr.Zero)
+				id_registerShare_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_share_ShareOptions_Lcom_prideren_listener_share_ShareAddListener_arrayLcom_prideren_networks_SocialNetwork_ = JNIEnv.GetMethodID (class_ref, "registerShare", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/api/action/share/ShareOptions;Lcom/prideren/listener/share/ShareAddListener;[Lcom/prideren/networks/SocialNetwork;)V");
+			IntPtr native_networks = JNIEnv.NewArray (networks);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (activity);
+				__args [1] = new JValue (entity);
+				__args [2] = new JValue (options);
+				__args [3] = new JValue (listener);
+				__args [4] = new JValue (native_networks);
+				JNIEnv.CallVoidMethod (Handle, id_registerShare_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_share_ShareOptions_Lcom_prideren_listener_share_ShareAddListener_arrayLcom_prideren_networks_SocialNetwork_, __args);
+			} finally {
+				if (networks != null) {
+					JNIEnv.CopyArray (native_networks, networks);
+					JNIEnv.DeleteLocalRef (native_networks);
+				}
+			}
+		}
 
 		static Delegate cb_shareViaEmail_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_;
 		#pragma warning disable 0169
@@ -289,6 +441,19 @@ namespace Com.Prideren.Api.Action.Share {
 		#pragma warning restore 0169
 
 		IntPtr id_shareViaEmail_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_;
+		public unsafe void ShareViaEmail (global::Android.App.Activity activity, global::Com.Prideren.Entity.Entity entity, global::Com.Prideren.Listener.Share.ShareAddListener listener)
+		{
+			if (id_shareViaEmail_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_ == IntPtr.Zero)
+				id_shareViaEmail_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_ = JNIEnv.GetMethodID (class_ref, "shareViaEmail", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/share/ShareAddListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (activity);
+				__args [1] = new JValue (entity);
+				__args [2] = new JValue (listener);
+				JNIEnv.CallVoidMethod (Handle, id_shareViaEmail_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_, __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_shareViaGooglePlus_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_;
 		#pragma warning disable 0169
@@ -310,6 +475,19 @@ namespace Com.Prideren.Api.Action.Share {
 		#pragma warning restore 0169
 
 		IntPtr id_shareViaGooglePlus_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_;
+		public unsafe void ShareViaGooglePlus (global::Android.App.Activity activity, global::Com.Prideren.Entity.Entity entity, global::Com.Prideren.Listener.Share.ShareAddListener listener)
+		{
+			if (id_shareViaGooglePlus_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_ == IntPtr.Zero)
+				id_shareViaGooglePlus_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_ = JNIEnv.GetMethodID (class_ref, "shareViaGooglePlus", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/share/ShareAddListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (activity);
+				__args [1] = new JValue (entity);
+				__args [2] = new JValue (listener);
+				JNIEnv.CallVoidMethod (Handle, id_shareViaGooglePlus_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_, __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_shareViaOther_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_;
 		#pragma warning disable 0169
@@ -331,6 +509,19 @@ namespace Com.Prideren.Api.Action.Share {
 		#pragma warning restore 0169
 
 		IntPtr id_shareViaOther_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_;
+		public unsafe void ShareViaOther (global::Android.App.Activity activity, global::Com.Prideren.Entity.Entity entity, global::Com.Prideren.Listener.Share.ShareAddListener listener)
+		{
+			if (id_shareViaOther_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_ == IntPtr.Zero)
+				id_shareViaOther_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_ = JNIEnv.GetMethodID (class_ref, "shareViaOther", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/share/ShareAddListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (activity);
+				__args [1] = new JValue (entity);
+				__args [2] = new JValue (listener);
+				JNIEnv.CallVoidMethod (Handle, id_shareViaOther_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_, __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_shareViaSMS_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_;
 		#pragma warning disable 0169
@@ -352,6 +543,19 @@ namespace Com.Prideren.Api.Action.Share {
 		#pragma warning restore 0169
 
 		IntPtr id_shareViaSMS_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_;
+		public unsafe void ShareViaSMS (global::Android.App.Activity activity, global::Com.Prideren.Entity.Entity entity, global::Com.Prideren.Listener.Share.ShareAddListener listener)
+		{
+			if (id_shareViaSMS_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_ == IntPtr.Zero)
+				id_shareViaSMS_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_ = JNIEnv.GetMethodID (class_ref, "shareViaSMS", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/share/ShareAddListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (activity);
+				__args [1] = new JValue (entity);
+				__args [2] = new JValue (listener);
+				JNIEnv.CallVoidMethod (Handle, id_shareViaSMS_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_, __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_shareViaSocialNetworks_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_share_ShareOptions_Lcom_prideren_api_action_share_SocialNetworkShareListener_arrayLcom_prideren_networks_SocialNetwork_;
 		#pragma warning disable 0169
@@ -377,6 +581,26 @@ namespace Com.Prideren.Api.Action.Share {
 		#pragma warning restore 0169
 
 		IntPtr id_shareViaSocialNetworks_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_share_ShareOptions_Lcom_prideren_api_action_share_SocialNetworkShareListener_arrayLcom_prideren_networks_SocialNetwork_;
+		public unsafe void ShareViaSocialNetworks (global::Android.App.Activity activity, global::Com.Prideren.Entity.Entity entity, global::Com.Prideren.Api.Action.Share.ShareOptions options, global::Com.Prideren.Api.Action.Share.SocialNetworkShareListener listener, params global::Com.Prideren.Networks.SocialNetwork[] networks)
+		{
+			if (id_shareViaSocialNetworks_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_share_ShareOptions_Lcom_prideren_api_action_share_SocialNetworkShareListener_arrayLcom_prideren_networks_SocialNetwork_ == IntPtr.Zero)
+				id_shareViaSocialNetworks_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_share_ShareOptions_Lcom_prideren_api_action_share_SocialNetworkShareListener_arrayLcom_prideren_networks_SocialNetwork_ = JNIEnv.GetMethodID (class_ref, "shareViaSocialNetworks", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/api/action/share/ShareOptions;Lcom/prideren/api/action/share/SocialNetworkShareListener;[Lcom/prideren/networks/SocialNetwork;)V");
+			IntPtr native_networks = JNIEnv.NewArray (networks);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (activity);
+				__args [1] = new JValue (entity);
+				__args [2] = new JValue (options);
+				__args [3] = new JValue (listener);
+				__args [4] = new JValue (native_networks);
+				JNIEnv.CallVoidMethod (Handle, id_shareViaSocialNetworks_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_share_ShareOptions_Lcom_prideren_api_action_share_SocialNetworkShareListener_arrayLcom_prideren_networks_SocialNetwork_, __args);
+			} finally {
+				if (networks != null) {
+					JNIEnv.CopyArray (native_networks, networks);
+					JNIEnv.DeleteLocalRef (native_networks);
+				}
+			}
+		}
 
 		static Delegate cb_showLinkDialog_Landroid_app_Activity_Lcom_prideren_ui_auth_AuthDialogListener_;
 		#pragma warning disable 0169
@@ -397,6 +621,18 @@ namespace Com.Prideren.Api.Action.Share {
 		#pragma warning restore 0169
 
 		IntPtr id_showLinkDialog_Landroid_app_Activity_Lcom_prideren_ui_auth_AuthDialogListener_;
+		public unsafe void ShowLinkDialog (global::Android.App.Activity activity, global::Com.Prideren.UI.Auth.IAuthDialogListener listener)
+		{
+			if (id_showLinkDialog_Landroid_app_Activity_Lcom_prideren_ui_auth_AuthDialogListener_ == IntPtr.Zero)
+				id_showLinkDialog_Landroid_app_Activity_Lcom_prideren_ui_auth_AuthDialogListener_ = JNIEnv.GetMethodID (class_ref, "showLinkDialog", "(Landroid/app/Activity;Lcom/prideren/ui/auth/AuthDialogListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (activity);
+				__args [1] = new JValue (listener);
+				JNIEnv.CallVoidMethod (Handle, id_showLinkDialog_Landroid_app_Activity_Lcom_prideren_ui_auth_AuthDialogListener_, __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_showShareDialog_Landroid_app_Activity_Lcom_prideren_entity_Entity_ILcom_prideren_api_action_share_SocialNetworkShareListener_Lcom_prideren_ui_share_ShareDialogListener_;
 		#pragma warning disable 0169
@@ -419,6 +655,21 @@ namespace Com.Prideren.Api.Action.Share {
 		#pragma warning restore 0169
 
 		IntPtr id_showShareDialog_Landroid_app_Activity_Lcom_prideren_entity_Entity_ILcom_prideren_api_action_share_SocialNetworkShareListener_Lcom_prideren_ui_share_ShareDialogListener_;
+		public unsafe void ShowShareDialog (global::Android.App.Activity activity, global::Com.Prideren.Entity.Entity entity, int options, global::Com.Prideren.Api.Action.Share.SocialNetworkShareListener socialNetworkListener, global::Com.Prideren.UI.Share.IShareDialogListener dialogListener)
+		{
+			if (id_showShareDialog_Landroid_app_Activity_Lcom_prideren_entity_Entity_ILcom_prideren_api_action_share_SocialNetworkShareListener_Lcom_prideren_ui_share_ShareDialogListener_ == IntPtr.Zero)
+				id_showShareDialog_Landroid_app_Activity_Lcom_prideren_entity_Entity_ILcom_prideren_api_action_share_SocialNetworkShareListener_Lcom_prideren_ui_share_ShareDialogListener_ = JNIEnv.GetMethodID (class_ref, "showShareDialog", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;ILcom/prideren/api/action/share/SocialNetworkShareListener;Lcom/prideren/ui/share/ShareDialogListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (activity);
+				__args [1] = new JValue (entity);
+				__args [2] = new JValue (options);
+				__args [3] = new JValue (socialNetworkListener);
+				__args [4] = new JValue (dialogListener);
+				JNIEnv.CallVoidMethod (Handle, id_showShareDialog_Landroid_app_Activity_Lcom_prideren_entity_Entity_ILcom_prideren_api_action_share_SocialNetworkShareListener_Lcom_prideren_ui_share_ShareDialogListener_, __args);
+			} finally {
+			}
+		}
 
 	}
 

@@ -155,6 +155,22 @@ namespace Com.Prideren.Api.Action.Share {
 		/// IntPtr.Zero, and being static it is shared by all instances.
 		/// </summary>
 		static IntPtr id_canShareViaEmail_Landroid_app_Activity_;
+		[Register ("canShareViaEmail", "(Landroid/app/Activity;)Z", "GetCanShareViaEmail_Landroid_app_Activity_Handler")]
+		public virtual unsafe bool CanShareViaEmail (global::Android.App.Activity p0)
+		{
+			if (id_canShareViaEmail_Landroid_app_Activity_ == IntPtr.Zero)
+				id_canShareViaEmail_Landroid_app_Activity_ = JNIEnv.GetMethodID (class_ref, "canShareViaEmail", "(Landroid/app/Activity;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_canShareViaEmail_Landroid_app_Activity_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "canShareViaEmail", "(Landroid/app/Activity;)Z"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Callback delegate for Java's canShareViaSMS(Activity), cached the same way as the email
@@ -190,6 +206,22 @@ namespace Com.Prideren.Api.Action.Share {
 		/// Method ID slot for canShareViaSMS(Activity), static and starting at IntPtr.Zero.
 		/// </summary>
 		static IntPtr id_canShareViaSMS_Landroid_app_Activity_;
+		[Register ("canShareViaSMS", "(Landroid/app/Activity;)Z", "GetCanShareViaSMS_Landroid_app_Activity_Handler")]
+		public virtual unsafe bool CanShareViaSMS (global::Android.App.Activity p0)
+		{
+			if (id_canShareViaSMS_Landroid_app_Activity_ == IntPtr.Zero)
+				id_canShareViaSMS_Landroid_app_Activity_ = JNIEnv.GetMethodID (class_ref, "canShareViaSMS", "(Landroid/app/Activity;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_canShareViaSMS_Landroid_app_Activity_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "canShareViaSMS", "(Landroid/app/Activity;)Z"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Callback for the four-argument doShare(Activity, Entity, ShareType, ShareAddListener),
@@ -229,6 +261,25 @@ namespace Com.Prideren.Api.Action.Share {
 		/// Method ID slot for the ShareType overload of doShare.
 		/// </summary>
 		static IntPtr id_doShare_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_ShareType_Lcom_prideren_listener_share_ShareAddListener_;
+		[Register ("doShare", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/api/action/ShareType;Lcom/prideren/listener/share/ShareAddListener;)V", "GetDoShare_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_ShareType_Lcom_prideren_listener_share_ShareAddListener_Handler")]
+		public virtual unsafe void DoShare (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1, global::Com.Prideren.Api.Action.ShareType p2, global::Com.Prideren.Listener.Share.ShareAddListener p3)
+		{
+			if (id_doShare_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_ShareType_Lcom_prideren_listener_share_ShareAddListener_ == IntPtr.Zero)
+				id_doShare_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_ShareType_Lcom_prideren_listener_share_ShareAddListener_ = JNIEnv.GetMethodID (class_ref, "doShare", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/api/action/ShareType;Lcom/prideren/listener/share/ShareAddListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_doShare_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_ShareType_Lcom_prideren_listener_share_ShareAddListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "doShare", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/api/action/ShareType;Lcom/prideren/listener/share/ShareAddListener;)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Callback for doShare(Activity, Entity, SocialNetworkShareListener, ShareOptions,
@@ -275,6 +326,31 @@ namespace Com.Prideren.Api.Action.Share {
 		/// Method ID slot for the doShare overload that takes ShareOptions and a network array.
 		/// </summary>
 		static IntPtr id_doShare_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_share_SocialNetworkShareListener_Lcom_prideren_api_action_share_ShareOptions_arrayLcom_prideren_networks_SocialNetwork_;
+		[Register ("doShare", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/api/action/share/SocialNetworkShareListener;Lcom/prideren/api/action/share/ShareOptions;[Lcom/prideren/networks/SocialNetwork;)V", "GetDoShare_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_share_SocialNetworkShareListener_Lcom_prideren_api_action_share_ShareOptions_arrayLcom_prideren_networks_SocialNetwork_Handler")]
+		public virtual unsafe void DoShare (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1, global::Com.Prideren.Api.Action.Share.SocialNetworkShareListener p2, global::Com.Prideren.Api.Action.Share.ShareOptions p3, global::Com.Prideren.Networks.SocialNetwork[] p4)
+		{
+			if (id_doShare_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_share_SocialNetworkShareListener_Lcom_prideren_api_action_share_ShareOptions_arrayLcom_prideren_networks_SocialNetwork_ == IntPtr.Zero)
+				id_doShare_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_share_SocialNetworkShareListener_Lcom_prideren_api_action_share_ShareOptions_arrayLcom_prideren_networks_SocialNetwork_ = JNIEnv.GetMethodID (class_ref, "doShare", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/api/action/share/SocialNetworkShareListener;Lcom/prideren/api/action/share/ShareOptions;[Lcom/prideren/networks/SocialNetwork;)V");
+			IntPtr native_p4 = JNIEnv.NewArray (p4);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (native_p4);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_doShare_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_share_SocialNetworkShareListener_Lcom_prideren_api_action_share_ShareOptions_arrayLcom_prideren_networks_SocialNetwork_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "doShare", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/api/action/share/SocialNetworkShareListener;Lcom/prideren/api/action/share/ShareOptions;[Lcom/prideren/networks/SocialNetwork;)V"), __args);
+			} finally {
+				if (p4 != null) {
+					JNIEnv.CopyArray (native_p4, p4);
+					JNIEnv.DeleteLocalRef (native_p4);
+				}
+			}
+		}
 
 		/// <summary>
 		/// Callback for the six-argument doShare that also takes a Dialog first, ahead of the
@@ -320,6 +396,32 @@ namespace Com.Prideren.Api.Action.Share {
 		/// Method ID slot for the Dialog overload of doShare that includes ShareOptions.
 		/// </summary>
 		static IntPtr id_doShare_Landroid_app_Dialog_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_share_SocialNetworkShareListener_Lcom_prideren_api_action_share_ShareOptions_arrayLcom_prideren_networks_SocialNetwork_;
+		[Register ("doShare", "(Landroid/app/Dialog;Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/api/action/share/SocialNetworkShareListener;Lcom/prideren/api/action/share/ShareOptions;[Lcom/prideren/networks/SocialNetwork;)V", "GetDoShare_Landroid_app_Dialog_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_share_SocialNetworkShareListener_Lcom_prideren_api_action_share_ShareOptions_arrayLcom_prideren_networks_SocialNetwork_Handler")]
+		public virtual unsafe void DoShare (global::Android.App.Dialog p0, global::Android.App.Activity p1, global::Com.Prideren.Entity.Entity p2, global::Com.Prideren.Api.Action.Share.SocialNetworkShareListener p3, global::Com.Prideren.Api.Action.Share.ShareOptions p4, global::Com.Prideren.Networks.SocialNetwork[] p5)
+		{
+			if (id_doShare_Landroid_app_Dialog_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_share_SocialNetworkShareListener_Lcom_prideren_api_action_share_ShareOptions_arrayLcom_prideren_networks_SocialNetwork_ == IntPtr.Zero)
+				id_doShare_Landroid_app_Dialog_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_share_SocialNetworkShareListener_Lcom_prideren_api_action_share_ShareOptions_arrayLcom_prideren_networks_SocialNetwork_ = JNIEnv.GetMethodID (class_ref, "doShare", "(Landroid/app/Dialog;Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/api/action/share/SocialNetworkShareListener;Lcom/prideren/api/action/share/ShareOptions;[Lcom/prideren/networks/SocialNetwork;)V");
+			IntPtr native_p5 = JNIEnv.NewArray (p5);
+			try {
+				JValue* __args = stackalloc JValue [6];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+				__args [5] = new JValue (native_p5);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_doShare_Landroid_app_Dialog_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_share_SocialNetworkShareListener_Lcom_prideren_api_action_share_ShareOptions_arrayLcom_prideren_networks_SocialNetwork_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "doShare", "(Landroid/app/Dialog;Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/api/action/share/SocialNetworkShareListener;Lcom/prideren/api/action/share/ShareOptions;[Lcom/prideren/networks/SocialNetwork;)V"), __args);
+			} finally {
+				if (p5 != null) {
+					JNIEnv.CopyArray (native_p5, p5);
+					JNIEnv.DeleteLocalRef (native_p5);
+				}
+			}
+		}
 
 		/// <summary>
 		/// Callback for doShare(Dialog, Activity, Entity, SocialNetworkShareListener,
@@ -362,6 +464,31 @@ namespace Com.Prideren.Api.Action.Share {
 		/// Method ID slot for the Dialog overload of doShare without ShareOptions.
 		/// </summary>
 		static IntPtr id_doShare_Landroid_app_Dialog_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_share_SocialNetworkShareListener_arrayLcom_prideren_networks_SocialNetwork_;
+		[Register ("doShare", "(Landroid/app/Dialog;Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/api/action/share/SocialNetworkShareListener;[Lcom/prideren/networks/SocialNetwork;)V", "GetDoShare_Landroid_app_Dialog_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_share_SocialNetworkShareListener_arrayLcom_prideren_networks_SocialNetwork_Handler")]
+		public virtual unsafe void DoShare (global::Android.App.Dialog p0, global::Android.App.Activity p1, global::Com.Prideren.Entity.Entity p2, global::Com.Prideren.Api.Action.Share.SocialNetworkShareListener p3, global::Com.Prideren.Networks.SocialNetwork[] p4)
+		{
+			if (id_doShare_Landroid_app_Dialog_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_share_SocialNetworkShareListener_arrayLcom_prideren_networks_SocialNetwork_ == IntPtr.Zero)
+				id_doShare_Landroid_app_Dialog_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_share_SocialNetworkShareListener_arrayLcom_prideren_networks_SocialNetwork_ = JNIEnv.GetMethodID (class_ref, "doShare", "(Landroid/app/Dialog;Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/api/action/share/SocialNetworkShareListener;[Lcom/prideren/networks/SocialNetwork;)V");
+			IntPtr native_p4 = JNIEnv.NewArray (p4);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (native_p4);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_doShare_Landroid_app_Dialog_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_share_SocialNetworkShareListener_arrayLcom_prideren_networks_SocialNetwork_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "doShare", "(Landroid/app/Dialog;Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/api/action/share/SocialNetworkShareListener;[Lcom/prideren/networks/SocialNetwork;)V"), __args);
+			} finally {
+				if (p4 != null) {
+					JNIEnv.CopyArray (native_p4, p4);
+					JNIEnv.DeleteLocalRef (native_p4);
+				}
+			}
+		}
 
 		/// <summary>
 		/// Callback for getShare(Activity, ShareGetListener, long). The trailing J in the name is
@@ -397,6 +524,24 @@ namespace Com.Prideren.Api.Action.Share {
 		/// Method ID slot for getShare.
 		/// </summary>
 		static IntPtr id_getShare_Landroid_app_Activity_Lcom_prideren_listener_share_ShareGetListener_J;
+		[Register ("getShare", "(Landroid/app/Activity;Lcom/prideren/listener/share/ShareGetListener;J)V", "GetGetShare_Landroid_app_Activity_Lcom_prideren_listener_share_ShareGetListener_JHandler")]
+		public virtual unsafe void GetShare (global::Android.App.Activity p0, global::Com.Prideren.Listener.Share.ShareGetListener p1, long p2)
+		{
+			if (id_getShare_Landroid_app_Activity_Lcom_prideren_listener_share_ShareGetListener_J == IntPtr.Zero)
+				id_getShare_Landroid_app_Activity_Lcom_prideren_listener_share_ShareGetListener_J = JNIEnv.GetMethodID (class_ref, "getShare", "(Landroid/app/Activity;Lcom/prideren/listener/share/ShareGetListener;J)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_getShare_Landroid_app_Activity_Lcom_prideren_listener_share_ShareGetListener_J, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getShare", "(Landroid/app/Activity;Lcom/prideren/listener/share/ShareGetListener;J)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Callback for getShares(Activity, ShareListListener, long[]). arrayJ in the name marks
@@ -439,6 +584,29 @@ namespace Com.Prideren.Api.Action.Share {
 		/// Method ID slot for getShares with the long array.
 		/// </summary>
 		static IntPtr id_getShares_Landroid_app_Activity_Lcom_prideren_listener_share_ShareListListener_arrayJ;
+		[Register ("getShares", "(Landroid/app/Activity;Lcom/prideren/listener/share/ShareListListener;[J)V", "GetGetShares_Landroid_app_Activity_Lcom_prideren_listener_share_ShareListListener_arrayJHandler")]
+		public virtual unsafe void GetShares (global::Android.App.Activity p0, global::Com.Prideren.Listener.Share.ShareListListener p1, params long[] p2)
+		{
+			if (id_getShares_Landroid_app_Activity_Lcom_prideren_listener_share_ShareListListener_arrayJ == IntPtr.Zero)
+				id_getShares_Landroid_app_Activity_Lcom_prideren_listener_share_ShareListListener_arrayJ = JNIEnv.GetMethodID (class_ref, "getShares", "(Landroid/app/Activity;Lcom/prideren/listener/share/ShareListListener;[J)V");
+			IntPtr native_p2 = JNIEnv.NewArray (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_getShares_Landroid_app_Activity_Lcom_prideren_listener_share_ShareListListener_arrayJ, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getShares", "(Landroid/app/Activity;Lcom/prideren/listener/share/ShareListListener;[J)V"), __args);
+			} finally {
+				if (p2 != null) {
+					JNIEnv.CopyArray (native_p2, p2);
+					JNIEnv.DeleteLocalRef (native_p2);
+				}
+			}
+		}
 
 		/// <summary>
 		/// Callback for getSharesByApplication(Activity, int, int, ShareListListener). II in the
@@ -474,6 +642,25 @@ namespace Com.Prideren.Api.Action.Share {
 		/// Method ID slot for getSharesByApplication.
 		/// </summary>
 		static IntPtr id_getSharesByApplication_Landroid_app_Activity_IILcom_prideren_listener_share_ShareListListener_;
+		[Register ("getSharesByApplication", "(Landroid/app/Activity;IILcom/prideren/listener/share/ShareListListener;)V", "GetGetSharesByApplication_Landroid_app_Activity_IILcom_prideren_listener_share_ShareListListener_Handler")]
+		public virtual unsafe void GetSharesByApplication (global::Android.App.Activity p0, int p1, int p2, global::Com.Prideren.Listener.Share.ShareListListener p3)
+		{
+			if (id_getSharesByApplication_Landroid_app_Activity_IILcom_prideren_listener_share_ShareListListener_ == IntPtr.Zero)
+				id_getSharesByApplication_Landroid_app_Activity_IILcom_prideren_listener_share_ShareListListener_ = JNIEnv.GetMethodID (class_ref, "getSharesByApplication", "(Landroid/app/Activity;IILcom/prideren/listener/share/ShareListListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_getSharesByApplication_Landroid_app_Activity_IILcom_prideren_listener_share_ShareListListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSharesByApplication", "(Landroid/app/Activity;IILcom/prideren/listener/share/ShareListListener;)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Callback for getSharesByEntity(Activity, String, int, int, ShareListListener).
@@ -511,6 +698,28 @@ namespace Com.Prideren.Api.Action.Share {
 		/// Method ID slot for getSharesByEntity.
 		/// </summary>
 		static IntPtr id_getSharesByEntity_Landroid_app_Activity_Ljava_lang_String_IILcom_prideren_listener_share_ShareListListener_;
+		[Register ("getSharesByEntity", "(Landroid/app/Activity;Ljava/lang/String;IILcom/prideren/listener/share/ShareListListener;)V", "GetGetSharesByEntity_Landroid_app_Activity_Ljava_lang_String_IILcom_prideren_listener_share_ShareListListener_Handler")]
+		public virtual unsafe void GetSharesByEntity (global::Android.App.Activity p0, string p1, int p2, int p3, global::Com.Prideren.Listener.Share.ShareListListener p4)
+		{
+			if (id_getSharesByEntity_Landroid_app_Activity_Ljava_lang_String_IILcom_prideren_listener_share_ShareListListener_ == IntPtr.Zero)
+				id_getSharesByEntity_Landroid_app_Activity_Ljava_lang_String_IILcom_prideren_listener_share_ShareListListener_ = JNIEnv.GetMethodID (class_ref, "getSharesByEntity", "(Landroid/app/Activity;Ljava/lang/String;IILcom/prideren/listener/share/ShareListListener;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_getSharesByEntity_Landroid_app_Activity_Ljava_lang_String_IILcom_prideren_listener_share_ShareListListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSharesByEntity", "(Landroid/app/Activity;Ljava/lang/String;IILcom/prideren/listener/share/ShareListListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 
 		/// <summary>
 		/// Callback for getSharesByUser(Activity, User, int, int, ShareListListener). It has the
@@ -547,6 +756,26 @@ namespace Com.Prideren.Api.Action.Share {
 		/// Method ID slot for getSharesByUser.
 		/// </summary>
 		static IntPtr id_getSharesByUser_Landroid_app_Activity_Lcom_prideren_entity_User_IILcom_prideren_listener_share_ShareListListener_;
+		[Register ("getSharesByUser", "(Landroid/app/Activity;Lcom/prideren/entity/User;IILcom/prideren/listener/share/ShareListListener;)V", "GetGetSharesByUser_Landroid_app_Activity_Lcom_prideren_entity_User_IILcom_prideren_listener_share_ShareListListener_Handler")]
+		public virtual unsafe void GetSharesByUser (global::Android.App.Activity p0, global::Com.Prideren.Entity.User p1, int p2, int p3, global::Com.Prideren.Listener.Share.ShareListListener p4)
+		{
+			if (id_getSharesByUser_Landroid_app_Activity_Lcom_prideren_entity_User_IILcom_prideren_listener_share_ShareListListener_ == IntPtr.Zero)
+				id_getSharesByUser_Landroid_app_Activity_Lcom_prideren_entity_User_IILcom_prideren_listener_share_ShareListListener_ = JNIEnv.GetMethodID (class_ref, "getSharesByUser", "(Landroid/app/Activity;Lcom/prideren/entity/User;IILcom/prideren/listener/share/ShareListListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_getSharesByUser_Landroid_app_Activity_Lcom_prideren_entity_User_IILcom_prideren_listener_share_ShareListListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSharesByUser", "(Landroid/app/Activity;Lcom/prideren/entity/User;IILcom/prideren/listener/share/ShareListListener;)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Callback for getUserShareOptions(Context), the only method in this group that returns a
@@ -585,6 +814,22 @@ namespace Com.Prideren.Api.Action.Share {
 		/// Method ID slot for getUserShareOptions.
 		/// </summary>
 		static IntPtr id_getUserShareOptions_Landroid_content_Context_;
+		[Register ("getUserShareOptions", "(Landroid/content/Context;)Lcom/prideren/api/action/share/ShareOptions;", "GetGetUserShareOptions_Landroid_content_Context_Handler")]
+		public virtual unsafe global::Com.Prideren.Api.Action.Share.ShareOptions GetUserShareOptions (global::Android.Content.Context p0)
+		{
+			if (id_getUserShareOptions_Landroid_content_Context_ == IntPtr.Zero)
+				id_getUserShareOptions_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "getUserShareOptions", "(Landroid/content/Context;)Lcom/prideren/api/action/share/ShareOptions;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Share.ShareOptions> (JNIEnv.CallObjectMethod (Handle, id_getUserShareOptions_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Share.ShareOptions> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getUserShareOptions", "(Landroid/content/Context;)Lcom/prideren/api/action/share/ShareOptions;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Callback for handleNonNetworkShare, which takes seven parameters: Activity,
@@ -629,6 +874,30 @@ namespace Com.Prideren.Api.Action.Share {
 		/// Method ID slot for handleNonNetworkShare.
 		/// </summary>
 		static IntPtr id_handleNonNetworkShare_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_api_action_ShareType_Lcom_prideren_entity_Share_Ljava_lang_String_Landroid_location_Location_Lcom_prideren_listener_share_ShareAddListener_;
+		[Register ("handleNonNetworkShare", "(Landroid/app/Activity;Lcom/prideren/api/PriderenSession;Lcom/prideren/api/action/ShareType;Lcom/prideren/entity/Share;Ljava/lang/String;Landroid/location/Location;Lcom/prideren/listener/share/ShareAddListener;)V", "GetHandleNonNetworkShare_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_api_action_ShareType_Lcom_prideren_entity_Share_Ljava_lang_String_Landroid_location_Location_Lcom_prideren_listener_share_ShareAddListener_Handler")]
+		public virtual unsafe void HandleNonNetworkShare (global::Android.App.Activity p0, global::Com.Prideren.Api.IPriderenSession p1, global::Com.Prideren.Api.Action.ShareType p2, global::Com.Prideren.Entity.Share p3, string p4, global::Android.Locations.Location p5, global::Com.Prideren.Listener.Share.ShareAddListener p6)
+		{
+			if (id_handleNonNetworkShare_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_api_action_ShareType_Lcom_prideren_entity_Share_Ljava_lang_String_Landroid_location_Location_Lcom_prideren_listener_share_ShareAddListener_ == IntPtr.Zero)
+				id_handleNonNetworkShare_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_api_action_ShareType_Lcom_prideren_entity_Share_Ljava_lang_String_Landroid_location_Location_Lcom_prideren_listener_share_ShareAddListener_ = JNIEnv.GetMethodID (class_ref, "handleNonNetworkShare", "(Landroid/app/Activity;Lcom/prideren/api/PriderenSession;Lcom/prideren/api/action/ShareType;Lcom/prideren/entity/Share;Ljava/lang/String;Landroid/location/Location;Lcom/prideren/listener/share/ShareAddListener;)V");
+			IntPtr native_p4 = JNIEnv.NewString (p4);
+			try {
+				JValue* __args = stackalloc JValue [7];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (native_p4);
+				__args [5] = new JValue (p5);
+				__args [6] = new JValue (p6);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_handleNonNetworkShare_Landroid_app_Activity_Lcom_prideren_api_PriderenSession_Lcom_prideren_api_action_ShareType_Lcom_prideren_entity_Share_Ljava_lang_String_Landroid_location_Location_Lcom_prideren_listener_share_ShareAddListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "handleNonNetworkShare", "(Landroid/app/Activity;Lcom/prideren/api/PriderenSession;Lcom/prideren/api/action/ShareType;Lcom/prideren/entity/Share;Ljava/lang/String;Landroid/location/Location;Lcom/prideren/listener/share/ShareAddListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p4);
+			}
+		}
 
 		/// <summary>
 		/// Callback for preloadLinkDialog(Activity), a void method with a single object parameter.
@@ -661,6 +930,22 @@ namespace Com.Prideren.Api.Action.Share {
 		/// Method ID slot for preloadLinkDialog.
 		/// </summary>
 		static IntPtr id_preloadLinkDialog_Landroid_app_Activity_;
+		[Register ("preloadLinkDialog", "(Landroid/app/Activity;)V", "GetPreloadLinkDialog_Landroid_app_Activity_Handler")]
+		public virtual unsafe void PreloadLinkDialog (global::Android.App.Activity p0)
+		{
+			if (id_preloadLinkDialog_Landroid_app_Activity_ == IntPtr.Zero)
+				id_preloadLinkDialog_Landroid_app_Activity_ = JNIEnv.GetMethodID (class_ref, "preloadLinkDialog", "(Landroid/app/Activity;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_preloadLinkDialog_Landroid_app_Activity_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "preloadLinkDialog", "(Landroid/app/Activity;)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Callback for preloadShareDialog(Activity), the share-dialog counterpart of the
@@ -694,6 +979,22 @@ namespace Com.Prideren.Api.Action.Share {
 		/// Method ID slot for preloadShareDialog.
 		/// </summary>
 		static IntPtr id_preloadShareDialog_Landroid_app_Activity_;
+		[Register ("preloadShareDialog", "(Landroid/app/Activity;)V", "GetPreloadShareDialog_Landroid_app_Activity_Handler")]
+		public virtual unsafe void PreloadShareDialog (global::Android.App.Activity p0)
+		{
+			if (id_preloadShareDialog_Landroid_app_Activity_ == IntPtr.Zero)
+				id_preloadShareDialog_Landroid_app_Activity_ = JNIEnv.GetMethodID (class_ref, "preloadShareDialog", "(Landroid/app/Activity;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_preloadShareDialog_Landroid_app_Activity_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "preloadShareDialog", "(Landroid/app/Activity;)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Callback for registerShare(Activity, Entity, ShareOptions, ShareAddListener,
@@ -738,6 +1039,31 @@ namespace Com.Prideren.Api.Action.Share {
 		/// Method ID slot for registerShare.
 		/// </summary>
 		static IntPtr id_registerShare_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_share_ShareOptions_Lcom_prideren_listener_share_ShareAddListener_arrayLcom_prideren_networks_SocialNetwork_;
+		[Register ("registerShare", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/api/action/share/ShareOptions;Lcom/prideren/listener/share/ShareAddListener;[Lcom/prideren/networks/SocialNetwork;)V", "GetRegisterShare_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_share_ShareOptions_Lcom_prideren_listener_share_ShareAddListener_arrayLcom_prideren_networks_SocialNetwork_Handler")]
+		public virtual unsafe void RegisterShare (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1, global::Com.Prideren.Api.Action.Share.ShareOptions p2, global::Com.Prideren.Listener.Share.ShareAddListener p3, params global::Com.Prideren.Networks.SocialNetwork[] p4)
+		{
+			if (id_registerShare_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_share_ShareOptions_Lcom_prideren_listener_share_ShareAddListener_arrayLcom_prideren_networks_SocialNetwork_ == IntPtr.Zero)
+				id_registerShare_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_share_ShareOptions_Lcom_prideren_listener_share_ShareAddListener_arrayLcom_prideren_networks_SocialNetwork_ = JNIEnv.GetMethodID (class_ref, "registerShare", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/api/action/share/ShareOptions;Lcom/prideren/listener/share/ShareAddListener;[Lcom/prideren/networks/SocialNetwork;)V");
+			IntPtr native_p4 = JNIEnv.NewArray (p4);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (native_p4);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_registerShare_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_share_ShareOptions_Lcom_prideren_listener_share_ShareAddListener_arrayLcom_prideren_networks_SocialNetwork_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "registerShare", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/api/action/share/ShareOptions;Lcom/prideren/listener/share/ShareAddListener;[Lcom/prideren/networks/SocialNetwork;)V"), __args);
+			} finally {
+				if (p4 != null) {
+					JNIEnv.CopyArray (native_p4, p4);
+					JNIEnv.DeleteLocalRef (native_p4);
+				}
+			}
+		}
 
 		/// <summary>
 		/// Callback for setAuthDialogFactory(IAuthDialogFactory), a setter with one interface
@@ -771,6 +1097,22 @@ namespace Com.Prideren.Api.Action.Share {
 		/// Method ID slot for setAuthDialogFactory.
 		/// </summary>
 		static IntPtr id_setAuthDialogFactory_Lcom_prideren_ui_auth_IAuthDialogFactory_;
+		[Register ("setAuthDialogFactory", "(Lcom/prideren/ui/auth/IAuthDialogFactory;)V", "GetSetAuthDialogFactory_Lcom_prideren_ui_auth_IAuthDialogFactory_Handler")]
+		public virtual unsafe void SetAuthDialogFactory (global::Com.Prideren.UI.Auth.IAuthDialogFactory p0)
+		{
+			if (id_setAuthDialogFactory_Lcom_prideren_ui_auth_IAuthDialogFactory_ == IntPtr.Zero)
+				id_setAuthDialogFactory_Lcom_prideren_ui_auth_IAuthDialogFactory_ = JNIEnv.GetMethodID (class_ref, "setAuthDialogFactory", "(Lcom/prideren/ui/auth/IAuthDialogFactory;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setAuthDialogFactory_Lcom_prideren_ui_auth_IAuthDialogFactory_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAuthDialogFactory", "(Lcom/prideren/ui/auth/IAuthDialogFactory;)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Callback for setShareDialogFactory(IShareDialogFactory), built like the auth factory
@@ -806,6 +1148,22 @@ namespace Com.Prideren.Api.Action.Share {
 		/// Method ID slot for setShareDialogFactory.
 		/// </summary>
 		static IntPtr id_setShareDialogFactory_Lcom_prideren_ui_share_IShareDialogFactory_;
+		[Register ("setShareDialogFactory", "(Lcom/prideren/ui/share/IShareDialogFactory;)V", "GetSetShareDialogFactory_Lcom_prideren_ui_share_IShareDialogFactory_Handler")]
+		public virtual unsafe void SetShareDialogFactory (global::Com.Prideren.UI.Share.IShareDialogFactory p0)
+		{
+			if (id_setShareDialogFactory_Lcom_prideren_ui_share_IShareDialogFactory_ == IntPtr.Zero)
+				id_setShareDialogFactory_Lcom_prideren_ui_share_IShareDialogFactory_ = JNIEnv.GetMethodID (class_ref, "setShareDialogFactory", "(Lcom/prideren/ui/share/IShareDialogFactory;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setShareDialogFactory_Lcom_prideren_ui_share_IShareDialogFactory_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setShareDialogFactory", "(Lcom/prideren/ui/share/IShareDialogFactory;)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Callback for setShareSystem. The Java parameter type is ShareSystem, while the managed
@@ -839,6 +1197,22 @@ namespace Com.Prideren.Api.Action.Share {
 		/// Method ID slot for setShareSystem.
 		/// </summary>
 		static IntPtr id_setShareSystem_Lcom_prideren_api_action_share_ShareSystem_;
+		[Register ("setShareSystem", "(Lcom/prideren/api/action/share/ShareSystem;)V", "GetSetShareSystem_Lcom_prideren_api_action_share_ShareSystem_Handler")]
+		public virtual unsafe void SetShareSystem (global::Com.Prideren.Api.Action.Share.IShareSystem p0)
+		{
+			if (id_setShareSystem_Lcom_prideren_api_action_share_ShareSystem_ == IntPtr.Zero)
+				id_setShareSystem_Lcom_prideren_api_action_share_ShareSystem_ = JNIEnv.GetMethodID (class_ref, "setShareSystem", "(Lcom/prideren/api/action/share/ShareSystem;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setShareSystem_Lcom_prideren_api_action_share_ShareSystem_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setShareSystem", "(Lcom/prideren/api/action/share/ShareSystem;)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Callback for shareViaEmail(Activity, Entity, ShareAddListener). The GooglePlus, Other
@@ -873,6 +1247,24 @@ namespace Com.Prideren.Api.Action.Share {
 		/// Method ID slot for shareViaEmail.
 		/// </summary>
 		static IntPtr id_shareViaEmail_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_;
+		[Register ("shareViaEmail", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/share/ShareAddListener;)V", "GetShareViaEmail_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_Handler")]
+		public virtual unsafe void ShareViaEmail (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1, global::Com.Prideren.Listener.Share.ShareAddListener p2)
+		{
+			if (id_shareViaEmail_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_ == IntPtr.Zero)
+				id_shareViaEmail_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_ = JNIEnv.GetMethodID (class_ref, "shareViaEmail", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/share/ShareAddListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_shareViaEmail_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "shareViaEmail", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/share/ShareAddListener;)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Callback for shareViaGooglePlus, with the same three parameters as shareViaEmail.
@@ -907,6 +1299,24 @@ namespace Com.Prideren.Api.Action.Share {
 		/// Method ID slot for shareViaGooglePlus.
 		/// </summary>
 		static IntPtr id_shareViaGooglePlus_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_;
+		[Register ("shareViaGooglePlus", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/share/ShareAddListener;)V", "GetShareViaGooglePlus_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_Handler")]
+		public virtual unsafe void ShareViaGooglePlus (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1, global::Com.Prideren.Listener.Share.ShareAddListener p2)
+		{
+			if (id_shareViaGooglePlus_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_ == IntPtr.Zero)
+				id_shareViaGooglePlus_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_ = JNIEnv.GetMethodID (class_ref, "shareViaGooglePlus", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/share/ShareAddListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_shareViaGooglePlus_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "shareViaGooglePlus", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/share/ShareAddListener;)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Callback for shareViaOther(Activity, Entity, ShareAddListener).
@@ -940,6 +1350,24 @@ namespace Com.Prideren.Api.Action.Share {
 		/// Method ID slot for shareViaOther.
 		/// </summary>
 		static IntPtr id_shareViaOther_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_;
+		[Register ("shareViaOther", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/share/ShareAddListener;)V", "GetShareViaOther_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_Handler")]
+		public virtual unsafe void ShareViaOther (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1, global::Com.Prideren.Listener.Share.ShareAddListener p2)
+		{
+			if (id_shareViaOther_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_ == IntPtr.Zero)
+				id_shareViaOther_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_ = JNIEnv.GetMethodID (class_ref, "shareViaOther", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/share/ShareAddListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_shareViaOther_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "shareViaOther", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/share/ShareAddListener;)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Callback for shareViaSMS(Activity, Entity, ShareAddListener), which is separate from the
@@ -975,6 +1403,24 @@ namespace Com.Prideren.Api.Action.Share {
 		/// Method ID slot for shareViaSMS.
 		/// </summary>
 		static IntPtr id_shareViaSMS_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_;
+		[Register ("shareViaSMS", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/share/ShareAddListener;)V", "GetShareViaSMS_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_Handler")]
+		public virtual unsafe void ShareViaSMS (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1, global::Com.Prideren.Listener.Share.ShareAddListener p2)
+		{
+			if (id_shareViaSMS_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_ == IntPtr.Zero)
+				id_shareViaSMS_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_ = JNIEnv.GetMethodID (class_ref, "shareViaSMS", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/share/ShareAddListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_shareViaSMS_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_share_ShareAddListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "shareViaSMS", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/share/ShareAddListener;)V"), __args);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Callback for shareViaSocialNetworks(Activity, Entity, ShareOptions,
@@ -1018,6 +1464,31 @@ namespace Com.Prideren.Api.Action.Share {
 		/// Method ID slot for shareViaSocialNetworks.
 		/// </summary>
 		static IntPtr id_shareViaSocialNetworks_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_share_ShareOptions_Lcom_prideren_api_action_share_SocialNetworkShareListener_arrayLcom_prideren_networks_SocialNetwork_;
+		[Register ("shareViaSocialNetworks", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/api/action/share/ShareOptions;Lcom/prideren/api/action/share/SocialNetworkShareListener;[Lcom/prideren/networks/SocialNetwork;)V", "GetShareViaSocialNetworks_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_share_ShareOptions_Lcom_prideren_api_action_share_SocialNetworkShareListener_arrayLcom_prideren_networks_SocialNetwork_Handler")]
+		public virtual unsafe void ShareViaSocialNetworks (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1, global::Com.Prideren.Api.Action.Share.ShareOptions p2, global::Com.Prideren.Api.Action.Share.SocialNetworkShareListener p3, params global::Com.Prideren.Networks.SocialNetwork[] p4)
+		{
+			if (id_shareViaSocialNetworks_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_share_ShareOptions_Lcom_prideren_api_action_share_SocialNetworkShareListener_arrayLcom_prideren_networks_SocialNetwork_ == IntPtr.Zero)
+				id_shareViaSocialNetworks_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_share_ShareOptions_Lcom_prideren_api_action_share_SocialNetworkShareListener_arrayLcom_prideren_networks_SocialNetwork_ = JNIEnv.GetMethodID (class_ref, "shareViaSocialNetworks", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/api/action/share/ShareOptions;Lcom/prideren/api/action/share/SocialNetworkShareListener;[Lcom/prideren/networks/SocialNetwork;)V");
+			IntPtr native_p4 = JNIEnv.NewArray (p4);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (native_p4);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_shareViaSocialNetworks_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_api_action_share_ShareOptions_Lcom_prideren_api_action_share_SocialNetworkShareListener_arrayLcom_prideren_networks_SocialNetwork_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "shareViaSocialNetworks", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/api/action/share/ShareOptions;Lcom/prideren/api/action/share/SocialNetworkShareListener;[Lcom/prideren/networks/SocialNetwork;)V"), __args);
+			} finally {
+				if (p4 != null) {
+					JNIEnv.CopyArray (native_p4, p4);
+					JNIEnv.DeleteLocalRef (native_p4);
+				}
+			}
+		}
 
 		/// <summary>
 		/// Callback for showLinkDialog(Activity, AuthDialogListener). The Java AuthDialogListener
@@ -1051,6 +1522,23 @@ namespace Com.Prideren.Api.Action.Share {
 		/// Method ID slot for showLinkDialog.
 		/// </summary>
 		static IntPtr id_showLinkDialog_Landroid_app_Activity_Lcom_prideren_ui_auth_AuthDialogListener_;
+		[Register ("showLinkDialog", "(Landroid/app/Activity;Lcom/prideren/ui/auth/AuthDialogListener;)V", "GetShowLinkDialog_Landroid_app_Activity_Lcom_prideren_ui_auth_AuthDialogListener_Handler")]
+		public virtual unsafe void ShowLinkDialog (global::Android.App.Activity p0, global::Com.Prideren.UI.Auth.IAuthDialogListener p1)
+		{
+			if (id_showLinkDialog_Landroid_app_Activity_Lcom_prideren_ui_auth_AuthDialogListener_ == IntPtr.Zero)
+				id_showLinkDialog_Landroid_app_Activity_Lcom_prideren_ui_auth_AuthDialogListener_ = JNIEnv.GetMethodID (class_ref, "showLinkDialog", "(Landroid/app/Activity;Lcom/prideren/ui/auth/AuthDialogListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_showLinkDialog_Landroid_app_Activity_Lcom_prideren_ui_auth_AuthDialogListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "showLinkDialog", "(Landroid/app/Activity;Lcom/prideren/ui/auth/AuthDialogListener;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_showShareDialog_Landroid_app_Activity_Lcom_prideren_entity_Entity_ILcom_prideren_api_action_share_SocialNetworkShareListener_Lcom_prideren_ui_share_ShareDialogListener_;
 #pragma warning disable 0169
@@ -1087,6 +1575,26 @@ namespace Com.Prideren.Api.Action.Share {
 		/// slots.
 		/// </summary>
 		static IntPtr id_showShareDialog_Landroid_app_Activity_Lcom_prideren_entity_Entity_ILcom_prideren_api_action_share_SocialNetworkShareListener_Lcom_prideren_ui_share_ShareDialogListener_;
+		[Register ("showShareDialog", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;ILcom/prideren/api/action/share/SocialNetworkShareListener;Lcom/prideren/ui/share/ShareDialogListener;)V", "GetShowShareDialog_Landroid_app_Activity_Lcom_prideren_entity_Entity_ILcom_prideren_api_action_share_SocialNetworkShareListener_Lcom_prideren_ui_share_ShareDialogListener_Handler")]
+		public virtual unsafe void ShowShareDialog (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1, int p2, global::Com.Prideren.Api.Action.Share.SocialNetworkShareListener p3, global::Com.Prideren.UI.Share.IShareDialogListener p4)
+		{
+			if (id_showShareDialog_Landroid_app_Activity_Lcom_prideren_entity_Entity_ILcom_prideren_api_action_share_SocialNetworkShareListener_Lcom_prideren_ui_share_ShareDialogListener_ == IntPtr.Zero)
+				id_showShareDialog_Landroid_app_Activity_Lcom_prideren_entity_Entity_ILcom_prideren_api_action_share_SocialNetworkShareListener_Lcom_prideren_ui_share_ShareDialogListener_ = JNIEnv.GetMethodID (class_ref, "showShareDialog", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;ILcom/prideren/api/action/share/SocialNetworkShareListener;Lcom/prideren/ui/share/ShareDialogListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_showShareDialog_Landroid_app_Activity_Lcom_prideren_entity_Entity_ILcom_prideren_api_action_share_SocialNetworkShareListener_Lcom_prideren_ui_share_ShareDialogListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "showShareDialog", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;ILcom/prideren/api/action/share/SocialNetworkShareListener;Lcom/prideren/ui/share/ShareDialogListener;)V"), __args);
+			} finally {
+			}
+		}
 
 	}
 }

@@ -240,6 +240,11 @@ namespace Com.Prideren.Api.Action.Share {
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
 
+		void global::Com.Prideren.UI.Dialog.IPriderenDialogListener.OnShow (global::Android.App.Dialog dialog, global::Java.Lang.Object contentView)
+		{
+			OnShow (dialog, global::Java.Interop.JavaObjectExtensions.JavaCast<global::Com.Prideren.UI.Share.SharePanelView> (contentView));
+		}
+
 		static Delegate cb_onSimpleShare_Lcom_prideren_api_action_ShareType_;
 		/// <summary>
 		/// Cached getter for the onSimpleShare native implementation.
@@ -295,6 +300,18 @@ namespace Com.Prideren.Api.Action.Share {
 		static IntPtr id_onCreate_Lcom_prideren_entity_PriderenObject_;
 		static IntPtr id_onGet_Lcom_prideren_entity_PriderenObject_;
 		static IntPtr id_onUpdate_Lcom_prideren_entity_PriderenObject_;
+
+		static IntPtr id_onCancel;
+		[global::Android.Runtime.Register ("onCancel", "()V", "GetOnCancelHandler")]
+		public override unsafe void OnCancel ()
+		{
+			if (id_onCancel == IntPtr.Zero)
+				id_onCancel = JNIEnv.GetMethodID (class_ref, "onCancel", "()V");
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_onCancel);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// Reports the invoker's own type while ThresholdClass stays the listener's Java class.

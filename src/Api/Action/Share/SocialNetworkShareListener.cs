@@ -116,6 +116,24 @@ namespace Com.Prideren.Api.Action.Share {
 #pragma warning restore 0169
 
 		static IntPtr id_onAfterPost_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Lorg_json_JSONObject_;
+		[Register ("onAfterPost", "(Landroid/app/Activity;Lcom/prideren/networks/SocialNetwork;Lorg/json/JSONObject;)V", "GetOnAfterPost_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Lorg_json_JSONObject_Handler")]
+		public virtual unsafe void OnAfterPost (global::Android.App.Activity p0, global::Com.Prideren.Networks.SocialNetwork p1, global::Org.Json.JSONObject p2)
+		{
+			if (id_onAfterPost_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Lorg_json_JSONObject_ == IntPtr.Zero)
+				id_onAfterPost_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Lorg_json_JSONObject_ = JNIEnv.GetMethodID (class_ref, "onAfterPost", "(Landroid/app/Activity;Lcom/prideren/networks/SocialNetwork;Lorg/json/JSONObject;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onAfterPost_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Lorg_json_JSONObject_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onAfterPost", "(Landroid/app/Activity;Lcom/prideren/networks/SocialNetwork;Lorg/json/JSONObject;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_onBeforePost_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Lcom_prideren_networks_PostData_;
 #pragma warning disable 0169
@@ -144,6 +162,24 @@ namespace Com.Prideren.Api.Action.Share {
 #pragma warning restore 0169
 
 		static IntPtr id_onBeforePost_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Lcom_prideren_networks_PostData_;
+		[Register ("onBeforePost", "(Landroid/app/Activity;Lcom/prideren/networks/SocialNetwork;Lcom/prideren/networks/PostData;)Z", "GetOnBeforePost_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Lcom_prideren_networks_PostData_Handler")]
+		public virtual unsafe bool OnBeforePost (global::Android.App.Activity p0, global::Com.Prideren.Networks.SocialNetwork p1, global::Com.Prideren.Networks.IPostData p2)
+		{
+			if (id_onBeforePost_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Lcom_prideren_networks_PostData_ == IntPtr.Zero)
+				id_onBeforePost_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Lcom_prideren_networks_PostData_ = JNIEnv.GetMethodID (class_ref, "onBeforePost", "(Landroid/app/Activity;Lcom/prideren/networks/SocialNetwork;Lcom/prideren/networks/PostData;)Z");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_onBeforePost_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Lcom_prideren_networks_PostData_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onBeforePost", "(Landroid/app/Activity;Lcom/prideren/networks/SocialNetwork;Lcom/prideren/networks/PostData;)Z"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_onCreate_Lcom_prideren_entity_Share_;
 #pragma warning disable 0169
@@ -167,6 +203,22 @@ namespace Com.Prideren.Api.Action.Share {
 #pragma warning restore 0169
 
 		static IntPtr id_onCreate_Lcom_prideren_entity_Share_;
+		[Register ("onCreate", "(Lcom/prideren/entity/Share;)V", "GetOnCreate_Lcom_prideren_entity_Share_Handler")]
+		public override unsafe void OnCreate (global::Com.Prideren.Entity.Share p0)
+		{
+			if (id_onCreate_Lcom_prideren_entity_Share_ == IntPtr.Zero)
+				id_onCreate_Lcom_prideren_entity_Share_ = JNIEnv.GetMethodID (class_ref, "onCreate", "(Lcom/prideren/entity/Share;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onCreate_Lcom_prideren_entity_Share_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCreate", "(Lcom/prideren/entity/Share;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_onError_Lcom_prideren_error_PriderenException_;
 #pragma warning disable 0169
@@ -190,6 +242,22 @@ namespace Com.Prideren.Api.Action.Share {
 #pragma warning restore 0169
 
 		static IntPtr id_onError_Lcom_prideren_error_PriderenException_;
+		[Register ("onError", "(Lcom/prideren/error/PriderenException;)V", "GetOnError_Lcom_prideren_error_PriderenException_Handler")]
+		public override unsafe void OnError (global::Com.Prideren.Error.PriderenException p0)
+		{
+			if (id_onError_Lcom_prideren_error_PriderenException_ == IntPtr.Zero)
+				id_onError_Lcom_prideren_error_PriderenException_ = JNIEnv.GetMethodID (class_ref, "onError", "(Lcom/prideren/error/PriderenException;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onError_Lcom_prideren_error_PriderenException_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onError", "(Lcom/prideren/error/PriderenException;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_onNetworkError_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Ljava_lang_Exception_;
 #pragma warning disable 0169
@@ -215,6 +283,43 @@ namespace Com.Prideren.Api.Action.Share {
 #pragma warning restore 0169
 
 		static IntPtr id_onNetworkError_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Ljava_lang_Exception_;
+		[Register ("onNetworkError", "(Landroid/app/Activity;Lcom/prideren/networks/SocialNetwork;Ljava/lang/Exception;)V", "GetOnNetworkError_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Ljava_lang_Exception_Handler")]
+		public virtual unsafe void OnNetworkError (global::Android.App.Activity p0, global::Com.Prideren.Networks.SocialNetwork p1, global::Java.Lang.Exception p2)
+		{
+			if (id_onNetworkError_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Ljava_lang_Exception_ == IntPtr.Zero)
+				id_onNetworkError_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "onNetworkError", "(Landroid/app/Activity;Lcom/prideren/networks/SocialNetwork;Ljava/lang/Exception;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onNetworkError_Landroid_app_Activity_Lcom_prideren_networks_SocialNetwork_Ljava_lang_Exception_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onNetworkError", "(Landroid/app/Activity;Lcom/prideren/networks/SocialNetwork;Ljava/lang/Exception;)V"), __args);
+			} finally {
+			}
+		}
+
+		static Delegate cb_onCancel;
+#pragma warning disable 0169
+		static Delegate GetOnCancelHandler ()
+		{
+			if (cb_onCancel == null)
+				cb_onCancel = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_OnCancel);
+			return cb_onCancel;
+		}
+
+		static void n_OnCancel (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Prideren.Api.Action.Share.SocialNetworkShareListener __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.Share.SocialNetworkShareListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.OnCancel ();
+		}
+#pragma warning restore 0169
+
+		[Register ("onCancel", "()V", "GetOnCancelHandler")]
+		public abstract void OnCancel ();
 	}
 
 	[global::Android.Runtime.Register ("com/prideren/api/action/share/SocialNetworkShareListener", DoNotGenerateAcw=true)]
@@ -234,6 +339,18 @@ namespace Com.Prideren.Api.Action.Share {
 		static IntPtr id_onGet_Lcom_prideren_entity_PriderenObject_;
 
 		static IntPtr id_onUpdate_Lcom_prideren_entity_PriderenObject_;
+
+		static IntPtr id_onCancel;
+		[Register ("onCancel", "()V", "GetOnCancelHandler")]
+		public override unsafe void OnCancel ()
+		{
+			if (id_onCancel == IntPtr.Zero)
+				id_onCancel = JNIEnv.GetMethodID (class_ref, "onCancel", "()V");
+			try {
+				JNIEnv.CallVoidMethod (Handle, id_onCancel);
+			} finally {
+			}
+		}
 
 		/// <summary>
 		/// The runtime uses this to wrap a Java SocialNetworkShareListener that has no managed

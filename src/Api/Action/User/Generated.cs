@@ -32,6 +32,33 @@ namespace Com.Prideren.Api.Action.User
 		protected PriderenUserSystem (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static IntPtr id_ctor_Lcom_prideren_provider_PriderenProvider_;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.api.action.user']/class[@name='PriderenUserSystem']/constructor[@name='PriderenUserSystem' and count(parameter)=1 and parameter[1][@type='com.prideren.provider.PriderenProvider']]"
+		[Register (".ctor", "(Lcom/prideren/provider/PriderenProvider;)V", "")]
+		public unsafe PriderenUserSystem (global::Com.Prideren.Provider.IPriderenProvider p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (((global::Java.Lang.Object) this).Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (((object) this).GetType () != typeof (PriderenUserSystem)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (((object) this).GetType (), "(Lcom/prideren/provider/PriderenProvider;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, "(Lcom/prideren/provider/PriderenProvider;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Lcom_prideren_provider_PriderenProvider_ == IntPtr.Zero)
+					id_ctor_Lcom_prideren_provider_PriderenProvider_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/prideren/provider/PriderenProvider;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_prideren_provider_PriderenProvider_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (((global::Java.Lang.Object) this).Handle, class_ref, id_ctor_Lcom_prideren_provider_PriderenProvider_, __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_authenticate_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_Lcom_prideren_listener_PriderenAuthListener_Lcom_prideren_api_PriderenSessionConsumer_;
 		static IntPtr id_authenticate_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_Lcom_prideren_listener_PriderenAuthListener_Lcom_prideren_api_PriderenSessionConsumer_;
@@ -96,7 +123,7 @@ namespace Com.Prideren.Api.Action.User
 		{
 			global::Com.Prideren.Api.Action.User.PriderenUserSystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.User.PriderenUserSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.Prideren.Listener.IPriderenAuthListener p1 = (global::Com.Prideren.Listener.IPriderenAuthListener)global::Java.Lang.Object.GetObject (native_p1, JniHandleOwnership.DoNotTransfer, typeof (global::Com.Prideren.Listener.IPriderenAuthListener));
+			global::Com.Prideren.Listener.IPriderenAuthListener p1 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.IPriderenAuthListener> (native_p1, JniHandleOwnership.DoNotTransfer);
 			global::Com.Prideren.Api.IPriderenSessionConsumer p2 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSessionConsumer> (native_p2, JniHandleOwnership.DoNotTransfer);
 			__this.Authenticate (p0, p1, p2);
 		}
@@ -183,8 +210,8 @@ namespace Com.Prideren.Api.Action.User
 			global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			string p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
-			global::Com.Prideren.Auth.IAuthProviderInfo p3 = (global::Com.Prideren.Auth.IAuthProviderInfo)global::Java.Lang.Object.GetObject (native_p3, JniHandleOwnership.DoNotTransfer, typeof (global::Com.Prideren.Auth.IAuthProviderInfo));
-			global::Com.Prideren.Listener.IPriderenAuthListener p4 = (global::Com.Prideren.Listener.IPriderenAuthListener)global::Java.Lang.Object.GetObject (native_p4, JniHandleOwnership.DoNotTransfer, typeof (global::Com.Prideren.Listener.IPriderenAuthListener));
+			global::Com.Prideren.Auth.IAuthProviderInfo p3 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.IAuthProviderInfo> (native_p3, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Listener.IPriderenAuthListener p4 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.IPriderenAuthListener> (native_p4, JniHandleOwnership.DoNotTransfer);
 			global::Com.Prideren.Api.IPriderenSessionConsumer p5 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSessionConsumer> (native_p5, JniHandleOwnership.DoNotTransfer);
 			__this.Authenticate (p0, p1, p2, p3, p4, p5);
 		}
@@ -226,7 +253,7 @@ namespace Com.Prideren.Api.Action.User
 			global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
 			string p2 = JNIEnv.GetString (native_p2, JniHandleOwnership.DoNotTransfer);
-			global::Com.Prideren.Listener.IPriderenAuthListener p3 = (global::Com.Prideren.Listener.IPriderenAuthListener)global::Java.Lang.Object.GetObject (native_p3, JniHandleOwnership.DoNotTransfer, typeof (global::Com.Prideren.Listener.IPriderenAuthListener));
+			global::Com.Prideren.Listener.IPriderenAuthListener p3 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.IPriderenAuthListener> (native_p3, JniHandleOwnership.DoNotTransfer);
 			global::Com.Prideren.Api.IPriderenSessionConsumer p4 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSessionConsumer> (native_p4, JniHandleOwnership.DoNotTransfer);
 			__this.Authenticate (p0, p1, p2, p3, p4);
 		}
@@ -260,8 +287,8 @@ namespace Com.Prideren.Api.Action.User
 		{
 			global::Com.Prideren.Api.Action.User.PriderenUserSystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.User.PriderenUserSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.Content.Context p0 = global::Java.Lang.Object.GetObject<global::Android.Content.Context> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.Prideren.Auth.IUserProviderCredentials p1 = (global::Com.Prideren.Auth.IUserProviderCredentials)global::Java.Lang.Object.GetObject (native_p1, JniHandleOwnership.DoNotTransfer, typeof (global::Com.Prideren.Auth.IUserProviderCredentials));
-			global::Com.Prideren.Listener.IPriderenAuthListener p2 = (global::Com.Prideren.Listener.IPriderenAuthListener)global::Java.Lang.Object.GetObject (native_p2, JniHandleOwnership.DoNotTransfer, typeof (global::Com.Prideren.Listener.IPriderenAuthListener));
+			global::Com.Prideren.Auth.IUserProviderCredentials p1 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.IUserProviderCredentials> (native_p1, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Listener.IPriderenAuthListener p2 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.IPriderenAuthListener> (native_p2, JniHandleOwnership.DoNotTransfer);
 			global::Com.Prideren.Api.IPriderenSessionConsumer p3 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSessionConsumer> (native_p3, JniHandleOwnership.DoNotTransfer);
 			__this.AuthenticateKnownUser (p0, p1, p2, p3);
 		}
@@ -374,7 +401,7 @@ namespace Com.Prideren.Api.Action.User
 			global::Com.Prideren.Api.Action.User.PriderenUserSystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.User.PriderenUserSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
-			global::Com.Prideren.Listener.IPriderenAuthListener p2 = (global::Com.Prideren.Listener.IPriderenAuthListener)global::Java.Lang.Object.GetObject (native_p2, JniHandleOwnership.DoNotTransfer, typeof (global::Com.Prideren.Listener.IPriderenAuthListener));
+			global::Com.Prideren.Listener.IPriderenAuthListener p2 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.IPriderenAuthListener> (native_p2, JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.CheckKey (p0, p1, p2);
 			return __ret;
 		}
@@ -453,11 +480,65 @@ namespace Com.Prideren.Api.Action.User
 			global::Com.Prideren.Api.Action.User.PriderenUserSystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.User.PriderenUserSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			string p1 = JNIEnv.GetString (native_p1, JniHandleOwnership.DoNotTransfer);
-			global::Com.Prideren.Listener.IPriderenAuthListener p2 = (global::Com.Prideren.Listener.IPriderenAuthListener)global::Java.Lang.Object.GetObject (native_p2, JniHandleOwnership.DoNotTransfer, typeof (global::Com.Prideren.Listener.IPriderenAuthListener));
+			global::Com.Prideren.Listener.IPriderenAuthListener p2 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.IPriderenAuthListener> (native_p2, JniHandleOwnership.DoNotTransfer);
 			bool __ret = __this.CheckKeys (p0, p1, p2);
 			return __ret;
 		}
 
+		static Delegate cb_clearSession;
+		static IntPtr id_clearSession;
+		[Register ("clearSession", "()V", "GetClearSessionHandler")]
+		public virtual unsafe void ClearSession ()
+		{
+			if (id_clearSession == IntPtr.Zero)
+				id_clearSession = JNIEnv.GetMethodID (class_ref, "clearSession", "()V");
+			if (((object) this).GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_clearSession);
+			else
+				JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "clearSession", "()V"));
+		}
+
+		static Delegate GetClearSessionHandler ()
+		{
+			if (cb_clearSession == null)
+				cb_clearSession = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_ClearSession);
+			return cb_clearSession;
+		}
+
+		static void n_ClearSession (IntPtr jnienv, IntPtr native__this)
+		{
+			global::Com.Prideren.Api.Action.User.PriderenUserSystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.User.PriderenUserSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			__this.ClearSession ();
+		}
+
+		static Delegate cb_clearSession_Lcom_prideren_auth_AuthProviderType_;
+		static IntPtr id_clearSession_Lcom_prideren_auth_AuthProviderType_;
+		[Register ("clearSession", "(Lcom/prideren/auth/AuthProviderType;)V", "GetClearSession_Lcom_prideren_auth_AuthProviderType_Handler")]
+		public virtual unsafe void ClearSession (global::Com.Prideren.Auth.AuthProviderType p0)
+		{
+			if (id_clearSession_Lcom_prideren_auth_AuthProviderType_ == IntPtr.Zero)
+				id_clearSession_Lcom_prideren_auth_AuthProviderType_ = JNIEnv.GetMethodID (class_ref, "clearSession", "(Lcom/prideren/auth/AuthProviderType;)V");
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (((object) this).GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_clearSession_Lcom_prideren_auth_AuthProviderType_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "clearSession", "(Lcom/prideren/auth/AuthProviderType;)V"), __args);
+		}
+
+		static Delegate GetClearSession_Lcom_prideren_auth_AuthProviderType_Handler ()
+		{
+			if (cb_clearSession_Lcom_prideren_auth_AuthProviderType_ == null)
+				cb_clearSession_Lcom_prideren_auth_AuthProviderType_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_ClearSession_Lcom_prideren_auth_AuthProviderType_);
+			return cb_clearSession_Lcom_prideren_auth_AuthProviderType_;
+		}
+
+		static void n_ClearSession_Lcom_prideren_auth_AuthProviderType_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Prideren.Api.Action.User.PriderenUserSystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.User.PriderenUserSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Com.Prideren.Auth.AuthProviderType p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.AuthProviderType> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.ClearSession (p0);
+		}
 		static Delegate cb_getUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_user_UserListener_;
 		static IntPtr id_getUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_user_UserListener_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.user']/class[@name='PriderenUserSystem']/method[@name='getUser' and count(parameter)=3 and parameter[1][@type='com.prideren.api.PriderenSession'] and parameter[2][@type='long'] and parameter[3][@type='com.prideren.listener.user.UserListener']]"
@@ -751,7 +832,7 @@ namespace Com.Prideren.Api.Action.User
 		static void n_SetAuthProviderInfoBuilder_Lcom_prideren_auth_AuthProviderInfoBuilder_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Prideren.Api.Action.User.PriderenUserSystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.User.PriderenUserSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Prideren.Auth.IAuthProviderInfoBuilder p0 = (global::Com.Prideren.Auth.IAuthProviderInfoBuilder)global::Java.Lang.Object.GetObject (native_p0, JniHandleOwnership.DoNotTransfer, typeof (global::Com.Prideren.Auth.IAuthProviderInfoBuilder));
+			global::Com.Prideren.Auth.IAuthProviderInfoBuilder p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.IAuthProviderInfoBuilder> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetAuthProviderInfoBuilder (p0);
 		}
 
@@ -841,7 +922,7 @@ namespace Com.Prideren.Api.Action.User
 		static void n_SetNotificationRegistrationSystem_Lcom_prideren_notifications_NotificationRegistrationSystem_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Prideren.Api.Action.User.PriderenUserSystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.User.PriderenUserSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Com.Prideren.Notifications.INotificationRegistrationSystem p0 = (global::Com.Prideren.Notifications.INotificationRegistrationSystem)global::Java.Lang.Object.GetObject (native_p0, JniHandleOwnership.DoNotTransfer, typeof (global::Com.Prideren.Notifications.INotificationRegistrationSystem));
+			global::Com.Prideren.Notifications.INotificationRegistrationSystem p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Notifications.INotificationRegistrationSystem> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetNotificationRegistrationSystem (p0);
 		}
 

@@ -69,6 +69,20 @@ namespace Com.Prideren.Api.Action.User {
 #pragma warning restore 0169
 
 		IntPtr id_authenticate_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_Lcom_prideren_listener_PriderenAuthListener_Lcom_prideren_api_PriderenSessionConsumer_;
+		public unsafe void Authenticate (global::Android.Content.Context p0, global::Com.Prideren.Auth.AuthProviderType p1, global::Com.Prideren.Listener.IPriderenAuthListener p2, global::Com.Prideren.Api.IPriderenSessionConsumer p3)
+		{
+			if (id_authenticate_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_Lcom_prideren_listener_PriderenAuthListener_Lcom_prideren_api_PriderenSessionConsumer_ == IntPtr.Zero)
+				id_authenticate_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_Lcom_prideren_listener_PriderenAuthListener_Lcom_prideren_api_PriderenSessionConsumer_ = JNIEnv.GetMethodID (class_ref, "authenticate", "(Landroid/content/Context;Lcom/prideren/auth/AuthProviderType;Lcom/prideren/listener/PriderenAuthListener;Lcom/prideren/api/PriderenSessionConsumer;)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				JNIEnv.CallVoidMethod (Handle, id_authenticate_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_Lcom_prideren_listener_PriderenAuthListener_Lcom_prideren_api_PriderenSessionConsumer_, __args);
+			} finally {
+			}
+		}
 		
 		static Delegate cb_authenticate_Landroid_content_Context_Lcom_prideren_listener_PriderenAuthListener_Lcom_prideren_api_PriderenSessionConsumer_;
 #pragma warning disable 0169
@@ -90,6 +104,19 @@ namespace Com.Prideren.Api.Action.User {
 #pragma warning restore 0169
 
 		IntPtr id_authenticate_Landroid_content_Context_Lcom_prideren_listener_PriderenAuthListener_Lcom_prideren_api_PriderenSessionConsumer_;
+		public unsafe void Authenticate (global::Android.Content.Context p0, global::Com.Prideren.Listener.IPriderenAuthListener p1, global::Com.Prideren.Api.IPriderenSessionConsumer p2)
+		{
+			if (id_authenticate_Landroid_content_Context_Lcom_prideren_listener_PriderenAuthListener_Lcom_prideren_api_PriderenSessionConsumer_ == IntPtr.Zero)
+				id_authenticate_Landroid_content_Context_Lcom_prideren_listener_PriderenAuthListener_Lcom_prideren_api_PriderenSessionConsumer_ = JNIEnv.GetMethodID (class_ref, "authenticate", "(Landroid/content/Context;Lcom/prideren/listener/PriderenAuthListener;Lcom/prideren/api/PriderenSessionConsumer;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				JNIEnv.CallVoidMethod (Handle, id_authenticate_Landroid_content_Context_Lcom_prideren_listener_PriderenAuthListener_Lcom_prideren_api_PriderenSessionConsumer_, __args);
+			} finally {
+			}
+		}
 		
 		static Delegate cb_authenticate_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderData_Lcom_prideren_listener_PriderenAuthListener_Lcom_prideren_api_PriderenSessionConsumer_Z;
 #pragma warning disable 0169
@@ -114,6 +141,27 @@ namespace Com.Prideren.Api.Action.User {
 #pragma warning restore 0169
 
 		IntPtr id_authenticate_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderData_Lcom_prideren_listener_PriderenAuthListener_Lcom_prideren_api_PriderenSessionConsumer_Z;
+		public unsafe void Authenticate (global::Android.Content.Context p0, string p1, string p2, global::Com.Prideren.Auth.AuthProviderData p3, global::Com.Prideren.Listener.IPriderenAuthListener p4, global::Com.Prideren.Api.IPriderenSessionConsumer p5, bool p6)
+		{
+			if (id_authenticate_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderData_Lcom_prideren_listener_PriderenAuthListener_Lcom_prideren_api_PriderenSessionConsumer_Z == IntPtr.Zero)
+				id_authenticate_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderData_Lcom_prideren_listener_PriderenAuthListener_Lcom_prideren_api_PriderenSessionConsumer_Z = JNIEnv.GetMethodID (class_ref, "authenticate", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Lcom/prideren/auth/AuthProviderData;Lcom/prideren/listener/PriderenAuthListener;Lcom/prideren/api/PriderenSessionConsumer;Z)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [7];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+				__args [5] = new JValue (p5);
+				__args [6] = new JValue (p6);
+				JNIEnv.CallVoidMethod (Handle, id_authenticate_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderData_Lcom_prideren_listener_PriderenAuthListener_Lcom_prideren_api_PriderenSessionConsumer_Z, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
 		
 		static Delegate cb_authenticate_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderInfo_Lcom_prideren_listener_PriderenAuthListener_Lcom_prideren_api_PriderenSessionConsumer_;
 #pragma warning disable 0169
@@ -138,6 +186,26 @@ namespace Com.Prideren.Api.Action.User {
 #pragma warning restore 0169
 
 		IntPtr id_authenticate_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderInfo_Lcom_prideren_listener_PriderenAuthListener_Lcom_prideren_api_PriderenSessionConsumer_;
+		public unsafe void Authenticate (global::Android.Content.Context p0, string p1, string p2, global::Com.Prideren.Auth.IAuthProviderInfo p3, global::Com.Prideren.Listener.IPriderenAuthListener p4, global::Com.Prideren.Api.IPriderenSessionConsumer p5)
+		{
+			if (id_authenticate_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderInfo_Lcom_prideren_listener_PriderenAuthListener_Lcom_prideren_api_PriderenSessionConsumer_ == IntPtr.Zero)
+				id_authenticate_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderInfo_Lcom_prideren_listener_PriderenAuthListener_Lcom_prideren_api_PriderenSessionConsumer_ = JNIEnv.GetMethodID (class_ref, "authenticate", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Lcom/prideren/auth/AuthProviderInfo;Lcom/prideren/listener/PriderenAuthListener;Lcom/prideren/api/PriderenSessionConsumer;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [6];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+				__args [5] = new JValue (p5);
+				JNIEnv.CallVoidMethod (Handle, id_authenticate_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderInfo_Lcom_prideren_listener_PriderenAuthListener_Lcom_prideren_api_PriderenSessionConsumer_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
 		
 		static Delegate cb_authenticate_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_listener_PriderenAuthListener_Lcom_prideren_api_PriderenSessionConsumer_;
 #pragma warning disable 0169
@@ -161,6 +229,25 @@ namespace Com.Prideren.Api.Action.User {
 #pragma warning restore 0169
 
 		IntPtr id_authenticate_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_listener_PriderenAuthListener_Lcom_prideren_api_PriderenSessionConsumer_;
+		public unsafe void Authenticate (global::Android.Content.Context p0, string p1, string p2, global::Com.Prideren.Listener.IPriderenAuthListener p3, global::Com.Prideren.Api.IPriderenSessionConsumer p4)
+		{
+			if (id_authenticate_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_listener_PriderenAuthListener_Lcom_prideren_api_PriderenSessionConsumer_ == IntPtr.Zero)
+				id_authenticate_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_listener_PriderenAuthListener_Lcom_prideren_api_PriderenSessionConsumer_ = JNIEnv.GetMethodID (class_ref, "authenticate", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Lcom/prideren/listener/PriderenAuthListener;Lcom/prideren/api/PriderenSessionConsumer;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+				JNIEnv.CallVoidMethod (Handle, id_authenticate_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_listener_PriderenAuthListener_Lcom_prideren_api_PriderenSessionConsumer_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
 		
 		static Delegate cb_authenticateKnownUser_Landroid_content_Context_Lcom_prideren_auth_UserProviderCredentials_Lcom_prideren_listener_PriderenAuthListener_Lcom_prideren_api_PriderenSessionConsumer_;
 #pragma warning disable 0169
@@ -183,6 +270,20 @@ namespace Com.Prideren.Api.Action.User {
 #pragma warning restore 0169
 
 		IntPtr id_authenticateKnownUser_Landroid_content_Context_Lcom_prideren_auth_UserProviderCredentials_Lcom_prideren_listener_PriderenAuthListener_Lcom_prideren_api_PriderenSessionConsumer_;
+		public unsafe void AuthenticateKnownUser (global::Android.Content.Context p0, global::Com.Prideren.Auth.IUserProviderCredentials p1, global::Com.Prideren.Listener.IPriderenAuthListener p2, global::Com.Prideren.Api.IPriderenSessionConsumer p3)
+		{
+			if (id_authenticateKnownUser_Landroid_content_Context_Lcom_prideren_auth_UserProviderCredentials_Lcom_prideren_listener_PriderenAuthListener_Lcom_prideren_api_PriderenSessionConsumer_ == IntPtr.Zero)
+				id_authenticateKnownUser_Landroid_content_Context_Lcom_prideren_auth_UserProviderCredentials_Lcom_prideren_listener_PriderenAuthListener_Lcom_prideren_api_PriderenSessionConsumer_ = JNIEnv.GetMethodID (class_ref, "authenticateKnownUser", "(Landroid/content/Context;Lcom/prideren/auth/UserProviderCredentials;Lcom/prideren/listener/PriderenAuthListener;Lcom/prideren/api/PriderenSessionConsumer;)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				JNIEnv.CallVoidMethod (Handle, id_authenticateKnownUser_Landroid_content_Context_Lcom_prideren_auth_UserProviderCredentials_Lcom_prideren_listener_PriderenAuthListener_Lcom_prideren_api_PriderenSessionConsumer_, __args);
+			} finally {
+			}
+		}
 		
 		static Delegate cb_authenticateSynchronous_Landroid_content_Context_;
 #pragma warning disable 0169
@@ -203,6 +304,17 @@ namespace Com.Prideren.Api.Action.User {
 #pragma warning restore 0169
 
 		IntPtr id_authenticateSynchronous_Landroid_content_Context_;
+		public unsafe global::Com.Prideren.Api.IPriderenSession AuthenticateSynchronous (global::Android.Content.Context p0)
+		{
+			if (id_authenticateSynchronous_Landroid_content_Context_ == IntPtr.Zero)
+				id_authenticateSynchronous_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "authenticateSynchronous", "(Landroid/content/Context;)Lcom/prideren/api/PriderenSession;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (JNIEnv.CallObjectMethod (Handle, id_authenticateSynchronous_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 		
 		static Delegate cb_authenticateSynchronous_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -225,6 +337,23 @@ namespace Com.Prideren.Api.Action.User {
 #pragma warning restore 0169
 
 		IntPtr id_authenticateSynchronous_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_;
+		public unsafe global::Com.Prideren.Api.IPriderenSession AuthenticateSynchronous (global::Android.Content.Context p0, string p1, string p2)
+		{
+			if (id_authenticateSynchronous_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_authenticateSynchronous_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "authenticateSynchronous", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;)Lcom/prideren/api/PriderenSession;");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (JNIEnv.CallObjectMethod (Handle, id_authenticateSynchronous_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
 		
 		static Delegate cb_clearSession;
 #pragma warning disable 0169
@@ -268,6 +397,17 @@ namespace Com.Prideren.Api.Action.User {
 #pragma warning restore 0169
 
 		IntPtr id_clearSession_Lcom_prideren_auth_AuthProviderType_;
+		public unsafe void ClearSession (global::Com.Prideren.Auth.AuthProviderType p0)
+		{
+			if (id_clearSession_Lcom_prideren_auth_AuthProviderType_ == IntPtr.Zero)
+				id_clearSession_Lcom_prideren_auth_AuthProviderType_ = JNIEnv.GetMethodID (class_ref, "clearSession", "(Lcom/prideren/auth/AuthProviderType;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_clearSession_Lcom_prideren_auth_AuthProviderType_, __args);
+			} finally {
+			}
+		}
 		
 		static Delegate cb_getUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_user_UserListener_;
 #pragma warning disable 0169
@@ -288,6 +428,19 @@ namespace Com.Prideren.Api.Action.User {
 #pragma warning restore 0169
 
 		IntPtr id_getUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_user_UserListener_;
+		public unsafe void GetUser (global::Com.Prideren.Api.IPriderenSession p0, long p1, global::Com.Prideren.Listener.User.UserListener p2)
+		{
+			if (id_getUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_user_UserListener_ == IntPtr.Zero)
+				id_getUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_user_UserListener_ = JNIEnv.GetMethodID (class_ref, "getUser", "(Lcom/prideren/api/PriderenSession;JLcom/prideren/listener/user/UserListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				JNIEnv.CallVoidMethod (Handle, id_getUser_Lcom_prideren_api_PriderenSession_JLcom_prideren_listener_user_UserListener_, __args);
+			} finally {
+			}
+		}
 		
 		static Delegate cb_saveSession_Landroid_content_Context_Lcom_prideren_api_PriderenSession_;
 #pragma warning disable 0169
@@ -308,6 +461,18 @@ namespace Com.Prideren.Api.Action.User {
 #pragma warning restore 0169
 
 		IntPtr id_saveSession_Landroid_content_Context_Lcom_prideren_api_PriderenSession_;
+		public unsafe void SaveSession (global::Android.Content.Context p0, global::Com.Prideren.Api.IPriderenSession p1)
+		{
+			if (id_saveSession_Landroid_content_Context_Lcom_prideren_api_PriderenSession_ == IntPtr.Zero)
+				id_saveSession_Landroid_content_Context_Lcom_prideren_api_PriderenSession_ = JNIEnv.GetMethodID (class_ref, "saveSession", "(Landroid/content/Context;Lcom/prideren/api/PriderenSession;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_saveSession_Landroid_content_Context_Lcom_prideren_api_PriderenSession_, __args);
+			} finally {
+			}
+		}
 		
 		static Delegate cb_saveUserAsync_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_User_Lcom_prideren_listener_user_UserListener_;
 #pragma warning disable 0169
@@ -330,6 +495,20 @@ namespace Com.Prideren.Api.Action.User {
 #pragma warning restore 0169
 
 		IntPtr id_saveUserAsync_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_User_Lcom_prideren_listener_user_UserListener_;
+		public unsafe void SaveUserAsync (global::Android.Content.Context p0, global::Com.Prideren.Api.IPriderenSession p1, global::Com.Prideren.Entity.User p2, global::Com.Prideren.Listener.User.UserListener p3)
+		{
+			if (id_saveUserAsync_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_User_Lcom_prideren_listener_user_UserListener_ == IntPtr.Zero)
+				id_saveUserAsync_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_User_Lcom_prideren_listener_user_UserListener_ = JNIEnv.GetMethodID (class_ref, "saveUserAsync", "(Landroid/content/Context;Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/User;Lcom/prideren/listener/user/UserListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				JNIEnv.CallVoidMethod (Handle, id_saveUserAsync_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_User_Lcom_prideren_listener_user_UserListener_, __args);
+			} finally {
+			}
+		}
 		
 		static Delegate cb_saveUserSettings_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Lcom_prideren_ui_profile_UserSettings_Lcom_prideren_listener_user_UserListener_;
 #pragma warning disable 0169
@@ -352,5 +531,19 @@ namespace Com.Prideren.Api.Action.User {
 #pragma warning restore 0169
 
 		IntPtr id_saveUserSettings_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Lcom_prideren_ui_profile_UserSettings_Lcom_prideren_listener_user_UserListener_;
+		public unsafe void SaveUserSettings (global::Android.Content.Context p0, global::Com.Prideren.Api.IPriderenSession p1, global::Com.Prideren.UI.Profile.UserSettings p2, global::Com.Prideren.Listener.User.UserListener p3)
+		{
+			if (id_saveUserSettings_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Lcom_prideren_ui_profile_UserSettings_Lcom_prideren_listener_user_UserListener_ == IntPtr.Zero)
+				id_saveUserSettings_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Lcom_prideren_ui_profile_UserSettings_Lcom_prideren_listener_user_UserListener_ = JNIEnv.GetMethodID (class_ref, "saveUserSettings", "(Landroid/content/Context;Lcom/prideren/api/PriderenSession;Lcom/prideren/ui/profile/UserSettings;Lcom/prideren/listener/user/UserListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				JNIEnv.CallVoidMethod (Handle, id_saveUserSettings_Landroid_content_Context_Lcom_prideren_api_PriderenSession_Lcom_prideren_ui_profile_UserSettings_Lcom_prideren_listener_user_UserListener_, __args);
+			} finally {
+			}
+		}
 	}
 }

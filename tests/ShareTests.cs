@@ -1,0 +1,102 @@
+using System;
+using Android.Runtime;
+using Com.Prideren.Api.Action;
+using Com.Prideren.Api.Action.Share;
+using Com.Prideren.Entity;
+using Com.Prideren.Networks;
+using Com.Prideren.Share;
+using Xunit;
+
+namespace Prideren.Android.Tests
+{
+	public class ShareTests
+	{
+		static IntPtr HostObject (string javaClass)
+		{
+			IntPtr cls = JNIEnv.FindClass (javaClass);
+			return JNIEnv.NewObject (cls, JNIEnv.GetMethodID (cls, "<init>", "()V"));
+		}
+
+		static T Host<T> (string javaClass) where T : class, IJavaObject
+		{
+			return Java.Lang.Object.GetObject<T> (HostObject (javaClass), JniHandleOwnership.DoNotTransfer);
+		}
+
+		static void CallFromHost (IJavaObject target, string method, string signature, params JValue[] args)
+		{
+			JNIEnv.CallVoidMethod (target.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (target.Handle), method, signature), args);
+		}
+
+		class NetworkListener : SocialNetworkShareListener
+		{
+			public Share Created;
+			public object[] NetworkError;
+			public bool Cancelled;
+
+			public override void OnCreate (Share share) { Created = share; }
+			public override void OnNetworkError (global::Android.App.Activity activity, SocialNetwork network, Java.Lang.Exception error) { NetworkError = new object[] { activity, network, error }; }
+			public override void OnCancel () { Cancelled = true; }
+		}
+
+		[Fact]
+		public void HostCallbacksReachTheSocialNetworkShareListenerOverrides ()
+		{
+			JavaCalls.Clear ();
+			var listener = new NetworkListener ();
+			var share = Host<Share> ("com/prideren/entity/Share");
+			var activity = new global::Android.App.Activity ();
+			var error = Host<Java.Lang.Exception> ("java/lang/Exception");
+
+			CallFromHost (listener, "onCreate", "(Lcom/prideren/entity/Share;)V", new JValue (share));
+			CallFromHost (listener, "onNetworkError", "(Landroid/app/Activity;Lcom/prideren/networks/SocialNetwork;Ljava/lang/Exception;)V", new JValue (activity), new JValue (SocialNetwork.Twitter), new JValue (error));
+			CallFromHost (listener, "onCancel", "()V");
+
+			Assert.Same (share, listener.Created);
+			Assert.Equal (new object[] { activity, SocialNetwork.Twitter, error }, listener.NetworkError);
+			Assert.True (listener.Cancelled);
+		}
+
+		class RecordingHandler : AbstractShareHandler
+		{
+			public object[] Handled;
+			public object[] HandledWithInfo;
+
+			protected override ShareType ShareType => ShareType.Sms;
+			public override bool IsAvailableOnDevice (global::Android.Content.Context context) => true;
+			public override void HandleShare (global::Android.App.Activity context, PriderenAction action, global::Android.Locations.Location location, string text, ISocialNetworkListener listener)
+			{
+				Handled = new object[] { context, action, location, text, listener };
+			}
+			protected override void HandleShare (global::Android.App.Activity context, PriderenAction action, string text, IPropagationInfo info, ISocialNetworkListener listener)
+			{
+				HandledWithInfo = new object[] { context, action, text, info, listener };
+			}
+		}
+
+		[Fact]
+		public void ShareHandlerKeepsLocationAndTextInTheirJavaOrderBothWays ()
+		{
+			JavaCalls.Clear ();
+			var activity = new global::Android.App.Activity ();
+			var action = Host<PriderenAction> ("com/prideren/entity/Share");
+			var location = new global::Android.Locations.Location ("gps");
+			var listener = new NetworkListener ();
+
+			IShareHandler twitter = new TwitterShareHandler ();
+			twitter.HandleShare (activity, action, location, "hello", listener);
+			var call = JavaCalls.Last ("handle");
+			Assert.Equal ("(Landroid/app/Activity;Lcom/prideren/entity/PriderenAction;Landroid/location/Location;Ljava/lang/String;Lcom/prideren/networks/SocialNetworkListener;)V", call.Signature);
+			Assert.Equal (new object[] { activity.Handle, action.Handle, location.Handle, "hello", listener.Handle }, call.Args);
+
+			var handler = new RecordingHandler ();
+			CallFromHost (handler, "handle", "(Landroid/app/Activity;Lcom/prideren/entity/PriderenAction;Landroid/location/Location;Ljava/lang/String;Lcom/prideren/networks/SocialNetworkListener;)V",
+					new JValue (activity), new JValue (action), new JValue (location), new JValue (JNIEnv.NewString ("hello")), new JValue (listener));
+			Assert.Equal (new object[] { activity, action, location, "hello", listener }, handler.Handled);
+
+			var info = Host<IPropagationInfo> ("com/prideren/entity/PropagationInfo");
+			CallFromHost (handler, "handle", "(Landroid/app/Activity;Lcom/prideren/entity/PriderenAction;Ljava/lang/String;Lcom/prideren/entity/PropagationInfo;Lcom/prideren/networks/SocialNetworkListener;)V",
+					new JValue (activity), new JValue (action), new JValue (JNIEnv.NewString ("hello")), new JValue (info), new JValue (listener));
+			Assert.Equal (new object[] { activity, action, "hello", info, listener }, handler.HandledWithInfo);
+		}
+	}
+}
