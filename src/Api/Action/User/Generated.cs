@@ -485,32 +485,6 @@ namespace Com.Prideren.Api.Action.User
 			return __ret;
 		}
 
-		static Delegate cb_clearSession;
-		static IntPtr id_clearSession;
-		[Register ("clearSession", "()V", "GetClearSessionHandler")]
-		public virtual unsafe void ClearSession ()
-		{
-			if (id_clearSession == IntPtr.Zero)
-				id_clearSession = JNIEnv.GetMethodID (class_ref, "clearSession", "()V");
-			if (((object) this).GetType () == ThresholdType)
-				JNIEnv.CallVoidMethod  (((global::Java.Lang.Object) this).Handle, id_clearSession);
-			else
-				JNIEnv.CallNonvirtualVoidMethod  (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "clearSession", "()V"));
-		}
-
-		static Delegate GetClearSessionHandler ()
-		{
-			if (cb_clearSession == null)
-				cb_clearSession = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr>) n_ClearSession);
-			return cb_clearSession;
-		}
-
-		static void n_ClearSession (IntPtr jnienv, IntPtr native__this)
-		{
-			global::Com.Prideren.Api.Action.User.PriderenUserSystem __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.Action.User.PriderenUserSystem> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			__this.ClearSession ();
-		}
-
 		static Delegate cb_clearSession_Lcom_prideren_auth_AuthProviderType_;
 		static IntPtr id_clearSession_Lcom_prideren_auth_AuthProviderType_;
 		[Register ("clearSession", "(Lcom/prideren/auth/AuthProviderType;)V", "GetClearSession_Lcom_prideren_auth_AuthProviderType_Handler")]
