@@ -1,0 +1,46 @@
+using System;
+using Android.Runtime;
+using Com.Prideren.Api.Action;
+using Com.Prideren.Api.Action.Activity;
+using Com.Prideren.Listener.Activity;
+using Xunit;
+
+namespace Prideren.Android.Tests
+{
+	public class ActivityTests
+	{
+		static T Host<T> (string javaClass) where T : class, IJavaObject
+		{
+			IntPtr cls = JNIEnv.FindClass (javaClass);
+			return Java.Lang.Object.GetObject<T> (JNIEnv.NewObject (cls, JNIEnv.GetMethodID (cls, "<init>", "()V")), JniHandleOwnership.DoNotTransfer);
+		}
+
+		class ActionsListener : ActionListListener
+		{
+			public Com.Prideren.Entity.ListResult Actions;
+
+			public override void OnList (Com.Prideren.Entity.ListResult actions) { Actions = actions; }
+			public override void OnError (Com.Prideren.Error.PriderenException error) {}
+		}
+
+		[Fact]
+		public void UserActionsAreAskedOfJavaAndTheListReachesTheListener ()
+		{
+			JavaCalls.Clear ();
+			var activity = new global::Android.App.Activity ();
+			var listener = new ActionsListener ();
+
+			new PriderenActionUtils ().GetActionsByUserAndEntity (activity, 42L, "http://entity/1", 5, 25, listener);
+
+			var call = JavaCalls.Last ("getActionsByUserAndEntity");
+			Assert.Equal ("com/prideren/api/action/activity/PriderenActionUtils", call.Class);
+			Assert.Equal ("(Landroid/app/Activity;JLjava/lang/String;IILcom/prideren/listener/activity/ActionListListener;)V", call.Signature);
+			Assert.Equal (new object[] { activity.Handle, 42L, "http://entity/1", 5, 25, listener.Handle }, call.Args);
+
+			var list = Host<Com.Prideren.Entity.ListResult> ("com/prideren/entity/ListResult");
+			var handed = (IntPtr) call.Args [5];
+			JNIEnv.CallVoidMethod (handed, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (handed), "onList", "(Lcom/prideren/entity/ListResult;)V"), new JValue (list));
+			Assert.Same (list, listener.Actions);
+		}
+	}
+}
