@@ -164,5 +164,36 @@ namespace Prideren.Android.Tests
 			var after = JavaCalls.Last ("onAfterLaunch");
 			Assert.Equal ((listenerHandle, "(Z)V", true), (after.Target, after.Signature, after.Args [0]));
 		}
+
+		[Fact]
+		public void UrlLauncherEventsShareOneJavaListenerThatJavaCallsBack ()
+		{
+			JavaCalls.Clear ();
+			var launcher = new PriderenUrlLauncher ();
+			var page = new Com.Prideren.UI.Notifications.DirectUrlWebView (new Activity ());
+			string before = null;
+			bool closed = false;
+			EventHandler<Com.Prideren.UI.Notifications.BeforePageLoadedEventArgs> onBefore = (s, e) => { before = e.P1; e.Handled = true; };
+			EventHandler onClose = (s, e) => closed = true;
+
+			launcher.BeforePageLoaded += onBefore;
+			launcher.DialogClose += onClose;
+			var set = JavaCalls.Last ("setDirectUrlListener");
+			var listener = (IntPtr) set.Args [0];
+			IntPtr cls = JNIEnv.GetObjectClass (listener);
+			bool handled = JNIEnv.CallBooleanMethod (listener, JNIEnv.GetMethodID (cls, "onBeforePageLoaded", "(Lcom/prideren/ui/notifications/DirectUrlWebView;Ljava/lang/String;)Z"), new JValue (page), new JValue (JNIEnv.NewString ("https://prideren.example/entity/7")));
+			JNIEnv.CallVoidMethod (listener, JNIEnv.GetMethodID (cls, "onDialogClose", "()V"));
+			launcher.BeforePageLoaded -= onBefore;
+			int setsWhileOneHandlerLeft = System.Linq.Enumerable.Count (JavaCalls.All, c => c.Method == "setDirectUrlListener");
+			launcher.DialogClose -= onClose;
+
+			Assert.Equal (("com/prideren/launcher/PriderenUrlLauncher", launcher.Handle, "(Lcom/prideren/ui/notifications/DirectUrlListener;)V"), (set.Class, set.Target, set.Signature));
+			Assert.NotEqual (IntPtr.Zero, listener);
+			Assert.True (handled);
+			Assert.Equal ("https://prideren.example/entity/7", before);
+			Assert.True (closed);
+			Assert.Equal (1, setsWhileOneHandlerLeft);
+			Assert.Null (JavaCalls.Last ("setDirectUrlListener").Args [0]);
+		}
 	}
 }

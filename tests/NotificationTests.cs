@@ -74,6 +74,40 @@ namespace Prideren.Android.Tests
 			public void OnUnregister (Context context) {}
 		}
 
+		class Builder : BaseNotificationMessageBuilder
+		{
+			public NotificationMessage Message;
+
+			public override global::Android.Widget.RemoteViews GetNotificationView (Context context, global::Android.App.Notification notification, NotificationMessage message, Java.Lang.Object data)
+			{
+				Message = message;
+				return null;
+			}
+		}
+
+		class Facade : Java.Lang.Object, INotificationManagerFacade
+		{
+			public string Tag;
+			public int Id;
+			public global::Android.App.Notification Notification;
+
+			public void Notify (Context context, string tag, int id, global::Android.App.Notification notification)
+			{
+				Tag = tag;
+				Id = id;
+				Notification = notification;
+			}
+		}
+
+		class Authenticator : Java.Lang.Object, INotificationAuthenticator
+		{
+			public Com.Prideren.Api.IPriderenSession Session;
+
+			public Com.Prideren.Api.IPriderenSession Authenticate (Context context) => Session;
+
+			public void AuthenticateAsync (Context context, Com.Prideren.Listener.IPriderenAuthListener listener) {}
+		}
+
 		static IntPtr HostObject (string javaClass)
 		{
 			IntPtr cls = JNIEnv.FindClass (javaClass);
@@ -157,6 +191,45 @@ namespace Prideren.Android.Tests
 			var call = JavaCalls.Last ("registerC2DMFailed");
 			Assert.Equal ((handle, "(Landroid/content/Context;Ljava/lang/String;)V"), (call.Target, call.Signature));
 			Assert.Equal (new object [] { context.Handle, "SERVICE_NOT_AVAILABLE" }, call.Args);
+		}
+
+		[Fact]
+		public void C2dmCallbackTakesTheAppsBuildersAndFacadeAndJavaCallsThem ()
+		{
+			JavaCalls.Clear ();
+			var callback = new PriderenC2DMCallback ();
+			var builder = new Builder ();
+			var facade = new Facade ();
+			var context = new global::Android.App.Activity ();
+			IntPtr notification = HostObject ("android/app/Notification");
+			IntPtr message = HostObject ("com/prideren/notifications/NotificationMessage");
+
+			callback.SetMessageBuilders (new System.Collections.Generic.Dictionary<string, INotificationMessageBuilder> { { "developer_notification", builder } });
+			callback.SetNotificationManagerFacade (facade);
+			JNIEnv.CallVoidMethod (facade.Handle, Method (facade, "notify", "(Landroid/content/Context;Ljava/lang/String;ILandroid/app/Notification;)V"), new JValue (context), new JValue (JNIEnv.NewString ("prideren")), new JValue (12), new JValue (notification));
+			JNIEnv.CallObjectMethod (builder.Handle, Method (builder, "getNotificationView", "(Landroid/content/Context;Landroid/app/Notification;Lcom/prideren/notifications/NotificationMessage;Lcom/prideren/notifications/NotificationMessageData;)Landroid/widget/RemoteViews;"), new JValue (context), new JValue (notification), new JValue (message), new JValue (IntPtr.Zero));
+
+			var builders = JavaDictionary<string, INotificationMessageBuilder>.FromJniHandle ((IntPtr) JavaCalls.Last ("setMessageBuilders").Args [0], JniHandleOwnership.DoNotTransfer);
+			Assert.Same (builder, builders ["developer_notification"]);
+			Assert.Equal (facade.Handle, JavaCalls.Last ("setNotificationManagerFacade").Args [0]);
+			Assert.Equal (("prideren", 12, notification), (facade.Tag, facade.Id, facade.Notification.Handle));
+			Assert.Equal (message, builder.Message.Handle);
+		}
+
+		[Fact]
+		public void AuthenticatorsHandBackASession ()
+		{
+			JavaCalls.Clear ();
+			var context = new global::Android.App.Activity ();
+			IntPtr session = HostObject ("com/prideren/api/PriderenSession");
+			var mine = new Authenticator { Session = Java.Lang.Object.GetObject<Com.Prideren.Api.IPriderenSession> (session, JniHandleOwnership.DoNotTransfer) };
+
+			new PriderenNotificationAuthenticator ().Authenticate (context);
+			IntPtr got = JNIEnv.CallObjectMethod (mine.Handle, Method (mine, "authenticate", "(Landroid/content/Context;)Lcom/prideren/api/PriderenSession;"), new JValue (context));
+
+			var call = JavaCalls.Last ("authenticate");
+			Assert.Equal (("com/prideren/notifications/PriderenNotificationAuthenticator", "(Landroid/content/Context;)Lcom/prideren/api/PriderenSession;"), (call.Class, call.Signature));
+			Assert.Equal (session, got);
 		}
 	}
 }
