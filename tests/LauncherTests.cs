@@ -27,6 +27,14 @@ namespace Prideren.Android.Tests
 		{
 		}
 
+		class Screens : ActivityLauncher
+		{
+			public override Java.Lang.Class[] GetActivityClasses ()
+			{
+				return new [] { Java.Lang.Class.FromType (typeof (Activity)) };
+			}
+		}
+
 		class Listener : Java.Lang.Object, ILaunchListener
 		{
 			public bool? Launched;
@@ -102,20 +110,22 @@ namespace Prideren.Android.Tests
 		{
 			JavaCalls.Clear ();
 			var launcher = new AppLauncher ();
-			var delegating = new Delegating ();
+			var screens = new Screens ();
 			var activity = new Activity ();
 
 			JNIEnv.CallVoidMethod (launcher.Handle, Method (launcher, "onResult", "(Landroid/app/Activity;IILandroid/content/Intent;Landroid/content/Intent;)V"), new JValue (activity), new JValue (7), new JValue (-1), new JValue (IntPtr.Zero), new JValue (IntPtr.Zero));
 			launcher.ShouldFinish (activity);
-			bool launched = delegating.Launch (activity, null);
-			delegating.GetConfig (activity);
+			bool launched = screens.Launch (activity, null);
+			IntPtr classes = JNIEnv.CallObjectMethod (screens.Handle, Method (screens, "getActivityClasses", "()[Ljava/lang/Class;"));
+			new Delegating ().GetConfig (activity);
 
 			var onResult = JavaCalls.Last ("onResult");
 			Assert.Equal ("com/prideren/launcher/BaseLauncher", onResult.Class);
 			Assert.Equal (new object [] { activity.Handle, 7, -1, null, null }, onResult.Args);
 			Assert.Equal ("com/prideren/launcher/BaseLauncher", JavaCalls.Last ("shouldFinish").Class);
 			Assert.False (launched);
-			Assert.Equal ("com/prideren/launcher/ActionDelegateLauncher", JavaCalls.Last ("launch").Class);
+			Assert.Equal ("com/prideren/launcher/ActivityLauncher", JavaCalls.Last ("launch").Class);
+			Assert.Equal ("android.app.Activity", Assert.Single ((Java.Lang.Class[]) JNIEnv.GetArray (classes, JniHandleOwnership.DoNotTransfer, typeof (Java.Lang.Class))).Name);
 			Assert.Equal ("(Landroid/content/Context;)Lcom/prideren/config/PriderenConfig;", JavaCalls.Last ("getConfig").Signature);
 		}
 
