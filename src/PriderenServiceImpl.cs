@@ -134,6 +134,22 @@ namespace Com.Prideren {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='setEntityLoader' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.PriderenEntityLoader']]"
+			[Register ("setEntityLoader", "(Lcom/prideren/ui/PriderenEntityLoader;)V", "GetSetEntityLoader_Lcom_prideren_ui_PriderenEntityLoader_Handler")]
+			set {
+				if (id_setEntityLoader_Lcom_prideren_ui_PriderenEntityLoader_ == IntPtr.Zero)
+					id_setEntityLoader_Lcom_prideren_ui_PriderenEntityLoader_ = JNIEnv.GetMethodID (class_ref, "setEntityLoader", "(Lcom/prideren/ui/PriderenEntityLoader;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setEntityLoader_Lcom_prideren_ui_PriderenEntityLoader_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEntityLoader", "(Lcom/prideren/ui/PriderenEntityLoader;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_isAuthenticated;
@@ -255,6 +271,22 @@ namespace Com.Prideren {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='setLogger' and count(parameter)=1 and parameter[1][@type='com.prideren.log.PriderenLogger']]"
+			[Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
+			set {
+				if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
+					id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getSession;
@@ -304,6 +336,22 @@ namespace Com.Prideren {
 						return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (JNIEnv.CallObjectMethod  (Handle, id_getSession), JniHandleOwnership.TransferLocalRef);
 					else
 						return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getSession", "()Lcom/prideren/api/PriderenSession;")), JniHandleOwnership.TransferLocalRef);
+				} finally {
+				}
+			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='setSession' and count(parameter)=1 and parameter[1][@type='com.prideren.api.PriderenSession']]"
+			[Register ("setSession", "(Lcom/prideren/api/PriderenSession;)V", "GetSetSession_Lcom_prideren_api_PriderenSession_Handler")]
+			set {
+				if (id_setSession_Lcom_prideren_api_PriderenSession_ == IntPtr.Zero)
+					id_setSession_Lcom_prideren_api_PriderenSession_ = JNIEnv.GetMethodID (class_ref, "setSession", "(Lcom/prideren/api/PriderenSession;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setSession_Lcom_prideren_api_PriderenSession_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSession", "(Lcom/prideren/api/PriderenSession;)V"), __args);
 				} finally {
 				}
 			}
@@ -393,6 +441,22 @@ namespace Com.Prideren {
 				} finally {
 				}
 			}
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='setUserSettingsActivity' and count(parameter)=1 and parameter[1][@type='java.lang.Class']]"
+			[Register ("setUserSettingsActivity", "(Ljava/lang/Class;)V", "GetSetUserSettingsActivity_Ljava_lang_Class_Handler")]
+			set {
+				if (id_setUserSettingsActivity_Ljava_lang_Class_ == IntPtr.Zero)
+					id_setUserSettingsActivity_Ljava_lang_Class_ = JNIEnv.GetMethodID (class_ref, "setUserSettingsActivity", "(Ljava/lang/Class;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setUserSettingsActivity_Ljava_lang_Class_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUserSettingsActivity", "(Ljava/lang/Class;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static Delegate cb_getWakeLock;
@@ -448,6 +512,23 @@ namespace Com.Prideren {
 #pragma warning restore 0169
 
 		static IntPtr id_assertAuthenticated_Lcom_prideren_listener_PriderenListener_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='assertAuthenticated' and count(parameter)=1 and parameter[1][@type='com.prideren.listener.PriderenListener']]"
+		[Register ("assertAuthenticated", "(Lcom/prideren/listener/PriderenListener;)Z", "GetAssertAuthenticated_Lcom_prideren_listener_PriderenListener_Handler")]
+		public virtual unsafe bool AssertAuthenticated (global::Com.Prideren.Listener.IPriderenListener p0)
+		{
+			if (id_assertAuthenticated_Lcom_prideren_listener_PriderenListener_ == IntPtr.Zero)
+				id_assertAuthenticated_Lcom_prideren_listener_PriderenListener_ = JNIEnv.GetMethodID (class_ref, "assertAuthenticated", "(Lcom/prideren/listener/PriderenListener;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_assertAuthenticated_Lcom_prideren_listener_PriderenListener_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "assertAuthenticated", "(Lcom/prideren/listener/PriderenListener;)Z"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_assertInitialized_Landroid_content_Context_Lcom_prideren_listener_PriderenListener_;
 #pragma warning disable 0169
@@ -469,6 +550,24 @@ namespace Com.Prideren {
 #pragma warning restore 0169
 
 		static IntPtr id_assertInitialized_Landroid_content_Context_Lcom_prideren_listener_PriderenListener_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='assertInitialized' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.prideren.listener.PriderenListener']]"
+		[Register ("assertInitialized", "(Landroid/content/Context;Lcom/prideren/listener/PriderenListener;)Z", "GetAssertInitialized_Landroid_content_Context_Lcom_prideren_listener_PriderenListener_Handler")]
+		public virtual unsafe bool AssertInitialized (global::Android.Content.Context p0, global::Com.Prideren.Listener.IPriderenListener p1)
+		{
+			if (id_assertInitialized_Landroid_content_Context_Lcom_prideren_listener_PriderenListener_ == IntPtr.Zero)
+				id_assertInitialized_Landroid_content_Context_Lcom_prideren_listener_PriderenListener_ = JNIEnv.GetMethodID (class_ref, "assertInitialized", "(Landroid/content/Context;Lcom/prideren/listener/PriderenListener;)Z");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_assertInitialized_Landroid_content_Context_Lcom_prideren_listener_PriderenListener_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "assertInitialized", "(Landroid/content/Context;Lcom/prideren/listener/PriderenListener;)Z"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_authenticate_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_Lcom_prideren_listener_PriderenAuthListener_arrayLjava_lang_String_;
 #pragma warning disable 0169
@@ -493,6 +592,31 @@ namespace Com.Prideren {
 #pragma warning restore 0169
 
 		static IntPtr id_authenticate_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_Lcom_prideren_listener_PriderenAuthListener_arrayLjava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='authenticate' and count(parameter)=4 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.prideren.auth.AuthProviderType'] and parameter[3][@type='com.prideren.listener.PriderenAuthListener'] and parameter[4][@type='java.lang.String[]']]"
+		[Register ("authenticate", "(Landroid/content/Context;Lcom/prideren/auth/AuthProviderType;Lcom/prideren/listener/PriderenAuthListener;[Ljava/lang/String;)V", "GetAuthenticate_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_Lcom_prideren_listener_PriderenAuthListener_arrayLjava_lang_String_Handler")]
+		public virtual unsafe void Authenticate (global::Android.Content.Context p0, global::Com.Prideren.Auth.AuthProviderType p1, global::Com.Prideren.Listener.IPriderenAuthListener p2, string[] p3)
+		{
+			if (id_authenticate_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_Lcom_prideren_listener_PriderenAuthListener_arrayLjava_lang_String_ == IntPtr.Zero)
+				id_authenticate_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_Lcom_prideren_listener_PriderenAuthListener_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "authenticate", "(Landroid/content/Context;Lcom/prideren/auth/AuthProviderType;Lcom/prideren/listener/PriderenAuthListener;[Ljava/lang/String;)V");
+			IntPtr native_p3 = JNIEnv.NewArray (p3);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (native_p3);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_authenticate_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_Lcom_prideren_listener_PriderenAuthListener_arrayLjava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "authenticate", "(Landroid/content/Context;Lcom/prideren/auth/AuthProviderType;Lcom/prideren/listener/PriderenAuthListener;[Ljava/lang/String;)V"), __args);
+			} finally {
+				if (p3 != null) {
+					JNIEnv.CopyArray (native_p3, p3);
+					JNIEnv.DeleteLocalRef (native_p3);
+				}
+			}
+		}
 
 		static Delegate cb_authenticate_Landroid_content_Context_Lcom_prideren_listener_PriderenAuthListener_;
 #pragma warning disable 0169
@@ -513,6 +637,24 @@ namespace Com.Prideren {
 #pragma warning restore 0169
 
 		static IntPtr id_authenticate_Landroid_content_Context_Lcom_prideren_listener_PriderenAuthListener_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='authenticate' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.prideren.listener.PriderenAuthListener']]"
+		[Register ("authenticate", "(Landroid/content/Context;Lcom/prideren/listener/PriderenAuthListener;)V", "GetAuthenticate_Landroid_content_Context_Lcom_prideren_listener_PriderenAuthListener_Handler")]
+		public virtual unsafe void Authenticate (global::Android.Content.Context p0, global::Com.Prideren.Listener.IPriderenAuthListener p1)
+		{
+			if (id_authenticate_Landroid_content_Context_Lcom_prideren_listener_PriderenAuthListener_ == IntPtr.Zero)
+				id_authenticate_Landroid_content_Context_Lcom_prideren_listener_PriderenAuthListener_ = JNIEnv.GetMethodID (class_ref, "authenticate", "(Landroid/content/Context;Lcom/prideren/listener/PriderenAuthListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_authenticate_Landroid_content_Context_Lcom_prideren_listener_PriderenAuthListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "authenticate", "(Landroid/content/Context;Lcom/prideren/listener/PriderenAuthListener;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_authenticate_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderInfo_Lcom_prideren_listener_PriderenAuthListener_;
 #pragma warning disable 0169
@@ -536,6 +678,31 @@ namespace Com.Prideren {
 #pragma warning restore 0169
 
 		static IntPtr id_authenticate_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderInfo_Lcom_prideren_listener_PriderenAuthListener_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='authenticate' and count(parameter)=5 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='com.prideren.auth.AuthProviderInfo'] and parameter[5][@type='com.prideren.listener.PriderenAuthListener']]"
+		[Register ("authenticate", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Lcom/prideren/auth/AuthProviderInfo;Lcom/prideren/listener/PriderenAuthListener;)V", "GetAuthenticate_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderInfo_Lcom_prideren_listener_PriderenAuthListener_Handler")]
+		public virtual unsafe void Authenticate (global::Android.Content.Context p0, string p1, string p2, global::Com.Prideren.Auth.IAuthProviderInfo p3, global::Com.Prideren.Listener.IPriderenAuthListener p4)
+		{
+			if (id_authenticate_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderInfo_Lcom_prideren_listener_PriderenAuthListener_ == IntPtr.Zero)
+				id_authenticate_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderInfo_Lcom_prideren_listener_PriderenAuthListener_ = JNIEnv.GetMethodID (class_ref, "authenticate", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Lcom/prideren/auth/AuthProviderInfo;Lcom/prideren/listener/PriderenAuthListener;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_authenticate_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_AuthProviderInfo_Lcom_prideren_listener_PriderenAuthListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "authenticate", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Lcom/prideren/auth/AuthProviderInfo;Lcom/prideren/listener/PriderenAuthListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
 
 		static Delegate cb_authenticate_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_listener_PriderenAuthListener_;
 #pragma warning disable 0169
@@ -558,6 +725,30 @@ namespace Com.Prideren {
 #pragma warning restore 0169
 
 		static IntPtr id_authenticate_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_listener_PriderenAuthListener_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='authenticate' and count(parameter)=4 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='com.prideren.listener.PriderenAuthListener']]"
+		[Register ("authenticate", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Lcom/prideren/listener/PriderenAuthListener;)V", "GetAuthenticate_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_listener_PriderenAuthListener_Handler")]
+		public virtual unsafe void Authenticate (global::Android.Content.Context p0, string p1, string p2, global::Com.Prideren.Listener.IPriderenAuthListener p3)
+		{
+			if (id_authenticate_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_listener_PriderenAuthListener_ == IntPtr.Zero)
+				id_authenticate_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_listener_PriderenAuthListener_ = JNIEnv.GetMethodID (class_ref, "authenticate", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Lcom/prideren/listener/PriderenAuthListener;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_authenticate_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_listener_PriderenAuthListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "authenticate", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;Lcom/prideren/listener/PriderenAuthListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
 
 		static Delegate cb_authenticateForRead_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_Lcom_prideren_listener_PriderenAuthListener_arrayLjava_lang_String_;
 #pragma warning disable 0169
@@ -582,6 +773,31 @@ namespace Com.Prideren {
 #pragma warning restore 0169
 
 		static IntPtr id_authenticateForRead_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_Lcom_prideren_listener_PriderenAuthListener_arrayLjava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='authenticateForRead' and count(parameter)=4 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.prideren.auth.AuthProviderType'] and parameter[3][@type='com.prideren.listener.PriderenAuthListener'] and parameter[4][@type='java.lang.String[]']]"
+		[Register ("authenticateForRead", "(Landroid/content/Context;Lcom/prideren/auth/AuthProviderType;Lcom/prideren/listener/PriderenAuthListener;[Ljava/lang/String;)V", "GetAuthenticateForRead_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_Lcom_prideren_listener_PriderenAuthListener_arrayLjava_lang_String_Handler")]
+		public virtual unsafe void AuthenticateForRead (global::Android.Content.Context p0, global::Com.Prideren.Auth.AuthProviderType p1, global::Com.Prideren.Listener.IPriderenAuthListener p2, string[] p3)
+		{
+			if (id_authenticateForRead_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_Lcom_prideren_listener_PriderenAuthListener_arrayLjava_lang_String_ == IntPtr.Zero)
+				id_authenticateForRead_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_Lcom_prideren_listener_PriderenAuthListener_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "authenticateForRead", "(Landroid/content/Context;Lcom/prideren/auth/AuthProviderType;Lcom/prideren/listener/PriderenAuthListener;[Ljava/lang/String;)V");
+			IntPtr native_p3 = JNIEnv.NewArray (p3);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (native_p3);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_authenticateForRead_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_Lcom_prideren_listener_PriderenAuthListener_arrayLjava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "authenticateForRead", "(Landroid/content/Context;Lcom/prideren/auth/AuthProviderType;Lcom/prideren/listener/PriderenAuthListener;[Ljava/lang/String;)V"), __args);
+			} finally {
+				if (p3 != null) {
+					JNIEnv.CopyArray (native_p3, p3);
+					JNIEnv.DeleteLocalRef (native_p3);
+				}
+			}
+		}
 
 		static Delegate cb_authenticateForWrite_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_Lcom_prideren_listener_PriderenAuthListener_arrayLjava_lang_String_;
 #pragma warning disable 0169
@@ -606,6 +822,31 @@ namespace Com.Prideren {
 #pragma warning restore 0169
 
 		static IntPtr id_authenticateForWrite_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_Lcom_prideren_listener_PriderenAuthListener_arrayLjava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='authenticateForWrite' and count(parameter)=4 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.prideren.auth.AuthProviderType'] and parameter[3][@type='com.prideren.listener.PriderenAuthListener'] and parameter[4][@type='java.lang.String[]']]"
+		[Register ("authenticateForWrite", "(Landroid/content/Context;Lcom/prideren/auth/AuthProviderType;Lcom/prideren/listener/PriderenAuthListener;[Ljava/lang/String;)V", "GetAuthenticateForWrite_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_Lcom_prideren_listener_PriderenAuthListener_arrayLjava_lang_String_Handler")]
+		public virtual unsafe void AuthenticateForWrite (global::Android.Content.Context p0, global::Com.Prideren.Auth.AuthProviderType p1, global::Com.Prideren.Listener.IPriderenAuthListener p2, string[] p3)
+		{
+			if (id_authenticateForWrite_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_Lcom_prideren_listener_PriderenAuthListener_arrayLjava_lang_String_ == IntPtr.Zero)
+				id_authenticateForWrite_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_Lcom_prideren_listener_PriderenAuthListener_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "authenticateForWrite", "(Landroid/content/Context;Lcom/prideren/auth/AuthProviderType;Lcom/prideren/listener/PriderenAuthListener;[Ljava/lang/String;)V");
+			IntPtr native_p3 = JNIEnv.NewArray (p3);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (native_p3);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_authenticateForWrite_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_Lcom_prideren_listener_PriderenAuthListener_arrayLjava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "authenticateForWrite", "(Landroid/content/Context;Lcom/prideren/auth/AuthProviderType;Lcom/prideren/listener/PriderenAuthListener;[Ljava/lang/String;)V"), __args);
+			} finally {
+				if (p3 != null) {
+					JNIEnv.CopyArray (native_p3, p3);
+					JNIEnv.DeleteLocalRef (native_p3);
+				}
+			}
+		}
 
 		static Delegate cb_authenticateKnownUser_Landroid_content_Context_Lcom_prideren_auth_UserProviderCredentials_Lcom_prideren_listener_PriderenAuthListener_;
 #pragma warning disable 0169
@@ -627,6 +868,25 @@ namespace Com.Prideren {
 #pragma warning restore 0169
 
 		static IntPtr id_authenticateKnownUser_Landroid_content_Context_Lcom_prideren_auth_UserProviderCredentials_Lcom_prideren_listener_PriderenAuthListener_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='authenticateKnownUser' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.prideren.auth.UserProviderCredentials'] and parameter[3][@type='com.prideren.listener.PriderenAuthListener']]"
+		[Register ("authenticateKnownUser", "(Landroid/content/Context;Lcom/prideren/auth/UserProviderCredentials;Lcom/prideren/listener/PriderenAuthListener;)V", "GetAuthenticateKnownUser_Landroid_content_Context_Lcom_prideren_auth_UserProviderCredentials_Lcom_prideren_listener_PriderenAuthListener_Handler")]
+		public virtual unsafe void AuthenticateKnownUser (global::Android.Content.Context p0, global::Com.Prideren.Auth.IUserProviderCredentials p1, global::Com.Prideren.Listener.IPriderenAuthListener p2)
+		{
+			if (id_authenticateKnownUser_Landroid_content_Context_Lcom_prideren_auth_UserProviderCredentials_Lcom_prideren_listener_PriderenAuthListener_ == IntPtr.Zero)
+				id_authenticateKnownUser_Landroid_content_Context_Lcom_prideren_auth_UserProviderCredentials_Lcom_prideren_listener_PriderenAuthListener_ = JNIEnv.GetMethodID (class_ref, "authenticateKnownUser", "(Landroid/content/Context;Lcom/prideren/auth/UserProviderCredentials;Lcom/prideren/listener/PriderenAuthListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_authenticateKnownUser_Landroid_content_Context_Lcom_prideren_auth_UserProviderCredentials_Lcom_prideren_listener_PriderenAuthListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "authenticateKnownUser", "(Landroid/content/Context;Lcom/prideren/auth/UserProviderCredentials;Lcom/prideren/listener/PriderenAuthListener;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_authenticateSynchronous_Landroid_content_Context_;
 #pragma warning disable 0169
@@ -647,6 +907,23 @@ namespace Com.Prideren {
 #pragma warning restore 0169
 
 		static IntPtr id_authenticateSynchronous_Landroid_content_Context_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='authenticateSynchronous' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register ("authenticateSynchronous", "(Landroid/content/Context;)Lcom/prideren/api/PriderenSession;", "GetAuthenticateSynchronous_Landroid_content_Context_Handler")]
+		public virtual unsafe global::Com.Prideren.Api.IPriderenSession AuthenticateSynchronous (global::Android.Content.Context p0)
+		{
+			if (id_authenticateSynchronous_Landroid_content_Context_ == IntPtr.Zero)
+				id_authenticateSynchronous_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "authenticateSynchronous", "(Landroid/content/Context;)Lcom/prideren/api/PriderenSession;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (JNIEnv.CallObjectMethod (Handle, id_authenticateSynchronous_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.IPriderenSession> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "authenticateSynchronous", "(Landroid/content/Context;)Lcom/prideren/api/PriderenSession;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_binarySearch_arrayLjava_lang_String_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -670,6 +947,31 @@ namespace Com.Prideren {
 #pragma warning restore 0169
 
 		static IntPtr id_binarySearch_arrayLjava_lang_String_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='binarySearch' and count(parameter)=2 and parameter[1][@type='java.lang.String[]'] and parameter[2][@type='java.lang.String']]"
+		[Register ("binarySearch", "([Ljava/lang/String;Ljava/lang/String;)I", "GetBinarySearch_arrayLjava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe int BinarySearch (string[] p0, string p1)
+		{
+			if (id_binarySearch_arrayLjava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_binarySearch_arrayLjava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "binarySearch", "([Ljava/lang/String;Ljava/lang/String;)I");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallIntMethod (Handle, id_binarySearch_arrayLjava_lang_String_Ljava_lang_String_, __args);
+				else
+					return JNIEnv.CallNonvirtualIntMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "binarySearch", "([Ljava/lang/String;Ljava/lang/String;)I"), __args);
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 
 		static Delegate cb_canShare_Landroid_content_Context_Lcom_prideren_api_action_ShareType_;
 #pragma warning disable 0169
@@ -691,6 +993,24 @@ namespace Com.Prideren {
 #pragma warning restore 0169
 
 		static IntPtr id_canShare_Landroid_content_Context_Lcom_prideren_api_action_ShareType_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='canShare' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.prideren.api.action.ShareType']]"
+		[Register ("canShare", "(Landroid/content/Context;Lcom/prideren/api/action/ShareType;)Z", "GetCanShare_Landroid_content_Context_Lcom_prideren_api_action_ShareType_Handler")]
+		public virtual unsafe bool CanShare (global::Android.Content.Context p0, global::Com.Prideren.Api.Action.ShareType p1)
+		{
+			if (id_canShare_Landroid_content_Context_Lcom_prideren_api_action_ShareType_ == IntPtr.Zero)
+				id_canShare_Landroid_content_Context_Lcom_prideren_api_action_ShareType_ = JNIEnv.GetMethodID (class_ref, "canShare", "(Landroid/content/Context;Lcom/prideren/api/action/ShareType;)Z");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_canShare_Landroid_content_Context_Lcom_prideren_api_action_ShareType_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "canShare", "(Landroid/content/Context;Lcom/prideren/api/action/ShareType;)Z"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_clear3rdPartySession_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_;
 #pragma warning disable 0169
@@ -711,6 +1031,24 @@ namespace Com.Prideren {
 #pragma warning restore 0169
 
 		static IntPtr id_clear3rdPartySession_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='clear3rdPartySession' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.prideren.auth.AuthProviderType']]"
+		[Register ("clear3rdPartySession", "(Landroid/content/Context;Lcom/prideren/auth/AuthProviderType;)V", "GetClear3rdPartySession_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_Handler")]
+		public virtual unsafe void Clear3rdPartySession (global::Android.Content.Context p0, global::Com.Prideren.Auth.AuthProviderType p1)
+		{
+			if (id_clear3rdPartySession_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_ == IntPtr.Zero)
+				id_clear3rdPartySession_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_ = JNIEnv.GetMethodID (class_ref, "clear3rdPartySession", "(Landroid/content/Context;Lcom/prideren/auth/AuthProviderType;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_clear3rdPartySession_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "clear3rdPartySession", "(Landroid/content/Context;Lcom/prideren/auth/AuthProviderType;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_clearSessionCache_Landroid_content_Context_;
 #pragma warning disable 0169
@@ -730,6 +1068,23 @@ namespace Com.Prideren {
 #pragma warning restore 0169
 
 		static IntPtr id_clearSessionCache_Landroid_content_Context_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='clearSessionCache' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register ("clearSessionCache", "(Landroid/content/Context;)V", "GetClearSessionCache_Landroid_content_Context_Handler")]
+		public virtual unsafe void ClearSessionCache (global::Android.Content.Context p0)
+		{
+			if (id_clearSessionCache_Landroid_content_Context_ == IntPtr.Zero)
+				id_clearSessionCache_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "clearSessionCache", "(Landroid/content/Context;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_clearSessionCache_Landroid_content_Context_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "clearSessionCache", "(Landroid/content/Context;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_destroy;
 #pragma warning disable 0169
@@ -781,6 +1136,23 @@ namespace Com.Prideren {
 #pragma warning restore 0169
 
 		static IntPtr id_destroy_Z;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='destroy' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[Register ("destroy", "(Z)V", "GetDestroy_ZHandler")]
+		public virtual unsafe void Destroy (bool p0)
+		{
+			if (id_destroy_Z == IntPtr.Zero)
+				id_destroy_Z = JNIEnv.GetMethodID (class_ref, "destroy", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_destroy_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "destroy", "(Z)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getInitPaths;
 #pragma warning disable 0169
@@ -835,6 +1207,24 @@ namespace Com.Prideren {
 #pragma warning restore 0169
 
 		static IntPtr id_handleBroadcastIntent_Landroid_content_Context_Landroid_content_Intent_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='handleBroadcastIntent' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.content.Intent']]"
+		[Register ("handleBroadcastIntent", "(Landroid/content/Context;Landroid/content/Intent;)Z", "GetHandleBroadcastIntent_Landroid_content_Context_Landroid_content_Intent_Handler")]
+		public virtual unsafe bool HandleBroadcastIntent (global::Android.Content.Context p0, global::Android.Content.Intent p1)
+		{
+			if (id_handleBroadcastIntent_Landroid_content_Context_Landroid_content_Intent_ == IntPtr.Zero)
+				id_handleBroadcastIntent_Landroid_content_Context_Landroid_content_Intent_ = JNIEnv.GetMethodID (class_ref, "handleBroadcastIntent", "(Landroid/content/Context;Landroid/content/Intent;)Z");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_handleBroadcastIntent_Landroid_content_Context_Landroid_content_Intent_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "handleBroadcastIntent", "(Landroid/content/Context;Landroid/content/Intent;)Z"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_handleIntent_Landroid_content_Context_Landroid_content_Intent_;
 #pragma warning disable 0169
@@ -855,6 +1245,24 @@ namespace Com.Prideren {
 #pragma warning restore 0169
 
 		static IntPtr id_handleIntent_Landroid_content_Context_Landroid_content_Intent_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='handleIntent' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='android.content.Intent']]"
+		[Register ("handleIntent", "(Landroid/content/Context;Landroid/content/Intent;)V", "GetHandleIntent_Landroid_content_Context_Landroid_content_Intent_Handler")]
+		public virtual unsafe void HandleIntent (global::Android.Content.Context p0, global::Android.Content.Intent p1)
+		{
+			if (id_handleIntent_Landroid_content_Context_Landroid_content_Intent_ == IntPtr.Zero)
+				id_handleIntent_Landroid_content_Context_Landroid_content_Intent_ = JNIEnv.GetMethodID (class_ref, "handleIntent", "(Landroid/content/Context;Landroid/content/Intent;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_handleIntent_Landroid_content_Context_Landroid_content_Intent_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "handleIntent", "(Landroid/content/Context;Landroid/content/Intent;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_initEntityLoader;
 #pragma warning disable 0169
@@ -907,6 +1315,23 @@ namespace Com.Prideren {
 #pragma warning restore 0169
 
 		static IntPtr id_initNotifications_Landroid_content_Context_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='initNotifications' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register ("initNotifications", "(Landroid/content/Context;)V", "GetInitNotifications_Landroid_content_Context_Handler")]
+		public virtual unsafe void InitNotifications (global::Android.Content.Context p0)
+		{
+			if (id_initNotifications_Landroid_content_Context_ == IntPtr.Zero)
+				id_initNotifications_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "initNotifications", "(Landroid/content/Context;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_initNotifications_Landroid_content_Context_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "initNotifications", "(Landroid/content/Context;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_isAuthenticated_Lcom_prideren_auth_AuthProviderType_;
 #pragma warning disable 0169
@@ -927,6 +1352,23 @@ namespace Com.Prideren {
 #pragma warning restore 0169
 
 		static IntPtr id_isAuthenticated_Lcom_prideren_auth_AuthProviderType_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='isAuthenticated' and count(parameter)=1 and parameter[1][@type='com.prideren.auth.AuthProviderType']]"
+		[Register ("isAuthenticated", "(Lcom/prideren/auth/AuthProviderType;)Z", "GetInvokeIsAuthenticated_Lcom_prideren_auth_AuthProviderType_Handler")]
+		public virtual unsafe bool InvokeIsAuthenticated (global::Com.Prideren.Auth.AuthProviderType p0)
+		{
+			if (id_isAuthenticated_Lcom_prideren_auth_AuthProviderType_ == IntPtr.Zero)
+				id_isAuthenticated_Lcom_prideren_auth_AuthProviderType_ = JNIEnv.GetMethodID (class_ref, "isAuthenticated", "(Lcom/prideren/auth/AuthProviderType;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isAuthenticated_Lcom_prideren_auth_AuthProviderType_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isAuthenticated", "(Lcom/prideren/auth/AuthProviderType;)Z"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_isAuthenticatedForRead_Lcom_prideren_auth_AuthProviderType_arrayLjava_lang_String_;
 #pragma warning disable 0169
@@ -950,6 +1392,29 @@ namespace Com.Prideren {
 #pragma warning restore 0169
 
 		static IntPtr id_isAuthenticatedForRead_Lcom_prideren_auth_AuthProviderType_arrayLjava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='isAuthenticatedForRead' and count(parameter)=2 and parameter[1][@type='com.prideren.auth.AuthProviderType'] and parameter[2][@type='java.lang.String[]']]"
+		[Register ("isAuthenticatedForRead", "(Lcom/prideren/auth/AuthProviderType;[Ljava/lang/String;)Z", "GetIsAuthenticatedForRead_Lcom_prideren_auth_AuthProviderType_arrayLjava_lang_String_Handler")]
+		public virtual unsafe bool IsAuthenticatedForRead (global::Com.Prideren.Auth.AuthProviderType p0, string[] p1)
+		{
+			if (id_isAuthenticatedForRead_Lcom_prideren_auth_AuthProviderType_arrayLjava_lang_String_ == IntPtr.Zero)
+				id_isAuthenticatedForRead_Lcom_prideren_auth_AuthProviderType_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "isAuthenticatedForRead", "(Lcom/prideren/auth/AuthProviderType;[Ljava/lang/String;)Z");
+			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isAuthenticatedForRead_Lcom_prideren_auth_AuthProviderType_arrayLjava_lang_String_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isAuthenticatedForRead", "(Lcom/prideren/auth/AuthProviderType;[Ljava/lang/String;)Z"), __args);
+			} finally {
+				if (p1 != null) {
+					JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
+		}
 
 		static Delegate cb_isAuthenticatedForWrite_Lcom_prideren_auth_AuthProviderType_arrayLjava_lang_String_;
 #pragma warning disable 0169
@@ -973,6 +1438,29 @@ namespace Com.Prideren {
 #pragma warning restore 0169
 
 		static IntPtr id_isAuthenticatedForWrite_Lcom_prideren_auth_AuthProviderType_arrayLjava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='isAuthenticatedForWrite' and count(parameter)=2 and parameter[1][@type='com.prideren.auth.AuthProviderType'] and parameter[2][@type='java.lang.String[]']]"
+		[Register ("isAuthenticatedForWrite", "(Lcom/prideren/auth/AuthProviderType;[Ljava/lang/String;)Z", "GetIsAuthenticatedForWrite_Lcom_prideren_auth_AuthProviderType_arrayLjava_lang_String_Handler")]
+		public virtual unsafe bool IsAuthenticatedForWrite (global::Com.Prideren.Auth.AuthProviderType p0, string[] p1)
+		{
+			if (id_isAuthenticatedForWrite_Lcom_prideren_auth_AuthProviderType_arrayLjava_lang_String_ == IntPtr.Zero)
+				id_isAuthenticatedForWrite_Lcom_prideren_auth_AuthProviderType_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "isAuthenticatedForWrite", "(Lcom/prideren/auth/AuthProviderType;[Ljava/lang/String;)Z");
+			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isAuthenticatedForWrite_Lcom_prideren_auth_AuthProviderType_arrayLjava_lang_String_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isAuthenticatedForWrite", "(Lcom/prideren/auth/AuthProviderType;[Ljava/lang/String;)Z"), __args);
+			} finally {
+				if (p1 != null) {
+					JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
+		}
 
 		static Delegate cb_isInitialized_Landroid_content_Context_;
 #pragma warning disable 0169
@@ -993,6 +1481,23 @@ namespace Com.Prideren {
 #pragma warning restore 0169
 
 		static IntPtr id_isInitialized_Landroid_content_Context_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='isInitialized' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register ("isInitialized", "(Landroid/content/Context;)Z", "GetInvokeIsInitialized_Landroid_content_Context_Handler")]
+		public virtual unsafe bool InvokeIsInitialized (global::Android.Content.Context p0)
+		{
+			if (id_isInitialized_Landroid_content_Context_ == IntPtr.Zero)
+				id_isInitialized_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "isInitialized", "(Landroid/content/Context;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isInitialized_Landroid_content_Context_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isInitialized", "(Landroid/content/Context;)Z"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_isPriderenSupported_Landroid_content_Context_;
 #pragma warning disable 0169
@@ -1012,6 +1517,23 @@ namespace Com.Prideren {
 #pragma warning restore 0169
 
 		static IntPtr id_isPriderenSupported_Landroid_content_Context_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='isPriderenSupported' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register ("isPriderenSupported", "(Landroid/content/Context;)V", "GetIsPriderenSupported_Landroid_content_Context_Handler")]
+		public virtual unsafe void IsPriderenSupported (global::Android.Content.Context p0)
+		{
+			if (id_isPriderenSupported_Landroid_content_Context_ == IntPtr.Zero)
+				id_isPriderenSupported_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "isPriderenSupported", "(Landroid/content/Context;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_isPriderenSupported_Landroid_content_Context_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isPriderenSupported", "(Landroid/content/Context;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_isSupported_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_;
 #pragma warning disable 0169
@@ -1033,6 +1555,24 @@ namespace Com.Prideren {
 #pragma warning restore 0169
 
 		static IntPtr id_isSupported_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='isSupported' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.prideren.auth.AuthProviderType']]"
+		[Register ("isSupported", "(Landroid/content/Context;Lcom/prideren/auth/AuthProviderType;)Z", "GetIsSupported_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_Handler")]
+		public virtual unsafe bool IsSupported (global::Android.Content.Context p0, global::Com.Prideren.Auth.AuthProviderType p1)
+		{
+			if (id_isSupported_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_ == IntPtr.Zero)
+				id_isSupported_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_ = JNIEnv.GetMethodID (class_ref, "isSupported", "(Landroid/content/Context;Lcom/prideren/auth/AuthProviderType;)Z");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isSupported_Landroid_content_Context_Lcom_prideren_auth_AuthProviderType_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isSupported", "(Landroid/content/Context;Lcom/prideren/auth/AuthProviderType;)Z"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_logError_Ljava_lang_String_Ljava_lang_Throwable_;
 #pragma warning disable 0169
@@ -1053,6 +1593,26 @@ namespace Com.Prideren {
 #pragma warning restore 0169
 
 		static IntPtr id_logError_Ljava_lang_String_Ljava_lang_Throwable_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='logError' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.Throwable']]"
+		[Register ("logError", "(Ljava/lang/String;Ljava/lang/Throwable;)V", "GetLogError_Ljava_lang_String_Ljava_lang_Throwable_Handler")]
+		public virtual unsafe void LogError (string p0, global::Java.Lang.Throwable p1)
+		{
+			if (id_logError_Ljava_lang_String_Ljava_lang_Throwable_ == IntPtr.Zero)
+				id_logError_Ljava_lang_String_Ljava_lang_Throwable_ = JNIEnv.GetMethodID (class_ref, "logError", "(Ljava/lang/String;Ljava/lang/Throwable;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_logError_Ljava_lang_String_Ljava_lang_Throwable_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "logError", "(Ljava/lang/String;Ljava/lang/Throwable;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_logErrorMessage_Ljava_lang_String_;
 #pragma warning disable 0169
@@ -1072,6 +1632,25 @@ namespace Com.Prideren {
 #pragma warning restore 0169
 
 		static IntPtr id_logErrorMessage_Ljava_lang_String_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='logErrorMessage' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("logErrorMessage", "(Ljava/lang/String;)V", "GetLogErrorMessage_Ljava_lang_String_Handler")]
+		public virtual unsafe void LogErrorMessage (string p0)
+		{
+			if (id_logErrorMessage_Ljava_lang_String_ == IntPtr.Zero)
+				id_logErrorMessage_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "logErrorMessage", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_logErrorMessage_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "logErrorMessage", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 
 		static Delegate cb_newClassLoaderProvider;
 #pragma warning disable 0169
@@ -1159,6 +1738,24 @@ namespace Com.Prideren {
 #pragma warning restore 0169
 
 		static IntPtr id_newIntent_Landroid_app_Activity_Ljava_lang_Class_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='newIntent' and count(parameter)=2 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='java.lang.Class']]"
+		[Register ("newIntent", "(Landroid/app/Activity;Ljava/lang/Class;)Landroid/content/Intent;", "GetNewIntent_Landroid_app_Activity_Ljava_lang_Class_Handler")]
+		public virtual unsafe global::Android.Content.Intent NewIntent (global::Android.App.Activity p0, global::Java.Lang.Class p1)
+		{
+			if (id_newIntent_Landroid_app_Activity_Ljava_lang_Class_ == IntPtr.Zero)
+				id_newIntent_Landroid_app_Activity_Ljava_lang_Class_ = JNIEnv.GetMethodID (class_ref, "newIntent", "(Landroid/app/Activity;Ljava/lang/Class;)Landroid/content/Intent;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Content.Intent> (JNIEnv.CallObjectMethod (Handle, id_newIntent_Landroid_app_Activity_Ljava_lang_Class_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Content.Intent> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "newIntent", "(Landroid/app/Activity;Ljava/lang/Class;)Landroid/content/Intent;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 
 		static Delegate cb_newLogger;
 #pragma warning disable 0169
@@ -1278,6 +1875,24 @@ namespace Com.Prideren {
 #pragma warning restore 0169
 
 		static IntPtr id_onCreate_Landroid_app_Activity_Landroid_os_Bundle_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='onCreate' and count(parameter)=2 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='android.os.Bundle']]"
+		[Register ("onCreate", "(Landroid/app/Activity;Landroid/os/Bundle;)V", "GetOnCreate_Landroid_app_Activity_Landroid_os_Bundle_Handler")]
+		public virtual unsafe void OnCreate (global::Android.App.Activity p0, global::Android.OS.Bundle p1)
+		{
+			if (id_onCreate_Landroid_app_Activity_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_onCreate_Landroid_app_Activity_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onCreate", "(Landroid/app/Activity;Landroid/os/Bundle;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onCreate_Landroid_app_Activity_Landroid_os_Bundle_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCreate", "(Landroid/app/Activity;Landroid/os/Bundle;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_onDestroy_Landroid_app_Activity_;
 #pragma warning disable 0169
@@ -1297,6 +1912,23 @@ namespace Com.Prideren {
 #pragma warning restore 0169
 
 		static IntPtr id_onDestroy_Landroid_app_Activity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='onDestroy' and count(parameter)=1 and parameter[1][@type='android.app.Activity']]"
+		[Register ("onDestroy", "(Landroid/app/Activity;)V", "GetOnDestroy_Landroid_app_Activity_Handler")]
+		public virtual unsafe void OnDestroy (global::Android.App.Activity p0)
+		{
+			if (id_onDestroy_Landroid_app_Activity_ == IntPtr.Zero)
+				id_onDestroy_Landroid_app_Activity_ = JNIEnv.GetMethodID (class_ref, "onDestroy", "(Landroid/app/Activity;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onDestroy_Landroid_app_Activity_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onDestroy", "(Landroid/app/Activity;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_onPause_Landroid_app_Activity_;
 #pragma warning disable 0169
@@ -1316,6 +1948,23 @@ namespace Com.Prideren {
 #pragma warning restore 0169
 
 		static IntPtr id_onPause_Landroid_app_Activity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='onPause' and count(parameter)=1 and parameter[1][@type='android.app.Activity']]"
+		[Register ("onPause", "(Landroid/app/Activity;)V", "GetOnPause_Landroid_app_Activity_Handler")]
+		public virtual unsafe void OnPause (global::Android.App.Activity p0)
+		{
+			if (id_onPause_Landroid_app_Activity_ == IntPtr.Zero)
+				id_onPause_Landroid_app_Activity_ = JNIEnv.GetMethodID (class_ref, "onPause", "(Landroid/app/Activity;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onPause_Landroid_app_Activity_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPause", "(Landroid/app/Activity;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_onResume_Landroid_app_Activity_;
 #pragma warning disable 0169
@@ -1335,6 +1984,23 @@ namespace Com.Prideren {
 #pragma warning restore 0169
 
 		static IntPtr id_onResume_Landroid_app_Activity_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='onResume' and count(parameter)=1 and parameter[1][@type='android.app.Activity']]"
+		[Register ("onResume", "(Landroid/app/Activity;)V", "GetOnResume_Landroid_app_Activity_Handler")]
+		public virtual unsafe void OnResume (global::Android.App.Activity p0)
+		{
+			if (id_onResume_Landroid_app_Activity_ == IntPtr.Zero)
+				id_onResume_Landroid_app_Activity_ = JNIEnv.GetMethodID (class_ref, "onResume", "(Landroid/app/Activity;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onResume_Landroid_app_Activity_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onResume", "(Landroid/app/Activity;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_saveSession_Landroid_content_Context_;
 #pragma warning disable 0169
@@ -1354,6 +2020,23 @@ namespace Com.Prideren {
 #pragma warning restore 0169
 
 		static IntPtr id_saveSession_Landroid_content_Context_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='saveSession' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register ("saveSession", "(Landroid/content/Context;)V", "GetSaveSession_Landroid_content_Context_Handler")]
+		public virtual unsafe void SaveSession (global::Android.Content.Context p0)
+		{
+			if (id_saveSession_Landroid_content_Context_ == IntPtr.Zero)
+				id_saveSession_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "saveSession", "(Landroid/content/Context;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_saveSession_Landroid_content_Context_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "saveSession", "(Landroid/content/Context;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setAuthProviderInfoBuilder_Lcom_prideren_auth_AuthProviderInfoBuilder_;
 #pragma warning disable 0169
@@ -1373,6 +2056,23 @@ namespace Com.Prideren {
 #pragma warning restore 0169
 
 		static IntPtr id_setAuthProviderInfoBuilder_Lcom_prideren_auth_AuthProviderInfoBuilder_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='setAuthProviderInfoBuilder' and count(parameter)=1 and parameter[1][@type='com.prideren.auth.AuthProviderInfoBuilder']]"
+		[Register ("setAuthProviderInfoBuilder", "(Lcom/prideren/auth/AuthProviderInfoBuilder;)V", "GetSetAuthProviderInfoBuilder_Lcom_prideren_auth_AuthProviderInfoBuilder_Handler")]
+		public virtual unsafe void SetAuthProviderInfoBuilder (global::Com.Prideren.Auth.IAuthProviderInfoBuilder p0)
+		{
+			if (id_setAuthProviderInfoBuilder_Lcom_prideren_auth_AuthProviderInfoBuilder_ == IntPtr.Zero)
+				id_setAuthProviderInfoBuilder_Lcom_prideren_auth_AuthProviderInfoBuilder_ = JNIEnv.GetMethodID (class_ref, "setAuthProviderInfoBuilder", "(Lcom/prideren/auth/AuthProviderInfoBuilder;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setAuthProviderInfoBuilder_Lcom_prideren_auth_AuthProviderInfoBuilder_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAuthProviderInfoBuilder", "(Lcom/prideren/auth/AuthProviderInfoBuilder;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setAuthProviders_Lcom_prideren_auth_AuthProviders_;
 #pragma warning disable 0169
@@ -1392,6 +2092,23 @@ namespace Com.Prideren {
 #pragma warning restore 0169
 
 		static IntPtr id_setAuthProviders_Lcom_prideren_auth_AuthProviders_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='setAuthProviders' and count(parameter)=1 and parameter[1][@type='com.prideren.auth.AuthProviders']]"
+		[Register ("setAuthProviders", "(Lcom/prideren/auth/AuthProviders;)V", "GetSetAuthProviders_Lcom_prideren_auth_AuthProviders_Handler")]
+		public virtual unsafe void SetAuthProviders (global::Com.Prideren.Auth.AuthProviders p0)
+		{
+			if (id_setAuthProviders_Lcom_prideren_auth_AuthProviders_ == IntPtr.Zero)
+				id_setAuthProviders_Lcom_prideren_auth_AuthProviders_ = JNIEnv.GetMethodID (class_ref, "setAuthProviders", "(Lcom/prideren/auth/AuthProviders;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setAuthProviders_Lcom_prideren_auth_AuthProviders_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAuthProviders", "(Lcom/prideren/auth/AuthProviders;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setShareSystem_Lcom_prideren_api_action_share_ShareSystem_;
 #pragma warning disable 0169
@@ -1411,6 +2128,23 @@ namespace Com.Prideren {
 #pragma warning restore 0169
 
 		static IntPtr id_setShareSystem_Lcom_prideren_api_action_share_ShareSystem_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='setShareSystem' and count(parameter)=1 and parameter[1][@type='com.prideren.api.action.share.ShareSystem']]"
+		[Register ("setShareSystem", "(Lcom/prideren/api/action/share/ShareSystem;)V", "GetSetShareSystem_Lcom_prideren_api_action_share_ShareSystem_Handler")]
+		public virtual unsafe void SetShareSystem (global::Com.Prideren.Api.Action.Share.IShareSystem p0)
+		{
+			if (id_setShareSystem_Lcom_prideren_api_action_share_ShareSystem_ == IntPtr.Zero)
+				id_setShareSystem_Lcom_prideren_api_action_share_ShareSystem_ = JNIEnv.GetMethodID (class_ref, "setShareSystem", "(Lcom/prideren/api/action/share/ShareSystem;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setShareSystem_Lcom_prideren_api_action_share_ShareSystem_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setShareSystem", "(Lcom/prideren/api/action/share/ShareSystem;)V"), __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_setUserSystem_Lcom_prideren_api_action_user_UserSystem_;
 #pragma warning disable 0169
@@ -1430,6 +2164,24 @@ namespace Com.Prideren {
 #pragma warning restore 0169
 
 		static IntPtr id_setUserSystem_Lcom_prideren_api_action_user_UserSystem_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren']/class[@name='PriderenServiceImpl']/method[@name='setUserSystem' and count(parameter)=1 and parameter[1][@type='com.prideren.api.action.user.UserSystem']]"
+		[Register ("setUserSystem", "(Lcom/prideren/api/action/user/UserSystem;)V", "GetSetUserSystem_Lcom_prideren_api_action_user_UserSystem_Handler")]
+		public virtual unsafe void SetUserSystem (global::Com.Prideren.Api.Action.User.IUserSystem p0)
+		{
+			if (id_setUserSystem_Lcom_prideren_api_action_user_UserSystem_ == IntPtr.Zero)
+				id_setUserSystem_Lcom_prideren_api_action_user_UserSystem_ = JNIEnv.GetMethodID (class_ref, "setUserSystem", "(Lcom/prideren/api/action/user/UserSystem;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setUserSystem_Lcom_prideren_api_action_user_UserSystem_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUserSystem", "(Lcom/prideren/api/action/user/UserSystem;)V"), __args);
+			} finally {
+			}
+		}
+
 
 		static Delegate cb_verify3rdPartyAuthConfigured;
 #pragma warning disable 0169
@@ -1472,12 +2224,12 @@ namespace Com.Prideren {
 
 			protected unsafe override global::Java.Lang.Object DoInBackground (params global::Java.Lang.Object[] p0)
 			{
-				return DoInBackground (p0);
+				return base.DoInBackground (p0);
 			}
 
 			protected unsafe override void OnPostExecuteManaged (global::Java.Lang.Object p0)
 			{
-				OnPostExecuteManaged (p0);
+				base.OnPostExecuteManaged (p0);
 			}
 		}
 	}

@@ -1,5 +1,6 @@
 /*
- * Managed peer of the Java ViewUtils class; only construction is exposed here. The class reference
+ * Managed peer of the Java ViewUtils class: its constructor and the static view and getView calls,
+ * which hand the caller's listener to Java. The class reference
  * is found lazily and cached. The constructor either keeps an existing Java object or creates a
  * new one, using the subclass's own Java type when the managed type is derived.
  */
@@ -67,6 +68,36 @@ namespace Com.Prideren
 
         protected override global::System.Type ThresholdType {
             get { return typeof (ViewUtils); }
+        }
+
+        [Register ("getView", "(Landroid/app/Activity;JLcom/prideren/listener/view/ViewGetListener;)V", "")]
+        public static unsafe void GetView (global::Android.App.Activity p0, long p1, global::Com.Prideren.Listener.View.ViewGetListener p2)
+        {
+            if (id_getView_Landroid_app_Activity_JLcom_prideren_listener_view_ViewGetListener_ == IntPtr.Zero)
+                id_getView_Landroid_app_Activity_JLcom_prideren_listener_view_ViewGetListener_ = JNIEnv.GetStaticMethodID (class_ref, "getView", "(Landroid/app/Activity;JLcom/prideren/listener/view/ViewGetListener;)V");
+            try {
+                JValue* __args = stackalloc JValue [3];
+                __args [0] = new JValue (p0);
+                __args [1] = new JValue (p1);
+                __args [2] = new JValue (p2);
+                JNIEnv.CallStaticVoidMethod (class_ref, id_getView_Landroid_app_Activity_JLcom_prideren_listener_view_ViewGetListener_, __args);
+            } finally {
+            }
+        }
+
+        [Register ("view", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/view/ViewAddListener;)V", "")]
+        public static unsafe void View (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1, global::Com.Prideren.Listener.View.ViewAddListener p2)
+        {
+            if (id_view_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_view_ViewAddListener_ == IntPtr.Zero)
+                id_view_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_view_ViewAddListener_ = JNIEnv.GetStaticMethodID (class_ref, "view", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/view/ViewAddListener;)V");
+            try {
+                JValue* __args = stackalloc JValue [3];
+                __args [0] = new JValue (p0);
+                __args [1] = new JValue (p1);
+                __args [2] = new JValue (p2);
+                JNIEnv.CallStaticVoidMethod (class_ref, id_view_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_listener_view_ViewAddListener_, __args);
+            } finally {
+            }
         }
     }
 }

@@ -78,10 +78,17 @@ namespace Com.Prideren.Init {
 		{
 			if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
 				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
-			// One JValue per Java parameter, held on the stack only for the duration of the call.
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+			try {
+				// One JValue per Java parameter, held on the stack only for the duration of the call.
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (((global::Java.Lang.Object) this).Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (((global::Java.Lang.Object) this).Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate cb_setLogger_Lcom_prideren_log_PriderenLogger_;
