@@ -438,6 +438,35 @@ namespace Com.Prideren.Config {
 			}
 		}
 
+		[Register (".ctor", "(Ljava/lang/String;)V", "")]
+		public unsafe PriderenConfig (string p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				if (GetType () != typeof (PriderenConfig)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/String;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Ljava/lang/String;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Ljava_lang_String_ == IntPtr.Zero)
+					id_ctor_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/lang/String;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_lang_String_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		/// <summary>
 		/// Every access calls FindClass with the cache field passed by ref. The class is looked up
 		/// on first access, and the cached handle is returned after that.

@@ -162,6 +162,29 @@ namespace Com.Prideren.Log
 			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor, new JValue [0]);
 		}
 
+		[Register (".ctor", "(Lcom/prideren/log/PriderenLogger$LogLevel;)V", "")]
+		public unsafe PriderenLogger (global::Com.Prideren.Log.PriderenLogger.LogLevel p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (PriderenLogger)) {
+					SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Lcom/prideren/log/PriderenLogger$LogLevel;)V", __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Lcom/prideren/log/PriderenLogger$LogLevel;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Lcom_prideren_log_PriderenLogger_LogLevel_ == IntPtr.Zero)
+					id_ctor_Lcom_prideren_log_PriderenLogger_LogLevel_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/prideren/log/PriderenLogger$LogLevel;)V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_prideren_log_PriderenLogger_LogLevel_, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_prideren_log_PriderenLogger_LogLevel_, __args);
+			} finally {
+			}
+		}
+
 		/// <summary>
 		/// Reads and writes the static Java LOG_TAG string directly, so a change here is seen by
 		/// all Java code that reads the field afterwards.
@@ -1358,6 +1381,114 @@ namespace Com.Prideren.Log
 				else
 					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogLevel", "(Lcom/prideren/log/PriderenLogger$LogLevel;)V"), __args);
 			} finally {
+			}
+		}
+
+		[Register ("d", "(Ljava/lang/String;)V", "")]
+		public static unsafe void D (string p0)
+		{
+			if (id_d_Ljava_lang_String_ == IntPtr.Zero)
+				id_d_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "d", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				JNIEnv.CallStaticVoidMethod (class_ref, id_d_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("d", "(Ljava/lang/String;Ljava/lang/Throwable;)V", "")]
+		public static unsafe void D (string p0, global::Java.Lang.Throwable p1)
+		{
+			if (id_d_Ljava_lang_String_Ljava_lang_Throwable_ == IntPtr.Zero)
+				id_d_Ljava_lang_String_Ljava_lang_Throwable_ = JNIEnv.GetStaticMethodID (class_ref, "d", "(Ljava/lang/String;Ljava/lang/Throwable;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallStaticVoidMethod (class_ref, id_d_Ljava_lang_String_Ljava_lang_Throwable_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("e", "(Ljava/lang/String;)V", "")]
+		public static unsafe void E (string p0)
+		{
+			if (id_e_Ljava_lang_String_ == IntPtr.Zero)
+				id_e_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "e", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				JNIEnv.CallStaticVoidMethod (class_ref, id_e_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("e", "(Ljava/lang/String;Ljava/lang/Throwable;)V", "")]
+		public static unsafe void E (string p0, global::Java.Lang.Throwable p1)
+		{
+			if (id_e_Ljava_lang_String_Ljava_lang_Throwable_ == IntPtr.Zero)
+				id_e_Ljava_lang_String_Ljava_lang_Throwable_ = JNIEnv.GetStaticMethodID (class_ref, "e", "(Ljava/lang/String;Ljava/lang/Throwable;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallStaticVoidMethod (class_ref, id_e_Ljava_lang_String_Ljava_lang_Throwable_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("i", "(Ljava/lang/String;)V", "")]
+		public static unsafe void I (string p0)
+		{
+			if (id_i_Ljava_lang_String_ == IntPtr.Zero)
+				id_i_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "i", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				JNIEnv.CallStaticVoidMethod (class_ref, id_i_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("w", "(Ljava/lang/String;)V", "")]
+		public static unsafe void W (string p0)
+		{
+			if (id_w_Ljava_lang_String_ == IntPtr.Zero)
+				id_w_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "w", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				JNIEnv.CallStaticVoidMethod (class_ref, id_w_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("w", "(Ljava/lang/String;Ljava/lang/Throwable;)V", "")]
+		public static unsafe void W (string p0, global::Java.Lang.Throwable p1)
+		{
+			if (id_w_Ljava_lang_String_Ljava_lang_Throwable_ == IntPtr.Zero)
+				id_w_Ljava_lang_String_Ljava_lang_Throwable_ = JNIEnv.GetStaticMethodID (class_ref, "w", "(Ljava/lang/String;Ljava/lang/Throwable;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallStaticVoidMethod (class_ref, id_w_Ljava_lang_String_Ljava_lang_Throwable_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
 			}
 		}
 	}
