@@ -65,7 +65,6 @@ namespace Com.Prideren.Config
 		#pragma warning restore 0169
 
 		IntPtr id_getConfig_Landroid_content_Context_;
-		[Register ("getConfig", "(Landroid/content/Context;)Lcom/prideren/config/PriderenConfig;", "GetGetConfig_Landroid_content_Context_Handler")]
 		public unsafe global::Com.Prideren.Config.PriderenConfig GetConfig (global::Android.Content.Context p0)
 		{
 			if (id_getConfig_Landroid_content_Context_ == IntPtr.Zero)
