@@ -30,7 +30,7 @@ namespace Com.Prideren.UI.Comment
 		static IntPtr id_ctor_Landroid_content_Context_Lcom_prideren_ui_comment_CommentAddButtonListener_;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentEntryView']/constructor[@name='CommentEntryView' and count(parameter)=2 and parameter[1][@type='android.content.Context'] and parameter[2][@type='com.prideren.ui.comment.CommentAddButtonListener']]"
 		[Register (".ctor", "(Landroid/content/Context;Lcom/prideren/ui/comment/CommentAddButtonListener;)V", "")]
-		unsafe public CommentEntryView (global::Android.Content.Context p0, global::Com.Prideren.UI.Comment.ICommentAddButtonListener p1)
+		unsafe public CommentEntryView (global::Android.Content.Context p0, global::Com.Prideren.UI.Comment.CommentAddButtonListener p1)
 			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			if (Handle != IntPtr.Zero)
@@ -43,8 +43,10 @@ namespace Com.Prideren.UI.Comment
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (native_p1);
-				SetHandle (JNIEnv.StartCreateInstance (class_ref, __id, __args), JniHandleOwnership.TransferLocalRef);
-				JNIEnv.FinishCreateInstance (Handle, class_ref, __id, __args);
+				if (id_ctor_Landroid_content_Context_Lcom_prideren_ui_comment_CommentAddButtonListener_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_Lcom_prideren_ui_comment_CommentAddButtonListener_ = JNIEnv.GetMethodID (class_ref, "<init>", __id);
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Lcom_prideren_ui_comment_CommentAddButtonListener_, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Lcom_prideren_ui_comment_CommentAddButtonListener_, __args);
 			} finally {
 				JNIEnv.DeleteLocalRef (native_p1);
 			}
@@ -310,7 +312,7 @@ namespace Com.Prideren.UI.Comment
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.prideren.util']/interface[@name='AppUtils']"
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentEntryView']/method[@name='setAppUtils' and count(parameter)=1 and parameter[1][@type='com.prideren.util.AppUtils']]"
 		[Register ("setAppUtils", "(Lcom/prideren/util/AppUtils;)V", "GetSetAppUtils_Lcom_prideren_util_AppUtils_Handler")]
-		public override unsafe void SetAppUtils (global::Com.Prideren.Util.IAppUtils p0)
+		public virtual unsafe void SetAppUtils (global::Com.Prideren.Util.IAppUtils p0)
 		{
 			if (id_setAppUtils_Lcom_prideren_util_AppUtils_ == IntPtr.Zero)
 				id_setAppUtils_Lcom_prideren_util_AppUtils_ = JNIEnv.GetMethodID (class_ref, "setAppUtils", "(Lcom/prideren/util/AppUtils;)V");
@@ -385,7 +387,7 @@ namespace Com.Prideren.UI.Comment
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.prideren.ui.util']/class[@name='Colors']"
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentEntryView']/method[@name='setColors' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.util.Colors']]"
 		[Register ("setColors", "(Lcom/prideren/ui/util/Colors;)V", "GetSetColors_Lcom_prideren_ui_util_Colors_Handler")]
-		public override unsafe void SetColors (global::Com.Prideren.UI.Util.Colors p0)
+		public virtual unsafe void SetColors (global::Com.Prideren.UI.Util.Colors p0)
 		{
 			if (id_setColors_Lcom_prideren_ui_util_Colors_ == IntPtr.Zero)
 				id_setColors_Lcom_prideren_ui_util_Colors_ = JNIEnv.GetMethodID (class_ref, "setColors", "(Lcom/prideren/ui/util/Colors;)V");
@@ -423,7 +425,7 @@ namespace Com.Prideren.UI.Comment
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.prideren.util']/class[@name='DisplayUtils']"
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentEntryView']/method[@name='setDisplayUtils' and count(parameter)=1 and parameter[1][@type='com.prideren.util.DisplayUtils']]"
 		[Register ("setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V", "GetSetDisplayUtils_Lcom_prideren_util_DisplayUtils_Handler")]
-		public override unsafe void SetDisplayUtils (global::Com.Prideren.Util.DisplayUtils p0)
+		public virtual unsafe void SetDisplayUtils (global::Com.Prideren.Util.DisplayUtils p0)
 		{
 			if (id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ == IntPtr.Zero)
 				id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ = JNIEnv.GetMethodID (class_ref, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V");
@@ -461,7 +463,7 @@ namespace Com.Prideren.UI.Comment
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.prideren.util']/class[@name='Drawables']"
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentEntryView']/method[@name='setDrawables' and count(parameter)=1 and parameter[1][@type='com.prideren.util.Drawables']]"
 		[Register ("setDrawables", "(Lcom/prideren/util/Drawables;)V", "GetSetDrawables_Lcom_prideren_util_Drawables_Handler")]
-		public override unsafe void SetDrawables (global::Com.Prideren.Util.Drawables p0)
+		public virtual unsafe void SetDrawables (global::Com.Prideren.Util.Drawables p0)
 		{
 			if (id_setDrawables_Lcom_prideren_util_Drawables_ == IntPtr.Zero)
 				id_setDrawables_Lcom_prideren_util_Drawables_ = JNIEnv.GetMethodID (class_ref, "setDrawables", "(Lcom/prideren/util/Drawables;)V");
@@ -499,7 +501,7 @@ namespace Com.Prideren.UI.Comment
 		// Metadata.xml XPath class reference: path="/api/package[@name='com.prideren.ui.util']/class[@name='KeyboardUtils']"
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentEntryView']/method[@name='setKeyboardUtils' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.util.KeyboardUtils']]"
 		[Register ("setKeyboardUtils", "(Lcom/prideren/ui/util/KeyboardUtils;)V", "GetSetKeyboardUtils_Lcom_prideren_ui_util_KeyboardUtils_Handler")]
-		public override unsafe void SetKeyboardUtils (global::Com.Prideren.UI.Util.KeyboardUtils p0)
+		public virtual unsafe void SetKeyboardUtils (global::Com.Prideren.UI.Util.KeyboardUtils p0)
 		{
 			if (id_setKeyboardUtils_Lcom_prideren_ui_util_KeyboardUtils_ == IntPtr.Zero)
 				id_setKeyboardUtils_Lcom_prideren_ui_util_KeyboardUtils_ = JNIEnv.GetMethodID (class_ref, "setKeyboardUtils", "(Lcom/prideren/ui/util/KeyboardUtils;)V");
@@ -537,7 +539,7 @@ namespace Com.Prideren.UI.Comment
 		// Metadata.xml XPath interface reference: path="/api/package[@name='com.prideren.i18n']/interface[@name='LocalizationService']"
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentEntryView']/method[@name='setLocalizationService' and count(parameter)=1 and parameter[1][@type='com.prideren.i18n.LocalizationService']]"
 		[Register ("setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V", "GetSetLocalizationService_Lcom_prideren_i18n_LocalizationService_Handler")]
-		public override unsafe void SetLocalizationService (global::Com.Prideren.I18n.ILocalizationService p0)
+		public virtual unsafe void SetLocalizationService (global::Com.Prideren.I18n.ILocalizationService p0)
 		{
 			if (id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_ == IntPtr.Zero)
 				id_setLocalizationService_Lcom_prideren_i18n_LocalizationService_ = JNIEnv.GetMethodID (class_ref, "setLocalizationService", "(Lcom/prideren/i18n/LocalizationService;)V");
@@ -756,6 +758,80 @@ namespace Com.Prideren.UI.Comment
 				else
 					JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "updateUI", "()V"));
 			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentEntryView']/method[@name='setNotificationsEnabled' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[Register ("setNotificationsEnabled", "(Z)V", "GetSetNotificationsEnabled_ZHandler")]
+		public virtual unsafe void SetNotificationsEnabled (bool p0)
+		{
+			if (id_setNotificationsEnabled_Z == IntPtr.Zero)
+				id_setNotificationsEnabled_Z = JNIEnv.GetMethodID (class_ref, "setNotificationsEnabled", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setNotificationsEnabled_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNotificationsEnabled", "(Z)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentEntryView']/method[@name='setNotifySubscribeState' and count(parameter)=1 and parameter[1][@type='boolean']]"
+		[Register ("setNotifySubscribeState", "(Z)V", "GetSetNotifySubscribeState_ZHandler")]
+		public virtual unsafe void SetNotifySubscribeState (bool p0)
+		{
+			if (id_setNotifySubscribeState_Z == IntPtr.Zero)
+				id_setNotifySubscribeState_Z = JNIEnv.GetMethodID (class_ref, "setNotifySubscribeState", "(Z)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setNotifySubscribeState_Z, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNotifySubscribeState", "(Z)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentEntryView']/method[@name='setSubscribeNotificationButton' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.view.PriderenButton']]"
+		[Register ("setSubscribeNotificationButton", "(Lcom/prideren/ui/view/PriderenButton;)V", "GetSetSubscribeNotificationButton_Lcom_prideren_ui_view_PriderenButton_Handler")]
+		public virtual unsafe void SetSubscribeNotificationButton (global::Com.Prideren.UI.View.PriderenButton p0)
+		{
+			if (id_setSubscribeNotificationButton_Lcom_prideren_ui_view_PriderenButton_ == IntPtr.Zero)
+				id_setSubscribeNotificationButton_Lcom_prideren_ui_view_PriderenButton_ = JNIEnv.GetMethodID (class_ref, "setSubscribeNotificationButton", "(Lcom/prideren/ui/view/PriderenButton;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setSubscribeNotificationButton_Lcom_prideren_ui_view_PriderenButton_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSubscribeNotificationButton", "(Lcom/prideren/ui/view/PriderenButton;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentEntryView']/method[@name='toast' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("toast", "(Ljava/lang/String;)V", "GetToast_Ljava_lang_String_Handler")]
+		public virtual unsafe void Toast (string p0)
+		{
+			if (id_toast_Ljava_lang_String_ == IntPtr.Zero)
+				id_toast_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "toast", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_toast_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "toast", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
 			}
 		}
 	}

@@ -24,6 +24,34 @@ namespace Com.Prideren.UI.Notifications
 		protected DirectUrlWebView (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
 		static IntPtr id_ctor_Landroid_content_Context_;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.ui.notifications']/class[@name='DirectUrlWebView']/constructor[@name='DirectUrlWebView' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public unsafe DirectUrlWebView (global::Android.Content.Context p0)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (DirectUrlWebView)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_init;
 #pragma warning disable 0169
@@ -145,9 +173,76 @@ namespace Com.Prideren.UI.Notifications
 
 		static IntPtr id_setLogger_Lcom_prideren_log_PriderenLogger_;
 
+		/// <summary>
+		/// The one listener that the three events share, held weakly; it is made on the first
+		/// subscription and handed to SetListener.
+		/// </summary>
+		WeakReference weak_implementor_SetListener;
+
+		public event EventHandler<AfterPageLoadedEventArgs> AfterPageLoaded {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<IDirectUrlListener, IDirectUrlListenerImplementor> (ref weak_implementor_SetListener, __CreateIDirectUrlListenerImplementor, SetListener, __h => __h.OnAfterPageLoadedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<IDirectUrlListener, IDirectUrlListenerImplementor> (ref weak_implementor_SetListener, IDirectUrlListenerImplementor.__IsEmpty, __v => SetListener (null), __h => __h.OnAfterPageLoadedHandler -= value);
+			}
+		}
+
+		public event EventHandler<BeforePageLoadedEventArgs> BeforePageLoaded {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<IDirectUrlListener, IDirectUrlListenerImplementor> (ref weak_implementor_SetListener, __CreateIDirectUrlListenerImplementor, SetListener, __h => __h.OnBeforePageLoadedHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<IDirectUrlListener, IDirectUrlListenerImplementor> (ref weak_implementor_SetListener, IDirectUrlListenerImplementor.__IsEmpty, __v => SetListener (null), __h => __h.OnBeforePageLoadedHandler -= value);
+			}
+		}
+
+		public event EventHandler DialogClose {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<IDirectUrlListener, IDirectUrlListenerImplementor> (ref weak_implementor_SetListener, __CreateIDirectUrlListenerImplementor, SetListener, __h => __h.OnDialogCloseHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<IDirectUrlListener, IDirectUrlListenerImplementor> (ref weak_implementor_SetListener, IDirectUrlListenerImplementor.__IsEmpty, __v => SetListener (null), __h => __h.OnDialogCloseHandler -= value);
+			}
+		}
+
 		IDirectUrlListenerImplementor __CreateIDirectUrlListenerImplementor()
 		{
 			return new IDirectUrlListenerImplementor (this);
+		}
+
+		[Register ("setListener", "(Lcom/prideren/ui/notifications/DirectUrlListener;)V", "GetSetListener_Lcom_prideren_ui_notifications_DirectUrlListener_Handler")]
+		public virtual unsafe void SetListener (global::Com.Prideren.UI.Notifications.IDirectUrlListener p0)
+		{
+			if (id_setListener_Lcom_prideren_ui_notifications_DirectUrlListener_ == IntPtr.Zero)
+				id_setListener_Lcom_prideren_ui_notifications_DirectUrlListener_ = JNIEnv.GetMethodID (class_ref, "setListener", "(Lcom/prideren/ui/notifications/DirectUrlListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setListener_Lcom_prideren_ui_notifications_DirectUrlListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setListener", "(Lcom/prideren/ui/notifications/DirectUrlListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
+		public virtual unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
+		{
+			if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
+				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
+			} finally {
+			}
 		}
 	}
 }

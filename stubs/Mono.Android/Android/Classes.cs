@@ -73,6 +73,14 @@ namespace Android.App
 		protected AlertDialog (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		[Register ("android/app/AlertDialog$Builder", DoNotGenerateAcw = true)]
+		public partial class Builder : Java.Lang.Object
+		{
+			protected Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+			{
+			}
+		}
 	}
 
 	[Register ("android/app/ProgressDialog", DoNotGenerateAcw = true)]
@@ -92,6 +100,14 @@ namespace Android.App
 	public partial class Notification : Java.Lang.Object
 	{
 		protected Notification (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+
+	[Register ("android/app/PendingIntent", DoNotGenerateAcw = true)]
+	public sealed partial class PendingIntent : Java.Lang.Object, Android.OS.IParcelable
+	{
+		internal PendingIntent (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
 	}
