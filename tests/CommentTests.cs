@@ -202,6 +202,12 @@ namespace Prideren.Android.Tests
 			Assert.Equal (system.Handle, call.Target);
 			Assert.Equal (new object[] { null, entity.Handle, "text", options.Handle, listener.Handle }, call.Args [..5]);
 			Assert.Equal (new [] { SocialNetwork.Facebook }, JNIEnv.GetArray<SocialNetwork> ((IntPtr) call.Args [5]));
+
+			var commentSystem = Host<PriderenCommentSystem> ("com/prideren/api/action/comment/PriderenCommentSystem");
+			commentSystem.GetCommentsByUser (null, 6L, 0, 10, listener);
+			call = JavaCalls.Last ("getCommentsByUser");
+			Assert.Equal ("(Lcom/prideren/api/PriderenSession;JIILcom/prideren/listener/comment/CommentListener;)V", call.Signature);
+			Assert.Equal (new object[] { null, 6L, 0, 10, listener.Handle }, call.Args);
 		}
 	}
 }

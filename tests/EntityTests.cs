@@ -159,6 +159,12 @@ namespace Prideren.Android.Tests
 			Assert.Equal (proxy.Handle, JavaCalls.Last ("showEntity").Target);
 			Assert.Equal (new object[] { activity.Handle, 21L, get.Handle }, JavaCalls.Last ("showEntity").Args);
 
+			var entitySystem = Host<PriderenEntitySystem> ("com/prideren/api/action/entity/PriderenEntitySystem");
+			var order = Host<Com.Prideren.EntityUtils.SortOrder> ("com/prideren/EntityUtils$SortOrder");
+			entitySystem.GetEntities (null, order, listener, "k");
+			Assert.Equal ("(Lcom/prideren/api/PriderenSession;Lcom/prideren/EntityUtils$SortOrder;Lcom/prideren/listener/entity/EntityListener;[Ljava/lang/String;)V", JavaCalls.Last ("getEntities").Signature);
+			Assert.Equal (new [] { "k" }, JNIEnv.GetArray<string> ((IntPtr) JavaCalls.Last ("getEntities").Args [3]));
+
 			new PriderenEntityUtils ().SetEntitySystem (system);
 			Assert.Equal ("(Lcom/prideren/api/action/entity/EntitySystem;)V", JavaCalls.Last ("setEntitySystem").Signature);
 			Assert.Equal (system.Handle, JavaCalls.Last ("setEntitySystem").Args [0]);

@@ -194,6 +194,12 @@ namespace Prideren.Android.Tests
 			call = JavaCalls.Last ("getLikesById");
 			Assert.Equal ("(Lcom/prideren/api/PriderenSession;Lcom/prideren/listener/like/LikeListener;[J)V", call.Signature);
 			Assert.Equal (new [] { 3L, 4L }, JNIEnv.GetArray<long> ((IntPtr) call.Args [2]));
+
+			var likeSystem = Host<PriderenLikeSystem> ("com/prideren/api/action/like/PriderenLikeSystem");
+			likeSystem.DeleteLike (null, 11L, list);
+			call = JavaCalls.Last ("deleteLike");
+			Assert.Equal ("com/prideren/api/action/like/PriderenLikeSystem", call.Class);
+			Assert.Equal (new object[] { null, 11L, list.Handle }, call.Args);
 		}
 
 		[Fact]
