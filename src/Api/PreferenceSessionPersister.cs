@@ -713,13 +713,13 @@ namespace Com.Prideren.Api
 		/// </summary>
 		static IntPtr id_loadUserProviderCredentials_Landroid_content_SharedPreferences_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api']/class[@name='PreferenceSessionPersister']/method[@name='loadUserProviderCredentials' and count(parameter)=1 and parameter[1][@type='android.content.SharedPreferences']]"
-		[Register ("loadUserProviderCredentials", "(Landroid/content/SharedPreferences;)Lcom/prideren/auth/IUserProviderCredentials;", "GetLoadUserProviderCredentials_Landroid_content_SharedPreferences_Handler")]
+		[Register ("loadUserProviderCredentials", "(Landroid/content/SharedPreferences;)Lcom/prideren/auth/UserProviderCredentials;", "GetLoadUserProviderCredentials_Landroid_content_SharedPreferences_Handler")]
 		protected virtual unsafe global::Com.Prideren.Auth.IUserProviderCredentials LoadUserProviderCredentials (global::Android.Content.ISharedPreferences p0)
 		{
 			// Looked up on first call. The signature names android/content/SharedPreferences, the
 			// Java type behind the C# ISharedPreferences parameter.
 			if (id_loadUserProviderCredentials_Landroid_content_SharedPreferences_ == IntPtr.Zero)
-				id_loadUserProviderCredentials_Landroid_content_SharedPreferences_ = JNIEnv.GetMethodID (class_ref, "loadUserProviderCredentials", "(Landroid/content/SharedPreferences;)Lcom/prideren/auth/IUserProviderCredentials;");
+				id_loadUserProviderCredentials_Landroid_content_SharedPreferences_ = JNIEnv.GetMethodID (class_ref, "loadUserProviderCredentials", "(Landroid/content/SharedPreferences;)Lcom/prideren/auth/UserProviderCredentials;");
 			try {
 
 				// Same dispatch rule as the public methods. Because the method is protected, only
@@ -727,7 +727,7 @@ namespace Com.Prideren.Api
 				if (GetType () == ThresholdType)
 					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.IUserProviderCredentials>(JNIEnv.CallObjectMethod (Handle, id_loadUserProviderCredentials_Landroid_content_SharedPreferences_, new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 				else
-					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.IUserProviderCredentials> (JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadUserProviderCredentials", "(Landroid/content/SharedPreferences;)Lcom/prideren/auth/IUserProviderCredentials;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.IUserProviderCredentials> (JNIEnv.CallNonvirtualObjectMethod(Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "loadUserProviderCredentials", "(Landroid/content/SharedPreferences;)Lcom/prideren/auth/UserProviderCredentials;"), new JValue (p0)), JniHandleOwnership.TransferLocalRef);
 			} finally {
 			}
 		}

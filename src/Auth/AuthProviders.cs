@@ -100,6 +100,25 @@ namespace Com.Prideren.Auth
 				} finally {
 				}
 			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.auth']/class[@name='AuthProviders']/method[@name='setProviders' and count(parameter)=1 and parameter[1][@type='java.util.Map']]"
+			[Register ("setProviders", "(Ljava/util/Map;)V", "GetSetProviders_Ljava_util_Map_Handler")]
+			set {
+				if (id_setProviders_Ljava_util_Map_ == IntPtr.Zero)
+					id_setProviders_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "setProviders", "(Ljava/util/Map;)V");
+				IntPtr native_value = global::Android.Runtime.JavaDictionary<global::Java.Lang.Integer, global::Com.Prideren.Auth.IAuthProvider>.ToLocalJniHandle (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setProviders_Ljava_util_Map_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setProviders", "(Ljava/util/Map;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
+			}
 		}
 
 		static Delegate cb_getProvider_Lcom_prideren_auth_AuthProviderType_;
@@ -125,5 +144,22 @@ namespace Com.Prideren.Auth
 		static IntPtr id_setProviders_Ljava_util_Map_;
 		static IntPtr id_getProvider_Lcom_prideren_auth_AuthProviderType_;
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.auth']/class[@name='AuthProviders']/method[@name='getProvider' and count(parameter)=1 and parameter[1][@type='com.prideren.auth.AuthProviderType']]"
+		[Register ("getProvider", "(Lcom/prideren/auth/AuthProviderType;)Lcom/prideren/auth/AuthProvider;", "GetGetProvider_Lcom_prideren_auth_AuthProviderType_Handler")]
+		public virtual unsafe global::Com.Prideren.Auth.IAuthProvider GetProvider (global::Com.Prideren.Auth.AuthProviderType p0)
+		{
+			if (id_getProvider_Lcom_prideren_auth_AuthProviderType_ == IntPtr.Zero)
+				id_getProvider_Lcom_prideren_auth_AuthProviderType_ = JNIEnv.GetMethodID (class_ref, "getProvider", "(Lcom/prideren/auth/AuthProviderType;)Lcom/prideren/auth/AuthProvider;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.IAuthProvider> (JNIEnv.CallObjectMethod (Handle, id_getProvider_Lcom_prideren_auth_AuthProviderType_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.IAuthProvider> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getProvider", "(Lcom/prideren/auth/AuthProviderType;)Lcom/prideren/auth/AuthProvider;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 	}
 }

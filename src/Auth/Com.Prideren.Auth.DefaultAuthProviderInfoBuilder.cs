@@ -200,5 +200,74 @@ namespace Com.Prideren.Auth {
 			}
 		}
 
+		[Register ("getFactory", "(Lcom/prideren/auth/AuthProviderType;)Lcom/prideren/auth/AuthProviderInfoFactory;", "GetGetFactory_Lcom_prideren_auth_AuthProviderType_Handler")]
+		public virtual unsafe global::Com.Prideren.Auth.IAuthProviderInfoFactory GetFactory (global::Com.Prideren.Auth.AuthProviderType p0)
+		{
+			if (id_getFactory_Lcom_prideren_auth_AuthProviderType_ == IntPtr.Zero)
+				id_getFactory_Lcom_prideren_auth_AuthProviderType_ = JNIEnv.GetMethodID (class_ref, "getFactory", "(Lcom/prideren/auth/AuthProviderType;)Lcom/prideren/auth/AuthProviderInfoFactory;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.IAuthProviderInfoFactory> (JNIEnv.CallObjectMethod (Handle, id_getFactory_Lcom_prideren_auth_AuthProviderType_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.IAuthProviderInfoFactory> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getFactory", "(Lcom/prideren/auth/AuthProviderType;)Lcom/prideren/auth/AuthProviderInfoFactory;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("isSupported", "(Lcom/prideren/auth/AuthProviderType;)Z", "GetIsSupported_Lcom_prideren_auth_AuthProviderType_Handler")]
+		public virtual unsafe bool IsSupported (global::Com.Prideren.Auth.AuthProviderType p0)
+		{
+			if (id_isSupported_Lcom_prideren_auth_AuthProviderType_ == IntPtr.Zero)
+				id_isSupported_Lcom_prideren_auth_AuthProviderType_ = JNIEnv.GetMethodID (class_ref, "isSupported", "(Lcom/prideren/auth/AuthProviderType;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_isSupported_Lcom_prideren_auth_AuthProviderType_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isSupported", "(Lcom/prideren/auth/AuthProviderType;)Z"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setFactories", "(Ljava/util/Map;)V", "GetSetFactories_Ljava_util_Map_Handler")]
+		public virtual unsafe void SetFactories (global::System.Collections.Generic.IDictionary<string, global::Com.Prideren.Auth.IAuthProviderInfoFactory> p0)
+		{
+			if (id_setFactories_Ljava_util_Map_ == IntPtr.Zero)
+				id_setFactories_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "setFactories", "(Ljava/util/Map;)V");
+			IntPtr native_p0 = global::Android.Runtime.JavaDictionary<string, global::Com.Prideren.Auth.IAuthProviderInfoFactory>.ToLocalJniHandle (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setFactories_Ljava_util_Map_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFactories", "(Ljava/util/Map;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
+		public virtual unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
+		{
+			if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
+				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

@@ -182,5 +182,104 @@ namespace Com.Prideren.Auth
 			return ValidateForWrite (Java.Interop.JavaObjectExtensions.JavaCast<global::Com.Prideren.Auth.IAuthProviderInfo>(p0), p1);
 		}
 
+		[Register ("authenticate", "(Landroid/content/Context;Lcom/prideren/auth/AuthProviderInfo;Lcom/prideren/listener/AuthProviderListener;)V", "GetAuthenticate_Landroid_content_Context_Lcom_prideren_auth_AuthProviderInfo_Lcom_prideren_listener_AuthProviderListener_Handler")]
+		public virtual unsafe void Authenticate (global::Android.Content.Context p0, global::Com.Prideren.Auth.IAuthProviderInfo p1, global::Com.Prideren.Listener.IAuthProviderListener p2)
+		{
+			if (id_authenticate_Landroid_content_Context_Lcom_prideren_auth_AuthProviderInfo_Lcom_prideren_listener_AuthProviderListener_ == IntPtr.Zero)
+				id_authenticate_Landroid_content_Context_Lcom_prideren_auth_AuthProviderInfo_Lcom_prideren_listener_AuthProviderListener_ = JNIEnv.GetMethodID (class_ref, "authenticate", "(Landroid/content/Context;Lcom/prideren/auth/AuthProviderInfo;Lcom/prideren/listener/AuthProviderListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_authenticate_Landroid_content_Context_Lcom_prideren_auth_AuthProviderInfo_Lcom_prideren_listener_AuthProviderListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "authenticate", "(Landroid/content/Context;Lcom/prideren/auth/AuthProviderInfo;Lcom/prideren/listener/AuthProviderListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("clearCache", "(Landroid/content/Context;Lcom/prideren/auth/AuthProviderInfo;)V", "GetClearCache_Landroid_content_Context_Lcom_prideren_auth_AuthProviderInfo_Handler")]
+		public virtual unsafe void ClearCache (global::Android.Content.Context p0, global::Com.Prideren.Auth.IAuthProviderInfo p1)
+		{
+			if (id_clearCache_Landroid_content_Context_Lcom_prideren_auth_AuthProviderInfo_ == IntPtr.Zero)
+				id_clearCache_Landroid_content_Context_Lcom_prideren_auth_AuthProviderInfo_ = JNIEnv.GetMethodID (class_ref, "clearCache", "(Landroid/content/Context;Lcom/prideren/auth/AuthProviderInfo;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_clearCache_Landroid_content_Context_Lcom_prideren_auth_AuthProviderInfo_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "clearCache", "(Landroid/content/Context;Lcom/prideren/auth/AuthProviderInfo;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("validate", "(Lcom/prideren/auth/AuthProviderInfo;)Z", "GetValidate_Lcom_prideren_auth_AuthProviderInfo_Handler")]
+		public virtual unsafe bool Validate (global::Com.Prideren.Auth.IAuthProviderInfo p0)
+		{
+			if (id_validate_Lcom_prideren_auth_AuthProviderInfo_ == IntPtr.Zero)
+				id_validate_Lcom_prideren_auth_AuthProviderInfo_ = JNIEnv.GetMethodID (class_ref, "validate", "(Lcom/prideren/auth/AuthProviderInfo;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_validate_Lcom_prideren_auth_AuthProviderInfo_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "validate", "(Lcom/prideren/auth/AuthProviderInfo;)Z"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("validateForRead", "(Lcom/prideren/auth/AuthProviderInfo;[Ljava/lang/String;)Z", "GetValidateForRead_Lcom_prideren_auth_AuthProviderInfo_arrayLjava_lang_String_Handler")]
+		public virtual unsafe bool ValidateForRead (global::Com.Prideren.Auth.IAuthProviderInfo p0, params string[] p1)
+		{
+			if (id_validateForRead_Lcom_prideren_auth_AuthProviderInfo_arrayLjava_lang_String_ == IntPtr.Zero)
+				id_validateForRead_Lcom_prideren_auth_AuthProviderInfo_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "validateForRead", "(Lcom/prideren/auth/AuthProviderInfo;[Ljava/lang/String;)Z");
+			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_validateForRead_Lcom_prideren_auth_AuthProviderInfo_arrayLjava_lang_String_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "validateForRead", "(Lcom/prideren/auth/AuthProviderInfo;[Ljava/lang/String;)Z"), __args);
+			} finally {
+				if (p1 != null) {
+					JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
+		}
+
+		[Register ("validateForWrite", "(Lcom/prideren/auth/AuthProviderInfo;[Ljava/lang/String;)Z", "GetValidateForWrite_Lcom_prideren_auth_AuthProviderInfo_arrayLjava_lang_String_Handler")]
+		public virtual unsafe bool ValidateForWrite (global::Com.Prideren.Auth.IAuthProviderInfo p0, params string[] p1)
+		{
+			if (id_validateForWrite_Lcom_prideren_auth_AuthProviderInfo_arrayLjava_lang_String_ == IntPtr.Zero)
+				id_validateForWrite_Lcom_prideren_auth_AuthProviderInfo_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "validateForWrite", "(Lcom/prideren/auth/AuthProviderInfo;[Ljava/lang/String;)Z");
+			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_validateForWrite_Lcom_prideren_auth_AuthProviderInfo_arrayLjava_lang_String_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "validateForWrite", "(Lcom/prideren/auth/AuthProviderInfo;[Ljava/lang/String;)Z"), __args);
+			} finally {
+				if (p1 != null) {
+					JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
+		}
 	}
 }

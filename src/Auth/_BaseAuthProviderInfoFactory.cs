@@ -260,6 +260,89 @@ namespace Com.Prideren.Auth {
 				}
 			}
 		}
+
+		[Register ("getInstance", "([Ljava/lang/String;)Lcom/prideren/auth/AuthProviderInfo;", "GetGetInstance_arrayLjava_lang_String_Handler")]
+		public virtual unsafe global::Java.Lang.Object GetInstance (params string[] p0)
+		{
+			if (id_getInstance_arrayLjava_lang_String_ == IntPtr.Zero)
+				id_getInstance_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getInstance", "([Ljava/lang/String;)Lcom/prideren/auth/AuthProviderInfo;");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_getInstance_arrayLjava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getInstance", "([Ljava/lang/String;)Lcom/prideren/auth/AuthProviderInfo;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+		}
+
+		[Register ("getInstanceForRead", "([Ljava/lang/String;)Lcom/prideren/auth/AuthProviderInfo;", "GetGetInstanceForRead_arrayLjava_lang_String_Handler")]
+		public virtual unsafe global::Java.Lang.Object GetInstanceForRead (params string[] p0)
+		{
+			if (id_getInstanceForRead_arrayLjava_lang_String_ == IntPtr.Zero)
+				id_getInstanceForRead_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getInstanceForRead", "([Ljava/lang/String;)Lcom/prideren/auth/AuthProviderInfo;");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_getInstanceForRead_arrayLjava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getInstanceForRead", "([Ljava/lang/String;)Lcom/prideren/auth/AuthProviderInfo;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+		}
+
+		[Register ("getInstanceForWrite", "([Ljava/lang/String;)Lcom/prideren/auth/AuthProviderInfo;", "GetGetInstanceForWrite_arrayLjava_lang_String_Handler")]
+		public virtual unsafe global::Java.Lang.Object GetInstanceForWrite (params string[] p0)
+		{
+			if (id_getInstanceForWrite_arrayLjava_lang_String_ == IntPtr.Zero)
+				id_getInstanceForWrite_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "getInstanceForWrite", "([Ljava/lang/String;)Lcom/prideren/auth/AuthProviderInfo;");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_getInstanceForWrite_arrayLjava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getInstanceForWrite", "([Ljava/lang/String;)Lcom/prideren/auth/AuthProviderInfo;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+		}
+
+		[Register ("setConfig", "(Lcom/prideren/config/PriderenConfig;)V", "GetSetConfig_Lcom_prideren_config_PriderenConfig_Handler")]
+		public virtual unsafe void SetConfig (global::Com.Prideren.Config.PriderenConfig p0)
+		{
+			if (id_setConfig_Lcom_prideren_config_PriderenConfig_ == IntPtr.Zero)
+				id_setConfig_Lcom_prideren_config_PriderenConfig_ = JNIEnv.GetMethodID (class_ref, "setConfig", "(Lcom/prideren/config/PriderenConfig;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setConfig_Lcom_prideren_config_PriderenConfig_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setConfig", "(Lcom/prideren/config/PriderenConfig;)V"), __args);
+			} finally {
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/prideren/auth/BaseAuthProviderInfoFactory", DoNotGenerateAcw=true)]
@@ -275,5 +358,75 @@ namespace Com.Prideren.Auth {
 		static IntPtr id_initInstanceForWrite_arrayLjava_lang_String_;
 		static IntPtr id_updateForRead_Lcom_prideren_auth_AuthProviderInfo_arrayLjava_lang_String_;
 		static IntPtr id_updateForWrite_Lcom_prideren_auth_AuthProviderInfo_arrayLjava_lang_String_;
+
+		public override unsafe global::Java.Lang.Object InitInstanceForRead (params string[] p0)
+		{
+			if (id_initInstanceForRead_arrayLjava_lang_String_ == IntPtr.Zero)
+				id_initInstanceForRead_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "initInstanceForRead", "([Ljava/lang/String;)Lcom/prideren/auth/AuthProviderInfo;");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_initInstanceForRead_arrayLjava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+		}
+
+		public override unsafe global::Java.Lang.Object InitInstanceForWrite (params string[] p0)
+		{
+			if (id_initInstanceForWrite_arrayLjava_lang_String_ == IntPtr.Zero)
+				id_initInstanceForWrite_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "initInstanceForWrite", "([Ljava/lang/String;)Lcom/prideren/auth/AuthProviderInfo;");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_initInstanceForWrite_arrayLjava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+		}
+
+		protected override unsafe void UpdateForRead (global::Java.Lang.Object p0, params string[] p1)
+		{
+			if (id_updateForRead_Lcom_prideren_auth_AuthProviderInfo_arrayLjava_lang_String_ == IntPtr.Zero)
+				id_updateForRead_Lcom_prideren_auth_AuthProviderInfo_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "updateForRead", "(Lcom/prideren/auth/AuthProviderInfo;[Ljava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_updateForRead_Lcom_prideren_auth_AuthProviderInfo_arrayLjava_lang_String_, __args);
+			} finally {
+				if (p1 != null) {
+					JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
+		}
+
+		protected override unsafe void UpdateForWrite (global::Java.Lang.Object p0, params string[] p1)
+		{
+			if (id_updateForWrite_Lcom_prideren_auth_AuthProviderInfo_arrayLjava_lang_String_ == IntPtr.Zero)
+				id_updateForWrite_Lcom_prideren_auth_AuthProviderInfo_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "updateForWrite", "(Lcom/prideren/auth/AuthProviderInfo;[Ljava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				JNIEnv.CallVoidMethod (Handle, id_updateForWrite_Lcom_prideren_auth_AuthProviderInfo_arrayLjava_lang_String_, __args);
+			} finally {
+				if (p1 != null) {
+					JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
+		}
 	}
 }

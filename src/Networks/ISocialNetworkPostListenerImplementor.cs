@@ -8,6 +8,56 @@ using Android.Runtime;
 
 namespace Com.Prideren.Networks
 {
+	public partial class AfterPostEventArgs : global::System.EventArgs
+	{
+		public AfterPostEventArgs (global::Android.App.Activity p0, global::Com.Prideren.Networks.SocialNetwork p1, global::Org.Json.JSONObject p2)
+		{
+			this.p0 = p0;
+			this.p1 = p1;
+			this.p2 = p2;
+		}
+
+		global::Android.App.Activity p0;
+		public global::Android.App.Activity P0 {
+			get { return p0; }
+		}
+
+		global::Com.Prideren.Networks.SocialNetwork p1;
+		public global::Com.Prideren.Networks.SocialNetwork P1 {
+			get { return p1; }
+		}
+
+		global::Org.Json.JSONObject p2;
+		public global::Org.Json.JSONObject P2 {
+			get { return p2; }
+		}
+	}
+
+	public partial class NetworkErrorEventArgs : global::System.EventArgs
+	{
+		public NetworkErrorEventArgs (global::Android.App.Activity p0, global::Com.Prideren.Networks.SocialNetwork p1, global::Java.Lang.Exception p2)
+		{
+			this.p0 = p0;
+			this.p1 = p1;
+			this.p2 = p2;
+		}
+
+		global::Android.App.Activity p0;
+		public global::Android.App.Activity P0 {
+			get { return p0; }
+		}
+
+		global::Com.Prideren.Networks.SocialNetwork p1;
+		public global::Com.Prideren.Networks.SocialNetwork P1 {
+			get { return p1; }
+		}
+
+		global::Java.Lang.Exception p2;
+		public global::Java.Lang.Exception P2 {
+			get { return p2; }
+		}
+	}
+
 	[global::Android.Runtime.RegisterAttribute("mono/com/prideren/networks/SocialNetworkPostListenerImplementor")]
 	internal sealed class ISocialNetworkPostListenerImplementor : global::Java.Lang.Object, global::Com.Prideren.Networks.ISocialNetworkPostListener {
 		/// <summary>

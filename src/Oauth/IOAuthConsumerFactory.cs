@@ -97,16 +97,16 @@ namespace Com.Prideren.Oauth {
 		
 		IntPtr id_createConsumer_Ljava_lang_String_Ljava_lang_String_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.oauth']/interface[@name='OAuthConsumerFactory']/method[@name='createConsumer' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
-		public unsafe global::Com.Prideren.Oauth.IOAuthConsumer CreateConsumer (string p0, string p1)
+		public unsafe global::Com.Prideren.Oauth.Signpost.IOAuthConsumer CreateConsumer (string p0, string p1)
 		{
 			// Looked up on first use against class_ref and cached for this instance.
 			if (id_createConsumer_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
-				id_createConsumer_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "createConsumer", "(Ljava/lang/String;Ljava/lang/String;)Lcom/prideren/oauth/OAuthConsumer;");
+				id_createConsumer_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "createConsumer", "(Ljava/lang/String;Ljava/lang/String;)Lcom/prideren/oauth/signpost/OAuthConsumer;");
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);
 			// TransferLocalRef gives the returned reference to the wrapper. The string references
 			// are deleted only after the call, because Java reads them during it.
-			global::Com.Prideren.Oauth.IOAuthConsumer __ret = global::Java.Lang.Object.GetObject<global::Com.Prideren.Oauth.IOAuthConsumer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_createConsumer_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1)), JniHandleOwnership.TransferLocalRef);
+			global::Com.Prideren.Oauth.Signpost.IOAuthConsumer __ret = global::Java.Lang.Object.GetObject<global::Com.Prideren.Oauth.Signpost.IOAuthConsumer> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_createConsumer_Ljava_lang_String_Ljava_lang_String_, new JValue (native_p0), new JValue (native_p1)), JniHandleOwnership.TransferLocalRef);
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p1);
 			return __ret;

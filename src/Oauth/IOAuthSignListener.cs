@@ -118,5 +118,31 @@ namespace Com.Prideren.Oauth {
 
 #pragma warning disable 0414, 1591
 #pragma warning restore 0414, 1591
+
+		public unsafe void OnRequest (global::Com.Prideren.Oauth.Signpost.Http.HttpParameters p0)
+		{
+			if (id_onRequest_Lcom_prideren_oauth_signpost_http_HttpParameters_ == IntPtr.Zero)
+				id_onRequest_Lcom_prideren_oauth_signpost_http_HttpParameters_ = JNIEnv.GetMethodID (class_ref, "onRequest", "(Lcom/prideren/oauth/signpost/http/HttpParameters;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_onRequest_Lcom_prideren_oauth_signpost_http_HttpParameters_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void OnSignature (string p0)
+		{
+			if (id_onSignature_Ljava_lang_String_ == IntPtr.Zero)
+				id_onSignature_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onSignature", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				JNIEnv.CallVoidMethod (Handle, id_onSignature_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	}
 }

@@ -152,5 +152,58 @@ namespace Com.Prideren.Oauth {
 			__this.SetLogger (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("onRequest", "(Lcom/prideren/oauth/signpost/http/HttpParameters;)V", "GetOnRequest_Lcom_prideren_oauth_signpost_http_HttpParameters_Handler")]
+		public virtual unsafe void OnRequest (global::Com.Prideren.Oauth.Signpost.Http.HttpParameters p0)
+		{
+			if (id_onRequest_Lcom_prideren_oauth_signpost_http_HttpParameters_ == IntPtr.Zero)
+				id_onRequest_Lcom_prideren_oauth_signpost_http_HttpParameters_ = JNIEnv.GetMethodID (class_ref, "onRequest", "(Lcom/prideren/oauth/signpost/http/HttpParameters;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onRequest_Lcom_prideren_oauth_signpost_http_HttpParameters_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onRequest", "(Lcom/prideren/oauth/signpost/http/HttpParameters;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("onSignature", "(Ljava/lang/String;)V", "GetOnSignature_Ljava_lang_String_Handler")]
+		public virtual unsafe void OnSignature (string p0)
+		{
+			if (id_onSignature_Ljava_lang_String_ == IntPtr.Zero)
+				id_onSignature_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onSignature", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onSignature_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onSignature", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
+		public virtual unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
+		{
+			if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
+				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

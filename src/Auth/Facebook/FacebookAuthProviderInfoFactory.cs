@@ -125,5 +125,105 @@ namespace Com.Prideren.Auth.Facebook {
 #pragma warning restore 0169
 
     static IntPtr id_updateForWrite_Lcom_prideren_auth_facebook_FacebookAuthProviderInfo_arrayLjava_lang_String_;
+
+    [Register ("initInstanceForRead", "([Ljava/lang/String;)Lcom/prideren/auth/AuthProviderInfo;", "GetInitInstanceForRead_arrayLjava_lang_String_Handler")]
+    public override unsafe global::Java.Lang.Object InitInstanceForRead (params string[] p0)
+    {
+      if (id_initInstanceForRead_arrayLjava_lang_String_ == IntPtr.Zero)
+        id_initInstanceForRead_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "initInstanceForRead", "([Ljava/lang/String;)Lcom/prideren/auth/AuthProviderInfo;");
+      IntPtr native_p0 = JNIEnv.NewArray (p0);
+      try {
+        JValue* __args = stackalloc JValue [1];
+        __args [0] = new JValue (native_p0);
+
+        if (GetType () == ThresholdType)
+          return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_initInstanceForRead_arrayLjava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+        else
+          return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "initInstanceForRead", "([Ljava/lang/String;)Lcom/prideren/auth/AuthProviderInfo;"), __args), JniHandleOwnership.TransferLocalRef);
+      } finally {
+        if (p0 != null) {
+          JNIEnv.CopyArray (native_p0, p0);
+          JNIEnv.DeleteLocalRef (native_p0);
+        }
+      }
+    }
+
+    [Register ("initInstanceForWrite", "([Ljava/lang/String;)Lcom/prideren/auth/AuthProviderInfo;", "GetInitInstanceForWrite_arrayLjava_lang_String_Handler")]
+    public override unsafe global::Java.Lang.Object InitInstanceForWrite (params string[] p0)
+    {
+      if (id_initInstanceForWrite_arrayLjava_lang_String_ == IntPtr.Zero)
+        id_initInstanceForWrite_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "initInstanceForWrite", "([Ljava/lang/String;)Lcom/prideren/auth/AuthProviderInfo;");
+      IntPtr native_p0 = JNIEnv.NewArray (p0);
+      try {
+        JValue* __args = stackalloc JValue [1];
+        __args [0] = new JValue (native_p0);
+
+        if (GetType () == ThresholdType)
+          return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_initInstanceForWrite_arrayLjava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+        else
+          return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "initInstanceForWrite", "([Ljava/lang/String;)Lcom/prideren/auth/AuthProviderInfo;"), __args), JniHandleOwnership.TransferLocalRef);
+      } finally {
+        if (p0 != null) {
+          JNIEnv.CopyArray (native_p0, p0);
+          JNIEnv.DeleteLocalRef (native_p0);
+        }
+      }
+    }
+
+    [Register ("updateForRead", "(Lcom/prideren/auth/facebook/FacebookAuthProviderInfo;[Ljava/lang/String;)V", "GetUpdateForRead_Lcom_prideren_auth_facebook_FacebookAuthProviderInfo_arrayLjava_lang_String_Handler")]
+    protected virtual unsafe void UpdateForRead (global::Com.Prideren.Auth.Facebook.FacebookAuthProviderInfo p0, params string[] p1)
+    {
+      if (id_updateForRead_Lcom_prideren_auth_facebook_FacebookAuthProviderInfo_arrayLjava_lang_String_ == IntPtr.Zero)
+        id_updateForRead_Lcom_prideren_auth_facebook_FacebookAuthProviderInfo_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "updateForRead", "(Lcom/prideren/auth/facebook/FacebookAuthProviderInfo;[Ljava/lang/String;)V");
+      IntPtr native_p1 = JNIEnv.NewArray (p1);
+      try {
+        JValue* __args = stackalloc JValue [2];
+        __args [0] = new JValue (p0);
+        __args [1] = new JValue (native_p1);
+
+        if (GetType () == ThresholdType)
+          JNIEnv.CallVoidMethod (Handle, id_updateForRead_Lcom_prideren_auth_facebook_FacebookAuthProviderInfo_arrayLjava_lang_String_, __args);
+        else
+          JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "updateForRead", "(Lcom/prideren/auth/facebook/FacebookAuthProviderInfo;[Ljava/lang/String;)V"), __args);
+      } finally {
+        if (p1 != null) {
+          JNIEnv.CopyArray (native_p1, p1);
+          JNIEnv.DeleteLocalRef (native_p1);
+        }
+      }
+    }
+
+    [Register ("updateForWrite", "(Lcom/prideren/auth/facebook/FacebookAuthProviderInfo;[Ljava/lang/String;)V", "GetUpdateForWrite_Lcom_prideren_auth_facebook_FacebookAuthProviderInfo_arrayLjava_lang_String_Handler")]
+    protected virtual unsafe void UpdateForWrite (global::Com.Prideren.Auth.Facebook.FacebookAuthProviderInfo p0, params string[] p1)
+    {
+      if (id_updateForWrite_Lcom_prideren_auth_facebook_FacebookAuthProviderInfo_arrayLjava_lang_String_ == IntPtr.Zero)
+        id_updateForWrite_Lcom_prideren_auth_facebook_FacebookAuthProviderInfo_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "updateForWrite", "(Lcom/prideren/auth/facebook/FacebookAuthProviderInfo;[Ljava/lang/String;)V");
+      IntPtr native_p1 = JNIEnv.NewArray (p1);
+      try {
+        JValue* __args = stackalloc JValue [2];
+        __args [0] = new JValue (p0);
+        __args [1] = new JValue (native_p1);
+
+        if (GetType () == ThresholdType)
+          JNIEnv.CallVoidMethod (Handle, id_updateForWrite_Lcom_prideren_auth_facebook_FacebookAuthProviderInfo_arrayLjava_lang_String_, __args);
+        else
+          JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "updateForWrite", "(Lcom/prideren/auth/facebook/FacebookAuthProviderInfo;[Ljava/lang/String;)V"), __args);
+      } finally {
+        if (p1 != null) {
+          JNIEnv.CopyArray (native_p1, p1);
+          JNIEnv.DeleteLocalRef (native_p1);
+        }
+      }
+    }
+
+    protected override void UpdateForRead (global::Java.Lang.Object p0, params string[] p1)
+    {
+      UpdateForRead (global::Java.Interop.JavaObjectExtensions.JavaCast<global::Com.Prideren.Auth.Facebook.FacebookAuthProviderInfo> (p0), p1);
+    }
+
+    protected override void UpdateForWrite (global::Java.Lang.Object p0, params string[] p1)
+    {
+      UpdateForWrite (global::Java.Interop.JavaObjectExtensions.JavaCast<global::Com.Prideren.Auth.Facebook.FacebookAuthProviderInfo> (p0), p1);
+    }
   }
 }

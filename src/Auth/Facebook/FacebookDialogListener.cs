@@ -22,6 +22,38 @@ namespace Com.Prideren.Auth.Facebook {
     {
     }
     static IntPtr id_ctor_Landroid_content_Context_Lcom_prideren_facebook_Facebook_Lcom_prideren_auth_facebook_FacebookSessionStore_Lcom_prideren_listener_AuthProviderListener_;
+
+    // Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.auth.facebook']/class[@name='FacebookDialogListener']/constructor[@name='FacebookDialogListener' and count(parameter)=4]"
+    [Register (".ctor", "(Landroid/content/Context;Lcom/prideren/facebook/Facebook;Lcom/prideren/auth/facebook/FacebookSessionStore;Lcom/prideren/listener/AuthProviderListener;)V", "")]
+    public unsafe FacebookDialogListener (global::Android.Content.Context p0, global::Com.Prideren.Facebook.Facebook p1, global::Com.Prideren.Auth.Facebook.FacebookSessionStore p2, global::Com.Prideren.Listener.IAuthProviderListener p3)
+      : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+    {
+      if (Handle != IntPtr.Zero)
+        return;
+
+      try {
+        JValue* __args = stackalloc JValue [4];
+        __args [0] = new JValue (p0);
+        __args [1] = new JValue (p1);
+        __args [2] = new JValue (p2);
+        __args [3] = new JValue (p3);
+        if (GetType () != typeof (FacebookDialogListener)) {
+          SetHandle (
+              JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Lcom/prideren/facebook/Facebook;Lcom/prideren/auth/facebook/FacebookSessionStore;Lcom/prideren/listener/AuthProviderListener;)V", __args),
+              JniHandleOwnership.TransferLocalRef);
+          JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Lcom/prideren/facebook/Facebook;Lcom/prideren/auth/facebook/FacebookSessionStore;Lcom/prideren/listener/AuthProviderListener;)V", __args);
+          return;
+        }
+
+        if (id_ctor_Landroid_content_Context_Lcom_prideren_facebook_Facebook_Lcom_prideren_auth_facebook_FacebookSessionStore_Lcom_prideren_listener_AuthProviderListener_ == IntPtr.Zero)
+          id_ctor_Landroid_content_Context_Lcom_prideren_facebook_Facebook_Lcom_prideren_auth_facebook_FacebookSessionStore_Lcom_prideren_listener_AuthProviderListener_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Lcom/prideren/facebook/Facebook;Lcom/prideren/auth/facebook/FacebookSessionStore;Lcom/prideren/listener/AuthProviderListener;)V");
+        SetHandle (
+            JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Lcom_prideren_facebook_Facebook_Lcom_prideren_auth_facebook_FacebookSessionStore_Lcom_prideren_listener_AuthProviderListener_, __args),
+            JniHandleOwnership.TransferLocalRef);
+        JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Lcom_prideren_facebook_Facebook_Lcom_prideren_auth_facebook_FacebookSessionStore_Lcom_prideren_listener_AuthProviderListener_, __args);
+      } finally {
+      }
+    }
     static Delegate cb_handleError_Ljava_lang_Throwable_;
 #pragma warning disable 0169
     static Delegate GetHandleError_Ljava_lang_Throwable_Handler ()
@@ -145,6 +177,57 @@ namespace Com.Prideren.Auth.Facebook {
 
     [global::Android.Runtime.RegisterAttribute("onFinish", "()V", "GetOnFinishHandler")]
     public abstract void OnFinish ();
+
+    [Register ("onComplete", "(Landroid/os/Bundle;)V", "GetOnComplete_Landroid_os_Bundle_Handler")]
+    public virtual unsafe void OnComplete (global::Android.OS.Bundle p0)
+    {
+      if (id_onComplete_Landroid_os_Bundle_ == IntPtr.Zero)
+        id_onComplete_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onComplete", "(Landroid/os/Bundle;)V");
+      try {
+        JValue* __args = stackalloc JValue [1];
+        __args [0] = new JValue (p0);
+
+        if (GetType () == ThresholdType)
+          JNIEnv.CallVoidMethod (Handle, id_onComplete_Landroid_os_Bundle_, __args);
+        else
+          JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onComplete", "(Landroid/os/Bundle;)V"), __args);
+      } finally {
+      }
+    }
+
+    [Register ("onError", "(Lcom/prideren/facebook/DialogError;)V", "GetOnError_Lcom_prideren_facebook_DialogError_Handler")]
+    public virtual unsafe void OnError (global::Com.Prideren.Facebook.DialogError p0)
+    {
+      if (id_onError_Lcom_prideren_facebook_DialogError_ == IntPtr.Zero)
+        id_onError_Lcom_prideren_facebook_DialogError_ = JNIEnv.GetMethodID (class_ref, "onError", "(Lcom/prideren/facebook/DialogError;)V");
+      try {
+        JValue* __args = stackalloc JValue [1];
+        __args [0] = new JValue (p0);
+
+        if (GetType () == ThresholdType)
+          JNIEnv.CallVoidMethod (Handle, id_onError_Lcom_prideren_facebook_DialogError_, __args);
+        else
+          JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onError", "(Lcom/prideren/facebook/DialogError;)V"), __args);
+      } finally {
+      }
+    }
+
+    [Register ("onFacebookError", "(Lcom/prideren/facebook/FacebookError;)V", "GetOnFacebookError_Lcom_prideren_facebook_FacebookError_Handler")]
+    public virtual unsafe void OnFacebookError (global::Com.Prideren.Facebook.FacebookError p0)
+    {
+      if (id_onFacebookError_Lcom_prideren_facebook_FacebookError_ == IntPtr.Zero)
+        id_onFacebookError_Lcom_prideren_facebook_FacebookError_ = JNIEnv.GetMethodID (class_ref, "onFacebookError", "(Lcom/prideren/facebook/FacebookError;)V");
+      try {
+        JValue* __args = stackalloc JValue [1];
+        __args [0] = new JValue (p0);
+
+        if (GetType () == ThresholdType)
+          JNIEnv.CallVoidMethod (Handle, id_onFacebookError_Lcom_prideren_facebook_FacebookError_, __args);
+        else
+          JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onFacebookError", "(Lcom/prideren/facebook/FacebookError;)V"), __args);
+      } finally {
+      }
+    }
   }
   
   
@@ -166,6 +249,18 @@ namespace Com.Prideren.Auth.Facebook {
         id_onFinish = JNIEnv.GetMethodID (Com.Prideren.Auth.Facebook.FacebookDialogListener.class_ref, "onFinish", "()V");
       try {
         JNIEnv.CallVoidMethod (Handle, id_onFinish);
+      } finally {
+      }
+    }
+
+    public override unsafe void HandleError (global::Java.Lang.Throwable p0)
+    {
+      if (id_handleError_Ljava_lang_Throwable_ == IntPtr.Zero)
+        id_handleError_Ljava_lang_Throwable_ = JNIEnv.GetMethodID (class_ref, "handleError", "(Ljava/lang/Throwable;)V");
+      try {
+        JValue* __args = stackalloc JValue [1];
+        __args [0] = new JValue (p0);
+        JNIEnv.CallVoidMethod (Handle, id_handleError_Ljava_lang_Throwable_, __args);
       } finally {
       }
     }

@@ -237,5 +237,155 @@ namespace Com.Prideren.Auth.Facebook
 
 		#endregion
 
+		[Register ("authenticate", "(Landroid/content/Context;Lcom/prideren/auth/facebook/FacebookAuthProviderInfo;Lcom/prideren/listener/AuthProviderListener;)V", "GetAuthenticate_Landroid_content_Context_Lcom_prideren_auth_facebook_FacebookAuthProviderInfo_Lcom_prideren_listener_AuthProviderListener_Handler")]
+		public virtual unsafe void Authenticate (global::Android.Content.Context p0, global::Com.Prideren.Auth.Facebook.FacebookAuthProviderInfo p1, global::Com.Prideren.Listener.IAuthProviderListener p2)
+		{
+			if (id_authenticate_Landroid_content_Context_Lcom_prideren_auth_facebook_FacebookAuthProviderInfo_Lcom_prideren_listener_AuthProviderListener_ == IntPtr.Zero)
+				id_authenticate_Landroid_content_Context_Lcom_prideren_auth_facebook_FacebookAuthProviderInfo_Lcom_prideren_listener_AuthProviderListener_ = JNIEnv.GetMethodID (class_ref, "authenticate", "(Landroid/content/Context;Lcom/prideren/auth/facebook/FacebookAuthProviderInfo;Lcom/prideren/listener/AuthProviderListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_authenticate_Landroid_content_Context_Lcom_prideren_auth_facebook_FacebookAuthProviderInfo_Lcom_prideren_listener_AuthProviderListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "authenticate", "(Landroid/content/Context;Lcom/prideren/auth/facebook/FacebookAuthProviderInfo;Lcom/prideren/listener/AuthProviderListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("clearCache", "(Landroid/content/Context;Lcom/prideren/auth/facebook/FacebookAuthProviderInfo;)V", "GetClearCache_Landroid_content_Context_Lcom_prideren_auth_facebook_FacebookAuthProviderInfo_Handler")]
+		public virtual unsafe void ClearCache (global::Android.Content.Context p0, global::Com.Prideren.Auth.Facebook.FacebookAuthProviderInfo p1)
+		{
+			if (id_clearCache_Landroid_content_Context_Lcom_prideren_auth_facebook_FacebookAuthProviderInfo_ == IntPtr.Zero)
+				id_clearCache_Landroid_content_Context_Lcom_prideren_auth_facebook_FacebookAuthProviderInfo_ = JNIEnv.GetMethodID (class_ref, "clearCache", "(Landroid/content/Context;Lcom/prideren/auth/facebook/FacebookAuthProviderInfo;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_clearCache_Landroid_content_Context_Lcom_prideren_auth_facebook_FacebookAuthProviderInfo_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "clearCache", "(Landroid/content/Context;Lcom/prideren/auth/facebook/FacebookAuthProviderInfo;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setAuthProviderInfoBuilder", "(Lcom/prideren/auth/AuthProviderInfoBuilder;)V", "GetSetAuthProviderInfoBuilder_Lcom_prideren_auth_AuthProviderInfoBuilder_Handler")]
+		public virtual unsafe void SetAuthProviderInfoBuilder (global::Com.Prideren.Auth.IAuthProviderInfoBuilder p0)
+		{
+			if (id_setAuthProviderInfoBuilder_Lcom_prideren_auth_AuthProviderInfoBuilder_ == IntPtr.Zero)
+				id_setAuthProviderInfoBuilder_Lcom_prideren_auth_AuthProviderInfoBuilder_ = JNIEnv.GetMethodID (class_ref, "setAuthProviderInfoBuilder", "(Lcom/prideren/auth/AuthProviderInfoBuilder;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setAuthProviderInfoBuilder_Lcom_prideren_auth_AuthProviderInfoBuilder_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAuthProviderInfoBuilder", "(Lcom/prideren/auth/AuthProviderInfoBuilder;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setConfig", "(Lcom/prideren/config/PriderenConfig;)V", "GetSetConfig_Lcom_prideren_config_PriderenConfig_Handler")]
+		public virtual unsafe void SetConfig (global::Com.Prideren.Config.PriderenConfig p0)
+		{
+			if (id_setConfig_Lcom_prideren_config_PriderenConfig_ == IntPtr.Zero)
+				id_setConfig_Lcom_prideren_config_PriderenConfig_ = JNIEnv.GetMethodID (class_ref, "setConfig", "(Lcom/prideren/config/PriderenConfig;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setConfig_Lcom_prideren_config_PriderenConfig_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setConfig", "(Lcom/prideren/config/PriderenConfig;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setFacebookFacade", "(Lcom/prideren/networks/facebook/FacebookFacade;)V", "GetSetFacebookFacade_Lcom_prideren_networks_facebook_FacebookFacade_Handler")]
+		public virtual unsafe void SetFacebookFacade (global::Com.Prideren.Networks.Facebook.IFacebookFacade p0)
+		{
+			if (id_setFacebookFacade_Lcom_prideren_networks_facebook_FacebookFacade_ == IntPtr.Zero)
+				id_setFacebookFacade_Lcom_prideren_networks_facebook_FacebookFacade_ = JNIEnv.GetMethodID (class_ref, "setFacebookFacade", "(Lcom/prideren/networks/facebook/FacebookFacade;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setFacebookFacade_Lcom_prideren_networks_facebook_FacebookFacade_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFacebookFacade", "(Lcom/prideren/networks/facebook/FacebookFacade;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("validate", "(Lcom/prideren/auth/facebook/FacebookAuthProviderInfo;)Z", "GetValidate_Lcom_prideren_auth_facebook_FacebookAuthProviderInfo_Handler")]
+		public virtual unsafe bool Validate (global::Com.Prideren.Auth.Facebook.FacebookAuthProviderInfo p0)
+		{
+			if (id_validate_Lcom_prideren_auth_facebook_FacebookAuthProviderInfo_ == IntPtr.Zero)
+				id_validate_Lcom_prideren_auth_facebook_FacebookAuthProviderInfo_ = JNIEnv.GetMethodID (class_ref, "validate", "(Lcom/prideren/auth/facebook/FacebookAuthProviderInfo;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_validate_Lcom_prideren_auth_facebook_FacebookAuthProviderInfo_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "validate", "(Lcom/prideren/auth/facebook/FacebookAuthProviderInfo;)Z"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("validateForRead", "(Lcom/prideren/auth/facebook/FacebookAuthProviderInfo;[Ljava/lang/String;)Z", "GetValidateForRead_Lcom_prideren_auth_facebook_FacebookAuthProviderInfo_arrayLjava_lang_String_Handler")]
+		public virtual unsafe bool ValidateForRead (global::Com.Prideren.Auth.Facebook.FacebookAuthProviderInfo p0, params string[] p1)
+		{
+			if (id_validateForRead_Lcom_prideren_auth_facebook_FacebookAuthProviderInfo_arrayLjava_lang_String_ == IntPtr.Zero)
+				id_validateForRead_Lcom_prideren_auth_facebook_FacebookAuthProviderInfo_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "validateForRead", "(Lcom/prideren/auth/facebook/FacebookAuthProviderInfo;[Ljava/lang/String;)Z");
+			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_validateForRead_Lcom_prideren_auth_facebook_FacebookAuthProviderInfo_arrayLjava_lang_String_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "validateForRead", "(Lcom/prideren/auth/facebook/FacebookAuthProviderInfo;[Ljava/lang/String;)Z"), __args);
+			} finally {
+				if (p1 != null) {
+					JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
+		}
+
+		[Register ("validateForWrite", "(Lcom/prideren/auth/facebook/FacebookAuthProviderInfo;[Ljava/lang/String;)Z", "GetValidateForWrite_Lcom_prideren_auth_facebook_FacebookAuthProviderInfo_arrayLjava_lang_String_Handler")]
+		public virtual unsafe bool ValidateForWrite (global::Com.Prideren.Auth.Facebook.FacebookAuthProviderInfo p0, params string[] p1)
+		{
+			if (id_validateForWrite_Lcom_prideren_auth_facebook_FacebookAuthProviderInfo_arrayLjava_lang_String_ == IntPtr.Zero)
+				id_validateForWrite_Lcom_prideren_auth_facebook_FacebookAuthProviderInfo_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "validateForWrite", "(Lcom/prideren/auth/facebook/FacebookAuthProviderInfo;[Ljava/lang/String;)Z");
+			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_validateForWrite_Lcom_prideren_auth_facebook_FacebookAuthProviderInfo_arrayLjava_lang_String_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "validateForWrite", "(Lcom/prideren/auth/facebook/FacebookAuthProviderInfo;[Ljava/lang/String;)Z"), __args);
+			} finally {
+				if (p1 != null) {
+					JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
+		}
 	}
 }

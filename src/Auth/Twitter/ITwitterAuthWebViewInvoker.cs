@@ -143,5 +143,47 @@ namespace Com.Prideren.Auth.Twitter
 		}
 		
 		#endregion
+
+		public unsafe void SetVisibility (int p0)
+		{
+			if (id_setVisibility_I == IntPtr.Zero)
+				id_setVisibility_I = JNIEnv.GetMethodID (class_ref, "setVisibility", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_setVisibility_I, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void SetLayoutParams (global::Android.Views.ViewGroup.LayoutParams p0)
+		{
+			if (id_setLayoutParams_Landroid_view_ViewGroup_LayoutParams_ == IntPtr.Zero)
+				id_setLayoutParams_Landroid_view_ViewGroup_LayoutParams_ = JNIEnv.GetMethodID (class_ref, "setLayoutParams", "(Landroid/view/ViewGroup$LayoutParams;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_setLayoutParams_Landroid_view_ViewGroup_LayoutParams_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void Authenticate (string p0, string p1, global::Com.Prideren.Auth.Twitter.ITwitterAuthListener p2)
+		{
+			if (id_authenticate_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_twitter_TwitterAuthListener_ == IntPtr.Zero)
+				id_authenticate_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_twitter_TwitterAuthListener_ = JNIEnv.GetMethodID (class_ref, "authenticate", "(Ljava/lang/String;Ljava/lang/String;Lcom/prideren/auth/twitter/TwitterAuthListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				JNIEnv.CallVoidMethod (Handle, id_authenticate_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_twitter_TwitterAuthListener_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
 	}
 }

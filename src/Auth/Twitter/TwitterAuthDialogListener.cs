@@ -30,6 +30,35 @@ namespace Com.Prideren.Auth.Twitter
 
 		static IntPtr id_ctor_Landroid_app_Dialog_;
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.auth.twitter']/class[@name='TwitterAuthDialogListener']/constructor[@name='TwitterAuthDialogListener' and count(parameter)=1 and parameter[1][@type='android.app.Dialog']]"
+		[Register (".ctor", "(Landroid/app/Dialog;)V", "")]
+		public unsafe TwitterAuthDialogListener (global::Android.App.Dialog p0)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (TwitterAuthDialogListener)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/app/Dialog;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/app/Dialog;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_app_Dialog_ == IntPtr.Zero)
+					id_ctor_Landroid_app_Dialog_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/app/Dialog;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_app_Dialog_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_app_Dialog_, __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_onAuthSuccess_Landroid_app_Dialog_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_;
 
 #pragma warning disable 0169
@@ -169,6 +198,53 @@ namespace Com.Prideren.Auth.Twitter
 #pragma warning restore 0169
 
 		static IntPtr id_onError_Lcom_prideren_error_PriderenException_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.auth.twitter']/class[@name='TwitterAuthDialogListener']/method[@name='onAuthSuccess' and count(parameter)=4 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String'] and parameter[4][@type='java.lang.String']]"
+		[Register ("onAuthSuccess", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "GetOnAuthSuccess_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public virtual unsafe void OnAuthSuccess (string p0, string p1, string p2, string p3)
+		{
+			if (id_onAuthSuccess_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_onAuthSuccess_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onAuthSuccess", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (native_p3);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onAuthSuccess_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onAuthSuccess", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.auth.twitter']/class[@name='TwitterAuthDialogListener']/method[@name='onError' and count(parameter)=1 and parameter[1][@type='com.prideren.error.PriderenException']]"
+		[Register ("onError", "(Lcom/prideren/error/PriderenException;)V", "GetOnError_Lcom_prideren_error_PriderenException_Handler")]
+		public virtual unsafe void OnError (global::Com.Prideren.Error.PriderenException p0)
+		{
+			if (id_onError_Lcom_prideren_error_PriderenException_ == IntPtr.Zero)
+				id_onError_Lcom_prideren_error_PriderenException_ = JNIEnv.GetMethodID (class_ref, "onError", "(Lcom/prideren/error/PriderenException;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onError_Lcom_prideren_error_PriderenException_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onError", "(Lcom/prideren/error/PriderenException;)V"), __args);
+			} finally {
+			}
+		}
 	}
 
 	[global::Android.Runtime.Register ("com/prideren/auth/twitter/TwitterAuthDialogListener", DoNotGenerateAcw=true)]
@@ -184,6 +260,58 @@ namespace Com.Prideren.Auth.Twitter
 
 		protected override Type ThresholdType {
 			get { return typeof (TwitterAuthDialogListenerInvoker); }
+		}
+
+		[Register ("onAuthSuccess", "(Landroid/app/Dialog;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V", "GetOnAuthSuccess_Landroid_app_Dialog_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Handler")]
+		public override unsafe void OnAuthSuccess (global::Android.App.Dialog p0, string p1, string p2, string p3, string p4)
+		{
+			if (id_onAuthSuccess_Landroid_app_Dialog_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_onAuthSuccess_Landroid_app_Dialog_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "onAuthSuccess", "(Landroid/app/Dialog;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			IntPtr native_p4 = JNIEnv.NewString (p4);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (native_p3);
+				__args [4] = new JValue (native_p4);
+				JNIEnv.CallVoidMethod (Handle, id_onAuthSuccess_Landroid_app_Dialog_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				JNIEnv.DeleteLocalRef (native_p3);
+				JNIEnv.DeleteLocalRef (native_p4);
+			}
+		}
+
+		[Register ("onCancel", "(Landroid/app/Dialog;)V", "GetOnCancel_Landroid_app_Dialog_Handler")]
+		public override unsafe void OnCancel (global::Android.App.Dialog p0)
+		{
+			if (id_onCancel_Landroid_app_Dialog_ == IntPtr.Zero)
+				id_onCancel_Landroid_app_Dialog_ = JNIEnv.GetMethodID (class_ref, "onCancel", "(Landroid/app/Dialog;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_onCancel_Landroid_app_Dialog_, __args);
+			} finally {
+			}
+		}
+
+		[Register ("onError", "(Landroid/app/Dialog;Ljava/lang/Exception;)V", "GetOnError_Landroid_app_Dialog_Ljava_lang_Exception_Handler")]
+		public override unsafe void OnError (global::Android.App.Dialog p0, global::Java.Lang.Exception p1)
+		{
+			if (id_onError_Landroid_app_Dialog_Ljava_lang_Exception_ == IntPtr.Zero)
+				id_onError_Landroid_app_Dialog_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "onError", "(Landroid/app/Dialog;Ljava/lang/Exception;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_onError_Landroid_app_Dialog_Ljava_lang_Exception_, __args);
+			} finally {
+			}
 		}
 	}
 }

@@ -272,5 +272,156 @@ namespace Com.Prideren.Auth.Twitter {
 			return ValidateForWrite (p0.JavaCast<global::Com.Prideren.Auth.Twitter.TwitterAuthProviderInfo> (), p1);
 		}
 
+
+		[Register ("authenticate", "(Landroid/content/Context;Lcom/prideren/auth/twitter/TwitterAuthProviderInfo;Lcom/prideren/listener/AuthProviderListener;)V", "GetAuthenticate_Landroid_content_Context_Lcom_prideren_auth_twitter_TwitterAuthProviderInfo_Lcom_prideren_listener_AuthProviderListener_Handler")]
+		public virtual unsafe void Authenticate (global::Android.Content.Context p0, global::Com.Prideren.Auth.Twitter.TwitterAuthProviderInfo p1, global::Com.Prideren.Listener.IAuthProviderListener p2)
+		{
+			if (id_authenticate_Landroid_content_Context_Lcom_prideren_auth_twitter_TwitterAuthProviderInfo_Lcom_prideren_listener_AuthProviderListener_ == IntPtr.Zero)
+				id_authenticate_Landroid_content_Context_Lcom_prideren_auth_twitter_TwitterAuthProviderInfo_Lcom_prideren_listener_AuthProviderListener_ = JNIEnv.GetMethodID (class_ref, "authenticate", "(Landroid/content/Context;Lcom/prideren/auth/twitter/TwitterAuthProviderInfo;Lcom/prideren/listener/AuthProviderListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_authenticate_Landroid_content_Context_Lcom_prideren_auth_twitter_TwitterAuthProviderInfo_Lcom_prideren_listener_AuthProviderListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "authenticate", "(Landroid/content/Context;Lcom/prideren/auth/twitter/TwitterAuthProviderInfo;Lcom/prideren/listener/AuthProviderListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("clearCache", "(Landroid/content/Context;Lcom/prideren/auth/twitter/TwitterAuthProviderInfo;)V", "GetClearCache_Landroid_content_Context_Lcom_prideren_auth_twitter_TwitterAuthProviderInfo_Handler")]
+		public virtual unsafe void ClearCache (global::Android.Content.Context p0, global::Com.Prideren.Auth.Twitter.TwitterAuthProviderInfo p1)
+		{
+			if (id_clearCache_Landroid_content_Context_Lcom_prideren_auth_twitter_TwitterAuthProviderInfo_ == IntPtr.Zero)
+				id_clearCache_Landroid_content_Context_Lcom_prideren_auth_twitter_TwitterAuthProviderInfo_ = JNIEnv.GetMethodID (class_ref, "clearCache", "(Landroid/content/Context;Lcom/prideren/auth/twitter/TwitterAuthProviderInfo;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_clearCache_Landroid_content_Context_Lcom_prideren_auth_twitter_TwitterAuthProviderInfo_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "clearCache", "(Landroid/content/Context;Lcom/prideren/auth/twitter/TwitterAuthProviderInfo;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("newTwitterAuthListener", "(Lcom/prideren/listener/AuthProviderListener;)Lcom/prideren/auth/twitter/TwitterAuthListener;", "GetNewTwitterAuthListener_Lcom_prideren_listener_AuthProviderListener_Handler")]
+		protected virtual unsafe global::Com.Prideren.Auth.Twitter.ITwitterAuthListener NewTwitterAuthListener (global::Com.Prideren.Listener.IAuthProviderListener p0)
+		{
+			if (id_newTwitterAuthListener_Lcom_prideren_listener_AuthProviderListener_ == IntPtr.Zero)
+				id_newTwitterAuthListener_Lcom_prideren_listener_AuthProviderListener_ = JNIEnv.GetMethodID (class_ref, "newTwitterAuthListener", "(Lcom/prideren/listener/AuthProviderListener;)Lcom/prideren/auth/twitter/TwitterAuthListener;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.Twitter.ITwitterAuthListener> (JNIEnv.CallObjectMethod (Handle, id_newTwitterAuthListener_Lcom_prideren_listener_AuthProviderListener_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.Twitter.ITwitterAuthListener> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "newTwitterAuthListener", "(Lcom/prideren/listener/AuthProviderListener;)Lcom/prideren/auth/twitter/TwitterAuthListener;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("setAuthProviderInfoBuilder", "(Lcom/prideren/auth/AuthProviderInfoBuilder;)V", "GetSetAuthProviderInfoBuilder_Lcom_prideren_auth_AuthProviderInfoBuilder_Handler")]
+		public virtual unsafe void SetAuthProviderInfoBuilder (global::Com.Prideren.Auth.IAuthProviderInfoBuilder p0)
+		{
+			if (id_setAuthProviderInfoBuilder_Lcom_prideren_auth_AuthProviderInfoBuilder_ == IntPtr.Zero)
+				id_setAuthProviderInfoBuilder_Lcom_prideren_auth_AuthProviderInfoBuilder_ = JNIEnv.GetMethodID (class_ref, "setAuthProviderInfoBuilder", "(Lcom/prideren/auth/AuthProviderInfoBuilder;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setAuthProviderInfoBuilder_Lcom_prideren_auth_AuthProviderInfoBuilder_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAuthProviderInfoBuilder", "(Lcom/prideren/auth/AuthProviderInfoBuilder;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setTwitterAuthUtils", "(Lcom/prideren/auth/twitter/TwitterAuthUtils;)V", "GetSetTwitterAuthUtils_Lcom_prideren_auth_twitter_TwitterAuthUtils_Handler")]
+		public virtual unsafe void SetTwitterAuthUtils (global::Com.Prideren.Auth.Twitter.TwitterAuthUtils p0)
+		{
+			if (id_setTwitterAuthUtils_Lcom_prideren_auth_twitter_TwitterAuthUtils_ == IntPtr.Zero)
+				id_setTwitterAuthUtils_Lcom_prideren_auth_twitter_TwitterAuthUtils_ = JNIEnv.GetMethodID (class_ref, "setTwitterAuthUtils", "(Lcom/prideren/auth/twitter/TwitterAuthUtils;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setTwitterAuthUtils_Lcom_prideren_auth_twitter_TwitterAuthUtils_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTwitterAuthUtils", "(Lcom/prideren/auth/twitter/TwitterAuthUtils;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("validate", "(Lcom/prideren/auth/twitter/TwitterAuthProviderInfo;)Z", "GetValidate_Lcom_prideren_auth_twitter_TwitterAuthProviderInfo_Handler")]
+		public virtual unsafe bool Validate (global::Com.Prideren.Auth.Twitter.TwitterAuthProviderInfo p0)
+		{
+			if (id_validate_Lcom_prideren_auth_twitter_TwitterAuthProviderInfo_ == IntPtr.Zero)
+				id_validate_Lcom_prideren_auth_twitter_TwitterAuthProviderInfo_ = JNIEnv.GetMethodID (class_ref, "validate", "(Lcom/prideren/auth/twitter/TwitterAuthProviderInfo;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_validate_Lcom_prideren_auth_twitter_TwitterAuthProviderInfo_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "validate", "(Lcom/prideren/auth/twitter/TwitterAuthProviderInfo;)Z"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("validateForRead", "(Lcom/prideren/auth/twitter/TwitterAuthProviderInfo;[Ljava/lang/String;)Z", "GetValidateForRead_Lcom_prideren_auth_twitter_TwitterAuthProviderInfo_arrayLjava_lang_String_Handler")]
+		public virtual unsafe bool ValidateForRead (global::Com.Prideren.Auth.Twitter.TwitterAuthProviderInfo p0, params string[] p1)
+		{
+			if (id_validateForRead_Lcom_prideren_auth_twitter_TwitterAuthProviderInfo_arrayLjava_lang_String_ == IntPtr.Zero)
+				id_validateForRead_Lcom_prideren_auth_twitter_TwitterAuthProviderInfo_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "validateForRead", "(Lcom/prideren/auth/twitter/TwitterAuthProviderInfo;[Ljava/lang/String;)Z");
+			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_validateForRead_Lcom_prideren_auth_twitter_TwitterAuthProviderInfo_arrayLjava_lang_String_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "validateForRead", "(Lcom/prideren/auth/twitter/TwitterAuthProviderInfo;[Ljava/lang/String;)Z"), __args);
+			} finally {
+				if (p1 != null) {
+					JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
+		}
+
+		[Register ("validateForWrite", "(Lcom/prideren/auth/twitter/TwitterAuthProviderInfo;[Ljava/lang/String;)Z", "GetValidateForWrite_Lcom_prideren_auth_twitter_TwitterAuthProviderInfo_arrayLjava_lang_String_Handler")]
+		public virtual unsafe bool ValidateForWrite (global::Com.Prideren.Auth.Twitter.TwitterAuthProviderInfo p0, params string[] p1)
+		{
+			if (id_validateForWrite_Lcom_prideren_auth_twitter_TwitterAuthProviderInfo_arrayLjava_lang_String_ == IntPtr.Zero)
+				id_validateForWrite_Lcom_prideren_auth_twitter_TwitterAuthProviderInfo_arrayLjava_lang_String_ = JNIEnv.GetMethodID (class_ref, "validateForWrite", "(Lcom/prideren/auth/twitter/TwitterAuthProviderInfo;[Ljava/lang/String;)Z");
+			IntPtr native_p1 = JNIEnv.NewArray (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+
+				if (GetType () == ThresholdType)
+					return JNIEnv.CallBooleanMethod (Handle, id_validateForWrite_Lcom_prideren_auth_twitter_TwitterAuthProviderInfo_arrayLjava_lang_String_, __args);
+				else
+					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "validateForWrite", "(Lcom/prideren/auth/twitter/TwitterAuthProviderInfo;[Ljava/lang/String;)Z"), __args);
+			} finally {
+				if (p1 != null) {
+					JNIEnv.CopyArray (native_p1, p1);
+					JNIEnv.DeleteLocalRef (native_p1);
+				}
+			}
+		}
 	}
 }

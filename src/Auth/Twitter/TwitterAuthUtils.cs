@@ -213,5 +213,134 @@ namespace Com.Prideren.Auth.Twitter
             IntPtr result = JNIEnv.ToLocalJniHandle(__this.ShowAuthDialog(context, info, listener));
             return result;
         }
+
+        static IntPtr id_newAlertDialogBuilder_Landroid_content_Context_;
+        [Register ("newAlertDialogBuilder", "(Landroid/content/Context;)Landroid/app/AlertDialog$Builder;", "GetNewAlertDialogBuilder_Landroid_content_Context_Handler")]
+        protected virtual unsafe global::Android.App.AlertDialog.Builder NewAlertDialogBuilder (global::Android.Content.Context p0)
+        {
+            if (id_newAlertDialogBuilder_Landroid_content_Context_ == IntPtr.Zero)
+                id_newAlertDialogBuilder_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "newAlertDialogBuilder", "(Landroid/content/Context;)Landroid/app/AlertDialog$Builder;");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+
+                if (GetType () == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Android.App.AlertDialog.Builder> (JNIEnv.CallObjectMethod (Handle, id_newAlertDialogBuilder_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Java.Lang.Object.GetObject<global::Android.App.AlertDialog.Builder> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "newAlertDialogBuilder", "(Landroid/content/Context;)Landroid/app/AlertDialog$Builder;"), __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+            }
+        }
+
+        static IntPtr id_newDialog_Landroid_content_Context_;
+        [Register ("newDialog", "(Landroid/content/Context;)Landroid/app/Dialog;", "GetNewDialog_Landroid_content_Context_Handler")]
+        protected virtual unsafe global::Android.App.Dialog NewDialog (global::Android.Content.Context p0)
+        {
+            if (id_newDialog_Landroid_content_Context_ == IntPtr.Zero)
+                id_newDialog_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "newDialog", "(Landroid/content/Context;)Landroid/app/Dialog;");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+
+                if (GetType () == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Android.App.Dialog> (JNIEnv.CallObjectMethod (Handle, id_newDialog_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Java.Lang.Object.GetObject<global::Android.App.Dialog> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "newDialog", "(Landroid/content/Context;)Landroid/app/Dialog;"), __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+            }
+        }
+
+        static IntPtr id_newOnCancelListener_Lcom_prideren_auth_twitter_TwitterAuthListener_;
+        [Register ("newOnCancelListener", "(Lcom/prideren/auth/twitter/TwitterAuthListener;)Landroid/content/DialogInterface$OnCancelListener;", "GetNewOnCancelListener_Lcom_prideren_auth_twitter_TwitterAuthListener_Handler")]
+        protected virtual unsafe global::Android.Content.IDialogInterfaceOnCancelListener NewOnCancelListener (global::Com.Prideren.Auth.Twitter.ITwitterAuthListener p0)
+        {
+            if (id_newOnCancelListener_Lcom_prideren_auth_twitter_TwitterAuthListener_ == IntPtr.Zero)
+                id_newOnCancelListener_Lcom_prideren_auth_twitter_TwitterAuthListener_ = JNIEnv.GetMethodID (class_ref, "newOnCancelListener", "(Lcom/prideren/auth/twitter/TwitterAuthListener;)Landroid/content/DialogInterface$OnCancelListener;");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+
+                if (GetType () == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Android.Content.IDialogInterfaceOnCancelListener> (JNIEnv.CallObjectMethod (Handle, id_newOnCancelListener_Lcom_prideren_auth_twitter_TwitterAuthListener_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Java.Lang.Object.GetObject<global::Android.Content.IDialogInterfaceOnCancelListener> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "newOnCancelListener", "(Lcom/prideren/auth/twitter/TwitterAuthListener;)Landroid/content/DialogInterface$OnCancelListener;"), __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+            }
+        }
+
+        static IntPtr id_newTwitterAuthDialogListener_Landroid_app_Dialog_Lcom_prideren_auth_twitter_TwitterAuthListener_;
+        [Register ("newTwitterAuthDialogListener", "(Landroid/app/Dialog;Lcom/prideren/auth/twitter/TwitterAuthListener;)Lcom/prideren/auth/twitter/TwitterAuthDialogListener;", "GetNewTwitterAuthDialogListener_Landroid_app_Dialog_Lcom_prideren_auth_twitter_TwitterAuthListener_Handler")]
+        protected virtual unsafe global::Com.Prideren.Auth.Twitter.TwitterAuthDialogListener NewTwitterAuthDialogListener (global::Android.App.Dialog p0, global::Com.Prideren.Auth.Twitter.ITwitterAuthListener p1)
+        {
+            if (id_newTwitterAuthDialogListener_Landroid_app_Dialog_Lcom_prideren_auth_twitter_TwitterAuthListener_ == IntPtr.Zero)
+                id_newTwitterAuthDialogListener_Landroid_app_Dialog_Lcom_prideren_auth_twitter_TwitterAuthListener_ = JNIEnv.GetMethodID (class_ref, "newTwitterAuthDialogListener", "(Landroid/app/Dialog;Lcom/prideren/auth/twitter/TwitterAuthListener;)Lcom/prideren/auth/twitter/TwitterAuthDialogListener;");
+            try {
+                JValue* __args = stackalloc JValue [2];
+                __args [0] = new JValue (p0);
+                __args [1] = new JValue (p1);
+
+                if (GetType () == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.Twitter.TwitterAuthDialogListener> (JNIEnv.CallObjectMethod (Handle, id_newTwitterAuthDialogListener_Landroid_app_Dialog_Lcom_prideren_auth_twitter_TwitterAuthListener_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.Twitter.TwitterAuthDialogListener> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "newTwitterAuthDialogListener", "(Landroid/app/Dialog;Lcom/prideren/auth/twitter/TwitterAuthListener;)Lcom/prideren/auth/twitter/TwitterAuthDialogListener;"), __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+            }
+        }
+
+        static IntPtr id_newTwitterAuthView_Landroid_content_Context_;
+        [Register ("newTwitterAuthView", "(Landroid/content/Context;)Lcom/prideren/auth/twitter/TwitterAuthView;", "GetNewTwitterAuthView_Landroid_content_Context_Handler")]
+        protected virtual unsafe global::Com.Prideren.Auth.Twitter.TwitterAuthView NewTwitterAuthView (global::Android.Content.Context p0)
+        {
+            if (id_newTwitterAuthView_Landroid_content_Context_ == IntPtr.Zero)
+                id_newTwitterAuthView_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "newTwitterAuthView", "(Landroid/content/Context;)Lcom/prideren/auth/twitter/TwitterAuthView;");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+
+                if (GetType () == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.Twitter.TwitterAuthView> (JNIEnv.CallObjectMethod (Handle, id_newTwitterAuthView_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.Twitter.TwitterAuthView> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "newTwitterAuthView", "(Landroid/content/Context;)Lcom/prideren/auth/twitter/TwitterAuthView;"), __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+            }
+        }
+
+        static IntPtr id_setConfig_Lcom_prideren_config_PriderenConfig_;
+        [Register ("setConfig", "(Lcom/prideren/config/PriderenConfig;)V", "GetSetConfig_Lcom_prideren_config_PriderenConfig_Handler")]
+        public virtual unsafe void SetConfig (global::Com.Prideren.Config.PriderenConfig p0)
+        {
+            if (id_setConfig_Lcom_prideren_config_PriderenConfig_ == IntPtr.Zero)
+                id_setConfig_Lcom_prideren_config_PriderenConfig_ = JNIEnv.GetMethodID (class_ref, "setConfig", "(Lcom/prideren/config/PriderenConfig;)V");
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_setConfig_Lcom_prideren_config_PriderenConfig_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setConfig", "(Lcom/prideren/config/PriderenConfig;)V"), __args);
+            } finally {
+            }
+        }
+
+        static IntPtr id_showAuthDialog_Landroid_content_Context_Lcom_prideren_auth_twitter_TwitterAuthProviderInfo_Lcom_prideren_auth_twitter_TwitterAuthListener_;
+        [Register ("showAuthDialog", "(Landroid/content/Context;Lcom/prideren/auth/twitter/TwitterAuthProviderInfo;Lcom/prideren/auth/twitter/TwitterAuthListener;)Landroid/app/Dialog;", "GetShowAuthDialog_Landroid_content_Context_Lcom_prideren_auth_twitter_TwitterAuthProviderInfo_Lcom_prideren_auth_twitter_TwitterAuthListener_Handler")]
+        public virtual unsafe global::Android.App.Dialog ShowAuthDialog (global::Android.Content.Context p0, global::Com.Prideren.Auth.Twitter.TwitterAuthProviderInfo p1, global::Com.Prideren.Auth.Twitter.ITwitterAuthListener p2)
+        {
+            if (id_showAuthDialog_Landroid_content_Context_Lcom_prideren_auth_twitter_TwitterAuthProviderInfo_Lcom_prideren_auth_twitter_TwitterAuthListener_ == IntPtr.Zero)
+                id_showAuthDialog_Landroid_content_Context_Lcom_prideren_auth_twitter_TwitterAuthProviderInfo_Lcom_prideren_auth_twitter_TwitterAuthListener_ = JNIEnv.GetMethodID (class_ref, "showAuthDialog", "(Landroid/content/Context;Lcom/prideren/auth/twitter/TwitterAuthProviderInfo;Lcom/prideren/auth/twitter/TwitterAuthListener;)Landroid/app/Dialog;");
+            try {
+                JValue* __args = stackalloc JValue [3];
+                __args [0] = new JValue (p0);
+                __args [1] = new JValue (p1);
+                __args [2] = new JValue (p2);
+
+                if (GetType () == ThresholdType)
+                    return global::Java.Lang.Object.GetObject<global::Android.App.Dialog> (JNIEnv.CallObjectMethod (Handle, id_showAuthDialog_Landroid_content_Context_Lcom_prideren_auth_twitter_TwitterAuthProviderInfo_Lcom_prideren_auth_twitter_TwitterAuthListener_, __args), JniHandleOwnership.TransferLocalRef);
+                else
+                    return global::Java.Lang.Object.GetObject<global::Android.App.Dialog> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "showAuthDialog", "(Landroid/content/Context;Lcom/prideren/auth/twitter/TwitterAuthProviderInfo;Lcom/prideren/auth/twitter/TwitterAuthListener;)Landroid/app/Dialog;"), __args), JniHandleOwnership.TransferLocalRef);
+            } finally {
+            }
+        }
     }
 }

@@ -30,6 +30,70 @@ namespace Com.Prideren.Auth.Twitter {
 		static IntPtr id_ctor_Landroid_content_Context_;
 		static IntPtr id_ctor_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_;
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.auth.twitter']/class[@name='TwitterAuthView']/constructor[@name='TwitterAuthView' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public unsafe TwitterAuthView (global::Android.Content.Context p0)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (TwitterAuthView)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.auth.twitter']/class[@name='TwitterAuthView']/constructor[@name='TwitterAuthView' and count(parameter)=3 and parameter[1][@type='android.content.Context'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String']]"
+		[Register (".ctor", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;)V", "")]
+		public unsafe TwitterAuthView (global::Android.Content.Context p0, string p1, string p2)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				if (GetType () != typeof (TwitterAuthView)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
 		static Delegate cb_authenticate;
 #pragma warning disable 0169
 		static Delegate GetAuthenticateHandler ()
@@ -279,5 +343,100 @@ namespace Com.Prideren.Auth.Twitter {
 
 		static IntPtr id_setTwitterAuthListener_Lcom_prideren_auth_twitter_TwitterAuthListener_;
 
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.auth.twitter']/class[@name='TwitterAuthView']/method[@name='newLayoutParams' and count(parameter)=2 and parameter[1][@type='int'] and parameter[2][@type='int']]"
+		[Register ("newLayoutParams", "(II)Landroid/view/ViewGroup$LayoutParams;", "GetNewLayoutParams_IIHandler")]
+		protected virtual unsafe global::Android.Views.ViewGroup.LayoutParams NewLayoutParams (int p0, int p1)
+		{
+			if (id_newLayoutParams_II == IntPtr.Zero)
+				id_newLayoutParams_II = JNIEnv.GetMethodID (class_ref, "newLayoutParams", "(II)Landroid/view/ViewGroup$LayoutParams;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.Views.ViewGroup.LayoutParams> (JNIEnv.CallObjectMethod (Handle, id_newLayoutParams_II, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.Views.ViewGroup.LayoutParams> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "newLayoutParams", "(II)Landroid/view/ViewGroup$LayoutParams;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.auth.twitter']/class[@name='TwitterAuthView']/method[@name='newTwitterAuthWebView' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register ("newTwitterAuthWebView", "(Landroid/content/Context;)Lcom/prideren/auth/twitter/TwitterAuthWebView;", "GetNewTwitterAuthWebView_Landroid_content_Context_Handler")]
+		protected virtual unsafe global::Com.Prideren.Auth.Twitter.TwitterAuthWebView NewTwitterAuthWebView (global::Android.Content.Context p0)
+		{
+			if (id_newTwitterAuthWebView_Landroid_content_Context_ == IntPtr.Zero)
+				id_newTwitterAuthWebView_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "newTwitterAuthWebView", "(Landroid/content/Context;)Lcom/prideren/auth/twitter/TwitterAuthWebView;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.Twitter.TwitterAuthWebView> (JNIEnv.CallObjectMethod (Handle, id_newTwitterAuthWebView_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.Twitter.TwitterAuthWebView> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "newTwitterAuthWebView", "(Landroid/content/Context;)Lcom/prideren/auth/twitter/TwitterAuthWebView;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.auth.twitter']/class[@name='TwitterAuthView']/method[@name='setConsumerKey' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setConsumerKey", "(Ljava/lang/String;)V", "GetSetConsumerKey_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetConsumerKey (string p0)
+		{
+			if (id_setConsumerKey_Ljava_lang_String_ == IntPtr.Zero)
+				id_setConsumerKey_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setConsumerKey", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setConsumerKey_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setConsumerKey", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.auth.twitter']/class[@name='TwitterAuthView']/method[@name='setConsumerSecret' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("setConsumerSecret", "(Ljava/lang/String;)V", "GetSetConsumerSecret_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetConsumerSecret (string p0)
+		{
+			if (id_setConsumerSecret_Ljava_lang_String_ == IntPtr.Zero)
+				id_setConsumerSecret_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setConsumerSecret", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setConsumerSecret_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setConsumerSecret", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.auth.twitter']/class[@name='TwitterAuthView']/method[@name='setTwitterAuthListener' and count(parameter)=1 and parameter[1][@type='com.prideren.auth.twitter.TwitterAuthListener']]"
+		[Register ("setTwitterAuthListener", "(Lcom/prideren/auth/twitter/TwitterAuthListener;)V", "GetSetTwitterAuthListener_Lcom_prideren_auth_twitter_TwitterAuthListener_Handler")]
+		public virtual unsafe void SetTwitterAuthListener (global::Com.Prideren.Auth.Twitter.ITwitterAuthListener p0)
+		{
+			if (id_setTwitterAuthListener_Lcom_prideren_auth_twitter_TwitterAuthListener_ == IntPtr.Zero)
+				id_setTwitterAuthListener_Lcom_prideren_auth_twitter_TwitterAuthListener_ = JNIEnv.GetMethodID (class_ref, "setTwitterAuthListener", "(Lcom/prideren/auth/twitter/TwitterAuthListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setTwitterAuthListener_Lcom_prideren_auth_twitter_TwitterAuthListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTwitterAuthListener", "(Lcom/prideren/auth/twitter/TwitterAuthListener;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

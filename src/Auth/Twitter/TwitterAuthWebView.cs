@@ -298,5 +298,108 @@ namespace Com.Prideren.Auth.Twitter
 			}
 		}
 
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.auth.twitter']/class[@name='TwitterAuthWebView']/method[@name='authenticate' and count(parameter)=3 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='com.prideren.auth.twitter.TwitterAuthListener']]"
+		[Register ("authenticate", "(Ljava/lang/String;Ljava/lang/String;Lcom/prideren/auth/twitter/TwitterAuthListener;)V", "GetAuthenticate_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_twitter_TwitterAuthListener_Handler")]
+		public virtual unsafe void Authenticate (string p0, string p1, global::Com.Prideren.Auth.Twitter.ITwitterAuthListener p2)
+		{
+			if (id_authenticate_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_twitter_TwitterAuthListener_ == IntPtr.Zero)
+				id_authenticate_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_twitter_TwitterAuthListener_ = JNIEnv.GetMethodID (class_ref, "authenticate", "(Ljava/lang/String;Ljava/lang/String;Lcom/prideren/auth/twitter/TwitterAuthListener;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_authenticate_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_auth_twitter_TwitterAuthListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "authenticate", "(Ljava/lang/String;Ljava/lang/String;Lcom/prideren/auth/twitter/TwitterAuthListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.auth.twitter']/class[@name='TwitterAuthWebView']/method[@name='newCommonsHttpOAuthConsumer' and count(parameter)=2 and parameter[1][@type='java.lang.String'] and parameter[2][@type='java.lang.String']]"
+		[Register ("newCommonsHttpOAuthConsumer", "(Ljava/lang/String;Ljava/lang/String;)Lcom/prideren/oauth/signpost/commonshttp/CommonsHttpOAuthConsumer;", "GetNewCommonsHttpOAuthConsumer_Ljava_lang_String_Ljava_lang_String_Handler")]
+		protected virtual unsafe global::Com.Prideren.Oauth.Signpost.Commonshttp.CommonsHttpOAuthConsumer NewCommonsHttpOAuthConsumer (string p0, string p1)
+		{
+			if (id_newCommonsHttpOAuthConsumer_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_newCommonsHttpOAuthConsumer_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "newCommonsHttpOAuthConsumer", "(Ljava/lang/String;Ljava/lang/String;)Lcom/prideren/oauth/signpost/commonshttp/CommonsHttpOAuthConsumer;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (native_p1);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Oauth.Signpost.Commonshttp.CommonsHttpOAuthConsumer> (JNIEnv.CallObjectMethod (Handle, id_newCommonsHttpOAuthConsumer_Ljava_lang_String_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Oauth.Signpost.Commonshttp.CommonsHttpOAuthConsumer> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "newCommonsHttpOAuthConsumer", "(Ljava/lang/String;Ljava/lang/String;)Lcom/prideren/oauth/signpost/commonshttp/CommonsHttpOAuthConsumer;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.auth.twitter']/class[@name='TwitterAuthWebView']/method[@name='newOAuthRequestListener' and count(parameter)=3 and parameter[1][@type='com.prideren.auth.twitter.TwitterAuthListener'] and parameter[2][@type='com.prideren.auth.twitter.TwitterOAuthProvider'] and parameter[3][@type='com.prideren.oauth.signpost.commonshttp.CommonsHttpOAuthConsumer']]"
+		[Register ("newOAuthRequestListener", "(Lcom/prideren/auth/twitter/TwitterAuthListener;Lcom/prideren/auth/twitter/TwitterOAuthProvider;Lcom/prideren/oauth/signpost/commonshttp/CommonsHttpOAuthConsumer;)Lcom/prideren/auth/twitter/OAuthRequestListener;", "GetNewOAuthRequestListener_Lcom_prideren_auth_twitter_TwitterAuthListener_Lcom_prideren_auth_twitter_TwitterOAuthProvider_Lcom_prideren_oauth_signpost_commonshttp_CommonsHttpOAuthConsumer_Handler")]
+		protected virtual unsafe global::Com.Prideren.Auth.Twitter.IOAuthRequestListener NewOAuthRequestListener (global::Com.Prideren.Auth.Twitter.ITwitterAuthListener p0, global::Com.Prideren.Auth.Twitter.TwitterOAuthProvider p1, global::Com.Prideren.Oauth.Signpost.Commonshttp.CommonsHttpOAuthConsumer p2)
+		{
+			if (id_newOAuthRequestListener_Lcom_prideren_auth_twitter_TwitterAuthListener_Lcom_prideren_auth_twitter_TwitterOAuthProvider_Lcom_prideren_oauth_signpost_commonshttp_CommonsHttpOAuthConsumer_ == IntPtr.Zero)
+				id_newOAuthRequestListener_Lcom_prideren_auth_twitter_TwitterAuthListener_Lcom_prideren_auth_twitter_TwitterOAuthProvider_Lcom_prideren_oauth_signpost_commonshttp_CommonsHttpOAuthConsumer_ = JNIEnv.GetMethodID (class_ref, "newOAuthRequestListener", "(Lcom/prideren/auth/twitter/TwitterAuthListener;Lcom/prideren/auth/twitter/TwitterOAuthProvider;Lcom/prideren/oauth/signpost/commonshttp/CommonsHttpOAuthConsumer;)Lcom/prideren/auth/twitter/OAuthRequestListener;");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.Twitter.IOAuthRequestListener> (JNIEnv.CallObjectMethod (Handle, id_newOAuthRequestListener_Lcom_prideren_auth_twitter_TwitterAuthListener_Lcom_prideren_auth_twitter_TwitterOAuthProvider_Lcom_prideren_oauth_signpost_commonshttp_CommonsHttpOAuthConsumer_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.Twitter.IOAuthRequestListener> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "newOAuthRequestListener", "(Lcom/prideren/auth/twitter/TwitterAuthListener;Lcom/prideren/auth/twitter/TwitterOAuthProvider;Lcom/prideren/oauth/signpost/commonshttp/CommonsHttpOAuthConsumer;)Lcom/prideren/auth/twitter/OAuthRequestListener;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.auth.twitter']/class[@name='TwitterAuthWebView']/method[@name='newOAuthRequestTokenUrlListener' and count(parameter)=1 and parameter[1][@type='com.prideren.auth.twitter.TwitterAuthListener']]"
+		[Register ("newOAuthRequestTokenUrlListener", "(Lcom/prideren/auth/twitter/TwitterAuthListener;)Lcom/prideren/auth/twitter/OAuthRequestTokenUrlListener;", "GetNewOAuthRequestTokenUrlListener_Lcom_prideren_auth_twitter_TwitterAuthListener_Handler")]
+		protected virtual unsafe global::Com.Prideren.Auth.Twitter.IOAuthRequestTokenUrlListener NewOAuthRequestTokenUrlListener (global::Com.Prideren.Auth.Twitter.ITwitterAuthListener p0)
+		{
+			if (id_newOAuthRequestTokenUrlListener_Lcom_prideren_auth_twitter_TwitterAuthListener_ == IntPtr.Zero)
+				id_newOAuthRequestTokenUrlListener_Lcom_prideren_auth_twitter_TwitterAuthListener_ = JNIEnv.GetMethodID (class_ref, "newOAuthRequestTokenUrlListener", "(Lcom/prideren/auth/twitter/TwitterAuthListener;)Lcom/prideren/auth/twitter/OAuthRequestTokenUrlListener;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.Twitter.IOAuthRequestTokenUrlListener> (JNIEnv.CallObjectMethod (Handle, id_newOAuthRequestTokenUrlListener_Lcom_prideren_auth_twitter_TwitterAuthListener_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Auth.Twitter.IOAuthRequestTokenUrlListener> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "newOAuthRequestTokenUrlListener", "(Lcom/prideren/auth/twitter/TwitterAuthListener;)Lcom/prideren/auth/twitter/OAuthRequestTokenUrlListener;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.auth.twitter']/class[@name='TwitterAuthWebView']/method[@name='newOAuthTokenListener' and count(parameter)=1 and parameter[1][@type='com.prideren.auth.twitter.TwitterAuthListener']]"
+		[Register ("newOAuthTokenListener", "(Lcom/prideren/auth/twitter/TwitterAuthListener;)Lcom/prideren/oauth/signpost/OAuthTokenListener;", "GetNewOAuthTokenListener_Lcom_prideren_auth_twitter_TwitterAuthListener_Handler")]
+		protected virtual unsafe global::Com.Prideren.Oauth.Signpost.IOAuthTokenListener NewOAuthTokenListener (global::Com.Prideren.Auth.Twitter.ITwitterAuthListener p0)
+		{
+			if (id_newOAuthTokenListener_Lcom_prideren_auth_twitter_TwitterAuthListener_ == IntPtr.Zero)
+				id_newOAuthTokenListener_Lcom_prideren_auth_twitter_TwitterAuthListener_ = JNIEnv.GetMethodID (class_ref, "newOAuthTokenListener", "(Lcom/prideren/auth/twitter/TwitterAuthListener;)Lcom/prideren/oauth/signpost/OAuthTokenListener;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Oauth.Signpost.IOAuthTokenListener> (JNIEnv.CallObjectMethod (Handle, id_newOAuthTokenListener_Lcom_prideren_auth_twitter_TwitterAuthListener_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Oauth.Signpost.IOAuthTokenListener> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "newOAuthTokenListener", "(Lcom/prideren/auth/twitter/TwitterAuthListener;)Lcom/prideren/oauth/signpost/OAuthTokenListener;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
 	}
 }

@@ -105,5 +105,46 @@ namespace Com.Prideren.Auth.Twitter {
 
 		static IntPtr id_retrieveRequestTokenAsync_Lcom_prideren_oauth_signpost_OAuthConsumer_Ljava_lang_String_Lcom_prideren_auth_twitter_OAuthRequestTokenUrlListener_;
 
+        [Register ("retrieveAccessTokenAsync", "(Lcom/prideren/oauth/signpost/OAuthConsumer;Ljava/lang/String;Lcom/prideren/oauth/signpost/OAuthTokenListener;)V", "GetRetrieveAccessTokenAsync_Lcom_prideren_oauth_signpost_OAuthConsumer_Ljava_lang_String_Lcom_prideren_oauth_signpost_OAuthTokenListener_Handler")]
+        public virtual unsafe void RetrieveAccessTokenAsync (global::Com.Prideren.Oauth.Signpost.IOAuthConsumer p0, string p1, global::Com.Prideren.Oauth.Signpost.IOAuthTokenListener p2)
+        {
+            if (id_retrieveAccessTokenAsync_Lcom_prideren_oauth_signpost_OAuthConsumer_Ljava_lang_String_Lcom_prideren_oauth_signpost_OAuthTokenListener_ == IntPtr.Zero)
+                id_retrieveAccessTokenAsync_Lcom_prideren_oauth_signpost_OAuthConsumer_Ljava_lang_String_Lcom_prideren_oauth_signpost_OAuthTokenListener_ = JNIEnv.GetMethodID (class_ref, "retrieveAccessTokenAsync", "(Lcom/prideren/oauth/signpost/OAuthConsumer;Ljava/lang/String;Lcom/prideren/oauth/signpost/OAuthTokenListener;)V");
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            try {
+                JValue* __args = stackalloc JValue [3];
+                __args [0] = new JValue (p0);
+                __args [1] = new JValue (native_p1);
+                __args [2] = new JValue (p2);
+
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_retrieveAccessTokenAsync_Lcom_prideren_oauth_signpost_OAuthConsumer_Ljava_lang_String_Lcom_prideren_oauth_signpost_OAuthTokenListener_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "retrieveAccessTokenAsync", "(Lcom/prideren/oauth/signpost/OAuthConsumer;Ljava/lang/String;Lcom/prideren/oauth/signpost/OAuthTokenListener;)V"), __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
+
+        [Register ("retrieveRequestTokenAsync", "(Lcom/prideren/oauth/signpost/OAuthConsumer;Ljava/lang/String;Lcom/prideren/auth/twitter/OAuthRequestTokenUrlListener;)V", "GetRetrieveRequestTokenAsync_Lcom_prideren_oauth_signpost_OAuthConsumer_Ljava_lang_String_Lcom_prideren_auth_twitter_OAuthRequestTokenUrlListener_Handler")]
+        public virtual unsafe void RetrieveRequestTokenAsync (global::Com.Prideren.Oauth.Signpost.IOAuthConsumer p0, string p1, global::Com.Prideren.Auth.Twitter.IOAuthRequestTokenUrlListener p2)
+        {
+            if (id_retrieveRequestTokenAsync_Lcom_prideren_oauth_signpost_OAuthConsumer_Ljava_lang_String_Lcom_prideren_auth_twitter_OAuthRequestTokenUrlListener_ == IntPtr.Zero)
+                id_retrieveRequestTokenAsync_Lcom_prideren_oauth_signpost_OAuthConsumer_Ljava_lang_String_Lcom_prideren_auth_twitter_OAuthRequestTokenUrlListener_ = JNIEnv.GetMethodID (class_ref, "retrieveRequestTokenAsync", "(Lcom/prideren/oauth/signpost/OAuthConsumer;Ljava/lang/String;Lcom/prideren/auth/twitter/OAuthRequestTokenUrlListener;)V");
+            IntPtr native_p1 = JNIEnv.NewString (p1);
+            try {
+                JValue* __args = stackalloc JValue [3];
+                __args [0] = new JValue (p0);
+                __args [1] = new JValue (native_p1);
+                __args [2] = new JValue (p2);
+
+                if (GetType () == ThresholdType)
+                    JNIEnv.CallVoidMethod (Handle, id_retrieveRequestTokenAsync_Lcom_prideren_oauth_signpost_OAuthConsumer_Ljava_lang_String_Lcom_prideren_auth_twitter_OAuthRequestTokenUrlListener_, __args);
+                else
+                    JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "retrieveRequestTokenAsync", "(Lcom/prideren/oauth/signpost/OAuthConsumer;Ljava/lang/String;Lcom/prideren/auth/twitter/OAuthRequestTokenUrlListener;)V"), __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p1);
+            }
+        }
 	}
 }

@@ -73,6 +73,14 @@ namespace Android.App
 		protected AlertDialog (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
 		}
+
+		[Register ("android/app/AlertDialog$Builder", DoNotGenerateAcw = true)]
+		public partial class Builder : Java.Lang.Object
+		{
+			protected Builder (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+			{
+			}
+		}
 	}
 
 	[Register ("android/app/ProgressDialog", DoNotGenerateAcw = true)]

@@ -212,6 +212,11 @@ namespace Android.Content
 	public partial interface ISharedPreferencesEditor : IJavaObject
 	{
 	}
+
+	[Register ("android/content/DialogInterface$OnCancelListener", "", "Android.Content.IDialogInterfaceOnCancelListenerInvoker")]
+	public partial interface IDialogInterfaceOnCancelListener : IJavaObject
+	{
+	}
 }
 
 namespace Android.OS

@@ -232,6 +232,9 @@ namespace Com.Prideren.Notifications {
 
 	}
 
+	// The com.prideren.notifications package binds NotificationMessageData and NotificationRegistrationSystem
+	// in src/Notifications; these copies stay out of the build.
+#if PRIDEREN_NOTIFICATION_COPIES
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.prideren.notifications']/interface[@name='NotificationMessageData']"
 	[Register ("com/prideren/notifications/NotificationMessageData", "", "Com.Prideren.Notifications.INotificationMessageDataInvoker")]
 	public interface INotificationMessageData : IJavaObject, IDisposable {
@@ -281,6 +284,7 @@ namespace Com.Prideren.Notifications {
 		void RegisterPrideren (global::Android.Content.Context p0, string p1);
 
 	}
+#endif
 }
 namespace Com.Prideren.Oauth {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.prideren.oauth']/interface[@name='OAuthAuthorizer']"
