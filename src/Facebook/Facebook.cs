@@ -180,7 +180,6 @@ namespace Com.Prideren.Facebook {
 				}
 			}
 
-			// bindgen: unknown type global::Com.Prideren.Facebook.FacebookError (no C# declaration; IDialogListener.OnFacebookError, Java Lcom/prideren/facebook/FacebookError;)
 			static Delegate cb_onFacebookError_Lcom_prideren_facebook_FacebookError_;
 			#pragma warning disable 0169
 

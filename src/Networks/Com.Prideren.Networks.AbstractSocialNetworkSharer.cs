@@ -331,5 +331,51 @@ namespace Com.Prideren.Networks {
 #pragma warning restore 0169
 
 		static IntPtr id_share_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_entity_PropagationInfo_Ljava_lang_String_ZLcom_prideren_api_action_ActionType_Lcom_prideren_networks_SocialNetworkListener_;
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.networks']/class[@name='AbstractSocialNetworkSharer']/method[@name='share' and count(parameter)=7 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='com.prideren.entity.Entity'] and parameter[3][@type='com.prideren.entity.PropagationInfo'] and parameter[4][@type='java.lang.String'] and parameter[5][@type='boolean'] and parameter[6][@type='com.prideren.api.action.ActionType'] and parameter[7][@type='com.prideren.networks.SocialNetworkListener']]"
+		[Register ("share", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/entity/PropagationInfo;Ljava/lang/String;ZLcom/prideren/api/action/ActionType;Lcom/prideren/networks/SocialNetworkListener;)V", "GetShare_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_entity_PropagationInfo_Ljava_lang_String_ZLcom_prideren_api_action_ActionType_Lcom_prideren_networks_SocialNetworkListener_Handler")]
+		public virtual unsafe void Share (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1, global::Com.Prideren.Entity.IPropagationInfo p2, string p3, bool p4, global::Com.Prideren.Api.Action.ActionType p5, global::Com.Prideren.Networks.ISocialNetworkListener p6)
+		{
+			if (id_share_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_entity_PropagationInfo_Ljava_lang_String_ZLcom_prideren_api_action_ActionType_Lcom_prideren_networks_SocialNetworkListener_ == IntPtr.Zero)
+				id_share_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_entity_PropagationInfo_Ljava_lang_String_ZLcom_prideren_api_action_ActionType_Lcom_prideren_networks_SocialNetworkListener_ = JNIEnv.GetMethodID (class_ref, "share", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/entity/PropagationInfo;Ljava/lang/String;ZLcom/prideren/api/action/ActionType;Lcom/prideren/networks/SocialNetworkListener;)V");
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			try {
+				JValue* __args = stackalloc JValue [7];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (native_p3);
+				__args [4] = new JValue (p4);
+				__args [5] = new JValue (p5);
+				__args [6] = new JValue (p6);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_share_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_entity_PropagationInfo_Ljava_lang_String_ZLcom_prideren_api_action_ActionType_Lcom_prideren_networks_SocialNetworkListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "share", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/entity/PropagationInfo;Ljava/lang/String;ZLcom/prideren/api/action/ActionType;Lcom/prideren/networks/SocialNetworkListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.networks']/class[@name='AbstractSocialNetworkSharer']/method[@name='doError' and count(parameter)=3 and parameter[1][@type='com.prideren.error.PriderenException'] and parameter[2][@type='android.app.Activity'] and parameter[3][@type='com.prideren.networks.SocialNetworkListener']]"
+		[Register ("doError", "(Lcom/prideren/error/PriderenException;Landroid/app/Activity;Lcom/prideren/networks/SocialNetworkListener;)V", "GetDoError_Lcom_prideren_error_PriderenException_Landroid_app_Activity_Lcom_prideren_networks_SocialNetworkListener_Handler")]
+		public virtual unsafe void DoError (global::Com.Prideren.Error.PriderenException p0, global::Android.App.Activity p1, global::Com.Prideren.Networks.ISocialNetworkListener p2)
+		{
+			if (id_doError_Lcom_prideren_error_PriderenException_Landroid_app_Activity_Lcom_prideren_networks_SocialNetworkListener_ == IntPtr.Zero)
+				id_doError_Lcom_prideren_error_PriderenException_Landroid_app_Activity_Lcom_prideren_networks_SocialNetworkListener_ = JNIEnv.GetMethodID (class_ref, "doError", "(Lcom/prideren/error/PriderenException;Landroid/app/Activity;Lcom/prideren/networks/SocialNetworkListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_doError_Lcom_prideren_error_PriderenException_Landroid_app_Activity_Lcom_prideren_networks_SocialNetworkListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "doError", "(Lcom/prideren/error/PriderenException;Landroid/app/Activity;Lcom/prideren/networks/SocialNetworkListener;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

@@ -44,11 +44,58 @@ namespace Com.Prideren.Networks {
 		{
 		}
 
-		public virtual void DoExecute (params Java.Lang.Object[] p0)
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.networks']/class[@name='SocialNetworkSignOutTask']/constructor[@name='SocialNetworkSignOutTask' and count(parameter)=1]"
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public unsafe SocialNetworkSignOutTask (global::Android.Content.Context p0)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			DoExecute (p0);
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (SocialNetworkSignOutTask)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
+			} finally {
+			}
 		}
 
+		[Register ("doExecute", "([Ljava/lang/Void;)V", "GetDoExecute_arrayLjava_lang_Void_Handler")]
+		public virtual unsafe void DoExecute (params Java.Lang.Object[] p0)
+		{
+			if (id_doExecute_arrayLjava_lang_Void_ == IntPtr.Zero)
+				id_doExecute_arrayLjava_lang_Void_ = JNIEnv.GetMethodID (class_ref, "doExecute", "([Ljava/lang/Void;)V");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_doExecute_arrayLjava_lang_Void_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "doExecute", "([Ljava/lang/Void;)V"), __args);
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+		}
+
+		[Register ("doInBackground", "([Ljava/lang/Void;)Ljava/lang/Object;", "GetDoInBackground_arrayLjava_lang_Void_Handler")]
 		protected override Java.Lang.Object DoInBackground (params Java.Lang.Object[] p0)
 		{
 			return base.DoInBackground (p0);
@@ -244,6 +291,76 @@ namespace Com.Prideren.Networks {
 			// then passed to the string overload of SetType.
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetType (p0);
+		}
+
+		[Register ("setDialogFactory", "(Lcom/prideren/ui/dialog/ProgressDialogFactory;)V", "GetSetDialogFactory_Lcom_prideren_ui_dialog_ProgressDialogFactory_Handler")]
+		public virtual unsafe void SetDialogFactory (global::Com.Prideren.UI.Dialog.ProgressDialogFactory p0)
+		{
+			if (id_setDialogFactory_Lcom_prideren_ui_dialog_ProgressDialogFactory_ == IntPtr.Zero)
+				id_setDialogFactory_Lcom_prideren_ui_dialog_ProgressDialogFactory_ = JNIEnv.GetMethodID (class_ref, "setDialogFactory", "(Lcom/prideren/ui/dialog/ProgressDialogFactory;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDialogFactory_Lcom_prideren_ui_dialog_ProgressDialogFactory_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDialogFactory", "(Lcom/prideren/ui/dialog/ProgressDialogFactory;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setSignOutListener", "(Lcom/prideren/networks/SocialNetworkSignOutListener;)V", "GetSetSignOutListener_Lcom_prideren_networks_SocialNetworkSignOutListener_Handler")]
+		public virtual unsafe void SetSignOutListener (global::Com.Prideren.Networks.ISocialNetworkSignOutListener p0)
+		{
+			if (id_setSignOutListener_Lcom_prideren_networks_SocialNetworkSignOutListener_ == IntPtr.Zero)
+				id_setSignOutListener_Lcom_prideren_networks_SocialNetworkSignOutListener_ = JNIEnv.GetMethodID (class_ref, "setSignOutListener", "(Lcom/prideren/networks/SocialNetworkSignOutListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setSignOutListener_Lcom_prideren_networks_SocialNetworkSignOutListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSignOutListener", "(Lcom/prideren/networks/SocialNetworkSignOutListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setType", "(Lcom/prideren/auth/AuthProviderType;)V", "GetSetType_Lcom_prideren_auth_AuthProviderType_Handler")]
+		public virtual unsafe void SetType (global::Com.Prideren.Auth.AuthProviderType p0)
+		{
+			if (id_setType_Lcom_prideren_auth_AuthProviderType_ == IntPtr.Zero)
+				id_setType_Lcom_prideren_auth_AuthProviderType_ = JNIEnv.GetMethodID (class_ref, "setType", "(Lcom/prideren/auth/AuthProviderType;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setType_Lcom_prideren_auth_AuthProviderType_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setType", "(Lcom/prideren/auth/AuthProviderType;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setType", "(Ljava/lang/String;)V", "GetSetType_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetType (string p0)
+		{
+			if (id_setType_Ljava_lang_String_ == IntPtr.Zero)
+				id_setType_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setType", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setType_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setType", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
 		}
 	}
 }

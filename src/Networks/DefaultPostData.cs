@@ -126,7 +126,7 @@ namespace Com.Prideren.Networks{
 			__this.Entity = value;
 		}
 
-		public virtual Com.Prideren.Entity.Entity Entity {
+		public virtual unsafe Com.Prideren.Entity.Entity Entity {
 			[Register("getEntity", "()Lcom/prideren/entity/Entity;", "GetGetEntityHandler")]
 			get {
 				// Resolved once against class_ref and cached for every later call.
@@ -144,6 +144,22 @@ namespace Com.Prideren.Networks{
 				// TransferLocalRef hands the returned local reference to the wrapper, which then
 				// owns and releases it.
 				return Java.Lang.Object.GetObject<Com.Prideren.Entity.Entity>(result, JniHandleOwnership.TransferLocalRef);
+			}
+
+			[Register ("setEntity", "(Lcom/prideren/entity/Entity;)V", "GetSetEntity_Lcom_prideren_entity_Entity_Handler")]
+			set {
+				if (id_setEntity_Lcom_prideren_entity_Entity_ == IntPtr.Zero)
+					id_setEntity_Lcom_prideren_entity_Entity_ = JNIEnv.GetMethodID (class_ref, "setEntity", "(Lcom/prideren/entity/Entity;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setEntity_Lcom_prideren_entity_Entity_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEntity", "(Lcom/prideren/entity/Entity;)V"), __args);
+				} finally {
+				}
 			}
 		}
 
@@ -174,7 +190,7 @@ namespace Com.Prideren.Networks{
 			__this.Path = value;
 		}
 
-		public virtual string Path {
+		public virtual unsafe string Path {
 			[Register("getPath", "()Ljava/lang/String;", "GetGetPathHandler")]
 			get {
 				if (id_getPath == IntPtr.Zero)
@@ -187,6 +203,24 @@ namespace Com.Prideren.Networks{
 				// Converts the Java string to a managed string and releases the local reference
 				// along the way.
 				return JNIEnv.GetString(result, JniHandleOwnership.TransferLocalRef);
+			}
+
+			[Register ("setPath", "(Ljava/lang/String;)V", "GetSetPath_Ljava_lang_String_Handler")]
+			set {
+				if (id_setPath_Ljava_lang_String_ == IntPtr.Zero)
+					id_setPath_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setPath", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setPath_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPath", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
 			}
 		}
 
@@ -217,7 +251,7 @@ namespace Com.Prideren.Networks{
 			__this.PostValues = value;
 		}
 
-		public virtual IDictionary<string, Java.Lang.Object> PostValues {
+		public virtual unsafe IDictionary<string, Java.Lang.Object> PostValues {
 			[Register("getPostValues", "()Ljava/util/Map;", "GetGetPostValuesHandler")]
 			get {
 				if (id_getPostValues == IntPtr.Zero)
@@ -230,6 +264,24 @@ namespace Com.Prideren.Networks{
 				// Wraps the returned java.util.Map as an IDictionary keyed by string and takes
 				// ownership of the local reference.
 				return JavaDictionary<string, Java.Lang.Object>.FromJniHandle(result, JniHandleOwnership.TransferLocalRef);
+			}
+
+			[Register ("setPostValues", "(Ljava/util/Map;)V", "GetSetPostValues_Ljava_util_Map_Handler")]
+			set {
+				if (id_setPostValues_Ljava_util_Map_ == IntPtr.Zero)
+					id_setPostValues_Ljava_util_Map_ = JNIEnv.GetMethodID (class_ref, "setPostValues", "(Ljava/util/Map;)V");
+				IntPtr native_value = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setPostValues_Ljava_util_Map_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPostValues", "(Ljava/util/Map;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
+				}
 			}
 		}
 
@@ -259,7 +311,7 @@ namespace Com.Prideren.Networks{
 			__this.PropagationInfo = value;
 		}
 
-		public virtual IPropagationInfo PropagationInfo {
+		public virtual unsafe IPropagationInfo PropagationInfo {
 			[Register("getPropagationInfo", "()Lcom/prideren/entity/PropagationInfo;", "GetGetPropagationInfoHandler")]
 			get {
 				if (id_getPropagationInfo == IntPtr.Zero)
@@ -273,6 +325,23 @@ namespace Com.Prideren.Networks{
 				// through that interface.
 				return Java.Lang.Object.GetObject<IPropagationInfo>(result, JniHandleOwnership.TransferLocalRef);
 			}
+
+			[Register ("setPropagationInfo", "(Lcom/prideren/entity/PropagationInfo;)V", "GetSetPropagationInfo_Lcom_prideren_entity_PropagationInfo_Handler")]
+			set {
+				if (id_setPropagationInfo_Lcom_prideren_entity_PropagationInfo_ == IntPtr.Zero)
+					id_setPropagationInfo_Lcom_prideren_entity_PropagationInfo_ = JNIEnv.GetMethodID (class_ref, "setPropagationInfo", "(Lcom/prideren/entity/PropagationInfo;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setPropagationInfo_Lcom_prideren_entity_PropagationInfo_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPropagationInfo", "(Lcom/prideren/entity/PropagationInfo;)V"), __args);
+				} finally {
+				}
+			}
 		}
+
 	}
 }

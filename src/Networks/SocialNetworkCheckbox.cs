@@ -147,5 +147,56 @@ namespace Com.Prideren.Networks {
 			__this.SetSocialNetworkAuthClickListener (p0);
 		}
 #pragma warning restore 0169
+
+		[Register ("setSignInListener", "(Lcom/prideren/listener/PriderenAuthListener;)V", "GetSetSignInListener_Lcom_prideren_listener_PriderenAuthListener_Handler")]
+		public virtual unsafe void SetSignInListener (global::Com.Prideren.Listener.IPriderenAuthListener p0)
+		{
+			if (id_setSignInListener_Lcom_prideren_listener_PriderenAuthListener_ == IntPtr.Zero)
+				id_setSignInListener_Lcom_prideren_listener_PriderenAuthListener_ = JNIEnv.GetMethodID (class_ref, "setSignInListener", "(Lcom/prideren/listener/PriderenAuthListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setSignInListener_Lcom_prideren_listener_PriderenAuthListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSignInListener", "(Lcom/prideren/listener/PriderenAuthListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setSignOutListener", "(Lcom/prideren/networks/SocialNetworkSignOutListener;)V", "GetSetSignOutListener_Lcom_prideren_networks_SocialNetworkSignOutListener_Handler")]
+		public virtual unsafe void SetSignOutListener (global::Com.Prideren.Networks.ISocialNetworkSignOutListener p0)
+		{
+			if (id_setSignOutListener_Lcom_prideren_networks_SocialNetworkSignOutListener_ == IntPtr.Zero)
+				id_setSignOutListener_Lcom_prideren_networks_SocialNetworkSignOutListener_ = JNIEnv.GetMethodID (class_ref, "setSignOutListener", "(Lcom/prideren/networks/SocialNetworkSignOutListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setSignOutListener_Lcom_prideren_networks_SocialNetworkSignOutListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSignOutListener", "(Lcom/prideren/networks/SocialNetworkSignOutListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setSocialNetworkAuthClickListener", "(Lcom/prideren/networks/SocialNetworkAuthClickListener;)V", "GetSetSocialNetworkAuthClickListener_Lcom_prideren_networks_SocialNetworkAuthClickListener_Handler")]
+		public virtual unsafe void SetSocialNetworkAuthClickListener (global::Com.Prideren.Networks.SocialNetworkAuthClickListener p0)
+		{
+			if (id_setSocialNetworkAuthClickListener_Lcom_prideren_networks_SocialNetworkAuthClickListener_ == IntPtr.Zero)
+				id_setSocialNetworkAuthClickListener_Lcom_prideren_networks_SocialNetworkAuthClickListener_ = JNIEnv.GetMethodID (class_ref, "setSocialNetworkAuthClickListener", "(Lcom/prideren/networks/SocialNetworkAuthClickListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setSocialNetworkAuthClickListener_Lcom_prideren_networks_SocialNetworkAuthClickListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSocialNetworkAuthClickListener", "(Lcom/prideren/networks/SocialNetworkAuthClickListener;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

@@ -288,5 +288,199 @@ namespace Com.Prideren.Networks {
 		{
 			return new global::Com.Prideren.Networks.ISocialNetworkSignOutListenerImplementor (this);
 		}
+
+		[Register ("setIconImage", "(Ljava/lang/String;)V", "GetSetIconImage_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetIconImage (string p0)
+		{
+			if (id_setIconImage_Ljava_lang_String_ == IntPtr.Zero)
+				id_setIconImage_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setIconImage", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setIconImage_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setIconImage", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("setListener", "(Lcom/prideren/networks/SocialNetworkSignOutListener;)V", "GetSetListener_Lcom_prideren_networks_SocialNetworkSignOutListener_Handler")]
+		public virtual unsafe void SetListener (global::Com.Prideren.Networks.ISocialNetworkSignOutListener p0)
+		{
+			if (id_setListener_Lcom_prideren_networks_SocialNetworkSignOutListener_ == IntPtr.Zero)
+				id_setListener_Lcom_prideren_networks_SocialNetworkSignOutListener_ = JNIEnv.GetMethodID (class_ref, "setListener", "(Lcom/prideren/networks/SocialNetworkSignOutListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setListener_Lcom_prideren_networks_SocialNetworkSignOutListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setListener", "(Lcom/prideren/networks/SocialNetworkSignOutListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
+		public virtual unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
+		{
+			if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
+				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setNetworkName", "(Ljava/lang/String;)V", "GetSetNetworkName_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetNetworkName (string p0)
+		{
+			if (id_setNetworkName_Ljava_lang_String_ == IntPtr.Zero)
+				id_setNetworkName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setNetworkName", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setNetworkName_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setNetworkName", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("setDrawables", "(Lcom/prideren/util/Drawables;)V", "GetSetDrawables_Lcom_prideren_util_Drawables_Handler")]
+		public virtual unsafe void SetDrawables (global::Com.Prideren.Util.Drawables p0)
+		{
+			if (id_setDrawables_Lcom_prideren_util_Drawables_ == IntPtr.Zero)
+				id_setDrawables_Lcom_prideren_util_Drawables_ = JNIEnv.GetMethodID (class_ref, "setDrawables", "(Lcom/prideren/util/Drawables;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDrawables_Lcom_prideren_util_Drawables_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDrawables", "(Lcom/prideren/util/Drawables;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("exitProfileActivity", "(Landroid/view/View;)V", "GetExitProfileActivity_Landroid_view_View_Handler")]
+		public virtual unsafe void ExitProfileActivity (global::Android.Views.View p0)
+		{
+			if (id_exitProfileActivity_Landroid_view_View_ == IntPtr.Zero)
+				id_exitProfileActivity_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "exitProfileActivity", "(Landroid/view/View;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_exitProfileActivity_Landroid_view_View_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "exitProfileActivity", "(Landroid/view/View;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("doSignOut", "(Landroid/content/Context;)V", "GetDoSignOut_Landroid_content_Context_Handler")]
+		public virtual unsafe void DoSignOut (global::Android.Content.Context p0)
+		{
+			if (id_doSignOut_Landroid_content_Context_ == IntPtr.Zero)
+				id_doSignOut_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "doSignOut", "(Landroid/content/Context;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_doSignOut_Landroid_content_Context_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "doSignOut", "(Landroid/content/Context;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("logError", "(Ljava/lang/String;Ljava/lang/Exception;)V", "GetLogError_Ljava_lang_String_Ljava_lang_Exception_Handler")]
+		public virtual unsafe void LogError (string p0, global::Java.Lang.Exception p1)
+		{
+			if (id_logError_Ljava_lang_String_Ljava_lang_Exception_ == IntPtr.Zero)
+				id_logError_Ljava_lang_String_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "logError", "(Ljava/lang/String;Ljava/lang/Exception;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (native_p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_logError_Ljava_lang_String_Ljava_lang_Exception_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "logError", "(Ljava/lang/String;Ljava/lang/Exception;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("makeDialog", "(Landroid/content/Context;)Landroid/app/AlertDialog;", "GetMakeDialog_Landroid_content_Context_Handler")]
+		protected virtual unsafe global::Android.App.AlertDialog MakeDialog (global::Android.Content.Context p0)
+		{
+			if (id_makeDialog_Landroid_content_Context_ == IntPtr.Zero)
+				id_makeDialog_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "makeDialog", "(Landroid/content/Context;)Landroid/app/AlertDialog;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Android.App.AlertDialog> (JNIEnv.CallObjectMethod (Handle, id_makeDialog_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Android.App.AlertDialog> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "makeDialog", "(Landroid/content/Context;)Landroid/app/AlertDialog;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("newSocialNetworkSignOutListener", "(Landroid/view/View;)Lcom/prideren/networks/SocialNetworkSignOutListener;", "GetNewSocialNetworkSignOutListener_Landroid_view_View_Handler")]
+		protected virtual unsafe global::Com.Prideren.Networks.ISocialNetworkSignOutListener NewSocialNetworkSignOutListener (global::Android.Views.View p0)
+		{
+			if (id_newSocialNetworkSignOutListener_Landroid_view_View_ == IntPtr.Zero)
+				id_newSocialNetworkSignOutListener_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "newSocialNetworkSignOutListener", "(Landroid/view/View;)Lcom/prideren/networks/SocialNetworkSignOutListener;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Networks.ISocialNetworkSignOutListener> (JNIEnv.CallObjectMethod (Handle, id_newSocialNetworkSignOutListener_Landroid_view_View_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Networks.ISocialNetworkSignOutListener> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "newSocialNetworkSignOutListener", "(Landroid/view/View;)Lcom/prideren/networks/SocialNetworkSignOutListener;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("onClick", "(Landroid/view/View;)V", "GetOnClick_Landroid_view_View_Handler")]
+		public virtual unsafe void OnClick (global::Android.Views.View p0)
+		{
+			if (id_onClick_Landroid_view_View_ == IntPtr.Zero)
+				id_onClick_Landroid_view_View_ = JNIEnv.GetMethodID (class_ref, "onClick", "(Landroid/view/View;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onClick_Landroid_view_View_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onClick", "(Landroid/view/View;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

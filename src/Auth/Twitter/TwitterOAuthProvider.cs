@@ -35,6 +35,35 @@ namespace Com.Prideren.Auth.Twitter {
 
 		protected TwitterOAuthProvider (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.auth.twitter']/class[@name='TwitterOAuthProvider']/constructor[@name='TwitterOAuthProvider' and count(parameter)=1]"
+		[Register (".ctor", "(Lorg/apache/http/client/HttpClient;)V", "")]
+		public unsafe TwitterOAuthProvider (global::Org.Apache.Http.Client.IHttpClient p0)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (TwitterOAuthProvider)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Lorg/apache/http/client/HttpClient;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Lorg/apache/http/client/HttpClient;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Lorg_apache_http_client_HttpClient_ == IntPtr.Zero)
+					id_ctor_Lorg_apache_http_client_HttpClient_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lorg/apache/http/client/HttpClient;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Lorg_apache_http_client_HttpClient_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lorg_apache_http_client_HttpClient_, __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_ctor_Lorg_apache_http_client_HttpClient_;
 		static IntPtr id_ctor;
 		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.auth.twitter']/class[@name='TwitterOAuthProvider']/constructor[@name='TwitterOAuthProvider' and count(parameter)=0]"

@@ -151,6 +151,44 @@ namespace Com.Prideren.Networks.Facebook
 			string p0 = JNIEnv.GetString (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetV3BeanName (p0);
 		}
+
+		[Register ("setV2BeanName", "(Ljava/lang/String;)V", "GetSetV2BeanName_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetV2BeanName (string p0)
+		{
+			if (id_setV2BeanName_Ljava_lang_String_ == IntPtr.Zero)
+				id_setV2BeanName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setV2BeanName", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setV2BeanName_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setV2BeanName", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("setV3BeanName", "(Ljava/lang/String;)V", "GetSetV3BeanName_Ljava_lang_String_Handler")]
+		public virtual unsafe void SetV3BeanName (string p0)
+		{
+			if (id_setV3BeanName_Ljava_lang_String_ == IntPtr.Zero)
+				id_setV3BeanName_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setV3BeanName", "(Ljava/lang/String;)V");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setV3BeanName_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setV3BeanName", "(Ljava/lang/String;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
 	}
 
 	[Register ("com/prideren/networks/facebook/FacebookShareCell", DoNotGenerateAcw = true)]
@@ -173,6 +211,35 @@ namespace Com.Prideren.Networks.Facebook
 		/// </summary>
 		protected FacebookShareCell (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
+		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.networks.facebook']/class[@name='FacebookShareCell']/constructor[@name='FacebookShareCell' and count(parameter)=1]"
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public unsafe FacebookShareCell (global::Android.Content.Context p0)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (FacebookShareCell)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
+			} finally {
+			}
 		}
 
 		internal static IntPtr class_ref {
@@ -225,6 +292,40 @@ namespace Com.Prideren.Networks.Facebook
 			FacebookShareCell __this = Java.Lang.Object.GetObject<FacebookShareCell> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			FacebookAuthClickListener p0 = Java.Lang.Object.GetObject<FacebookAuthClickListener> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetFacebookAuthClickListener (p0);
+		}
+
+		[Register ("setAuthListener", "(Lcom/prideren/listener/PriderenAuthListener;)V", "GetSetAuthListener_Lcom_prideren_listener_PriderenAuthListener_Handler")]
+		public virtual unsafe void SetAuthListener (global::Com.Prideren.Listener.IPriderenAuthListener p0)
+		{
+			if (id_setAuthListener_Lcom_prideren_listener_PriderenAuthListener_ == IntPtr.Zero)
+				id_setAuthListener_Lcom_prideren_listener_PriderenAuthListener_ = JNIEnv.GetMethodID (class_ref, "setAuthListener", "(Lcom/prideren/listener/PriderenAuthListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setAuthListener_Lcom_prideren_listener_PriderenAuthListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAuthListener", "(Lcom/prideren/listener/PriderenAuthListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setFacebookAuthClickListener", "(Lcom/prideren/networks/facebook/FacebookAuthClickListener;)V", "GetSetFacebookAuthClickListener_Lcom_prideren_networks_facebook_FacebookAuthClickListener_Handler")]
+		public virtual unsafe void SetFacebookAuthClickListener (global::Com.Prideren.Networks.Facebook.FacebookAuthClickListener p0)
+		{
+			if (id_setFacebookAuthClickListener_Lcom_prideren_networks_facebook_FacebookAuthClickListener_ == IntPtr.Zero)
+				id_setFacebookAuthClickListener_Lcom_prideren_networks_facebook_FacebookAuthClickListener_ = JNIEnv.GetMethodID (class_ref, "setFacebookAuthClickListener", "(Lcom/prideren/networks/facebook/FacebookAuthClickListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setFacebookAuthClickListener_Lcom_prideren_networks_facebook_FacebookAuthClickListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFacebookAuthClickListener", "(Lcom/prideren/networks/facebook/FacebookAuthClickListener;)V"), __args);
+			} finally {
+			}
 		}
 	}
 
@@ -376,6 +477,47 @@ namespace Com.Prideren.Networks.Facebook
 			IFacebookFacade p0 = Java.Lang.Object.GetObject<IFacebookFacade> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetFacebookFacade (p0);
 		}
+
+		[Register ("doShare", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/entity/PropagationInfo;Ljava/lang/String;Lcom/prideren/networks/SocialNetworkListener;Lcom/prideren/api/action/ActionType;)V", "GetDoShare_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_entity_PropagationInfo_Ljava_lang_String_Lcom_prideren_networks_SocialNetworkListener_Lcom_prideren_api_action_ActionType_Handler")]
+		protected override unsafe void DoShare (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1, global::Com.Prideren.Entity.IPropagationInfo p2, string p3, global::Com.Prideren.Networks.ISocialNetworkListener p4, global::Com.Prideren.Api.Action.ActionType p5)
+		{
+			if (id_doShare_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_entity_PropagationInfo_Ljava_lang_String_Lcom_prideren_networks_SocialNetworkListener_Lcom_prideren_api_action_ActionType_ == IntPtr.Zero)
+				id_doShare_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_entity_PropagationInfo_Ljava_lang_String_Lcom_prideren_networks_SocialNetworkListener_Lcom_prideren_api_action_ActionType_ = JNIEnv.GetMethodID (class_ref, "doShare", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/entity/PropagationInfo;Ljava/lang/String;Lcom/prideren/networks/SocialNetworkListener;Lcom/prideren/api/action/ActionType;)V");
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			try {
+				JValue* __args = stackalloc JValue [6];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (native_p3);
+				__args [4] = new JValue (p4);
+				__args [5] = new JValue (p5);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_doShare_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_entity_PropagationInfo_Ljava_lang_String_Lcom_prideren_networks_SocialNetworkListener_Lcom_prideren_api_action_ActionType_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "doShare", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/entity/PropagationInfo;Ljava/lang/String;Lcom/prideren/networks/SocialNetworkListener;Lcom/prideren/api/action/ActionType;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
+		}
+
+		[Register ("setFacebookFacade", "(Lcom/prideren/networks/facebook/FacebookFacade;)V", "GetSetFacebookFacade_Lcom_prideren_networks_facebook_FacebookFacade_Handler")]
+		public virtual unsafe void SetFacebookFacade (global::Com.Prideren.Networks.Facebook.IFacebookFacade p0)
+		{
+			if (id_setFacebookFacade_Lcom_prideren_networks_facebook_FacebookFacade_ == IntPtr.Zero)
+				id_setFacebookFacade_Lcom_prideren_networks_facebook_FacebookFacade_ = JNIEnv.GetMethodID (class_ref, "setFacebookFacade", "(Lcom/prideren/networks/facebook/FacebookFacade;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setFacebookFacade_Lcom_prideren_networks_facebook_FacebookFacade_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFacebookFacade", "(Lcom/prideren/networks/facebook/FacebookFacade;)V"), __args);
+			} finally {
+			}
+		}
 	}
 
 	[Register ("com/prideren/networks/facebook/FacebookSignInCell", DoNotGenerateAcw = true)]
@@ -394,6 +536,35 @@ namespace Com.Prideren.Networks.Facebook
 
 		protected FacebookSignInCell (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
+		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.networks.facebook']/class[@name='FacebookSignInCell']/constructor[@name='FacebookSignInCell' and count(parameter)=1]"
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public unsafe FacebookSignInCell (global::Android.Content.Context p0)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (FacebookSignInCell)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
+			} finally {
+			}
 		}
 
 		internal static IntPtr class_ref {
@@ -442,6 +613,40 @@ namespace Com.Prideren.Networks.Facebook
 			FacebookSignInCell __this = Java.Lang.Object.GetObject<FacebookSignInCell> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			FacebookAuthClickListener p0 = Java.Lang.Object.GetObject<FacebookAuthClickListener> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetFacebookAuthClickListener (p0);
+		}
+
+		[Register ("setAuthListener", "(Lcom/prideren/listener/PriderenAuthListener;)V", "GetSetAuthListener_Lcom_prideren_listener_PriderenAuthListener_Handler")]
+		public virtual unsafe void SetAuthListener (global::Com.Prideren.Listener.IPriderenAuthListener p0)
+		{
+			if (id_setAuthListener_Lcom_prideren_listener_PriderenAuthListener_ == IntPtr.Zero)
+				id_setAuthListener_Lcom_prideren_listener_PriderenAuthListener_ = JNIEnv.GetMethodID (class_ref, "setAuthListener", "(Lcom/prideren/listener/PriderenAuthListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setAuthListener_Lcom_prideren_listener_PriderenAuthListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAuthListener", "(Lcom/prideren/listener/PriderenAuthListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setFacebookAuthClickListener", "(Lcom/prideren/networks/facebook/FacebookAuthClickListener;)V", "GetSetFacebookAuthClickListener_Lcom_prideren_networks_facebook_FacebookAuthClickListener_Handler")]
+		public virtual unsafe void SetFacebookAuthClickListener (global::Com.Prideren.Networks.Facebook.FacebookAuthClickListener p0)
+		{
+			if (id_setFacebookAuthClickListener_Lcom_prideren_networks_facebook_FacebookAuthClickListener_ == IntPtr.Zero)
+				id_setFacebookAuthClickListener_Lcom_prideren_networks_facebook_FacebookAuthClickListener_ = JNIEnv.GetMethodID (class_ref, "setFacebookAuthClickListener", "(Lcom/prideren/networks/facebook/FacebookAuthClickListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setFacebookAuthClickListener_Lcom_prideren_networks_facebook_FacebookAuthClickListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFacebookAuthClickListener", "(Lcom/prideren/networks/facebook/FacebookAuthClickListener;)V"), __args);
+			} finally {
+			}
 		}
 	}
 

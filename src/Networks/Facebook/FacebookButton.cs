@@ -34,6 +34,35 @@ namespace Com.Prideren.Networks.Facebook
 		{
 		}
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.networks.facebook']/class[@name='FacebookButton']/constructor[@name='FacebookButton' and count(parameter)=1]"
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public unsafe FacebookButton (global::Android.Content.Context p0)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (FacebookButton)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
+			} finally {
+			}
+		}
+
 		internal static IntPtr class_ref {
 			get { return JNIEnv.FindClass("com/prideren/networks/facebook/FacebookButton", ref java_class_handle); }
 		}
@@ -116,6 +145,40 @@ namespace Com.Prideren.Networks.Facebook
 			FacebookButton __this = Java.Lang.Object.GetObject<FacebookButton>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			FacebookAuthClickListener listener = Java.Lang.Object.GetObject<FacebookAuthClickListener>(native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetFacebookAuthClickListener(listener);
+		}
+
+		[Register ("setAuthListener", "(Lcom/prideren/listener/PriderenAuthListener;)V", "GetSetAuthListener_Lcom_prideren_listener_PriderenAuthListener_Handler")]
+		public virtual unsafe void SetAuthListener (global::Com.Prideren.Listener.IPriderenAuthListener p0)
+		{
+			if (id_setAuthListener_Lcom_prideren_listener_PriderenAuthListener_ == IntPtr.Zero)
+				id_setAuthListener_Lcom_prideren_listener_PriderenAuthListener_ = JNIEnv.GetMethodID (class_ref, "setAuthListener", "(Lcom/prideren/listener/PriderenAuthListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setAuthListener_Lcom_prideren_listener_PriderenAuthListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAuthListener", "(Lcom/prideren/listener/PriderenAuthListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setFacebookAuthClickListener", "(Lcom/prideren/networks/facebook/FacebookAuthClickListener;)V", "GetSetFacebookAuthClickListener_Lcom_prideren_networks_facebook_FacebookAuthClickListener_Handler")]
+		public virtual unsafe void SetFacebookAuthClickListener (global::Com.Prideren.Networks.Facebook.FacebookAuthClickListener p0)
+		{
+			if (id_setFacebookAuthClickListener_Lcom_prideren_networks_facebook_FacebookAuthClickListener_ == IntPtr.Zero)
+				id_setFacebookAuthClickListener_Lcom_prideren_networks_facebook_FacebookAuthClickListener_ = JNIEnv.GetMethodID (class_ref, "setFacebookAuthClickListener", "(Lcom/prideren/networks/facebook/FacebookAuthClickListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setFacebookAuthClickListener_Lcom_prideren_networks_facebook_FacebookAuthClickListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFacebookAuthClickListener", "(Lcom/prideren/networks/facebook/FacebookAuthClickListener;)V"), __args);
+			} finally {
+			}
 		}
 	}
 }

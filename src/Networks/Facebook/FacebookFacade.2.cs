@@ -11,16 +11,16 @@ namespace Com.Prideren.Networks.Facebook {
 		/// authenticate
 		/// </java-name>
 		[Register ("authenticate", "(Landroid/app/Activity;Ljava/lang/String;[Ljava/lang/String;ZZLcom/prideren/listener/AuthPro" +
-		                           "viderListener;)V", "GetAuthenticate_Landroid_app_Activity_Ljava_lang_String_arrayLjava_lang_String_ZZLcom_so" +
-		                           "cialize_listener_AuthProviderListener_Handler:Com.Prideren.Networks.Facebook.IFacebookFacadeInvoker, Social" +
-		                           "ize.Android")]
+		                           "viderListener;)V", "GetAuthenticate_Landroid_app_Activity_Ljava_lang_String_arrayLjava_lang_String_ZZLcom_pr" +
+		                           "ideren_listener_AuthProviderListener_Handler:Com.Prideren.Networks.Facebook.IFacebookFacadeInvoker, Pride" +
+		                           "ren.Android")]
 		void Authenticate (global::Android.App.Activity p0, string p1, string[] p2, bool p3, bool p4, global::Com.Prideren.Listener.IAuthProviderListener p5);
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.networks.facebook']/interface[@name='FacebookFacade']/method[@name='authenticate' and count(parameter)=5 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='java.lang.String'] and parameter[3][@type='java.lang.String[]'] and parameter[4][@type='boolean'] and parameter[5][@type='com.prideren.listener.AuthProviderListener']]"
 		[Register ("authenticate", "(Landroid/app/Activity;Ljava/lang/String;[Ljava/lang/String;ZLcom/prideren/listener/AuthPro" +
-		                           "viderListener;)V", "GetAuthenticate_Landroid_app_Activity_Ljava_lang_String_arrayLjava_lang_String_ZLcom_so" +
-		                           "cialize_listener_AuthProviderListener_Handler:Com.Prideren.Networks.Facebook.IFacebookFacadeInvoker, Social" +
-		                           "ize.Android")]
+		                           "viderListener;)V", "GetAuthenticate_Landroid_app_Activity_Ljava_lang_String_arrayLjava_lang_String_ZLcom_pr" +
+		                           "ideren_listener_AuthProviderListener_Handler:Com.Prideren.Networks.Facebook.IFacebookFacadeInvoker, Pride" +
+		                           "ren.Android")]
 		[global::System.Obsolete (@"deprecated")]
 		void Authenticate (global::Android.App.Activity p0, string p1, string[] p2, bool p3, global::Com.Prideren.Listener.IAuthProviderListener p4);
 

@@ -609,5 +609,239 @@ namespace Com.Prideren.Networks.Twitter
 			__this.Unlink (p0);
 		}
 
+		public unsafe void Get (global::Android.App.Activity p0, string p1, global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> p2, global::Com.Prideren.Networks.ISocialNetworkPostListener p3)
+		{
+			if (id_get_Landroid_app_Activity_Ljava_lang_String_Ljava_util_Map_Lcom_prideren_networks_SocialNetworkPostListener_ == IntPtr.Zero)
+				id_get_Landroid_app_Activity_Ljava_lang_String_Ljava_util_Map_Lcom_prideren_networks_SocialNetworkPostListener_ = JNIEnv.GetMethodID (class_ref, "get", "(Landroid/app/Activity;Ljava/lang/String;Ljava/util/Map;Lcom/prideren/networks/SocialNetworkPostListener;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle (p2);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+				JNIEnv.CallVoidMethod (Handle, id_get_Landroid_app_Activity_Ljava_lang_String_Ljava_util_Map_Lcom_prideren_networks_SocialNetworkPostListener_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
+		public unsafe string GetAccessToken (global::Android.Content.Context p0)
+		{
+			if (id_getAccessToken_Landroid_content_Context_ == IntPtr.Zero)
+				id_getAccessToken_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "getAccessToken", "(Landroid/content/Context;)Ljava/lang/String;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getAccessToken_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		public unsafe byte[] GetImageForPost (global::Android.App.Activity p0, global::Android.Graphics.Bitmap p1, global::Android.Graphics.Bitmap.CompressFormat p2)
+		{
+			if (id_getImageForPost_Landroid_app_Activity_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_CompressFormat_ == IntPtr.Zero)
+				id_getImageForPost_Landroid_app_Activity_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_CompressFormat_ = JNIEnv.GetMethodID (class_ref, "getImageForPost", "(Landroid/app/Activity;Landroid/graphics/Bitmap;Landroid/graphics/Bitmap$CompressFormat;)[B");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				return (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_getImageForPost_Landroid_app_Activity_Landroid_graphics_Bitmap_Landroid_graphics_Bitmap_CompressFormat_, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
+			} finally {
+			}
+		}
+
+		public unsafe byte[] GetImageForPost (global::Android.App.Activity p0, global::Android.Net.Uri p1)
+		{
+			if (id_getImageForPost_Landroid_app_Activity_Landroid_net_Uri_ == IntPtr.Zero)
+				id_getImageForPost_Landroid_app_Activity_Landroid_net_Uri_ = JNIEnv.GetMethodID (class_ref, "getImageForPost", "(Landroid/app/Activity;Landroid/net/Uri;)[B");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				return (byte[]) JNIEnv.GetArray (JNIEnv.CallObjectMethod (Handle, id_getImageForPost_Landroid_app_Activity_Landroid_net_Uri_, __args), JniHandleOwnership.TransferLocalRef, typeof (byte));
+			} finally {
+			}
+		}
+
+		public unsafe string GetTokenSecret (global::Android.Content.Context p0)
+		{
+			if (id_getTokenSecret_Landroid_content_Context_ == IntPtr.Zero)
+				id_getTokenSecret_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "getTokenSecret", "(Landroid/content/Context;)Ljava/lang/String;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				return JNIEnv.GetString (JNIEnv.CallObjectMethod (Handle, id_getTokenSecret_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		public unsafe bool IsAvailable (global::Android.Content.Context p0)
+		{
+			if (id_isAvailable_Landroid_content_Context_ == IntPtr.Zero)
+				id_isAvailable_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "isAvailable", "(Landroid/content/Context;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				return JNIEnv.CallBooleanMethod (Handle, id_isAvailable_Landroid_content_Context_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe bool IsLinked (global::Android.Content.Context p0)
+		{
+			if (id_isLinked_Landroid_content_Context_ == IntPtr.Zero)
+				id_isLinked_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "isLinked", "(Landroid/content/Context;)Z");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				return JNIEnv.CallBooleanMethod (Handle, id_isLinked_Landroid_content_Context_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void Link (global::Android.App.Activity p0, global::Com.Prideren.Listener.IPriderenAuthListener p1)
+		{
+			if (id_link_Landroid_app_Activity_Lcom_prideren_listener_PriderenAuthListener_ == IntPtr.Zero)
+				id_link_Landroid_app_Activity_Lcom_prideren_listener_PriderenAuthListener_ = JNIEnv.GetMethodID (class_ref, "link", "(Landroid/app/Activity;Lcom/prideren/listener/PriderenAuthListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_link_Landroid_app_Activity_Lcom_prideren_listener_PriderenAuthListener_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void Link (global::Android.App.Activity p0, string p1, string p2, global::Com.Prideren.Listener.IPriderenAuthListener p3)
+		{
+			if (id_link_Landroid_app_Activity_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_listener_PriderenAuthListener_ == IntPtr.Zero)
+				id_link_Landroid_app_Activity_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_listener_PriderenAuthListener_ = JNIEnv.GetMethodID (class_ref, "link", "(Landroid/app/Activity;Ljava/lang/String;Ljava/lang/String;Lcom/prideren/listener/PriderenAuthListener;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+				JNIEnv.CallVoidMethod (Handle, id_link_Landroid_app_Activity_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_listener_PriderenAuthListener_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
+		public unsafe void Post (global::Android.App.Activity p0, string p1, global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> p2, global::Com.Prideren.Networks.ISocialNetworkPostListener p3)
+		{
+			if (id_post_Landroid_app_Activity_Ljava_lang_String_Ljava_util_Map_Lcom_prideren_networks_SocialNetworkPostListener_ == IntPtr.Zero)
+				id_post_Landroid_app_Activity_Ljava_lang_String_Ljava_util_Map_Lcom_prideren_networks_SocialNetworkPostListener_ = JNIEnv.GetMethodID (class_ref, "post", "(Landroid/app/Activity;Ljava/lang/String;Ljava/util/Map;Lcom/prideren/networks/SocialNetworkPostListener;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle (p2);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+				JNIEnv.CallVoidMethod (Handle, id_post_Landroid_app_Activity_Ljava_lang_String_Ljava_util_Map_Lcom_prideren_networks_SocialNetworkPostListener_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
+		public unsafe void SetCredentials (global::Android.Content.Context p0, string p1, string p2)
+		{
+			if (id_setCredentials_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_ == IntPtr.Zero)
+				id_setCredentials_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setCredentials", "(Landroid/content/Context;Ljava/lang/String;Ljava/lang/String;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				JNIEnv.CallVoidMethod (Handle, id_setCredentials_Landroid_content_Context_Ljava_lang_String_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
+		public unsafe void Tweet (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1, global::Com.Prideren.Networks.Twitter.Tweet p2, global::Com.Prideren.Networks.ISocialNetworkListener p3)
+		{
+			if (id_tweet_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_networks_twitter_Tweet_Lcom_prideren_networks_SocialNetworkListener_ == IntPtr.Zero)
+				id_tweet_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_networks_twitter_Tweet_Lcom_prideren_networks_SocialNetworkListener_ = JNIEnv.GetMethodID (class_ref, "tweet", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/networks/twitter/Tweet;Lcom/prideren/networks/SocialNetworkListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+				JNIEnv.CallVoidMethod (Handle, id_tweet_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_networks_twitter_Tweet_Lcom_prideren_networks_SocialNetworkListener_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void Tweet (global::Android.App.Activity p0, global::Com.Prideren.Networks.Twitter.Tweet p1, global::Com.Prideren.Networks.ISocialNetworkListener p2)
+		{
+			if (id_tweet_Landroid_app_Activity_Lcom_prideren_networks_twitter_Tweet_Lcom_prideren_networks_SocialNetworkListener_ == IntPtr.Zero)
+				id_tweet_Landroid_app_Activity_Lcom_prideren_networks_twitter_Tweet_Lcom_prideren_networks_SocialNetworkListener_ = JNIEnv.GetMethodID (class_ref, "tweet", "(Landroid/app/Activity;Lcom/prideren/networks/twitter/Tweet;Lcom/prideren/networks/SocialNetworkListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				JNIEnv.CallVoidMethod (Handle, id_tweet_Landroid_app_Activity_Lcom_prideren_networks_twitter_Tweet_Lcom_prideren_networks_SocialNetworkListener_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void TweetEntity (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1, string p2, global::Com.Prideren.Api.Action.Share.SocialNetworkShareListener p3)
+		{
+			if (id_tweetEntity_Landroid_app_Activity_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_share_SocialNetworkShareListener_ == IntPtr.Zero)
+				id_tweetEntity_Landroid_app_Activity_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_share_SocialNetworkShareListener_ = JNIEnv.GetMethodID (class_ref, "tweetEntity", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Ljava/lang/String;Lcom/prideren/api/action/share/SocialNetworkShareListener;)V");
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+				JNIEnv.CallVoidMethod (Handle, id_tweetEntity_Landroid_app_Activity_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_api_action_share_SocialNetworkShareListener_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
+		public unsafe void TweetPhoto (global::Android.App.Activity p0, global::Com.Prideren.Networks.Twitter.PhotoTweet p1, global::Com.Prideren.Networks.ISocialNetworkPostListener p2)
+		{
+			if (id_tweetPhoto_Landroid_app_Activity_Lcom_prideren_networks_twitter_PhotoTweet_Lcom_prideren_networks_SocialNetworkPostListener_ == IntPtr.Zero)
+				id_tweetPhoto_Landroid_app_Activity_Lcom_prideren_networks_twitter_PhotoTweet_Lcom_prideren_networks_SocialNetworkPostListener_ = JNIEnv.GetMethodID (class_ref, "tweetPhoto", "(Landroid/app/Activity;Lcom/prideren/networks/twitter/PhotoTweet;Lcom/prideren/networks/SocialNetworkPostListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				JNIEnv.CallVoidMethod (Handle, id_tweetPhoto_Landroid_app_Activity_Lcom_prideren_networks_twitter_PhotoTweet_Lcom_prideren_networks_SocialNetworkPostListener_, __args);
+			} finally {
+			}
+		}
+
+		public unsafe void Unlink (global::Android.Content.Context p0)
+		{
+			if (id_unlink_Landroid_content_Context_ == IntPtr.Zero)
+				id_unlink_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "unlink", "(Landroid/content/Context;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				JNIEnv.CallVoidMethod (Handle, id_unlink_Landroid_content_Context_, __args);
+			} finally {
+			}
+		}
 	}
 }

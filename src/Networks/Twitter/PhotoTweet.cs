@@ -125,6 +125,23 @@ namespace Com.Prideren.Networks.Twitter {
 				} finally {
 				}
 			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.networks.twitter']/class[@name='PhotoTweet']/method[@name='setPossiblySensitive' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register ("setPossiblySensitive", "(Z)V", "GetSetPossiblySensitive_ZHandler")]
+			set {
+				if (id_setPossiblySensitive_Z == IntPtr.Zero)
+					id_setPossiblySensitive_Z = JNIEnv.GetMethodID (class_ref, "setPossiblySensitive", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setPossiblySensitive_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setPossiblySensitive", "(Z)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		static IntPtr id_getImageData;
@@ -185,5 +202,27 @@ namespace Com.Prideren.Networks.Twitter {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.networks.twitter']/class[@name='PhotoTweet']/method[@name='setImageData' and count(parameter)=1 and parameter[1][@type='byte[]']]"
+		[Register ("setImageData", "([B)V", "GetSetImageData_arrayBHandler")]
+		public virtual unsafe void SetImageData (byte[] p0)
+		{
+			if (id_setImageData_arrayB == IntPtr.Zero)
+				id_setImageData_arrayB = JNIEnv.GetMethodID (class_ref, "setImageData", "([B)V");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setImageData_arrayB, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setImageData", "([B)V"), __args);
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+		}
 	}
 }

@@ -208,6 +208,23 @@ namespace Com.Prideren.Networks.Twitter {
 				} finally {
 				}
 			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.networks.twitter']/class[@name='Tweet']/method[@name='setLocation' and count(parameter)=1 and parameter[1][@type='android.location.Location']]"
+			[Register ("setLocation", "(Landroid/location/Location;)V", "GetSetLocation_Landroid_location_Location_Handler")]
+			set {
+				if (id_setLocation_Landroid_location_Location_ == IntPtr.Zero)
+					id_setLocation_Landroid_location_Location_ = JNIEnv.GetMethodID (class_ref, "setLocation", "(Landroid/location/Location;)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setLocation_Landroid_location_Location_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLocation", "(Landroid/location/Location;)V"), __args);
+				} finally {
+				}
+			}
 		}
 
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.networks.twitter']/class[@name='Tweet']/method[@name='isShareLocation' and count(parameter)=0]"
@@ -223,6 +240,23 @@ namespace Com.Prideren.Networks.Twitter {
 						return JNIEnv.CallBooleanMethod  (Handle, id_isShareLocation);
 					else
 						return JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isShareLocation", "()Z"));
+				} finally {
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.networks.twitter']/class[@name='Tweet']/method[@name='setShareLocation' and count(parameter)=1 and parameter[1][@type='boolean']]"
+			[Register ("setShareLocation", "(Z)V", "GetSetShareLocation_ZHandler")]
+			set {
+				if (id_setShareLocation_Z == IntPtr.Zero)
+					id_setShareLocation_Z = JNIEnv.GetMethodID (class_ref, "setShareLocation", "(Z)V");
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setShareLocation_Z, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setShareLocation", "(Z)V"), __args);
 				} finally {
 				}
 			}
@@ -243,6 +277,25 @@ namespace Com.Prideren.Networks.Twitter {
 					else
 						return JNIEnv.GetString (JNIEnv.CallNonvirtualObjectMethod  (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getText", "()Ljava/lang/String;")), JniHandleOwnership.TransferLocalRef);
 				} finally {
+				}
+			}
+
+			// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.networks.twitter']/class[@name='Tweet']/method[@name='setText' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+			[Register ("setText", "(Ljava/lang/String;)V", "GetSetText_Ljava_lang_String_Handler")]
+			set {
+				if (id_setText_Ljava_lang_String_ == IntPtr.Zero)
+					id_setText_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "setText", "(Ljava/lang/String;)V");
+				IntPtr native_value = JNIEnv.NewString (value);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setText_Ljava_lang_String_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setText", "(Ljava/lang/String;)V"), __args);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_value);
 				}
 			}
 		}

@@ -41,7 +41,37 @@ namespace Com.Prideren.Networks.Twitter {
 		/// </summary>
 		protected TwitterShareCell (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.networks.twitter']/class[@name='TwitterShareCell']/constructor[@name='TwitterShareCell' and count(parameter)=1]"
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public unsafe TwitterShareCell (global::Android.Content.Context p0)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (TwitterShareCell)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_ctor_Landroid_content_Context_;
+
 
 		static IntPtr id_setAuthListener_Lcom_prideren_listener_PriderenAuthListener_;
 		static Delegate cb_setAuthListener_Lcom_prideren_listener_PriderenAuthListener_;
@@ -91,5 +121,38 @@ namespace Com.Prideren.Networks.Twitter {
 			__this.SetTwitterAuthClickListener (p0);
 		}
 
+		[Register ("setAuthListener", "(Lcom/prideren/listener/PriderenAuthListener;)V", "GetSetAuthListener_Lcom_prideren_listener_PriderenAuthListener_Handler")]
+		public virtual unsafe void SetAuthListener (global::Com.Prideren.Listener.IPriderenAuthListener p0)
+		{
+			if (id_setAuthListener_Lcom_prideren_listener_PriderenAuthListener_ == IntPtr.Zero)
+				id_setAuthListener_Lcom_prideren_listener_PriderenAuthListener_ = JNIEnv.GetMethodID (class_ref, "setAuthListener", "(Lcom/prideren/listener/PriderenAuthListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setAuthListener_Lcom_prideren_listener_PriderenAuthListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAuthListener", "(Lcom/prideren/listener/PriderenAuthListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setTwitterAuthClickListener", "(Lcom/prideren/networks/twitter/TwitterAuthClickListener;)V", "GetSetTwitterAuthClickListener_Lcom_prideren_networks_twitter_TwitterAuthClickListener_Handler")]
+		public virtual unsafe void SetTwitterAuthClickListener (global::Com.Prideren.Networks.Twitter.TwitterAuthClickListener p0)
+		{
+			if (id_setTwitterAuthClickListener_Lcom_prideren_networks_twitter_TwitterAuthClickListener_ == IntPtr.Zero)
+				id_setTwitterAuthClickListener_Lcom_prideren_networks_twitter_TwitterAuthClickListener_ = JNIEnv.GetMethodID (class_ref, "setTwitterAuthClickListener", "(Lcom/prideren/networks/twitter/TwitterAuthClickListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setTwitterAuthClickListener_Lcom_prideren_networks_twitter_TwitterAuthClickListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setTwitterAuthClickListener", "(Lcom/prideren/networks/twitter/TwitterAuthClickListener;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

@@ -1098,5 +1098,511 @@ namespace Com.Prideren.Networks.Facebook.V2
 		}
 #pragma warning restore 0169
 
+		[Register ("delete", "(Landroid/app/Activity;Ljava/lang/String;Ljava/util/Map;Lcom/prideren/networks/SocialNetworkPostListener;)V", "GetDelete_Landroid_app_Activity_Ljava_lang_String_Ljava_util_Map_Lcom_prideren_networks_SocialNetworkPostListener_Handler")]
+		public virtual unsafe void Delete (global::Android.App.Activity p0, string p1, global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> p2, global::Com.Prideren.Networks.ISocialNetworkPostListener p3)
+		{
+			if (id_delete_Landroid_app_Activity_Ljava_lang_String_Ljava_util_Map_Lcom_prideren_networks_SocialNetworkPostListener_ == IntPtr.Zero)
+				id_delete_Landroid_app_Activity_Ljava_lang_String_Ljava_util_Map_Lcom_prideren_networks_SocialNetworkPostListener_ = JNIEnv.GetMethodID (class_ref, "delete", "(Landroid/app/Activity;Ljava/lang/String;Ljava/util/Map;Lcom/prideren/networks/SocialNetworkPostListener;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle (p2);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_delete_Landroid_app_Activity_Ljava_lang_String_Ljava_util_Map_Lcom_prideren_networks_SocialNetworkPostListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "delete", "(Landroid/app/Activity;Ljava/lang/String;Ljava/util/Map;Lcom/prideren/networks/SocialNetworkPostListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
+		[Register ("get", "(Landroid/app/Activity;Ljava/lang/String;Ljava/util/Map;Lcom/prideren/networks/SocialNetworkPostListener;)V", "GetGet_Landroid_app_Activity_Ljava_lang_String_Ljava_util_Map_Lcom_prideren_networks_SocialNetworkPostListener_Handler")]
+		public virtual unsafe void Get (global::Android.App.Activity p0, string p1, global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> p2, global::Com.Prideren.Networks.ISocialNetworkPostListener p3)
+		{
+			if (id_get_Landroid_app_Activity_Ljava_lang_String_Ljava_util_Map_Lcom_prideren_networks_SocialNetworkPostListener_ == IntPtr.Zero)
+				id_get_Landroid_app_Activity_Ljava_lang_String_Ljava_util_Map_Lcom_prideren_networks_SocialNetworkPostListener_ = JNIEnv.GetMethodID (class_ref, "get", "(Landroid/app/Activity;Ljava/lang/String;Ljava/util/Map;Lcom/prideren/networks/SocialNetworkPostListener;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle (p2);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_get_Landroid_app_Activity_Ljava_lang_String_Ljava_util_Map_Lcom_prideren_networks_SocialNetworkPostListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "get", "(Landroid/app/Activity;Ljava/lang/String;Ljava/util/Map;Lcom/prideren/networks/SocialNetworkPostListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
+		[Register ("getCurrentPermissions", "(Landroid/app/Activity;Ljava/lang/String;Lcom/prideren/networks/facebook/v2/FacebookPermissionCallback;)V", "GetGetCurrentPermissions_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_networks_facebook_v2_FacebookPermissionCallback_Handler")]
+		public virtual unsafe void GetCurrentPermissions (global::Android.App.Activity p0, string p1, global::Com.Prideren.Networks.Facebook.V2.FacebookPermissionCallback p2)
+		{
+			if (id_getCurrentPermissions_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_networks_facebook_v2_FacebookPermissionCallback_ == IntPtr.Zero)
+				id_getCurrentPermissions_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_networks_facebook_v2_FacebookPermissionCallback_ = JNIEnv.GetMethodID (class_ref, "getCurrentPermissions", "(Landroid/app/Activity;Ljava/lang/String;Lcom/prideren/networks/facebook/v2/FacebookPermissionCallback;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_getCurrentPermissions_Landroid_app_Activity_Ljava_lang_String_Lcom_prideren_networks_facebook_v2_FacebookPermissionCallback_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCurrentPermissions", "(Landroid/app/Activity;Ljava/lang/String;Lcom/prideren/networks/facebook/v2/FacebookPermissionCallback;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		[Register ("post", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Ljava/lang/String;Lcom/prideren/entity/PropagationInfo;Lcom/prideren/networks/SocialNetworkListener;)V", "GetPost_Landroid_app_Activity_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_entity_PropagationInfo_Lcom_prideren_networks_SocialNetworkListener_Handler")]
+		public virtual unsafe void Post (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1, string p2, global::Com.Prideren.Entity.IPropagationInfo p3, global::Com.Prideren.Networks.ISocialNetworkListener p4)
+		{
+			if (id_post_Landroid_app_Activity_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_entity_PropagationInfo_Lcom_prideren_networks_SocialNetworkListener_ == IntPtr.Zero)
+				id_post_Landroid_app_Activity_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_entity_PropagationInfo_Lcom_prideren_networks_SocialNetworkListener_ = JNIEnv.GetMethodID (class_ref, "post", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Ljava/lang/String;Lcom/prideren/entity/PropagationInfo;Lcom/prideren/networks/SocialNetworkListener;)V");
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_post_Landroid_app_Activity_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_entity_PropagationInfo_Lcom_prideren_networks_SocialNetworkListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "post", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Ljava/lang/String;Lcom/prideren/entity/PropagationInfo;Lcom/prideren/networks/SocialNetworkListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
+		[Register ("post", "(Landroid/app/Activity;Lcom/prideren/networks/SocialNetworkListener;Lcom/prideren/networks/PostData;)V", "GetPost_Landroid_app_Activity_Lcom_prideren_networks_SocialNetworkListener_Lcom_prideren_networks_PostData_Handler")]
+		public virtual unsafe void Post (global::Android.App.Activity p0, global::Com.Prideren.Networks.ISocialNetworkListener p1, global::Com.Prideren.Networks.IPostData p2)
+		{
+			if (id_post_Landroid_app_Activity_Lcom_prideren_networks_SocialNetworkListener_Lcom_prideren_networks_PostData_ == IntPtr.Zero)
+				id_post_Landroid_app_Activity_Lcom_prideren_networks_SocialNetworkListener_Lcom_prideren_networks_PostData_ = JNIEnv.GetMethodID (class_ref, "post", "(Landroid/app/Activity;Lcom/prideren/networks/SocialNetworkListener;Lcom/prideren/networks/PostData;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_post_Landroid_app_Activity_Lcom_prideren_networks_SocialNetworkListener_Lcom_prideren_networks_PostData_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "post", "(Landroid/app/Activity;Lcom/prideren/networks/SocialNetworkListener;Lcom/prideren/networks/PostData;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("post", "(Landroid/app/Activity;Ljava/lang/String;Ljava/util/Map;Lcom/prideren/networks/SocialNetworkPostListener;)V", "GetPost_Landroid_app_Activity_Ljava_lang_String_Ljava_util_Map_Lcom_prideren_networks_SocialNetworkPostListener_Handler")]
+		public virtual unsafe void Post (global::Android.App.Activity p0, string p1, global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> p2, global::Com.Prideren.Networks.ISocialNetworkPostListener p3)
+		{
+			if (id_post_Landroid_app_Activity_Ljava_lang_String_Ljava_util_Map_Lcom_prideren_networks_SocialNetworkPostListener_ == IntPtr.Zero)
+				id_post_Landroid_app_Activity_Ljava_lang_String_Ljava_util_Map_Lcom_prideren_networks_SocialNetworkPostListener_ = JNIEnv.GetMethodID (class_ref, "post", "(Landroid/app/Activity;Ljava/lang/String;Ljava/util/Map;Lcom/prideren/networks/SocialNetworkPostListener;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle (p2);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_post_Landroid_app_Activity_Ljava_lang_String_Ljava_util_Map_Lcom_prideren_networks_SocialNetworkPostListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "post", "(Landroid/app/Activity;Ljava/lang/String;Ljava/util/Map;Lcom/prideren/networks/SocialNetworkPostListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
+		[Register ("postComment", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Ljava/lang/String;Lcom/prideren/entity/PropagationInfo;Lcom/prideren/networks/SocialNetworkListener;)V", "GetPostComment_Landroid_app_Activity_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_entity_PropagationInfo_Lcom_prideren_networks_SocialNetworkListener_Handler")]
+		public virtual unsafe void PostComment (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1, string p2, global::Com.Prideren.Entity.IPropagationInfo p3, global::Com.Prideren.Networks.ISocialNetworkListener p4)
+		{
+			if (id_postComment_Landroid_app_Activity_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_entity_PropagationInfo_Lcom_prideren_networks_SocialNetworkListener_ == IntPtr.Zero)
+				id_postComment_Landroid_app_Activity_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_entity_PropagationInfo_Lcom_prideren_networks_SocialNetworkListener_ = JNIEnv.GetMethodID (class_ref, "postComment", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Ljava/lang/String;Lcom/prideren/entity/PropagationInfo;Lcom/prideren/networks/SocialNetworkListener;)V");
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_postComment_Landroid_app_Activity_Lcom_prideren_entity_Entity_Ljava_lang_String_Lcom_prideren_entity_PropagationInfo_Lcom_prideren_networks_SocialNetworkListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "postComment", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Ljava/lang/String;Lcom/prideren/entity/PropagationInfo;Lcom/prideren/networks/SocialNetworkListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
+		[Register ("postLike", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/entity/PropagationInfo;Lcom/prideren/networks/SocialNetworkListener;)V", "GetPostLike_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_entity_PropagationInfo_Lcom_prideren_networks_SocialNetworkListener_Handler")]
+		public virtual unsafe void PostLike (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1, global::Com.Prideren.Entity.IPropagationInfo p2, global::Com.Prideren.Networks.ISocialNetworkListener p3)
+		{
+			if (id_postLike_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_entity_PropagationInfo_Lcom_prideren_networks_SocialNetworkListener_ == IntPtr.Zero)
+				id_postLike_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_entity_PropagationInfo_Lcom_prideren_networks_SocialNetworkListener_ = JNIEnv.GetMethodID (class_ref, "postLike", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/entity/PropagationInfo;Lcom/prideren/networks/SocialNetworkListener;)V");
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_postLike_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_entity_PropagationInfo_Lcom_prideren_networks_SocialNetworkListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "postLike", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/entity/PropagationInfo;Lcom/prideren/networks/SocialNetworkListener;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("postOG", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Ljava/lang/String;Ljava/lang/String;Lcom/prideren/entity/PropagationInfo;Lcom/prideren/networks/SocialNetworkListener;)V", "GetPostOG_Landroid_app_Activity_Lcom_prideren_entity_Entity_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_entity_PropagationInfo_Lcom_prideren_networks_SocialNetworkListener_Handler")]
+		public virtual unsafe void PostOG (global::Android.App.Activity p0, global::Com.Prideren.Entity.Entity p1, string p2, string p3, global::Com.Prideren.Entity.IPropagationInfo p4, global::Com.Prideren.Networks.ISocialNetworkListener p5)
+		{
+			if (id_postOG_Landroid_app_Activity_Lcom_prideren_entity_Entity_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_entity_PropagationInfo_Lcom_prideren_networks_SocialNetworkListener_ == IntPtr.Zero)
+				id_postOG_Landroid_app_Activity_Lcom_prideren_entity_Entity_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_entity_PropagationInfo_Lcom_prideren_networks_SocialNetworkListener_ = JNIEnv.GetMethodID (class_ref, "postOG", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Ljava/lang/String;Ljava/lang/String;Lcom/prideren/entity/PropagationInfo;Lcom/prideren/networks/SocialNetworkListener;)V");
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			try {
+				JValue* __args = stackalloc JValue [6];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (native_p3);
+				__args [4] = new JValue (p4);
+				__args [5] = new JValue (p5);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_postOG_Landroid_app_Activity_Lcom_prideren_entity_Entity_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_entity_PropagationInfo_Lcom_prideren_networks_SocialNetworkListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "postOG", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Ljava/lang/String;Ljava/lang/String;Lcom/prideren/entity/PropagationInfo;Lcom/prideren/networks/SocialNetworkListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p2);
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
+		}
+
+		[Register ("postPhoto", "(Landroid/app/Activity;Lcom/prideren/entity/Share;Ljava/lang/String;Landroid/net/Uri;Lcom/prideren/networks/SocialNetworkListener;)V", "GetPostPhoto_Landroid_app_Activity_Lcom_prideren_entity_Share_Ljava_lang_String_Landroid_net_Uri_Lcom_prideren_networks_SocialNetworkListener_Handler")]
+		public virtual unsafe void PostPhoto (global::Android.App.Activity p0, global::Com.Prideren.Entity.Share p1, string p2, global::Android.Net.Uri p3, global::Com.Prideren.Networks.ISocialNetworkListener p4)
+		{
+			if (id_postPhoto_Landroid_app_Activity_Lcom_prideren_entity_Share_Ljava_lang_String_Landroid_net_Uri_Lcom_prideren_networks_SocialNetworkListener_ == IntPtr.Zero)
+				id_postPhoto_Landroid_app_Activity_Lcom_prideren_entity_Share_Ljava_lang_String_Landroid_net_Uri_Lcom_prideren_networks_SocialNetworkListener_ = JNIEnv.GetMethodID (class_ref, "postPhoto", "(Landroid/app/Activity;Lcom/prideren/entity/Share;Ljava/lang/String;Landroid/net/Uri;Lcom/prideren/networks/SocialNetworkListener;)V");
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_postPhoto_Landroid_app_Activity_Lcom_prideren_entity_Share_Ljava_lang_String_Landroid_net_Uri_Lcom_prideren_networks_SocialNetworkListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "postPhoto", "(Landroid/app/Activity;Lcom/prideren/entity/Share;Ljava/lang/String;Landroid/net/Uri;Lcom/prideren/networks/SocialNetworkListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
+		[Register ("postPhoto", "(Landroid/app/Activity;Ljava/lang/String;Ljava/lang/String;Landroid/net/Uri;Lcom/prideren/networks/SocialNetworkListener;)V", "GetPostPhoto_Landroid_app_Activity_Ljava_lang_String_Ljava_lang_String_Landroid_net_Uri_Lcom_prideren_networks_SocialNetworkListener_Handler")]
+		public virtual unsafe void PostPhoto (global::Android.App.Activity p0, string p1, string p2, global::Android.Net.Uri p3, global::Com.Prideren.Networks.ISocialNetworkListener p4)
+		{
+			if (id_postPhoto_Landroid_app_Activity_Ljava_lang_String_Ljava_lang_String_Landroid_net_Uri_Lcom_prideren_networks_SocialNetworkListener_ == IntPtr.Zero)
+				id_postPhoto_Landroid_app_Activity_Ljava_lang_String_Ljava_lang_String_Landroid_net_Uri_Lcom_prideren_networks_SocialNetworkListener_ = JNIEnv.GetMethodID (class_ref, "postPhoto", "(Landroid/app/Activity;Ljava/lang/String;Ljava/lang/String;Landroid/net/Uri;Lcom/prideren/networks/SocialNetworkListener;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_postPhoto_Landroid_app_Activity_Ljava_lang_String_Ljava_lang_String_Landroid_net_Uri_Lcom_prideren_networks_SocialNetworkListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "postPhoto", "(Landroid/app/Activity;Ljava/lang/String;Ljava/lang/String;Landroid/net/Uri;Lcom/prideren/networks/SocialNetworkListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
+		[Register ("doFacebookCall", "(Landroid/app/Activity;Landroid/os/Bundle;Ljava/lang/String;Ljava/lang/String;Lcom/prideren/networks/SocialNetworkPostListener;)V", "GetDoFacebookCall_Landroid_app_Activity_Landroid_os_Bundle_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_networks_SocialNetworkPostListener_Handler")]
+		public virtual unsafe void DoFacebookCall (global::Android.App.Activity p0, global::Android.OS.Bundle p1, string p2, string p3, global::Com.Prideren.Networks.ISocialNetworkPostListener p4)
+		{
+			if (id_doFacebookCall_Landroid_app_Activity_Landroid_os_Bundle_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_networks_SocialNetworkPostListener_ == IntPtr.Zero)
+				id_doFacebookCall_Landroid_app_Activity_Landroid_os_Bundle_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_networks_SocialNetworkPostListener_ = JNIEnv.GetMethodID (class_ref, "doFacebookCall", "(Landroid/app/Activity;Landroid/os/Bundle;Ljava/lang/String;Ljava/lang/String;Lcom/prideren/networks/SocialNetworkPostListener;)V");
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (native_p3);
+				__args [4] = new JValue (p4);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_doFacebookCall_Landroid_app_Activity_Landroid_os_Bundle_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_networks_SocialNetworkPostListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "doFacebookCall", "(Landroid/app/Activity;Landroid/os/Bundle;Ljava/lang/String;Ljava/lang/String;Lcom/prideren/networks/SocialNetworkPostListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p2);
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
+		}
+
+		[Register ("doFacebookCall", "(Landroid/app/Activity;Ljava/util/Map;Ljava/lang/String;Ljava/lang/String;Lcom/prideren/networks/SocialNetworkPostListener;)V", "GetDoFacebookCall_Landroid_app_Activity_Ljava_util_Map_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_networks_SocialNetworkPostListener_Handler")]
+		public virtual unsafe void DoFacebookCall (global::Android.App.Activity p0, global::System.Collections.Generic.IDictionary<string, global::Java.Lang.Object> p1, string p2, string p3, global::Com.Prideren.Networks.ISocialNetworkPostListener p4)
+		{
+			if (id_doFacebookCall_Landroid_app_Activity_Ljava_util_Map_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_networks_SocialNetworkPostListener_ == IntPtr.Zero)
+				id_doFacebookCall_Landroid_app_Activity_Ljava_util_Map_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_networks_SocialNetworkPostListener_ = JNIEnv.GetMethodID (class_ref, "doFacebookCall", "(Landroid/app/Activity;Ljava/util/Map;Ljava/lang/String;Ljava/lang/String;Lcom/prideren/networks/SocialNetworkPostListener;)V");
+			IntPtr native_p1 = global::Android.Runtime.JavaDictionary<string, global::Java.Lang.Object>.ToLocalJniHandle (p1);
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			IntPtr native_p3 = JNIEnv.NewString (p3);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (native_p3);
+				__args [4] = new JValue (p4);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_doFacebookCall_Landroid_app_Activity_Ljava_util_Map_Ljava_lang_String_Ljava_lang_String_Lcom_prideren_networks_SocialNetworkPostListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "doFacebookCall", "(Landroid/app/Activity;Ljava/util/Map;Ljava/lang/String;Ljava/lang/String;Lcom/prideren/networks/SocialNetworkPostListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
+		}
+
+		[Register ("getFacebook", "(Landroid/content/Context;)Lcom/prideren/facebook/Facebook;", "GetGetFacebook_Landroid_content_Context_Handler")]
+		public virtual unsafe global::Com.Prideren.Facebook.Facebook GetFacebook (global::Android.Content.Context p0)
+		{
+			if (id_getFacebook_Landroid_content_Context_ == IntPtr.Zero)
+				id_getFacebook_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "getFacebook", "(Landroid/content/Context;)Lcom/prideren/facebook/Facebook;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Facebook.Facebook> (JNIEnv.CallObjectMethod (Handle, id_getFacebook_Landroid_content_Context_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Facebook.Facebook> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getFacebook", "(Landroid/content/Context;)Lcom/prideren/facebook/Facebook;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("handleFacebookError", "(Landroid/app/Activity;ILjava/lang/String;Ljava/lang/Throwable;Lcom/prideren/networks/SocialNetworkPostListener;)V", "GetHandleFacebookError_Landroid_app_Activity_ILjava_lang_String_Ljava_lang_Throwable_Lcom_prideren_networks_SocialNetworkPostListener_Handler")]
+		public virtual unsafe void HandleFacebookError (global::Android.App.Activity p0, int p1, string p2, global::Java.Lang.Throwable p3, global::Com.Prideren.Networks.ISocialNetworkPostListener p4)
+		{
+			if (id_handleFacebookError_Landroid_app_Activity_ILjava_lang_String_Ljava_lang_Throwable_Lcom_prideren_networks_SocialNetworkPostListener_ == IntPtr.Zero)
+				id_handleFacebookError_Landroid_app_Activity_ILjava_lang_String_Ljava_lang_Throwable_Lcom_prideren_networks_SocialNetworkPostListener_ = JNIEnv.GetMethodID (class_ref, "handleFacebookError", "(Landroid/app/Activity;ILjava/lang/String;Ljava/lang/Throwable;Lcom/prideren/networks/SocialNetworkPostListener;)V");
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [5];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				__args [3] = new JValue (p3);
+				__args [4] = new JValue (p4);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_handleFacebookError_Landroid_app_Activity_ILjava_lang_String_Ljava_lang_Throwable_Lcom_prideren_networks_SocialNetworkPostListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "handleFacebookError", "(Landroid/app/Activity;ILjava/lang/String;Ljava/lang/Throwable;Lcom/prideren/networks/SocialNetworkPostListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
+		[Register ("handlePermissionError", "(Landroid/app/Activity;Lcom/prideren/networks/facebook/v2/FacebookPermissionCallback;Ljava/lang/Exception;)V", "GetHandlePermissionError_Landroid_app_Activity_Lcom_prideren_networks_facebook_v2_FacebookPermissionCallback_Ljava_lang_Exception_Handler")]
+		public virtual unsafe void HandlePermissionError (global::Android.App.Activity p0, global::Com.Prideren.Networks.Facebook.V2.FacebookPermissionCallback p1, global::Java.Lang.Exception p2)
+		{
+			if (id_handlePermissionError_Landroid_app_Activity_Lcom_prideren_networks_facebook_v2_FacebookPermissionCallback_Ljava_lang_Exception_ == IntPtr.Zero)
+				id_handlePermissionError_Landroid_app_Activity_Lcom_prideren_networks_facebook_v2_FacebookPermissionCallback_Ljava_lang_Exception_ = JNIEnv.GetMethodID (class_ref, "handlePermissionError", "(Landroid/app/Activity;Lcom/prideren/networks/facebook/v2/FacebookPermissionCallback;Ljava/lang/Exception;)V");
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (p2);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_handlePermissionError_Landroid_app_Activity_Lcom_prideren_networks_facebook_v2_FacebookPermissionCallback_Ljava_lang_Exception_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "handlePermissionError", "(Landroid/app/Activity;Lcom/prideren/networks/facebook/v2/FacebookPermissionCallback;Ljava/lang/Exception;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("newAsyncFacebookRunner", "(Lcom/prideren/facebook/Facebook;)Lcom/prideren/facebook/AsyncFacebookRunner;", "GetNewAsyncFacebookRunner_Lcom_prideren_facebook_Facebook_Handler")]
+		public virtual unsafe global::Com.Prideren.Facebook.AsyncFacebookRunner NewAsyncFacebookRunner (global::Com.Prideren.Facebook.Facebook p0)
+		{
+			if (id_newAsyncFacebookRunner_Lcom_prideren_facebook_Facebook_ == IntPtr.Zero)
+				id_newAsyncFacebookRunner_Lcom_prideren_facebook_Facebook_ = JNIEnv.GetMethodID (class_ref, "newAsyncFacebookRunner", "(Lcom/prideren/facebook/Facebook;)Lcom/prideren/facebook/AsyncFacebookRunner;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Facebook.AsyncFacebookRunner> (JNIEnv.CallObjectMethod (Handle, id_newAsyncFacebookRunner_Lcom_prideren_facebook_Facebook_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Facebook.AsyncFacebookRunner> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "newAsyncFacebookRunner", "(Lcom/prideren/facebook/Facebook;)Lcom/prideren/facebook/AsyncFacebookRunner;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("newJSONObject", "(Ljava/lang/String;)Lorg/json/JSONObject;", "GetNewJSONObject_Ljava_lang_String_Handler")]
+		public virtual unsafe global::Org.Json.JSONObject NewJSONObject (string p0)
+		{
+			if (id_newJSONObject_Ljava_lang_String_ == IntPtr.Zero)
+				id_newJSONObject_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "newJSONObject", "(Ljava/lang/String;)Lorg/json/JSONObject;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (JNIEnv.CallObjectMethod (Handle, id_newJSONObject_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Org.Json.JSONObject> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "newJSONObject", "(Ljava/lang/String;)Lorg/json/JSONObject;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		[Register ("newRequestListener", "(Landroid/app/Activity;Lcom/prideren/networks/SocialNetworkPostListener;)Lcom/prideren/facebook/AsyncFacebookRunner$RequestListener;", "GetNewRequestListener_Landroid_app_Activity_Lcom_prideren_networks_SocialNetworkPostListener_Handler")]
+		protected virtual unsafe global::Com.Prideren.Facebook.AsyncFacebookRunner.IRequestListener NewRequestListener (global::Android.App.Activity p0, global::Com.Prideren.Networks.ISocialNetworkPostListener p1)
+		{
+			if (id_newRequestListener_Landroid_app_Activity_Lcom_prideren_networks_SocialNetworkPostListener_ == IntPtr.Zero)
+				id_newRequestListener_Landroid_app_Activity_Lcom_prideren_networks_SocialNetworkPostListener_ = JNIEnv.GetMethodID (class_ref, "newRequestListener", "(Landroid/app/Activity;Lcom/prideren/networks/SocialNetworkPostListener;)Lcom/prideren/facebook/AsyncFacebookRunner$RequestListener;");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Facebook.AsyncFacebookRunner.IRequestListener> (JNIEnv.CallObjectMethod (Handle, id_newRequestListener_Landroid_app_Activity_Lcom_prideren_networks_SocialNetworkPostListener_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Facebook.AsyncFacebookRunner.IRequestListener> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "newRequestListener", "(Landroid/app/Activity;Lcom/prideren/networks/SocialNetworkPostListener;)Lcom/prideren/facebook/AsyncFacebookRunner$RequestListener;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
+		[Register ("onError", "(Landroid/app/Activity;Ljava/lang/String;Ljava/lang/Throwable;Lcom/prideren/networks/SocialNetworkPostListener;)V", "GetOnError_Landroid_app_Activity_Ljava_lang_String_Ljava_lang_Throwable_Lcom_prideren_networks_SocialNetworkPostListener_Handler")]
+		public virtual unsafe void OnError (global::Android.App.Activity p0, string p1, global::Java.Lang.Throwable p2, global::Com.Prideren.Networks.ISocialNetworkPostListener p3)
+		{
+			if (id_onError_Landroid_app_Activity_Ljava_lang_String_Ljava_lang_Throwable_Lcom_prideren_networks_SocialNetworkPostListener_ == IntPtr.Zero)
+				id_onError_Landroid_app_Activity_Ljava_lang_String_Ljava_lang_Throwable_Lcom_prideren_networks_SocialNetworkPostListener_ = JNIEnv.GetMethodID (class_ref, "onError", "(Landroid/app/Activity;Ljava/lang/String;Ljava/lang/Throwable;Lcom/prideren/networks/SocialNetworkPostListener;)V");
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [4];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				__args [2] = new JValue (p2);
+				__args [3] = new JValue (p3);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onError_Landroid_app_Activity_Ljava_lang_String_Ljava_lang_Throwable_Lcom_prideren_networks_SocialNetworkPostListener_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onError", "(Landroid/app/Activity;Ljava/lang/String;Ljava/lang/Throwable;Lcom/prideren/networks/SocialNetworkPostListener;)V"), __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
+		[Register ("setConfig", "(Lcom/prideren/config/PriderenConfig;)V", "GetSetConfig_Lcom_prideren_config_PriderenConfig_Handler")]
+		public virtual unsafe void SetConfig (global::Com.Prideren.Config.PriderenConfig p0)
+		{
+			if (id_setConfig_Lcom_prideren_config_PriderenConfig_ == IntPtr.Zero)
+				id_setConfig_Lcom_prideren_config_PriderenConfig_ = JNIEnv.GetMethodID (class_ref, "setConfig", "(Lcom/prideren/config/PriderenConfig;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setConfig_Lcom_prideren_config_PriderenConfig_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setConfig", "(Lcom/prideren/config/PriderenConfig;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setFacebookUtils", "(Lcom/prideren/networks/facebook/FacebookUtilsProxy;)V", "GetSetFacebookUtils_Lcom_prideren_networks_facebook_FacebookUtilsProxy_Handler")]
+		public virtual unsafe void SetFacebookUtils (global::Com.Prideren.Networks.Facebook.IFacebookUtilsProxy p0)
+		{
+			if (id_setFacebookUtils_Lcom_prideren_networks_facebook_FacebookUtilsProxy_ == IntPtr.Zero)
+				id_setFacebookUtils_Lcom_prideren_networks_facebook_FacebookUtilsProxy_ = JNIEnv.GetMethodID (class_ref, "setFacebookUtils", "(Lcom/prideren/networks/facebook/FacebookUtilsProxy;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setFacebookUtils_Lcom_prideren_networks_facebook_FacebookUtilsProxy_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setFacebookUtils", "(Lcom/prideren/networks/facebook/FacebookUtilsProxy;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setImageUtils", "(Lcom/prideren/util/ImageUtils;)V", "GetSetImageUtils_Lcom_prideren_util_ImageUtils_Handler")]
+		public virtual unsafe void SetImageUtils (global::Com.Prideren.Util.ImageUtils p0)
+		{
+			if (id_setImageUtils_Lcom_prideren_util_ImageUtils_ == IntPtr.Zero)
+				id_setImageUtils_Lcom_prideren_util_ImageUtils_ = JNIEnv.GetMethodID (class_ref, "setImageUtils", "(Lcom/prideren/util/ImageUtils;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setImageUtils_Lcom_prideren_util_ImageUtils_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setImageUtils", "(Lcom/prideren/util/ImageUtils;)V"), __args);
+			} finally {
+			}
+		}
+
+		[Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
+		public virtual unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
+		{
+			if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
+				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }
