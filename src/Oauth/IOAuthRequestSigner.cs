@@ -172,7 +172,7 @@ namespace Com.Prideren.Oauth {
 			// The lookup uses class_ref, the object's runtime class, not the interface class in
 			// java_class_ref.
 			if (id_sign_Lcom_prideren_api_PriderenSession_Lorg_apache_http_client_methods_HttpUriRequest_ == IntPtr.Zero)
-				id_sign_Lcom_prideren_api_PriderenSession_Lorg_apache_http_client_methods_HttpUriRequest_ = JNIEnv.GetMethodID (class_ref, "sign", "(Lcom/prideren/api/PriderenSession;Lorg/apache/http/client/methods/HttpUriRequest;)Ljava/lang/Object;");
+				id_sign_Lcom_prideren_api_PriderenSession_Lorg_apache_http_client_methods_HttpUriRequest_ = JNIEnv.GetMethodID (class_ref, "sign", "(Lcom/prideren/api/PriderenSession;Lorg/apache/http/client/methods/HttpUriRequest;)Lorg/apache/http/client/methods/HttpUriRequest;");
 			// p0 and p1 go into JValue through their existing handles, so nothing needs releasing
 			// after the call. The Java method expects an HttpUriRequest, which the managed
 			// Java.Lang.Object parameter doesn't enforce, so callers must pass one.
@@ -185,7 +185,7 @@ namespace Com.Prideren.Oauth {
 		public unsafe global::Java.Lang.Object Sign (global::Com.Prideren.Api.IPriderenSession p0, global::Java.Lang.Object p1, global::Com.Prideren.Oauth.IOAuthSignListener p2)
 		{
 			if (id_sign_Lcom_prideren_api_PriderenSession_Lorg_apache_http_client_methods_HttpUriRequest_Lcom_prideren_oauth_OAuthSignListener_ == IntPtr.Zero)
-				id_sign_Lcom_prideren_api_PriderenSession_Lorg_apache_http_client_methods_HttpUriRequest_Lcom_prideren_oauth_OAuthSignListener_ = JNIEnv.GetMethodID (class_ref, "sign", "(Lcom/prideren/api/PriderenSession;Lorg/apache/http/client/methods/HttpUriRequest;Lcom/prideren/oauth/OAuthSignListener;)Ljava/lang/Object;");
+				id_sign_Lcom_prideren_api_PriderenSession_Lorg_apache_http_client_methods_HttpUriRequest_Lcom_prideren_oauth_OAuthSignListener_ = JNIEnv.GetMethodID (class_ref, "sign", "(Lcom/prideren/api/PriderenSession;Lorg/apache/http/client/methods/HttpUriRequest;Lcom/prideren/oauth/OAuthSignListener;)Lorg/apache/http/client/methods/HttpUriRequest;");
 			// Works like the two-argument call, with the listener added as a third JValue. The
 			// wrapper owns the local reference of the returned object.
 			global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_sign_Lcom_prideren_api_PriderenSession_Lorg_apache_http_client_methods_HttpUriRequest_Lcom_prideren_oauth_OAuthSignListener_, new JValue (p0), new JValue (p1), new JValue (p2)), JniHandleOwnership.TransferLocalRef);
@@ -197,7 +197,7 @@ namespace Com.Prideren.Oauth {
 		public unsafe global::Java.Lang.Object Sign (string p0, string p1, string p2, string p3, global::Java.Lang.Object p4, global::Com.Prideren.Oauth.IOAuthSignListener p5)
 		{
 			if (id_sign_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lorg_apache_http_client_methods_HttpUriRequest_Lcom_prideren_oauth_OAuthSignListener_ == IntPtr.Zero)
-				id_sign_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lorg_apache_http_client_methods_HttpUriRequest_Lcom_prideren_oauth_OAuthSignListener_ = JNIEnv.GetMethodID (class_ref, "sign", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lorg/apache/http/client/methods/HttpUriRequest;Lcom/prideren/oauth/OAuthSignListener;)Ljava/lang/Object;");
+				id_sign_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lorg_apache_http_client_methods_HttpUriRequest_Lcom_prideren_oauth_OAuthSignListener_ = JNIEnv.GetMethodID (class_ref, "sign", "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lorg/apache/http/client/methods/HttpUriRequest;Lcom/prideren/oauth/OAuthSignListener;)Lorg/apache/http/client/methods/HttpUriRequest;");
 			// Only the four strings need temporary Java copies; p4 and p5 already have handles.
 			IntPtr native_p0 = JNIEnv.NewString (p0);
 			IntPtr native_p1 = JNIEnv.NewString (p1);

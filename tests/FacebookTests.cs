@@ -1,0 +1,156 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using Android.Runtime;
+using Com.Prideren.Listener;
+using Com.Prideren.Networks;
+using Com.Prideren.Networks.Facebook;
+using Com.Prideren.Networks.Facebook.V2;
+using Xunit;
+
+namespace Prideren.Android.Tests
+{
+	public class FacebookTests
+	{
+		static IntPtr HostObject (string javaClass)
+		{
+			IntPtr cls = JNIEnv.FindClass (javaClass);
+			return JNIEnv.NewObject (cls, JNIEnv.GetMethodID (cls, "<init>", "()V"));
+		}
+
+		static void HostCall (IntPtr target, string method, string signature, params JValue[] args)
+		{
+			JNIEnv.CallVoidMethod (target, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (target), method, signature), args);
+		}
+
+		class AuthListener : global::Java.Lang.Object, IPriderenAuthListener
+		{
+			public Com.Prideren.Error.PriderenException Failure;
+			public bool Cancelled;
+
+			public void OnAuthFail (Com.Prideren.Error.PriderenException p0)
+			{
+				Failure = p0;
+			}
+
+			public void OnAuthSuccess (Com.Prideren.Api.IPriderenSession p0)
+			{
+			}
+
+			public void OnCancel ()
+			{
+				Cancelled = true;
+			}
+
+			public void OnError (Com.Prideren.Error.PriderenException p0)
+			{
+			}
+		}
+
+		class DeAuthListener : global::Java.Lang.Object, IPriderenDeAuthListener
+		{
+			public bool Done;
+
+			public void OnSuccess ()
+			{
+				Done = true;
+			}
+
+			public void OnError (Com.Prideren.Error.PriderenException p0)
+			{
+			}
+		}
+
+		[Fact]
+		public void FacebookLinkAndUnlinkReachJavaAndTheHostAnswersTheListeners ()
+		{
+			JavaCalls.Clear ();
+			IFacebookUtilsProxy facebook = new FacebookUtilsImpl ();
+			var activity = new global::Android.App.Activity ();
+			var auth = new AuthListener ();
+			var deauth = new DeAuthListener ();
+
+			facebook.LinkForWrite (activity, auth, "publish_actions", "email");
+			facebook.Unlink (activity, deauth);
+
+			var link = JavaCalls.Last ("linkForWrite");
+			Assert.Equal ("com/prideren/networks/facebook/FacebookUtilsImpl", link.Class);
+			Assert.Equal ("(Landroid/app/Activity;Lcom/prideren/listener/PriderenAuthListener;[Ljava/lang/String;)V", link.Signature);
+			Assert.Equal (activity.Handle, link.Args [0]);
+			Assert.Equal (auth.Handle, link.Args [1]);
+			Assert.Equal (new [] { "publish_actions", "email" }, (string[]) JNIEnv.GetArray ((IntPtr) link.Args [2], JniHandleOwnership.DoNotTransfer, typeof (string)));
+			Assert.Equal (new object [] { activity.Handle, deauth.Handle }, JavaCalls.Last ("unlink").Args);
+
+			IntPtr error = HostObject ("com/prideren/error/PriderenException");
+			HostCall (auth.Handle, "onAuthFail", "(Lcom/prideren/error/PriderenException;)V", new JValue (error));
+			HostCall (auth.Handle, "onCancel", "()V");
+			HostCall (deauth.Handle, "onSuccess", "()V");
+			Assert.Equal (error, auth.Failure.Handle);
+			Assert.True (auth.Cancelled);
+			Assert.True (deauth.Done);
+		}
+
+		[Fact]
+		public void GraphPostCarriesTheCallersValuesAsAJavaMap ()
+		{
+			JavaCalls.Clear ();
+			var facebook = new FacebookUtilsImpl ();
+			var values = new Dictionary<string, global::Java.Lang.Object> { { "message", new global::Java.Lang.String ("hello") } };
+
+			facebook.Post (new global::Android.App.Activity (), "me/feed", values, null);
+
+			var post = JavaCalls.Last ("post");
+			Assert.Equal ("(Landroid/app/Activity;Ljava/lang/String;Ljava/util/Map;Lcom/prideren/networks/SocialNetworkPostListener;)V", post.Signature);
+			Assert.Equal ("me/feed", post.Args [1]);
+			var map = JavaDictionary<string, global::Java.Lang.Object>.FromJniHandle ((IntPtr) post.Args [2], JniHandleOwnership.DoNotTransfer);
+			Assert.Equal ("hello", map ["message"].ToString ());
+			Assert.Null (post.Args [3]);
+		}
+
+		[Fact]
+		public void WallPosterPostsTheLikeAndHostFacadesAreCalledThroughJava ()
+		{
+			JavaCalls.Clear ();
+			var poster = new DefaultFacebookWallPoster ();
+			var activity = new global::Android.App.Activity ();
+			var entity = global::Java.Lang.Object.GetObject<Com.Prideren.Entity.Entity> (HostObject ("com/prideren/entity/Entity"), JniHandleOwnership.DoNotTransfer);
+			var callback = new FacebookPermissionCallback ();
+
+			poster.PostLike (activity, entity, null, null);
+			poster.GetCurrentPermissions (activity, "token", callback);
+
+			Assert.Equal (new object [] { activity.Handle, entity.Handle, null, null }, JavaCalls.Last ("postLike").Args);
+			var permissions = JavaCalls.Last ("getCurrentPermissions");
+			Assert.Equal ("(Landroid/app/Activity;Ljava/lang/String;Lcom/prideren/networks/facebook/v2/FacebookPermissionCallback;)V", permissions.Signature);
+			Assert.Equal (callback.Handle, permissions.Args [2]);
+
+			var facade = global::Java.Lang.Object.GetObject<IFacebookFacade> (HostObject ("com/prideren/networks/facebook/FacebookFacade"), JniHandleOwnership.DoNotTransfer);
+			facade.Authenticate (activity, "app-id", new [] { "email" }, true, false, null);
+			var auth = JavaCalls.Last ("authenticate");
+			Assert.Equal ("(Landroid/app/Activity;Ljava/lang/String;[Ljava/lang/String;ZZLcom/prideren/listener/AuthProviderListener;)V", auth.Signature);
+			Assert.Equal ("app-id", auth.Args [1]);
+			Assert.Equal (true, auth.Args [3]);
+			Assert.Equal (false, auth.Args [4]);
+		}
+
+		[Fact]
+		public void EveryFacadeConnectorNamesAHandlerOfThisAssembly ()
+		{
+			var connectors = typeof (IFacebookFacade).GetMethods ()
+				.Concat (typeof (IFacebookFacade).GetProperties ().Select (p => p.GetMethod))
+				.Select (m => m.GetCustomAttribute<RegisterAttribute> ())
+				.Where (r => r != null)
+				.ToList ();
+
+			Assert.NotEmpty (connectors);
+			foreach (var r in connectors) {
+				var parts = r.Connector.Split (new [] { ':' }, 2);
+				var owner = Type.GetType (parts [1], true);
+				var handler = owner.GetMethod (parts [0], BindingFlags.Static | BindingFlags.NonPublic | BindingFlags.Public);
+				Assert.True (handler != null, r.Name + r.Signature + " names " + r.Connector);
+				Assert.NotNull (handler.Invoke (null, null));
+			}
+		}
+	}
+}

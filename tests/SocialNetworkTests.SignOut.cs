@@ -1,0 +1,42 @@
+using System;
+using Android.Runtime;
+using Com.Prideren.Auth;
+using Com.Prideren.Networks;
+using Xunit;
+
+namespace Prideren.Android.Tests
+{
+	public class SocialNetworkSignOutTests
+	{
+		[Fact]
+		public void SignOutTaskRunsInJavaAndRaisesTheSignOutEvents ()
+		{
+			JavaCalls.Clear ();
+			var task = new SocialNetworkSignOutTask (new global::Android.App.Activity ());
+			object sender = null;
+			int cancels = 0;
+			EventHandler onCancel = (s, e) => cancels++;
+			task.SignOut += (s, e) => sender = s;
+			task.Cancel += onCancel;
+			task.SetType (AuthProviderType.Facebook);
+			task.DoExecute ();
+
+			Assert.Single (JavaCalls.All, c => c.Method == "setSignOutListener");
+			IntPtr listener = (IntPtr) JavaCalls.Last ("setSignOutListener").Args [0];
+			Assert.Equal ("(Lcom/prideren/auth/AuthProviderType;)V", JavaCalls.Last ("setType").Signature);
+			Assert.Equal (AuthProviderType.Facebook.Handle, JavaCalls.Last ("setType").Args [0]);
+			var run = JavaCalls.Last ("doExecute");
+			Assert.Equal ("com/prideren/networks/SocialNetworkSignOutTask", run.Class);
+			Assert.Equal (task.Handle, run.Target);
+
+			IntPtr cls = JNIEnv.GetObjectClass (listener);
+			JNIEnv.CallVoidMethod (listener, JNIEnv.GetMethodID (cls, "onSignOut", "()V"));
+			JNIEnv.CallVoidMethod (listener, JNIEnv.GetMethodID (cls, "onCancel", "()V"));
+			Assert.Same (task, sender);
+			Assert.Equal (1, cancels);
+
+			task.Cancel -= onCancel;
+			Assert.Single (JavaCalls.All, c => c.Method == "setSignOutListener");
+		}
+	}
+}
