@@ -22,6 +22,24 @@ namespace Com.Prideren.Oauth.Signpost.Commonshttp {
 
 		protected CommonsHttpOAuthConsumer (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer) {}
 
+		static Delegate cb_wrap_Ljava_lang_Object_;
+#pragma warning disable 0169
+		static Delegate GetWrap_Ljava_lang_Object_Handler ()
+		{
+			if (cb_wrap_Ljava_lang_Object_ == null)
+				cb_wrap_Ljava_lang_Object_ = JNINativeWrapper.CreateDelegate ((Func<IntPtr, IntPtr, IntPtr, IntPtr>) n_Wrap_Ljava_lang_Object_);
+			return cb_wrap_Ljava_lang_Object_;
+		}
+
+		static IntPtr n_Wrap_Ljava_lang_Object_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			global::Com.Prideren.Oauth.Signpost.Commonshttp.CommonsHttpOAuthConsumer __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Oauth.Signpost.Commonshttp.CommonsHttpOAuthConsumer> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Java.Lang.Object p0 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p0, JniHandleOwnership.DoNotTransfer);
+			IntPtr __ret = JNIEnv.ToLocalJniHandle (__this.Wrap (p0));
+			return __ret;
+		}
+#pragma warning restore 0169
+
 		static IntPtr id_wrap_Ljava_lang_Object_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.oauth.signpost.commonshttp']/class[@name='CommonsHttpOAuthConsumer']/method[@name='wrap' and count(parameter)=1 and parameter[1][@type='java.lang.Object']]"
 		[Register ("wrap", "(Ljava/lang/Object;)Lcom/prideren/oauth/signpost/http/HttpRequest;", "GetWrap_Ljava_lang_Object_Handler")]
