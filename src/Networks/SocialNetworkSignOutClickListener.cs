@@ -284,6 +284,42 @@ namespace Com.Prideren.Networks {
 		}
 #pragma warning restore 0169
 
+		WeakReference weak_implementor_SetListener;
+
+		public event global::System.EventHandler Cancel {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Prideren.Networks.ISocialNetworkSignOutListener, global::Com.Prideren.Networks.ISocialNetworkSignOutListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateISocialNetworkSignOutListenerImplementor,
+						SetListener,
+						(__h) => __h.OnCancelHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Prideren.Networks.ISocialNetworkSignOutListener, global::Com.Prideren.Networks.ISocialNetworkSignOutListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Prideren.Networks.ISocialNetworkSignOutListenerImplementor.__IsEmpty,
+						(__v) => SetListener (null),
+						(__h) => __h.OnCancelHandler -= value);
+			}
+		}
+
+		public event global::System.EventHandler SignOut {
+			add {
+				global::Java.Interop.EventHelper.AddEventHandler<global::Com.Prideren.Networks.ISocialNetworkSignOutListener, global::Com.Prideren.Networks.ISocialNetworkSignOutListenerImplementor>(
+						ref weak_implementor_SetListener,
+						__CreateISocialNetworkSignOutListenerImplementor,
+						SetListener,
+						(__h) => __h.OnSignOutHandler += value);
+			}
+			remove {
+				global::Java.Interop.EventHelper.RemoveEventHandler<global::Com.Prideren.Networks.ISocialNetworkSignOutListener, global::Com.Prideren.Networks.ISocialNetworkSignOutListenerImplementor>(
+						ref weak_implementor_SetListener,
+						global::Com.Prideren.Networks.ISocialNetworkSignOutListenerImplementor.__IsEmpty,
+						(__v) => SetListener (null),
+						(__h) => __h.OnSignOutHandler -= value);
+			}
+		}
+
 		private global::Com.Prideren.Networks.ISocialNetworkSignOutListenerImplementor __CreateISocialNetworkSignOutListenerImplementor ()
 		{
 			return new global::Com.Prideren.Networks.ISocialNetworkSignOutListenerImplementor (this);
