@@ -27,6 +27,35 @@ namespace Com.Prideren.UI.Comment {
 
 #pragma warning disable 0169
 		static IntPtr id_ctor_Landroid_content_Context_;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentListView']/constructor[@name='CommentListView' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public unsafe CommentListView (global::Android.Content.Context p0)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (CommentListView)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
+			} finally {
+			}
+		}
+
 #pragma warning restore 0169
 
 		static Delegate cb_getCommentAdapter;
@@ -447,7 +476,14 @@ namespace Com.Prideren.UI.Comment {
 					return JNIEnv.CallNonvirtualBooleanMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "isShowCommentCountInHeader", "()Z"));
 			}
 			[Android.Runtime.RegisterAttribute ("setShowCommentCountInHeader", "(Z)V", "GetSetShowCommentCountInHeader_ZHandler")]
-			set { SetShowCommentCountInHeader (value); }
+			set {
+				if (id_setShowCommentCountInHeader_Z == IntPtr.Zero)
+					id_setShowCommentCountInHeader_Z = JNIEnv.GetMethodID (class_ref, "setShowCommentCountInHeader", "(Z)V");
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setShowCommentCountInHeader_Z, new JValue (value));
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setShowCommentCountInHeader", "(Z)V"), new JValue (value));
+			}
 		}
 
 		static bool n_IsShowCommentCountInHeader (IntPtr jnienv, IntPtr native__this)
@@ -849,11 +885,11 @@ namespace Com.Prideren.UI.Comment {
 		static Delegate cb_setAppUtils_Lcom_prideren_util_AppUtils_;
 		static IntPtr id_setAppUtils_Lcom_prideren_util_AppUtils_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentListView']/method[@name='setAppUtils' and count(parameter)=1 and parameter[1][@type='com.prideren.util.IAppUtils']]"
-		[Android.Runtime.RegisterAttribute ("setAppUtils", "(Lcom/prideren/util/IAppUtils;)V", "GetSetAppUtils_Lcom_prideren_util_AppUtils_Handler")]
-		public override unsafe void SetAppUtils (global::Com.Prideren.Util.IAppUtils p0)
+		[Android.Runtime.RegisterAttribute ("setAppUtils", "(Lcom/prideren/util/AppUtils;)V", "GetSetAppUtils_Lcom_prideren_util_AppUtils_Handler")]
+		public virtual unsafe void SetAppUtils (global::Com.Prideren.Util.IAppUtils p0)
 		{
 			if (id_setAppUtils_Lcom_prideren_util_AppUtils_ == IntPtr.Zero)
-				id_setAppUtils_Lcom_prideren_util_AppUtils_ = JNIEnv.GetMethodID (class_ref, "setAppUtils", "(Lcom/prideren/util/IAppUtils;)V");
+				id_setAppUtils_Lcom_prideren_util_AppUtils_ = JNIEnv.GetMethodID (class_ref, "setAppUtils", "(Lcom/prideren/util/AppUtils;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
 			JNIEnv.CallVoidMethod (Handle, id_setAppUtils_Lcom_prideren_util_AppUtils_, __args);
@@ -904,7 +940,7 @@ namespace Com.Prideren.UI.Comment {
 		static IntPtr id_setConfig_Lcom_prideren_config_PriderenConfig_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentListView']/method[@name='setConfig' and count(parameter)=1 and parameter[1][@type='com.prideren.config.PriderenConfig']]"
 		[Android.Runtime.RegisterAttribute ("setConfig", "(Lcom/prideren/config/PriderenConfig;)V", "GetSetConfig_Lcom_prideren_config_PriderenConfig_Handler")]
-		public override unsafe void SetConfig (global::Com.Prideren.Config.PriderenConfig p0)
+		public virtual unsafe void SetConfig (global::Com.Prideren.Config.PriderenConfig p0)
 		{
 			if (id_setConfig_Lcom_prideren_config_PriderenConfig_ == IntPtr.Zero)
 				id_setConfig_Lcom_prideren_config_PriderenConfig_ = JNIEnv.GetMethodID (class_ref, "setConfig", "(Lcom/prideren/config/PriderenConfig;)V");
@@ -958,7 +994,7 @@ namespace Com.Prideren.UI.Comment {
 		static IntPtr id_setDefaultGrabLength_I;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentListView']/method[@name='setDefaultGrabLength' and count(parameter)=1 and parameter[1][@type='int']]"
 		[Android.Runtime.RegisterAttribute ("setDefaultGrabLength", "(I)V", "GetSetDefaultGrabLength_IHandler")]
-		public override unsafe void SetDefaultGrabLength (int p0)
+		public virtual unsafe void SetDefaultGrabLength (int p0)
 		{
 			if (id_setDefaultGrabLength_I == IntPtr.Zero)
 				id_setDefaultGrabLength_I = JNIEnv.GetMethodID (class_ref, "setDefaultGrabLength", "(I)V");
@@ -984,7 +1020,7 @@ namespace Com.Prideren.UI.Comment {
 		static IntPtr id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentListView']/method[@name='setDisplayUtils' and count(parameter)=1 and parameter[1][@type='com.prideren.util.DisplayUtils']]"
 		[Android.Runtime.RegisterAttribute ("setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V", "GetSetDisplayUtils_Lcom_prideren_util_DisplayUtils_Handler")]
-		public override unsafe void SetDisplayUtils (global::Com.Prideren.Util.DisplayUtils p0)
+		public virtual unsafe void SetDisplayUtils (global::Com.Prideren.Util.DisplayUtils p0)
 		{
 			if (id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ == IntPtr.Zero)
 				id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ = JNIEnv.GetMethodID (class_ref, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V");
@@ -1011,7 +1047,7 @@ namespace Com.Prideren.UI.Comment {
 		static IntPtr id_setDrawables_Lcom_prideren_util_Drawables_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentListView']/method[@name='setDrawables' and count(parameter)=1 and parameter[1][@type='com.prideren.util.Drawables']]"
 		[Android.Runtime.RegisterAttribute ("setDrawables", "(Lcom/prideren/util/Drawables;)V", "GetSetDrawables_Lcom_prideren_util_Drawables_Handler")]
-		public override unsafe void SetDrawables (global::Com.Prideren.Util.Drawables p0)
+		public virtual unsafe void SetDrawables (global::Com.Prideren.Util.Drawables p0)
 		{
 			if (id_setDrawables_Lcom_prideren_util_Drawables_ == IntPtr.Zero)
 				id_setDrawables_Lcom_prideren_util_Drawables_ = JNIEnv.GetMethodID (class_ref, "setDrawables", "(Lcom/prideren/util/Drawables;)V");
@@ -1083,7 +1119,7 @@ namespace Com.Prideren.UI.Comment {
 		static IntPtr id_setHeaderDisplayed_Z;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentListView']/method[@name='setHeaderDisplayed' and count(parameter)=1 and parameter[1][@type='boolean']]"
 		[Android.Runtime.RegisterAttribute ("setHeaderDisplayed", "(Z)V", "GetSetHeaderDisplayed_ZHandler")]
-		public override unsafe void SetHeaderDisplayed (bool p0)
+		public virtual unsafe void SetHeaderDisplayed (bool p0)
 		{
 			if (id_setHeaderDisplayed_Z == IntPtr.Zero)
 				id_setHeaderDisplayed_Z = JNIEnv.GetMethodID (class_ref, "setHeaderDisplayed", "(Z)V");
@@ -1188,7 +1224,7 @@ namespace Com.Prideren.UI.Comment {
 		static IntPtr id_setLogger_Lcom_prideren_log_PriderenLogger_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentListView']/method[@name='setLogger' and count(parameter)=1 and parameter[1][@type='com.prideren.log.PriderenLogger']]"
 		[Android.Runtime.RegisterAttribute ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
-		public override unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
+		public virtual unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
 		{
 			if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
 				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
@@ -1242,7 +1278,7 @@ namespace Com.Prideren.UI.Comment {
 		static IntPtr id_setProgressDialogFactory_Lcom_prideren_ui_dialog_SimpleDialogFactory_;
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentListView']/method[@name='setProgressDialogFactory' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.dialog.SimpleDialogFactory']]"
 		[Android.Runtime.RegisterAttribute ("setProgressDialogFactory", "(Lcom/prideren/ui/dialog/SimpleDialogFactory;)V", "GetSetProgressDialogFactory_Lcom_prideren_ui_dialog_SimpleDialogFactory_Handler")]
-		public override unsafe void SetProgressDialogFactory (global::Com.Prideren.UI.Dialog.ISimpleDialogFactory p0)
+		public virtual unsafe void SetProgressDialogFactory (global::Com.Prideren.UI.Dialog.ISimpleDialogFactory p0)
 		{
 			if (id_setProgressDialogFactory_Lcom_prideren_ui_dialog_SimpleDialogFactory_ == IntPtr.Zero)
 				id_setProgressDialogFactory_Lcom_prideren_ui_dialog_SimpleDialogFactory_ = JNIEnv.GetMethodID (class_ref, "setProgressDialogFactory", "(Lcom/prideren/ui/dialog/SimpleDialogFactory;)V");
@@ -1364,5 +1400,40 @@ namespace Com.Prideren.UI.Comment {
 			__this.SetUserUtils (p0);
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentListView']/method[@name='setEndIndex' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setEndIndex", "(I)V", "GetSetEndIndex_IHandler")]
+		public virtual unsafe void SetEndIndex (int p0)
+		{
+			if (id_setEndIndex_I == IntPtr.Zero)
+				id_setEndIndex_I = JNIEnv.GetMethodID (class_ref, "setEndIndex", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setEndIndex_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEndIndex", "(I)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.comment']/class[@name='CommentListView']/method[@name='setStartIndex' and count(parameter)=1 and parameter[1][@type='int']]"
+		[Register ("setStartIndex", "(I)V", "GetSetStartIndex_IHandler")]
+		public virtual unsafe void SetStartIndex (int p0)
+		{
+			if (id_setStartIndex_I == IntPtr.Zero)
+				id_setStartIndex_I = JNIEnv.GetMethodID (class_ref, "setStartIndex", "(I)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setStartIndex_I, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setStartIndex", "(I)V"), __args);
+			} finally {
+			}
+		}
 	}
 }

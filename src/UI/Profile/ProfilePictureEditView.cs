@@ -47,6 +47,34 @@ namespace Com.Prideren.UI.Profile {
 		}
 
 		static IntPtr id_ctor_Landroid_content_Context_;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.ui.profile']/class[@name='ProfilePictureEditView']/constructor[@name='ProfilePictureEditView' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public unsafe ProfilePictureEditView (global::Android.Content.Context p0)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (ProfilePictureEditView)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_getProfileImage;
 		static Delegate cb_setProfileImage_Landroid_graphics_drawable_Drawable_;
@@ -249,6 +277,42 @@ namespace Com.Prideren.UI.Profile {
 			Com.Prideren.UI.Profile.ProfilePictureEditView __this = global::Java.Lang.Object.GetObject<Com.Prideren.UI.Profile.ProfilePictureEditView> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Prideren.Entity.User p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Entity.User> (native_p0, JniHandleOwnership.DoNotTransfer);
 			__this.SetUserDetails (p0);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.profile']/class[@name='ProfilePictureEditView']/method[@name='setImageLoader' and count(parameter)=1 and parameter[1][@type='com.prideren.ui.image.ImageLoader']]"
+		[Register ("setImageLoader", "(Lcom/prideren/ui/image/ImageLoader;)V", "GetSetImageLoader_Lcom_prideren_ui_image_ImageLoader_Handler")]
+		public virtual unsafe void SetImageLoader (global::Com.Prideren.UI.Image.ImageLoader p0)
+		{
+			if (id_setImageLoader_Lcom_prideren_ui_image_ImageLoader_ == IntPtr.Zero)
+				id_setImageLoader_Lcom_prideren_ui_image_ImageLoader_ = JNIEnv.GetMethodID (class_ref, "setImageLoader", "(Lcom/prideren/ui/image/ImageLoader;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setImageLoader_Lcom_prideren_ui_image_ImageLoader_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setImageLoader", "(Lcom/prideren/ui/image/ImageLoader;)V"), __args);
+			} finally {
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.profile']/class[@name='ProfilePictureEditView']/method[@name='setUserDetails' and count(parameter)=1 and parameter[1][@type='com.prideren.entity.User']]"
+		[Register ("setUserDetails", "(Lcom/prideren/entity/User;)V", "GetSetUserDetails_Lcom_prideren_entity_User_Handler")]
+		public virtual unsafe void SetUserDetails (global::Com.Prideren.Entity.User p0)
+		{
+			if (id_setUserDetails_Lcom_prideren_entity_User_ == IntPtr.Zero)
+				id_setUserDetails_Lcom_prideren_entity_User_ = JNIEnv.GetMethodID (class_ref, "setUserDetails", "(Lcom/prideren/entity/User;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setUserDetails_Lcom_prideren_entity_User_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUserDetails", "(Lcom/prideren/entity/User;)V"), __args);
+			} finally {
+			}
 		}
 	}
 }
