@@ -135,6 +135,9 @@ namespace Com.Prideren.Networks.Twitter {
 	}
 }
 namespace Com.Prideren.Notifications {
+	// The com.prideren.notifications package binds these interfaces and their Invokers in
+	// src/Notifications; these copies stay out of the build.
+#if PRIDEREN_NOTIFICATION_COPIES
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.prideren.notifications']/interface[@name='C2DMCallback']"
 	[Register ("com/prideren/notifications/C2DMCallback", "", "Com.Prideren.Notifications.IC2DMCallbackInvoker")]
 	public interface IC2DMCallback : IJavaObject, IDisposable {
@@ -281,6 +284,7 @@ namespace Com.Prideren.Notifications {
 		void RegisterPrideren (global::Android.Content.Context p0, string p1);
 
 	}
+#endif
 }
 namespace Com.Prideren.Oauth {
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.prideren.oauth']/interface[@name='OAuthAuthorizer']"
