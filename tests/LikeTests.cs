@@ -55,10 +55,16 @@ namespace Prideren.Android.Tests
 		class AppLikeUtils : PriderenLikeUtils
 		{
 			public object[] Liked;
+			public LikeOptions Options;
 
 			public override void Like (global::Android.App.Activity activity, Com.Prideren.Entity.Entity entity, LikeOptions options, LikeAddListener listener, params SocialNetwork[] networks)
 			{
 				Liked = new object[] { activity, entity, options, listener, networks };
+			}
+
+			public override LikeOptions GetUserLikeOptions (global::Android.Content.Context context)
+			{
+				return Options;
 			}
 		}
 
@@ -166,6 +172,10 @@ namespace Prideren.Android.Tests
 			Assert.Null (utils.Liked [2]);
 			Assert.Same (listener, utils.Liked [3]);
 			Assert.Equal (new [] { SocialNetwork.Facebook }, (SocialNetwork[]) utils.Liked [4]);
+
+			utils.Options = Host<LikeOptions> ("com/prideren/api/action/like/LikeOptions");
+			IntPtr options = JNIEnv.CallObjectMethod (utils.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (utils.Handle), "getUserLikeOptions", "(Landroid/content/Context;)Lcom/prideren/api/action/like/LikeOptions;"), new JValue (activity));
+			Assert.Equal (utils.Options.Handle, options);
 
 			// Members the subclass keeps go to the Java base's own method.
 			JavaCalls.Clear ();
