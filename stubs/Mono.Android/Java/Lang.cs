@@ -97,6 +97,12 @@ namespace Java.Lang
 			get { return handle; }
 		}
 
+		protected void SetHandle (IntPtr value, JniHandleOwnership transfer)
+		{
+			handle = value;
+			VM.Attach (value, this);
+		}
+
 		protected virtual IntPtr ThresholdClass {
 			get { return JNIEnv.FindClass ("java/lang/Throwable"); }
 		}
