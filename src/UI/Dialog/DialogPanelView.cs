@@ -20,6 +20,35 @@ namespace Com.Prideren.UI.Dialog
 		}
 
 		static IntPtr id_ctor_Landroid_content_Context_;
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.ui.dialog']/class[@name='DialogPanelView']/constructor[@name='DialogPanelView' and count(parameter)=1 and parameter[1][@type='android.content.Context']]"
+		[Register (".ctor", "(Landroid/content/Context;)V", "")]
+		public unsafe DialogPanelView (global::Android.Content.Context p0)
+			: base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (DialogPanelView)) {
+					SetHandle (
+							global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/Context;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/Context;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Landroid_content_Context_ == IntPtr.Zero)
+					id_ctor_Landroid_content_Context_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/Context;)V");
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_Context_, __args);
+			} finally {
+			}
+		}
+
 		static IntPtr id_setDialog_Landroid_app_Dialog_;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.prideren.ui.dialog']/class[@name='DialogPanelView']/field[@name='dialog']"
@@ -75,5 +104,21 @@ namespace Com.Prideren.UI.Dialog
 			get { return typeof (DialogPanelView); }
 		}
 
+		[Register ("setDialog", "(Landroid/app/Dialog;)V", "GetSetDialog_Landroid_app_Dialog_Handler")]
+		public virtual unsafe void SetDialog (global::Android.App.Dialog p0)
+		{
+			if (id_setDialog_Landroid_app_Dialog_ == IntPtr.Zero)
+				id_setDialog_Landroid_app_Dialog_ = JNIEnv.GetMethodID (class_ref, "setDialog", "(Landroid/app/Dialog;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setDialog_Landroid_app_Dialog_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDialog", "(Landroid/app/Dialog;)V"), __args);
+			} finally {
+			}
+		}
 	}
 }
