@@ -42,5 +42,27 @@ namespace Prideren.Android.Tests
 			JNIEnv.CallVoidMethod (handed, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (handed), "onList", "(Lcom/prideren/entity/ListResult;)V"), new JValue (list));
 			Assert.Same (list, listener.Actions);
 		}
+
+		[Fact]
+		public void GetActionAsksJavaForAPriderenActionThroughTheInterfaceAndTheClass ()
+		{
+			JavaCalls.Clear ();
+			var session = Host<Com.Prideren.Api.IPriderenSession> ("com/prideren/api/PriderenSession");
+			const string signature = "(Lcom/prideren/api/PriderenSession;JLcom/prideren/api/action/ActionType;)Lcom/prideren/entity/PriderenAction;";
+
+			var system = Host<IActivitySystem> ("com/prideren/api/action/activity/ActivitySystem");
+			system.GetAction (session, 7L, ActionType.Comment);
+			var viaInterface = JavaCalls.Last ("getAction");
+
+			var impl = Host<PriderenActivitySystem> ("com/prideren/api/action/activity/PriderenActivitySystem");
+			((IActivitySystem) impl).GetAction (session, 8L, ActionType.Like);
+			var viaClass = JavaCalls.Last ("getAction");
+
+			Assert.Equal (signature, viaInterface.Signature);
+			Assert.Equal (new object[] { session.Handle, 7L, ActionType.Comment.Handle }, viaInterface.Args);
+			Assert.Equal ("com/prideren/api/action/activity/PriderenActivitySystem", viaClass.Class);
+			Assert.Equal (signature, viaClass.Signature);
+			Assert.Equal (new object[] { session.Handle, 8L, ActionType.Like.Handle }, viaClass.Args);
+		}
 	}
 }
