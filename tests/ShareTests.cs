@@ -98,5 +98,47 @@ namespace Prideren.Android.Tests
 					new JValue (activity), new JValue (action), new JValue (JNIEnv.NewString ("hello")), new JValue (info), new JValue (listener));
 			Assert.Equal (new object[] { activity, action, "hello", info, listener }, handler.HandledWithInfo);
 		}
+
+		[Fact]
+		public void ShareSystemAddsTheShareInJavaWithTheCallersValues ()
+		{
+			JavaCalls.Clear ();
+			var system = new PriderenShareSystem (Host<Com.Prideren.Provider.IPriderenProvider> ("com/prideren/provider/PriderenProvider"));
+			var activity = new global::Android.App.Activity ();
+			var session = Host<Com.Prideren.Api.IPriderenSession> ("com/prideren/api/PriderenSession");
+			var entity = Host<Entity> ("com/prideren/entity/Entity");
+			var location = new global::Android.Locations.Location ("gps");
+			var listener = new NetworkListener ();
+
+			system.AddShare (activity, session, entity, "look", ShareType.Email, location, listener);
+
+			var call = JavaCalls.Last ("addShare");
+			Assert.Equal ("com/prideren/api/action/share/PriderenShareSystem", call.Class);
+			Assert.Equal ("(Landroid/content/Context;Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Ljava/lang/String;Lcom/prideren/api/action/ShareType;Landroid/location/Location;Lcom/prideren/listener/share/ShareListener;)V", call.Signature);
+			Assert.Equal (new object[] { activity.Handle, session.Handle, entity.Handle, "look", ShareType.Email.Handle, location.Handle, listener.Handle }, call.Args);
+		}
+
+		class NoSmsHandler : SmsShareHandler
+		{
+			public override bool IsAvailableOnDevice (global::Android.Content.Context context) => false;
+		}
+
+		[Fact]
+		public void SmsHandlerSubclassAnswersTheHostAndTakesTheMessageBuilder ()
+		{
+			JavaCalls.Clear ();
+			var handler = new NoSmsHandler ();
+			var activity = new global::Android.App.Activity ();
+			var builder = new Com.Prideren.Api.DefaultShareMessageBuilder ();
+
+			bool available = JNIEnv.CallBooleanMethod (handler.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (handler.Handle), "isAvailableOnDevice", "(Landroid/content/Context;)Z"), new JValue (activity));
+			handler.SetShareMessageBuilder (builder);
+
+			Assert.False (available);
+			var call = JavaCalls.Last ("setShareMessageBuilder");
+			Assert.Equal ("(Lcom/prideren/api/ShareMessageBuilder;)V", call.Signature);
+			Assert.Equal (handler.Handle, call.Target);
+			Assert.Equal (builder.Handle, call.Args [0]);
+		}
 	}
 }
