@@ -4,8 +4,10 @@ using Android.OS;
 using Android.Runtime;
 using Com.Prideren;
 using Com.Prideren.Api;
+using Com.Prideren.Api.Action.Like;
 using Com.Prideren.Error;
 using Com.Prideren.Listener;
+using Com.Prideren.Listener.Like;
 
 namespace Example
 {
@@ -20,6 +22,7 @@ namespace Example
 			var prideren = Start (activity);
 			Lifecycle (activity);
 			Authenticate (prideren, activity);
+			LikeRoundTrip (activity);
 		}
 
 		static IntPtr HostObject (string javaClass)
@@ -86,6 +89,36 @@ namespace Example
 			IntPtr session = HostObject ("com/prideren/api/PriderenSessionImpl");
 			Console.WriteLine ("auth: the SDK answers with the session " + session);
 			JNIEnv.CallVoidMethod (listener.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (listener.Handle), "onAuthSuccess", "(Lcom/prideren/api/PriderenSession;)V"), new JValue (session));
+		}
+
+		class LikeListener : LikeAddListener
+		{
+			public Com.Prideren.Entity.Entity Liked;
+
+			public override void OnCreate (Com.Prideren.Entity.Like like)
+			{
+				Console.WriteLine ("like: onCreate reached C# with the like " + like.Id.LongValue () + " of the entity liked " + (like.Entity == Liked));
+			}
+
+			public override void OnError (PriderenException error)
+			{
+				Console.WriteLine ("like: onError");
+			}
+		}
+
+		// Likes an entity the host hands over; the SDK answers the listener with onCreate (Like).
+		static void LikeRoundTrip (Activity activity)
+		{
+			var entity = Java.Lang.Object.GetObject<Com.Prideren.Entity.Entity> (HostObject ("com/prideren/entity/Entity"), JniHandleOwnership.TransferLocalRef);
+			var listener = new LikeListener { Liked = entity };
+			new PriderenLikeUtils ().Like (activity, entity, listener);
+			Console.WriteLine ("like: " + JavaCalls.Last ("like"));
+
+			IntPtr like = HostObject ("com/prideren/entity/Like");
+			IntPtr cls = JNIEnv.GetObjectClass (like);
+			JNIEnv.SetField (like, JNIEnv.GetFieldID (cls, "id", "Ljava/lang/Long;"), JNIEnv.ToLocalJniHandle (new Java.Lang.Long (1001)));
+			JNIEnv.SetField (like, JNIEnv.GetFieldID (cls, "entity", "Lcom/prideren/entity/Entity;"), entity.Handle);
+			JNIEnv.CallVoidMethod (listener.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (listener.Handle), "onCreate", "(Lcom/prideren/entity/Like;)V"), new JValue (like));
 		}
 	}
 }
