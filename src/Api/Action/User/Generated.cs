@@ -487,6 +487,7 @@ namespace Com.Prideren.Api.Action.User
 
 		static Delegate cb_clearSession_Lcom_prideren_auth_AuthProviderType_;
 		static IntPtr id_clearSession_Lcom_prideren_auth_AuthProviderType_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.api.action.user']/class[@name='PriderenUserSystem']/method[@name='clearSession' and count(parameter)=1 and parameter[1][@type='com.prideren.auth.AuthProviderType']]"
 		[Register ("clearSession", "(Lcom/prideren/auth/AuthProviderType;)V", "GetClearSession_Lcom_prideren_auth_AuthProviderType_Handler")]
 		public virtual unsafe void ClearSession (global::Com.Prideren.Auth.AuthProviderType p0)
 		{
