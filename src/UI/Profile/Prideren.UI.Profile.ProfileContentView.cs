@@ -206,7 +206,7 @@ namespace Com.Prideren.UI.Profile
 			__this.CurrentUser = p0;
 		}
 
-		public virtual global::Com.Prideren.Entity.User CurrentUser {
+		public virtual unsafe global::Com.Prideren.Entity.User CurrentUser {
 			[Register("getCurrentUser", "()Lcom/prideren/entity/User;", "GetGetCurrentUserHandler")]
 			get {
 				if (id_getCurrentUser == IntPtr.Zero)

@@ -390,6 +390,15 @@ namespace com.prideren.ui.actionbar {
 
 		public OnActionBarShareEventListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
 
+		static IntPtr id_onCancel;
+		[global::Android.Runtime.Register ("onCancel", "()V", "GetOnCancelHandler")]
+		public override unsafe void OnCancel ()
+		{
+			if (id_onCancel == IntPtr.Zero)
+				id_onCancel = JNIEnv.GetMethodID (class_ref, "onCancel", "()V");
+			JNIEnv.CallVoidMethod (Handle, id_onCancel);
+		}
+
 		protected override global::System.Type ThresholdType {
 			get { return typeof (OnActionBarShareEventListenerInvoker); }
 		}
