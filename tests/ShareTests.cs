@@ -118,6 +118,24 @@ namespace Prideren.Android.Tests
 			Assert.Equal (new object[] { activity.Handle, session.Handle, entity.Handle, "look", ShareType.Email.Handle, location.Handle, listener.Handle }, call.Args);
 		}
 
+		[Fact]
+		public void ShareUtilsShareViaEmailInJavaAndTheHostsAnswerReachesTheListener ()
+		{
+			JavaCalls.Clear ();
+			var activity = new global::Android.App.Activity ();
+			var entity = Host<Entity> ("com/prideren/entity/Entity");
+			var listener = new NetworkListener ();
+
+			new PriderenShareUtils ().ShareViaEmail (activity, entity, listener);
+
+			var call = JavaCalls.Last ("shareViaEmail");
+			Assert.Equal ("(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/share/ShareAddListener;)V", call.Signature);
+			Assert.Equal (new object[] { activity.Handle, entity.Handle, listener.Handle }, call.Args);
+			var share = Host<Share> ("com/prideren/entity/Share");
+			CallFromHost (listener, "onCreate", "(Lcom/prideren/entity/Share;)V", new JValue (share));
+			Assert.Same (share, listener.Created);
+		}
+
 		class NoSmsHandler : SmsShareHandler
 		{
 			public override bool IsAvailableOnDevice (global::Android.Content.Context context) => false;

@@ -38,5 +38,25 @@ namespace Prideren.Android.Tests
 			task.Cancel -= onCancel;
 			Assert.Single (JavaCalls.All, c => c.Method == "setSignOutListener");
 		}
+
+		[Fact]
+		public void CheckboxHandsItsSignOutEventsToJava ()
+		{
+			JavaCalls.Clear ();
+			var checkbox = new SocialNetworkCheckbox (new global::Android.App.Activity ());
+			int signOuts = 0, cancels = 0;
+			checkbox.SignOut += (s, e) => signOuts++;
+			checkbox.Cancel += (s, e) => cancels++;
+
+			var set = JavaCalls.Last ("setSignOutListener");
+			Assert.Equal ("(Lcom/prideren/networks/SocialNetworkSignOutListener;)V", set.Signature);
+			Assert.Equal (checkbox.Handle, set.Target);
+			IntPtr listener = (IntPtr) set.Args [0];
+			IntPtr cls = JNIEnv.GetObjectClass (listener);
+			JNIEnv.CallVoidMethod (listener, JNIEnv.GetMethodID (cls, "onSignOut", "()V"));
+			JNIEnv.CallVoidMethod (listener, JNIEnv.GetMethodID (cls, "onCancel", "()V"));
+			Assert.Equal (1, signOuts);
+			Assert.Equal (1, cancels);
+		}
 	}
 }

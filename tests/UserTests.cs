@@ -33,5 +33,30 @@ namespace Prideren.Android.Tests
 			Assert.Equal ("(Lcom/prideren/auth/AuthProviderType;)V", clear.Signature);
 			Assert.Equal (Com.Prideren.Auth.AuthProviderType.Twitter.Handle, clear.Args [0]);
 		}
+
+		class GetListener : Com.Prideren.Listener.User.UserGetListener
+		{
+			public Com.Prideren.Entity.User Got;
+
+			public override void OnGet (Com.Prideren.Entity.User user) { Got = user; }
+			public override void OnError (Com.Prideren.Error.PriderenException error) {}
+		}
+
+		[Fact]
+		public void UserUtilsAskJavaForTheCurrentUserAndTheHostsAnswerReachesTheListener ()
+		{
+			JavaCalls.Clear ();
+			var activity = new global::Android.App.Activity ();
+			var listener = new GetListener ();
+
+			new PriderenUserUtils ().GetCurrentUserAsync (activity, listener);
+
+			var call = JavaCalls.Last ("getCurrentUserAsync");
+			Assert.Equal ("(Landroid/content/Context;Lcom/prideren/listener/user/UserGetListener;)V", call.Signature);
+			Assert.Equal (new object[] { activity.Handle, listener.Handle }, call.Args);
+			var user = Host<Com.Prideren.Entity.User> ("com/prideren/entity/User");
+			JNIEnv.CallVoidMethod (listener.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (listener.Handle), "onGet", "(Lcom/prideren/entity/User;)V"), new JValue (user));
+			Assert.Same (user, listener.Got);
+		}
 	}
 }
