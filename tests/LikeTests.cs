@@ -213,7 +213,7 @@ namespace Prideren.Android.Tests
 		}
 
 		[Fact]
-		public void MakeLikeButtonHandsTheButtonEntityAndListenerToJava ()
+		public void MakeLikeButtonHandsTheButtonEntityAndListenerToJavaAndItsClicksComeBack ()
 		{
 			JavaCalls.Clear ();
 			var activity = new global::Android.App.Activity ();
@@ -226,11 +226,15 @@ namespace Prideren.Android.Tests
 			var call = JavaCalls.Last ("makeLikeButton");
 			Assert.Equal ("(Landroid/app/Activity;Landroid/widget/CompoundButton;Lcom/prideren/entity/Entity;Lcom/prideren/ui/actionbutton/LikeButtonListener;)V", call.Signature);
 			Assert.Equal (new object[] { activity.Handle, button.Handle, entity.Handle, listener.Handle }, call.Args);
+			JNIEnv.CallVoidMethod (listener.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (listener.Handle), "onClick", "(Landroid/widget/CompoundButton;)V"), new JValue (button));
+			Assert.Same (button, listener.Clicked);
 		}
 
 		class ButtonListener : Java.Lang.Object, Com.Prideren.UI.Actionbutton.ILikeButtonListener
 		{
-			public void OnClick (global::Android.Widget.CompoundButton button) {}
+			public global::Android.Widget.CompoundButton Clicked;
+
+			public void OnClick (global::Android.Widget.CompoundButton button) { Clicked = button; }
 			public void OnError (global::Android.Widget.CompoundButton button, Java.Lang.Exception error) {}
 			public void OnCheckedChanged (global::Android.Widget.CompoundButton button, bool isChecked) {}
 		}
