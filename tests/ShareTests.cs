@@ -136,6 +136,37 @@ namespace Prideren.Android.Tests
 			Assert.Same (share, listener.Created);
 		}
 
+		class DialogListener : SocialNetworkDialogListener
+		{
+			public object[] Continued;
+
+			public override void OnCreate (Share share) {}
+			public override void OnNetworkError (global::Android.App.Activity activity, SocialNetwork network, Java.Lang.Exception error) {}
+			public override void OnCancel () {}
+			public override bool OnContinue (global::Android.App.Dialog dialog, bool remember, SocialNetwork[] networks)
+			{
+				Continued = new object[] { dialog, remember, networks [0] };
+				return true;
+			}
+		}
+
+		[Fact]
+		public void DialogListenerAnswersTheHostAndLeavesWhatItDoesNotOverrideToJava ()
+		{
+			JavaCalls.Clear ();
+			var listener = new DialogListener ();
+			var dialog = new global::Android.App.Dialog (new global::Android.App.Activity ());
+			IntPtr networks = JNIEnv.NewArray (new[] { SocialNetwork.Twitter });
+			IntPtr cls = JNIEnv.GetObjectClass (listener.Handle);
+
+			bool answer = JNIEnv.CallBooleanMethod (listener.Handle, JNIEnv.GetMethodID (cls, "onContinue", "(Landroid/app/Dialog;Z[Lcom/prideren/networks/SocialNetwork;)Z"), new JValue (dialog), new JValue (true), new JValue (networks));
+			Assert.True (answer);
+			Assert.Equal (new object[] { dialog, true, SocialNetwork.Twitter }, listener.Continued);
+
+			CallFromHost (listener, "onCancel", "(Landroid/app/Dialog;)V", new JValue (dialog));
+			Assert.Equal (dialog.Handle, JavaCalls.Last ("onCancel").Args [0]);
+		}
+
 		class NoSmsHandler : SmsShareHandler
 		{
 			public override bool IsAvailableOnDevice (global::Android.Content.Context context) => false;

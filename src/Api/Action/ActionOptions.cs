@@ -76,6 +76,7 @@ namespace Com.Prideren.Api.Action
 				} finally {
 				}
 			}
+			[Register ("setSelfManaged", "(Z)V", "GetSetSelfManaged_ZHandler")]
 			set {
 				const string __id = "setSelfManaged.(Z)V";
 
@@ -135,6 +136,7 @@ namespace Com.Prideren.Api.Action
 				} finally {
 				}
 			}
+			[Register ("setShowAuthDialog", "(Z)V", "GetSetShowAuthDialog_ZHandler")]
 			set {
 				const string __id = "setShowAuthDialog.(Z)V";
 

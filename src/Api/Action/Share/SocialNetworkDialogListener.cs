@@ -107,7 +107,10 @@ namespace Com.Prideren.Api.Action.Share {
 			// The dialog gets a local reference that is freed right after the call, so repeated
 			// calls don't pile up local references.
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JNIEnv.CallVoidMethod  (Handle, id_onCancel_Landroid_app_Dialog_, new JValue (native_p0));
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod  (Handle, id_onCancel_Landroid_app_Dialog_, new JValue (native_p0));
+			else
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, id_onCancel_Landroid_app_Dialog_, new JValue (native_p0));
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
@@ -153,7 +156,11 @@ namespace Com.Prideren.Api.Action.Share {
 			// A new Java array is built from the managed elements, so Java works on a copy rather
 			// than on p2 itself.
 			IntPtr native_p2 = JNIEnv.NewArray (p2);
-			bool __ret = JNIEnv.CallBooleanMethod  (Handle, id_onContinue_Landroid_app_Dialog_ZarrayLcom_prideren_networks_SocialNetwork_, new JValue (native_p0), new JValue (p1), new JValue (native_p2));
+			bool __ret;
+			if (GetType () == ThresholdType)
+				__ret = JNIEnv.CallBooleanMethod  (Handle, id_onContinue_Landroid_app_Dialog_ZarrayLcom_prideren_networks_SocialNetwork_, new JValue (native_p0), new JValue (p1), new JValue (native_p2));
+			else
+				__ret = JNIEnv.CallNonvirtualBooleanMethod  (Handle, ThresholdClass, id_onContinue_Landroid_app_Dialog_ZarrayLcom_prideren_networks_SocialNetwork_, new JValue (native_p0), new JValue (p1), new JValue (native_p2));
 			// After the call, elements that Java changed are copied back into p2 and the temporary
 			// Java array is released; when p2 is null nothing is copied.
 			if (p2 != null) {
@@ -196,7 +203,10 @@ namespace Com.Prideren.Api.Action.Share {
 			if (id_onFlowInterrupted_Lcom_prideren_ui_share_DialogFlowController_ == IntPtr.Zero)
 				id_onFlowInterrupted_Lcom_prideren_ui_share_DialogFlowController_ = JNIEnv.GetMethodID (ThresholdClass, "onFlowInterrupted", "(Lcom/prideren/ui/share/DialogFlowController;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JNIEnv.CallVoidMethod  (Handle, id_onFlowInterrupted_Lcom_prideren_ui_share_DialogFlowController_, new JValue (native_p0));
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod  (Handle, id_onFlowInterrupted_Lcom_prideren_ui_share_DialogFlowController_, new JValue (native_p0));
+			else
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, id_onFlowInterrupted_Lcom_prideren_ui_share_DialogFlowController_, new JValue (native_p0));
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
@@ -235,7 +245,10 @@ namespace Com.Prideren.Api.Action.Share {
 			// Each argument gets its own local reference, and both are released once the call
 			// returns.
 			IntPtr native_p1 = JNIEnv.ToLocalJniHandle (p1);
-			JNIEnv.CallVoidMethod  (Handle, id_onShow_Landroid_app_Dialog_Lcom_prideren_ui_share_SharePanelView_, new JValue (native_p0), new JValue (native_p1));
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod  (Handle, id_onShow_Landroid_app_Dialog_Lcom_prideren_ui_share_SharePanelView_, new JValue (native_p0), new JValue (native_p1));
+			else
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, id_onShow_Landroid_app_Dialog_Lcom_prideren_ui_share_SharePanelView_, new JValue (native_p0), new JValue (native_p1));
 			JNIEnv.DeleteLocalRef (native_p0);
 			JNIEnv.DeleteLocalRef (native_p1);
 		}
@@ -276,7 +289,10 @@ namespace Com.Prideren.Api.Action.Share {
 			if (id_onSimpleShare_Lcom_prideren_api_action_ShareType_ == IntPtr.Zero)
 				id_onSimpleShare_Lcom_prideren_api_action_ShareType_ = JNIEnv.GetMethodID (ThresholdClass, "onSimpleShare", "(Lcom/prideren/api/action/ShareType;)V");
 			IntPtr native_p0 = JNIEnv.ToLocalJniHandle (p0);
-			JNIEnv.CallVoidMethod  (Handle, id_onSimpleShare_Lcom_prideren_api_action_ShareType_, new JValue (native_p0));
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod  (Handle, id_onSimpleShare_Lcom_prideren_api_action_ShareType_, new JValue (native_p0));
+			else
+				JNIEnv.CallNonvirtualVoidMethod  (Handle, ThresholdClass, id_onSimpleShare_Lcom_prideren_api_action_ShareType_, new JValue (native_p0));
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
