@@ -33,8 +33,9 @@ namespace Prideren.Android.Tests
 		class HttpListener : Java.Lang.Object, Com.Prideren.Net.IHttpRequestListener
 		{
 			public string Body;
+			public Org.Apache.Http.IHttpResponse Response;
 
-			public void OnSuccess (Org.Apache.Http.IHttpResponse response, string body) { Body = body; }
+			public void OnSuccess (Org.Apache.Http.IHttpResponse response, string body) { Response = response; Body = body; }
 			public void OnError (Java.Lang.Exception error, Org.Apache.Http.IHttpResponse response, int status, string message) { }
 		}
 
@@ -122,8 +123,26 @@ namespace Prideren.Android.Tests
 			Assert.Equal ("()Lcom/prideren/api/PriderenAuthResponse;", JavaCalls.Last ("newAuthResponse").Signature);
 
 			var http = new HttpListener ();
-			JNIEnv.CallVoidMethod (http.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (http.Handle), "onSuccess", "(Lorg/apache/http/HttpResponse;Ljava/lang/String;)V"), new JValue (IntPtr.Zero), new JValue (JNIEnv.NewString ("{}")));
+			IntPtr responseClass = JNIEnv.FindClass ("org/apache/http/HttpResponse");
+			IntPtr response = JNIEnv.NewObject (responseClass, JNIEnv.GetMethodID (responseClass, "<init>", "()V"));
+			JNIEnv.CallVoidMethod (http.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (http.Handle), "onSuccess", "(Lorg/apache/http/HttpResponse;Ljava/lang/String;)V"), new JValue (response), new JValue (JNIEnv.NewString ("{}")));
 			Assert.Equal ("{}", http.Body);
+			Assert.Equal (response, http.Response.Handle);
+		}
+
+		[Fact]
+		public void HostContentBodyIsWrappedAndItsCallsReachJava ()
+		{
+			JavaCalls.Clear ();
+			var body = Wrap<Com.Prideren.Apache.Http.Entity.Mime.Content.IContentBody> ("com/prideren/apache/http/entity/mime/content/ContentBody");
+
+			body.WriteTo (new System.IO.MemoryStream ());
+			Assert.Equal (0L, body.ContentLength);
+
+			var write = JavaCalls.Last ("writeTo");
+			Assert.Equal ("(Ljava/io/OutputStream;)V", write.Signature);
+			Assert.Equal (body.Handle, write.Target);
+			Assert.Equal ("()J", JavaCalls.Last ("getContentLength").Signature);
 		}
 	}
 }

@@ -98,6 +98,29 @@ namespace Prideren.Android.Tests
 			Assert.Equal ("com/prideren/api/PriderenSessionImpl", JavaCalls.Last ("getConsumerKey").Class);
 		}
 
+		class Persister : PreferenceSessionPersister
+		{
+			public global::Android.Content.ISharedPreferences Prefs;
+			public IUserProviderCredentials Loaded = Wrap<IUserProviderCredentials> ("com/prideren/auth/DefaultUserProviderCredentials");
+
+			protected override IUserProviderCredentials LoadUserProviderCredentials (global::Android.Content.ISharedPreferences prefs)
+			{
+				Prefs = prefs;
+				return Loaded;
+			}
+		}
+
+		[Fact]
+		public void PersisterSubclassReadsTheHostsPreferences ()
+		{
+			var persister = new Persister ();
+			IntPtr prefs = HostObject ("android/content/SharedPreferences");
+			IntPtr loaded = JNIEnv.CallObjectMethod (persister.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (persister.Handle), "loadUserProviderCredentials", "(Landroid/content/SharedPreferences;)Lcom/prideren/auth/UserProviderCredentials;"), new JValue (prefs));
+
+			Assert.Equal (prefs, persister.Prefs.Handle);
+			Assert.Equal (persister.Loaded.Handle, loaded);
+		}
+
 		[Fact]
 		public void SessionOfAnotherClassComesBackAsItsInvoker ()
 		{

@@ -146,4 +146,23 @@ namespace Android.Runtime
 			return VM.New ("java/io/InputStream", copy.ToArray ());
 		}
 	}
+
+	public class OutputStreamInvoker
+	{
+		public static Stream FromJniHandle (IntPtr handle, JniHandleOwnership transfer)
+		{
+			if (handle == IntPtr.Zero)
+				return null;
+			var o = VM.Get (handle);
+			return (Stream) (o.Value ??= new MemoryStream ());
+		}
+	}
+
+	public class OutputStreamAdapter
+	{
+		public static IntPtr ToLocalJniHandle (Stream value)
+		{
+			return value == null ? IntPtr.Zero : VM.New ("java/io/OutputStream", value);
+		}
+	}
 }
