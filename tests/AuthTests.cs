@@ -223,5 +223,36 @@ namespace Prideren.Android.Tests
 			Assert.Equal ("com/prideren/oauth/LoggingOauthSignListener", call.Class);
 			Assert.Equal (new object [] { "abc" }, call.Args);
 		}
+
+		class AuthDialogListener : Java.Lang.Object, Com.Prideren.UI.Auth.IAuthDialogListener
+		{
+			public Com.Prideren.Networks.SocialNetwork Network;
+			public global::Android.App.Dialog Skipped;
+			public void OnAuthenticate (global::Android.App.Activity a, global::Android.App.Dialog d, Com.Prideren.Networks.SocialNetwork n) { Network = n; }
+			public void OnError (global::Android.App.Activity a, global::Android.App.Dialog d, Java.Lang.Exception e) {}
+			public void OnSkipAuth (global::Android.App.Activity a, global::Android.App.Dialog d) { Skipped = d; }
+			public void OnCancel (global::Android.App.Dialog d) {}
+			public void OnShow (global::Android.App.Dialog d, Java.Lang.Object v) {}
+		}
+
+		[Fact]
+		public void AuthDialogIsShownThroughJavaAndTheHostAnswersItsListener ()
+		{
+			JavaCalls.Clear ();
+			var activity = new global::Android.App.Activity ();
+			var dialog = new global::Android.App.Dialog (activity);
+			var listener = new AuthDialogListener ();
+
+			new Com.Prideren.UI.Auth.AuthDialogFactory ().Show (activity, listener, true);
+
+			var show = JavaCalls.Last ("show");
+			Assert.Equal (("com/prideren/ui/auth/AuthDialogFactory", "(Landroid/content/Context;Lcom/prideren/ui/auth/AuthDialogListener;Z)V"), (show.Class, show.Signature));
+			Assert.Equal (new object [] { activity.Handle, listener.Handle, true }, show.Args);
+			IntPtr cls = JNIEnv.GetObjectClass (listener.Handle);
+			JNIEnv.CallVoidMethod (listener.Handle, JNIEnv.GetMethodID (cls, "onAuthenticate", "(Landroid/app/Activity;Landroid/app/Dialog;Lcom/prideren/networks/SocialNetwork;)V"), new JValue (activity), new JValue (dialog), new JValue (Com.Prideren.Networks.SocialNetwork.Facebook));
+			JNIEnv.CallVoidMethod (listener.Handle, JNIEnv.GetMethodID (cls, "onSkipAuth", "(Landroid/app/Activity;Landroid/app/Dialog;)V"), new JValue (activity), new JValue (dialog));
+			Assert.Same (Com.Prideren.Networks.SocialNetwork.Facebook, listener.Network);
+			Assert.Same (dialog, listener.Skipped);
+		}
 	}
 }

@@ -152,5 +152,31 @@ namespace Prideren.Android.Tests
 				Assert.NotNull (handler.Invoke (null, null));
 			}
 		}
+
+		class FbDialogListener : Com.Prideren.Auth.Facebook.FacebookDialogListener
+		{
+			public int Finished;
+			public Java.Lang.Throwable Error;
+			public FbDialogListener () : base (new global::Android.App.Activity (), null, null, null) {}
+			public override void OnFinish () { Finished++; }
+			public override void HandleError (Java.Lang.Throwable e) { Error = e; }
+		}
+
+		[Fact]
+		public void FacebookDialogListenerOverridesAreCalledFromJava ()
+		{
+			JavaCalls.Clear ();
+			var listener = new FbDialogListener ();
+			var error = new Java.Lang.Exception ("denied");
+			IntPtr cls = JNIEnv.GetObjectClass (listener.Handle);
+
+			JNIEnv.CallVoidMethod (listener.Handle, JNIEnv.GetMethodID (cls, "onFinish", "()V"));
+			JNIEnv.CallVoidMethod (listener.Handle, JNIEnv.GetMethodID (cls, "handleError", "(Ljava/lang/Throwable;)V"), new JValue (error));
+			JNIEnv.CallVoidMethod (listener.Handle, JNIEnv.GetMethodID (cls, "onComplete", "(Landroid/os/Bundle;)V"), new JValue (new global::Android.OS.Bundle ()));
+
+			Assert.Equal (1, listener.Finished);
+			Assert.Same (error, listener.Error);
+			Assert.Equal ("com/prideren/auth/facebook/FacebookDialogListener", JavaCalls.Last ("onComplete").Class);
+		}
 	}
 }

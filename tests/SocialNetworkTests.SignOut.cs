@@ -58,5 +58,22 @@ namespace Prideren.Android.Tests
 			Assert.Equal (1, signOuts);
 			Assert.Equal (1, cancels);
 		}
+
+		class Click : Com.Prideren.Networks.Twitter.TwitterAuthClickListener
+		{
+			public global::Android.Views.View Clicked;
+
+			public override void OnClick (global::Android.Views.View view) { Clicked = view; }
+		}
+
+		[Fact]
+		public void AuthClickListenerSubclassGetsTheViewsClick ()
+		{
+			var click = new Click ();
+			var view = new global::Android.Views.View (new global::Android.App.Activity ());
+
+			JNIEnv.CallVoidMethod (click.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (click.Handle), "onClick", "(Landroid/view/View;)V"), new JValue (view));
+			Assert.Same (view, click.Clicked);
+		}
 	}
 }

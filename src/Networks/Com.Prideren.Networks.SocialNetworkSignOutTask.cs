@@ -293,6 +293,23 @@ namespace Com.Prideren.Networks {
 			__this.SetType (p0);
 		}
 
+		[Register ("onPostExecuteManaged", "(Ljava/lang/Void;)V", "GetOnPostExecuteManaged_Ljava_lang_Void_Handler")]
+		protected virtual unsafe void OnPostExecuteManaged (global::Java.Lang.Void p0)
+		{
+			if (id_onPostExecuteManaged_Ljava_lang_Void_ == IntPtr.Zero)
+				id_onPostExecuteManaged_Ljava_lang_Void_ = JNIEnv.GetMethodID (class_ref, "onPostExecuteManaged", "(Ljava/lang/Void;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onPostExecuteManaged_Ljava_lang_Void_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onPostExecuteManaged", "(Ljava/lang/Void;)V"), __args);
+			} finally {
+			}
+		}
+
 		[Register ("setDialogFactory", "(Lcom/prideren/ui/dialog/ProgressDialogFactory;)V", "GetSetDialogFactory_Lcom_prideren_ui_dialog_ProgressDialogFactory_Handler")]
 		public virtual unsafe void SetDialogFactory (global::Com.Prideren.UI.Dialog.ProgressDialogFactory p0)
 		{

@@ -198,8 +198,8 @@ namespace Com.Prideren.Networks.Facebook {
 		/// </java-name>
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.networks.facebook']/interface[@name='FacebookFacade']/method[@name='post' and count(parameter)=3 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='com.prideren.networks.SocialNetworkListener'] and parameter[3][@type='com.prideren.networks.PostData']]"
 		[Register ("post", "(Landroid/app/Activity;Lcom/prideren/networks/SocialNetworkListener;Lcom/prideren/net" +
-		                           "works/PostData;)V", "GetPost_Landroid_app_Activity_Lcom_prideren_networks_SocialNetworkListener_Lcom_sociali" +
-		                           "ze_networks_PostData_Handler:Com.Prideren.Networks.Facebook.IFacebookFacadeInvoker, Prideren.Android")]
+		                           "works/PostData;)V", "GetPost_Landroid_app_Activity_Lcom_prideren_networks_SocialNetworkListener_Lcom_pride" +
+		                           "ren_networks_PostData_Handler:Com.Prideren.Networks.Facebook.IFacebookFacadeInvoker, Prideren.Android")]
 		void Post (global::Android.App.Activity p0, global::Com.Prideren.Networks.ISocialNetworkListener p1, global::Com.Prideren.Networks.IPostData p2);
 
 		/// <summary>

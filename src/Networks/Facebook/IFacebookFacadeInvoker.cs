@@ -1031,23 +1031,6 @@ namespace Com.Prideren.Networks.Facebook {
 			}
 		}
 
-#pragma warning disable 0169
-		static Delegate GetPost_Landroid_app_Activity_Lcom_prideren_networks_SocialNetworkListener_Lcom_socialize_networks_PostData_Handler ()
-		{
-			if (cb_post_Landroid_app_Activity_Lcom_prideren_networks_SocialNetworkListener_Lcom_prideren_networks_PostData_ == null)
-				cb_post_Landroid_app_Activity_Lcom_prideren_networks_SocialNetworkListener_Lcom_prideren_networks_PostData_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, IntPtr, IntPtr>) n_Post_Landroid_app_Activity_Lcom_prideren_networks_SocialNetworkListener_Lcom_socialize_networks_PostData_);
-			return cb_post_Landroid_app_Activity_Lcom_prideren_networks_SocialNetworkListener_Lcom_prideren_networks_PostData_;
-		}
-
-		static void n_Post_Landroid_app_Activity_Lcom_prideren_networks_SocialNetworkListener_Lcom_socialize_networks_PostData_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, IntPtr native_p1, IntPtr native_p2)
-		{
-			global::Com.Prideren.Networks.Facebook.IFacebookFacade __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Networks.Facebook.IFacebookFacade> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			global::Android.App.Activity p0 = global::Java.Lang.Object.GetObject<global::Android.App.Activity> (native_p0, JniHandleOwnership.DoNotTransfer);
-			global::Com.Prideren.Networks.ISocialNetworkListener p1 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Networks.ISocialNetworkListener> (native_p1, JniHandleOwnership.DoNotTransfer);
-			global::Com.Prideren.Networks.IPostData p2 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Networks.IPostData> (native_p2, JniHandleOwnership.DoNotTransfer);
-			__this.Post (p0, p1, p2);
-		}
-#pragma warning restore 0169
 
 		public unsafe void Post (global::Android.App.Activity p0, global::Com.Prideren.Networks.ISocialNetworkListener p1, global::Com.Prideren.Networks.IPostData p2)
 		{

@@ -69,6 +69,17 @@ namespace Android.Views
 		internal sealed class IOnClickListenerInvoker : Java.Lang.Object, IOnClickListener
 		{
 			public IOnClickListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+			static Delegate GetOnClick_Landroid_view_View_Handler ()
+			{
+				return JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) ((env, self, v) =>
+					Java.Lang.Object.GetObject<IOnClickListener> (self, JniHandleOwnership.DoNotTransfer).OnClick (Java.Lang.Object.GetObject<View> (v, JniHandleOwnership.DoNotTransfer))));
+			}
+
+			public void OnClick (View v)
+			{
+				JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (Handle), "onClick", "(Landroid/view/View;)V"), new JValue (v));
+			}
 		}
 	}
 

@@ -121,6 +121,8 @@ namespace Android.Views
 		[Register ("android/view/View$OnClickListener", "", "Android.Views.View+IOnClickListenerInvoker")]
 		public partial interface IOnClickListener : IJavaObject
 		{
+			[Register ("onClick", "(Landroid/view/View;)V", "GetOnClick_Landroid_view_View_Handler:Android.Views.View/IOnClickListenerInvoker, Mono.Android")]
+			void OnClick (View v);
 		}
 	}
 
