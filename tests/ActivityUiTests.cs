@@ -158,5 +158,30 @@ namespace Prideren.Android.Tests
 				Paused = activity;
 			}
 		}
+
+		class Launch : PriderenLaunchActivity
+		{
+			public int Inits;
+
+			protected override void DoInit ()
+			{
+				Inits++;
+				base.DoInit ();
+			}
+		}
+
+		[Fact]
+		public void LaunchActivityInitReachesTheAppAndItsBaseCallGoesToJava ()
+		{
+			JavaCalls.Clear ();
+			var launch = new Launch ();
+
+			JNIEnv.CallVoidMethod (launch.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (launch.Handle), "doInit", "()V"));
+
+			Assert.Equal (1, launch.Inits);
+			var init = JavaCalls.Last ("doInit");
+			Assert.Equal ("com/prideren/ui/PriderenLaunchActivity", init.Class);
+			Assert.Equal (launch.Handle, init.Target);
+		}
 	}
 }

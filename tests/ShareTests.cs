@@ -139,10 +139,12 @@ namespace Prideren.Android.Tests
 		class DialogListener : SocialNetworkDialogListener
 		{
 			public object[] Continued;
+			public global::Android.App.Dialog Cancelled;
 
 			public override void OnCreate (Share share) {}
 			public override void OnNetworkError (global::Android.App.Activity activity, SocialNetwork network, Java.Lang.Exception error) {}
 			public override void OnCancel () {}
+			public override void OnCancel (global::Android.App.Dialog dialog) { Cancelled = dialog; base.OnCancel (dialog); }
 			public override bool OnContinue (global::Android.App.Dialog dialog, bool remember, SocialNetwork[] networks)
 			{
 				Continued = new object[] { dialog, remember, networks [0] };
@@ -151,7 +153,7 @@ namespace Prideren.Android.Tests
 		}
 
 		[Fact]
-		public void DialogListenerAnswersTheHostAndLeavesWhatItDoesNotOverrideToJava ()
+		public void DialogListenerAnswersTheHostAndItsBaseCallsGoToJava ()
 		{
 			JavaCalls.Clear ();
 			var listener = new DialogListener ();
@@ -164,7 +166,10 @@ namespace Prideren.Android.Tests
 			Assert.Equal (new object[] { dialog, true, SocialNetwork.Twitter }, listener.Continued);
 
 			CallFromHost (listener, "onCancel", "(Landroid/app/Dialog;)V", new JValue (dialog));
-			Assert.Equal (dialog.Handle, JavaCalls.Last ("onCancel").Args [0]);
+			Assert.Same (dialog, listener.Cancelled);
+			var cancel = JavaCalls.Last ("onCancel");
+			Assert.Equal ("com/prideren/api/action/share/SocialNetworkDialogListener", cancel.Class);
+			Assert.Equal (dialog.Handle, cancel.Args [0]);
 		}
 
 		class NoSmsHandler : SmsShareHandler

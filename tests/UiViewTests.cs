@@ -35,7 +35,7 @@ namespace Prideren.Android.Tests
 		}
 
 		[Fact]
-		public void ButtonPaddingAndColourGoToTheButtonsOwnJavaMethods ()
+		public void ButtonAndCheckboxPaddingAndColourGoToTheirOwnJavaMethods ()
 		{
 			JavaCalls.Clear ();
 			var button = new PriderenButton (new global::Android.App.Activity ());
@@ -50,6 +50,14 @@ namespace Prideren.Android.Tests
 			var colour = JavaCalls.Last ("setBackgroundColor");
 			Assert.Equal ("(Ljava/lang/String;)V", colour.Signature);
 			Assert.Equal (new object [] { "#336699" }, colour.Args);
+
+			var activity = new global::Android.App.Activity ();
+			var checkbox = new CustomCheckbox (activity);
+			checkbox.SetPadding (4);
+			var made = JavaCalls.Last ("<init>");
+			Assert.Equal ("com/prideren/ui/view/CustomCheckbox", made.Class);
+			Assert.Equal (new object [] { activity.Handle }, made.Args);
+			Assert.Equal (("com/prideren/ui/view/CustomCheckbox", checkbox.Handle, 4), (JavaCalls.Last ("setPadding").Class, JavaCalls.Last ("setPadding").Target, (int) JavaCalls.Last ("setPadding").Args [0]));
 		}
 
 		[Fact]

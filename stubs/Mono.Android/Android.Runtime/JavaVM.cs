@@ -501,7 +501,11 @@ namespace Android.Runtime
 			var raw = new object [kinds.Count];
 			for (int i = 0; i < kinds.Count; i++)
 				raw [i] = Raw (args [i], kinds [i]);
-			JavaCalls.Add (new JavaCall (m.Class.Name, m.Name, m.Signature, raw.Select (Readable).ToArray (), m.Static ? IntPtr.Zero : target));
+			// A method a managed subclass leaves alone runs in its nearest Java class.
+			var runs = m.Class;
+			while (runs.Acw && runs.Super != null)
+				runs = runs.Super;
+			JavaCalls.Add (new JavaCall (runs.Name, m.Name, m.Signature, raw.Select (Readable).ToArray (), m.Static ? IntPtr.Zero : target));
 			return Bean (m, o, raw, ret);
 		}
 
@@ -535,12 +539,18 @@ namespace Android.Runtime
 			}
 			Delegate found = null;
 			bool final = false;
-			for (var t = type; t != null && found == null && !final && t != typeof (Java.Lang.Object); t = t.BaseType)
-				found = Connect (t, name, sig, out final);
+			for (var t = type; t != null && found == null && !final && t != typeof (Java.Lang.Object); t = t.BaseType) {
+				found = Connect (t, name, sig, out final, out var member);
+				// As on a device, a Java method reaches managed code only where a managed subclass overrides it.
+				if (found != null && !IsAcw (t) && !Overridden (type, t, member)) {
+					found = null;
+					final = true;
+				}
+			}
 			foreach (var i in type.GetInterfaces ()) {
 				if (found != null || final)
 					break;
-				found = Connect (i, name, sig, out _);
+				found = Connect (i, name, sig, out _, out _);
 			}
 			lock (Gate)
 				handlers [key] = found;
@@ -548,13 +558,15 @@ namespace Android.Runtime
 		}
 
 		/// <summary>A matching [Register] with no connector is a Java method the type keeps final: no dispatch.</summary>
-		static Delegate Connect (Type t, string name, string sig, out bool final)
+		static Delegate Connect (Type t, string name, string sig, out bool final, out MethodInfo member)
 		{
 			const BindingFlags all = BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Static | BindingFlags.Public | BindingFlags.NonPublic;
-			var attrs = t.GetMethods (all).Select (m => m.GetCustomAttribute<RegisterAttribute> (false))
-				.Concat (t.GetProperties (all).Select (p => p.GetCustomAttribute<RegisterAttribute> (false)))
-				.Where (a => a != null && a.Name == name && a.Signature == sig).ToList ();
-			var r = attrs.FirstOrDefault (a => !string.IsNullOrEmpty (a.Connector));
+			var attrs = t.GetMethods (all).Select (m => (m, a: m.GetCustomAttribute<RegisterAttribute> (false)))
+				.Concat (t.GetProperties (all).Select (p => (m: p.GetMethod ?? p.SetMethod, a: p.GetCustomAttribute<RegisterAttribute> (false))))
+				.Where (x => x.a != null && x.a.Name == name && x.a.Signature == sig).ToList ();
+			var found = attrs.FirstOrDefault (x => !string.IsNullOrEmpty (x.a.Connector));
+			var r = found.a;
+			member = found.m;
 			final = r == null && attrs.Count > 0 && !t.IsInterface;
 			if (r == null)
 				return null;
@@ -564,6 +576,18 @@ namespace Android.Runtime
 			if (getter == null)
 				throw new MissingMethodException ($"connector {r.Connector} of {t.FullName}.{name}{sig} not found");
 			return (Delegate) getter.Invoke (null, null);
+		}
+
+		static bool Overridden (Type type, Type bound, MethodInfo member)
+		{
+			const BindingFlags own = BindingFlags.DeclaredOnly | BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
+			if (member == null || member.IsAbstract)
+				return true;
+			var root = member.GetBaseDefinition ();
+			for (var c = type; c != null && c != bound; c = c.BaseType)
+				if (IsAcw (c) && c.GetMethods (own).Any (m => m.GetBaseDefinition () == root))
+					return true;
+			return false;
 		}
 
 		static string Property (string name, string prefix)
