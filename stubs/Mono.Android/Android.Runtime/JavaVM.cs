@@ -123,6 +123,7 @@ namespace Android.Runtime
 		static readonly Dictionary<IntPtr, JMember> members = new Dictionary<IntPtr, JMember> ();
 		static readonly Dictionary<string, IntPtr> memberIds = new Dictionary<string, IntPtr> ();
 		static readonly Dictionary<string, Delegate> handlers = new Dictionary<string, Delegate> ();
+		static readonly Dictionary<string, IntPtr> preferences = new Dictionary<string, IntPtr> ();
 		static bool scanning;
 
 		internal static readonly IntPtr Env = (IntPtr) 0x8;
@@ -612,6 +613,8 @@ namespace Android.Runtime
 				}
 				return Default (ret);
 			}
+			if (Preferences (o, name, args, out var kept))
+				return kept;
 			if (o.Value is JEnum e) {
 				if (name == "name" || name == "toString")
 					return New ("java/lang/String", e.Name);
@@ -630,6 +633,41 @@ namespace Android.Runtime
 			if (name == "toString" && args.Length == 0)
 				return New ("java/lang/String", o.Value is string s ? s : o.Class.Name.Replace ('/', '.') + "@" + ((long) HandleOf (o)).ToString ("x"));
 			return Default (ret);
+		}
+
+		/// <summary>SharedPreferences keeps its values in memory: one store a name, read by get…, written through its Editor.</summary>
+		static bool Preferences (JObject o, string name, object[] args, out object answer)
+		{
+			answer = null;
+			var key = args.Length > 0 && args [0] is IntPtr k && k != IntPtr.Zero ? Get (k).Value as string : null;
+			lock (Gate) {
+				if (name == "getSharedPreferences" && args.Length == 2) {
+					if (!preferences.TryGetValue (key ?? "", out var h))
+						preferences [key ?? ""] = h = New ("android/content/SharedPreferences", new Dictionary<string, object> ());
+					answer = h;
+					return true;
+				}
+				if (!(o.Value is Dictionary<string, object> store) || !o.Class.Name.StartsWith ("android/content/SharedPreferences", StringComparison.Ordinal))
+					return false;
+				if (name == "edit")
+					answer = New ("android/content/SharedPreferences$Editor", store);
+				else if (name == "contains")
+					answer = key != null && store.ContainsKey (key);
+				else if (name.StartsWith ("get", StringComparison.Ordinal) && args.Length == 2)
+					answer = key != null && store.TryGetValue (key, out var v) ? v : args [1];
+				else if (name.StartsWith ("put", StringComparison.Ordinal) && args.Length == 2)
+					store [key] = args [1];
+				else if (name == "remove")
+					store.Remove (key ?? "");
+				else if (name == "clear")
+					store.Clear ();
+				else if (name == "commit")
+					answer = true;
+				else
+					return false;
+				answer ??= HandleOf (o);
+				return true;
+			}
 		}
 
 		static IntPtr HandleOf (JObject o)
