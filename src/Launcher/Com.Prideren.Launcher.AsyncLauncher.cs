@@ -56,6 +56,7 @@ namespace Com.Prideren.Launcher {
 			}
 		}
 
+		[Register ("doInBackground", "([Ljava/lang/Void;)Ljava/lang/Object;", "GetDoInBackground_arrayLjava_lang_Void_Handler")]
 		protected override Java.Lang.Object DoInBackground (params Java.Lang.Object[] p0)
 		{
 			return base.DoInBackground (p0);
