@@ -78,6 +78,23 @@ namespace Prideren.Android.Tests
 		}
 
 		[Fact]
+		public void StaticUtilsUnsubscribeInJavaWithTheCallersValues ()
+		{
+			JavaCalls.Clear ();
+			var activity = new global::Android.App.Activity ();
+			var entity = Host<Com.Prideren.Entity.Entity> ("com/prideren/entity/Entity");
+			var type = Host<SubscriptionType> ("com/prideren/notifications/SubscriptionType");
+			var listener = new ResultListener ();
+
+			global::Com.Prideren.SubscriptionUtils.Unsubscribe (activity, entity, type, listener);
+
+			var call = JavaCalls.Last ("unsubscribe");
+			Assert.Equal ("com/prideren/SubscriptionUtils", call.Class);
+			Assert.Equal (IntPtr.Zero, call.Target);
+			Assert.Equal (new object[] { activity.Handle, entity.Handle, type.Handle, listener.Handle }, call.Args);
+		}
+
+		[Fact]
 		public void IsSubscribedAnswersReachBothCheckListenerMethods ()
 		{
 			JavaCalls.Clear ();
