@@ -2,17 +2,12 @@ using System;
 using Android.Runtime;
 using com.prideren.ui.actionbar;
 using Xunit;
+using static Prideren.Android.Tests.TheHost;
 
 namespace Prideren.Android.Tests
 {
 	public class ActionBarTests
 	{
-		static IntPtr HostObject (string javaClass)
-		{
-			IntPtr cls = JNIEnv.FindClass (javaClass);
-			return JNIEnv.NewObject (cls, JNIEnv.GetMethodID (cls, "<init>", "()V"));
-		}
-
 		static void HostCalls (IntPtr target, string method, string signature, params JValue[] args)
 		{
 			JNIEnv.CallVoidMethod (target, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (target), method, signature), args);

@@ -4,17 +4,12 @@ using Com.Prideren.Api.Action;
 using Com.Prideren.Api.Action.Activity;
 using Com.Prideren.Listener.Activity;
 using Xunit;
+using static Prideren.Android.Tests.TheHost;
 
 namespace Prideren.Android.Tests
 {
 	public class ActivityTests
 	{
-		static T Host<T> (string javaClass) where T : class, IJavaObject
-		{
-			IntPtr cls = JNIEnv.FindClass (javaClass);
-			return Java.Lang.Object.GetObject<T> (JNIEnv.NewObject (cls, JNIEnv.GetMethodID (cls, "<init>", "()V")), JniHandleOwnership.DoNotTransfer);
-		}
-
 		class ActionsListener : ActionListListener
 		{
 			public Com.Prideren.Entity.ListResult Actions;

@@ -2,6 +2,7 @@ using System;
 using Android.Runtime;
 using Com.Prideren.UI;
 using Xunit;
+using static Prideren.Android.Tests.TheHost;
 
 namespace Prideren.Android.Tests
 {

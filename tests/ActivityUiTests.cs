@@ -2,6 +2,7 @@ using System;
 using Android.Runtime;
 using Com.Prideren.UI;
 using Xunit;
+using static Prideren.Android.Tests.TheHost;
 
 namespace Prideren.Android.Tests
 {
@@ -21,12 +22,6 @@ namespace Prideren.Android.Tests
 			{
 				Registered = dialog;
 			}
-		}
-
-		static IntPtr HostObject (string javaClass)
-		{
-			IntPtr cls = JNIEnv.FindClass (javaClass);
-			return JNIEnv.NewObject (cls, JNIEnv.GetMethodID (cls, "<init>", "()V"));
 		}
 
 		static IntPtr ListenerSetOn (Screen screen)
@@ -176,7 +171,7 @@ namespace Prideren.Android.Tests
 			JavaCalls.Clear ();
 			var launch = new Launch ();
 
-			JNIEnv.CallVoidMethod (launch.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (launch.Handle), "doInit", "()V"));
+			Callback (launch, "doInit", "()V");
 
 			Assert.Equal (1, launch.Inits);
 			var init = JavaCalls.Last ("doInit");

@@ -4,22 +4,12 @@ using Com.Prideren.Api;
 using Com.Prideren.Listener;
 using Com.Prideren.Provider;
 using Xunit;
+using static Prideren.Android.Tests.TheHost;
 
 namespace Prideren.Android.Tests
 {
 	public class ApiTests
 	{
-		static IntPtr HostObject (string javaClass)
-		{
-			IntPtr cls = JNIEnv.FindClass (javaClass);
-			return JNIEnv.NewObject (cls, JNIEnv.GetMethodID (cls, "<init>", "()V"));
-		}
-
-		static T Wrap<T> (string javaClass) where T : class, IJavaObject
-		{
-			return Java.Lang.Object.GetObject<T> (HostObject (javaClass), JniHandleOwnership.TransferLocalRef);
-		}
-
 		class ActionListener : Java.Lang.Object, IPriderenActionListener
 		{
 			public PriderenApi.RequestType Type;
@@ -42,7 +32,7 @@ namespace Prideren.Android.Tests
 		class Provider : DefaultPriderenProvider
 		{
 			public Org.Json.JSONObject Json;
-			public Com.Prideren.Entity.Like Made = Wrap<Com.Prideren.Entity.Like> ("com/prideren/entity/Like");
+			public Com.Prideren.Entity.Like Made = Host<Com.Prideren.Entity.Like> ("com/prideren/entity/Like");
 
 			public override Java.Lang.Object FromJSON (Org.Json.JSONObject json, Com.Prideren.Api.Action.ActionType type)
 			{
@@ -55,8 +45,8 @@ namespace Prideren.Android.Tests
 		public void RestCallsReachJavaAndTheAnswerReachesTheListener ()
 		{
 			JavaCalls.Clear ();
-			var api = Wrap<PriderenApi> ("com/prideren/api/PriderenApi");
-			var session = Wrap<IPriderenSession> ("com/prideren/api/PriderenSessionImpl");
+			var api = Host<PriderenApi> ("com/prideren/api/PriderenApi");
+			var session = Host<IPriderenSession> ("com/prideren/api/PriderenSessionImpl");
 			var listener = new ActionListener ();
 			api.Get (session, "/entity/", "42");
 			api.List (session, "/like/", 0, 10);
@@ -74,8 +64,8 @@ namespace Prideren.Android.Tests
 			Assert.Equal (listener.Handle, JavaCalls.Last ("putAsync").Args [3]);
 
 			// The SDK answers the async call through the listener.
-			var response = Wrap<PriderenEntityResponse> ("com/prideren/api/PriderenEntityResponse");
-			JNIEnv.CallVoidMethod (listener.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (listener.Handle), "onResult", "(Lcom/prideren/api/PriderenApi$RequestType;Lcom/prideren/api/PriderenResponse;)V"), new JValue (PriderenApi.RequestType.List), new JValue (response));
+			var response = Host<PriderenEntityResponse> ("com/prideren/api/PriderenEntityResponse");
+			Callback (listener, "onResult", "(Lcom/prideren/api/PriderenApi$RequestType;Lcom/prideren/api/PriderenResponse;)V", new JValue (PriderenApi.RequestType.List), new JValue (response));
 			Assert.Same (PriderenApi.RequestType.List, listener.Type);
 			Assert.Same (response, listener.Response);
 		}
@@ -84,7 +74,7 @@ namespace Prideren.Android.Tests
 		public void ProviderCallsReachJavaAndItsParsingReachesTheSubclass ()
 		{
 			JavaCalls.Clear ();
-			var session = Wrap<IPriderenSession> ("com/prideren/api/PriderenSessionImpl");
+			var session = Host<IPriderenSession> ("com/prideren/api/PriderenSessionImpl");
 			IPriderenProvider provider = new Provider ();
 			provider.List (session, "/comment/", "key", new [] { "1", "2" }, 0, 5);
 			var list = JavaCalls.Last ("list");
@@ -93,7 +83,7 @@ namespace Prideren.Android.Tests
 			Assert.Equal (5, list.Args [5]);
 
 			var p = (Provider) provider;
-			var json = Wrap<Org.Json.JSONObject> ("org/json/JSONObject");
+			var json = Host<Org.Json.JSONObject> ("org/json/JSONObject");
 			IntPtr made = JNIEnv.CallObjectMethod (p.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (p.Handle), "fromJSON", "(Lorg/json/JSONObject;Lcom/prideren/api/action/ActionType;)Lcom/prideren/entity/PriderenObject;"), new JValue (json), new JValue (Com.Prideren.Api.Action.ActionType.Like));
 			Assert.Same (json, p.Json);
 			Assert.Equal (p.Made.Handle, made);
@@ -106,9 +96,9 @@ namespace Prideren.Android.Tests
 			var context = new global::Android.App.Activity ();
 			var tools = new Com.Prideren.Tools.PriderenToolsImpl ();
 			var json = new Com.Prideren.Util.GSONUtils ();
-			var entity = Wrap<Com.Prideren.Entity.Entity> ("com/prideren/entity/Entity");
-			var requests = Wrap<IPriderenRequestFactory> ("com/prideren/api/PriderenRequestFactory");
-			var session = Wrap<IPriderenSession> ("com/prideren/api/PriderenSessionImpl");
+			var entity = Host<Com.Prideren.Entity.Entity> ("com/prideren/entity/Entity");
+			var requests = Host<IPriderenRequestFactory> ("com/prideren/api/PriderenRequestFactory");
+			var session = Host<IPriderenSession> ("com/prideren/api/PriderenSessionImpl");
 			tools.GetDisplayUtils (context);
 			requests.GetListRequest (session, "/entity/", 0, 10);
 			new DefaultPriderenResponseFactory ().NewAuthResponse ();
@@ -125,7 +115,7 @@ namespace Prideren.Android.Tests
 			var http = new HttpListener ();
 			IntPtr responseClass = JNIEnv.FindClass ("org/apache/http/HttpResponse");
 			IntPtr response = JNIEnv.NewObject (responseClass, JNIEnv.GetMethodID (responseClass, "<init>", "()V"));
-			JNIEnv.CallVoidMethod (http.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (http.Handle), "onSuccess", "(Lorg/apache/http/HttpResponse;Ljava/lang/String;)V"), new JValue (response), new JValue (JNIEnv.NewString ("{}")));
+			Callback (http, "onSuccess", "(Lorg/apache/http/HttpResponse;Ljava/lang/String;)V", new JValue (response), new JValue (JNIEnv.NewString ("{}")));
 			Assert.Equal ("{}", http.Body);
 			Assert.Equal (response, http.Response.Handle);
 		}
@@ -134,7 +124,7 @@ namespace Prideren.Android.Tests
 		public void HostContentBodyIsWrappedAndItsCallsReachJava ()
 		{
 			JavaCalls.Clear ();
-			var body = Wrap<Com.Prideren.Apache.Http.Entity.Mime.Content.IContentBody> ("com/prideren/apache/http/entity/mime/content/ContentBody");
+			var body = Host<Com.Prideren.Apache.Http.Entity.Mime.Content.IContentBody> ("com/prideren/apache/http/entity/mime/content/ContentBody");
 
 			body.WriteTo (new System.IO.MemoryStream ());
 			Assert.Equal (0L, body.ContentLength);

@@ -2,17 +2,12 @@ using System;
 using Android.Runtime;
 using Com.Prideren.Oauth;
 using Xunit;
+using static Prideren.Android.Tests.TheHost;
 
 namespace Prideren.Android.Tests
 {
 	public class SigningTests
 	{
-		static IntPtr HostObject (string javaClass)
-		{
-			IntPtr cls = JNIEnv.FindClass (javaClass);
-			return JNIEnv.NewObject (cls, JNIEnv.GetMethodID (cls, "<init>", "()V"));
-		}
-
 		[Fact]
 		public void RequestSignerAndConsumerFactoryReachTheirJavaMethods ()
 		{

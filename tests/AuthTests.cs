@@ -5,18 +5,13 @@ using Com.Prideren.Auth.Twitter;
 using Com.Prideren.Listener;
 using Com.Prideren.Oauth;
 using Xunit;
+using static Prideren.Android.Tests.TheHost;
 
 namespace Prideren.Android.Tests
 {
 	public class AuthTests
 	{
 		const string FourStrings = "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V";
-
-		static IntPtr HostObject (string javaClass)
-		{
-			IntPtr cls = JNIEnv.FindClass (javaClass);
-			return JNIEnv.NewObject (cls, JNIEnv.GetMethodID (cls, "<init>", "()V"));
-		}
 
 		static void HostCall (IntPtr target, string method, string signature, params JValue[] args)
 		{

@@ -2,17 +2,12 @@ using System;
 using Android.Runtime;
 using Com.Prideren.Cache;
 using Xunit;
+using static Prideren.Android.Tests.TheHost;
 
 namespace Prideren.Android.Tests
 {
 	public class CacheTests
 	{
-		static IntPtr HostObject (string javaClass)
-		{
-			IntPtr cls = JNIEnv.FindClass (javaClass);
-			return JNIEnv.NewObject (cls, JNIEnv.GetMethodID (cls, "<init>", "()V"));
-		}
-
 		class Events : Java.Lang.Object, ICacheEventListener
 		{
 			public Java.Lang.Object Put, Got;

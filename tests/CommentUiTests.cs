@@ -5,6 +5,7 @@ using Android.Runtime;
 using Com.Prideren.Entity;
 using Com.Prideren.UI.Comment;
 using Xunit;
+using static Prideren.Android.Tests.TheHost;
 
 namespace Prideren.Android.Tests
 {
@@ -46,12 +47,6 @@ namespace Prideren.Android.Tests
 			{
 				Posted = comment;
 			}
-		}
-
-		static IntPtr HostObject (string javaClass)
-		{
-			IntPtr cls = JNIEnv.FindClass (javaClass);
-			return JNIEnv.NewObject (cls, JNIEnv.GetMethodID (cls, "<init>", "()V"));
 		}
 
 		[Fact]
@@ -146,7 +141,7 @@ namespace Prideren.Android.Tests
 			var watcher = new PostWatcher ();
 			IntPtr comment = HostObject ("com/prideren/entity/Comment");
 
-			JNIEnv.CallVoidMethod (watcher.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (watcher.Handle), "onPostComment", "(Lcom/prideren/entity/Comment;)V"), new JValue (comment));
+			Callback (watcher, "onPostComment", "(Lcom/prideren/entity/Comment;)V", new JValue (comment));
 
 			Assert.Equal (comment, watcher.Posted.Handle);
 		}

@@ -2,6 +2,7 @@ using System;
 using Android.Runtime;
 using Com.Prideren.UI.Dialog;
 using Xunit;
+using static Prideren.Android.Tests.TheHost;
 
 namespace Prideren.Android.Tests
 {
@@ -22,12 +23,6 @@ namespace Prideren.Android.Tests
 				Shown = dialog;
 				Content = contentView;
 			}
-		}
-
-		static IntPtr HostObject (string javaClass)
-		{
-			IntPtr cls = JNIEnv.FindClass (javaClass);
-			return JNIEnv.NewObject (cls, JNIEnv.GetMethodID (cls, "<init>", "()V"));
 		}
 
 		[Fact]
@@ -131,7 +126,7 @@ namespace Prideren.Android.Tests
 			var context = new global::Android.App.Activity ();
 			IntPtr error = HostObject ("java/lang/Exception");
 
-			JNIEnv.CallVoidMethod (handler.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (handler.Handle), "handleError", "(Landroid/content/Context;Ljava/lang/Exception;)V"),
+			Callback (handler, "handleError", "(Landroid/content/Context;Ljava/lang/Exception;)V",
 				new JValue (context), new JValue (error));
 
 			Assert.Same (context, handler.Context);

@@ -3,6 +3,7 @@ using Android.Runtime;
 using Com.Prideren.Api.Action.Entity;
 using Com.Prideren.Listener.Entity;
 using Xunit;
+using static Prideren.Android.Tests.TheHost;
 
 namespace Prideren.Android.Tests
 {
@@ -64,18 +65,6 @@ namespace Prideren.Android.Tests
 			{
 				Loaded = entity;
 			}
-		}
-
-		static T Host<T> (string javaClass) where T : class, IJavaObject
-		{
-			IntPtr cls = JNIEnv.FindClass (javaClass);
-			IntPtr handle = JNIEnv.NewObject (cls, JNIEnv.GetMethodID (cls, "<init>", "()V"));
-			return Java.Lang.Object.GetObject<T> (handle, JniHandleOwnership.TransferLocalRef);
-		}
-
-		static void Callback (IJavaObject target, string method, string signature, params JValue[] args)
-		{
-			JNIEnv.CallVoidMethod (target.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (target.Handle), method, signature), args);
 		}
 
 		[Fact]

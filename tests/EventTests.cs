@@ -3,22 +3,12 @@ using Android.Runtime;
 using Com.Prideren.Api;
 using Com.Prideren.Api.Event;
 using Xunit;
+using static Prideren.Android.Tests.TheHost;
 
 namespace Prideren.Android.Tests
 {
 	public class EventTests
 	{
-		static IntPtr HostObject (string javaClass)
-		{
-			IntPtr cls = JNIEnv.FindClass (javaClass);
-			return JNIEnv.NewObject (cls, JNIEnv.GetMethodID (cls, "<init>", "()V"));
-		}
-
-		static T Wrap<T> (string javaClass) where T : class, IJavaObject
-		{
-			return Java.Lang.Object.GetObject<T> (HostObject (javaClass), JniHandleOwnership.TransferLocalRef);
-		}
-
 		class Listener : EventListener
 		{
 			public int Posts;
@@ -32,8 +22,8 @@ namespace Prideren.Android.Tests
 		public void EventIsAddedAndTheListenerHearsTheOutcome ()
 		{
 			JavaCalls.Clear ();
-			var events = Wrap<IEventSystem> ("com/prideren/api/event/EventSystem");
-			var session = Wrap<IPriderenSession> ("com/prideren/api/PriderenSessionImpl");
+			var events = Host<IEventSystem> ("com/prideren/api/event/EventSystem");
+			var session = Host<IPriderenSession> ("com/prideren/api/PriderenSessionImpl");
 			var evt = new PriderenEvent ();
 			var listener = new Listener ();
 			events.AddEvent (session, evt, listener);
@@ -54,9 +44,9 @@ namespace Prideren.Android.Tests
 		public void HostListenerIsCalledThroughJava ()
 		{
 			JavaCalls.Clear ();
-			var listener = Wrap<EventListener> ("com/prideren/api/event/EventListener");
-			var error = Wrap<Com.Prideren.Error.PriderenException> ("com/prideren/error/PriderenException");
-			var response = Wrap<IPriderenResponse> ("com/prideren/api/PriderenEntityResponse");
+			var listener = Host<EventListener> ("com/prideren/api/event/EventListener");
+			var error = Host<Com.Prideren.Error.PriderenException> ("com/prideren/error/PriderenException");
+			var response = Host<IPriderenResponse> ("com/prideren/api/PriderenEntityResponse");
 			listener.OnError (error);
 			listener.OnResult (PriderenApi.RequestType.Post, response);
 

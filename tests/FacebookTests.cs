@@ -8,17 +8,12 @@ using Com.Prideren.Networks;
 using Com.Prideren.Networks.Facebook;
 using Com.Prideren.Networks.Facebook.V2;
 using Xunit;
+using static Prideren.Android.Tests.TheHost;
 
 namespace Prideren.Android.Tests
 {
 	public class FacebookTests
 	{
-		static IntPtr HostObject (string javaClass)
-		{
-			IntPtr cls = JNIEnv.FindClass (javaClass);
-			return JNIEnv.NewObject (cls, JNIEnv.GetMethodID (cls, "<init>", "()V"));
-		}
-
 		static void HostCall (IntPtr target, string method, string signature, params JValue[] args)
 		{
 			JNIEnv.CallVoidMethod (target, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (target), method, signature), args);

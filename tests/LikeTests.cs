@@ -4,6 +4,7 @@ using Com.Prideren.Api.Action.Like;
 using Com.Prideren.Listener.Like;
 using Com.Prideren.Networks;
 using Xunit;
+using static Prideren.Android.Tests.TheHost;
 
 namespace Prideren.Android.Tests
 {
@@ -66,18 +67,6 @@ namespace Prideren.Android.Tests
 			{
 				return Options;
 			}
-		}
-
-		static T Host<T> (string javaClass) where T : class, IJavaObject
-		{
-			IntPtr cls = JNIEnv.FindClass (javaClass);
-			IntPtr handle = JNIEnv.NewObject (cls, JNIEnv.GetMethodID (cls, "<init>", "()V"));
-			return Java.Lang.Object.GetObject<T> (handle, JniHandleOwnership.TransferLocalRef);
-		}
-
-		static void Callback (IJavaObject target, string method, string signature, params JValue[] args)
-		{
-			JNIEnv.CallVoidMethod (target.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (target.Handle), method, signature), args);
 		}
 
 		[Fact]
@@ -226,7 +215,7 @@ namespace Prideren.Android.Tests
 			var call = JavaCalls.Last ("makeLikeButton");
 			Assert.Equal ("(Landroid/app/Activity;Landroid/widget/CompoundButton;Lcom/prideren/entity/Entity;Lcom/prideren/ui/actionbutton/LikeButtonListener;)V", call.Signature);
 			Assert.Equal (new object[] { activity.Handle, button.Handle, entity.Handle, listener.Handle }, call.Args);
-			JNIEnv.CallVoidMethod (listener.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (listener.Handle), "onClick", "(Landroid/widget/CompoundButton;)V"), new JValue (button));
+			Callback (listener, "onClick", "(Landroid/widget/CompoundButton;)V", new JValue (button));
 			Assert.Same (button, listener.Clicked);
 		}
 

@@ -2,6 +2,7 @@ using System;
 using Android.Runtime;
 using Com.Prideren.Location;
 using Xunit;
+using static Prideren.Android.Tests.TheHost;
 
 namespace Prideren.Android.Tests
 {
@@ -35,12 +36,6 @@ namespace Prideren.Android.Tests
 			{
 				Updated = context;
 			}
-		}
-
-		static IntPtr HostObject (string javaClass)
-		{
-			IntPtr cls = JNIEnv.FindClass (javaClass);
-			return JNIEnv.NewObject (cls, JNIEnv.GetMethodID (cls, "<init>", "()V"));
 		}
 
 		[Fact]

@@ -3,6 +3,7 @@ using Android.Runtime;
 using Com.Prideren.Api;
 using Com.Prideren.Notifications;
 using Xunit;
+using static Prideren.Android.Tests.TheHost;
 
 namespace Prideren.Android.Tests
 {
@@ -22,12 +23,6 @@ namespace Prideren.Android.Tests
 			{
 				Error = error;
 			}
-		}
-
-		static IntPtr HostObject (string javaClass)
-		{
-			IntPtr cls = JNIEnv.FindClass (javaClass);
-			return JNIEnv.NewObject (cls, JNIEnv.GetMethodID (cls, "<init>", "()V"));
 		}
 
 		[Fact]

@@ -5,6 +5,7 @@ using Android.Runtime;
 using Com.Prideren.Notifications;
 using Org.Json;
 using Xunit;
+using static Prideren.Android.Tests.TheHost;
 
 namespace Prideren.Android.Tests
 {
@@ -106,12 +107,6 @@ namespace Prideren.Android.Tests
 			public Com.Prideren.Api.IPriderenSession Authenticate (Context context) => Session;
 
 			public void AuthenticateAsync (Context context, Com.Prideren.Listener.IPriderenAuthListener listener) {}
-		}
-
-		static IntPtr HostObject (string javaClass)
-		{
-			IntPtr cls = JNIEnv.FindClass (javaClass);
-			return JNIEnv.NewObject (cls, JNIEnv.GetMethodID (cls, "<init>", "()V"));
 		}
 
 		static IntPtr Method (Java.Lang.Object target, string name, string sig)

@@ -3,6 +3,7 @@ using System.Linq;
 using Android.Runtime;
 using Com.Prideren.UI.Profile;
 using Xunit;
+using static Prideren.Android.Tests.TheHost;
 
 namespace Prideren.Android.Tests
 {
@@ -48,7 +49,7 @@ namespace Prideren.Android.Tests
 			var profile = new PictureProfile (new global::Android.App.Activity (), "1");
 			var bitmap = HostObject<global::Android.Graphics.Bitmap> ("android/graphics/Bitmap");
 
-			JNIEnv.CallVoidMethod (profile.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (profile.Handle), "onImageChange", "(Landroid/graphics/Bitmap;)V"), new JValue (bitmap));
+			Callback (profile, "onImageChange", "(Landroid/graphics/Bitmap;)V", new JValue (bitmap));
 
 			Assert.Same (bitmap, profile.Picture);
 		}

@@ -3,6 +3,7 @@ using Android.Runtime;
 using Com.Prideren.Listener.User;
 using Com.Prideren.UI.Profile;
 using Xunit;
+using static Prideren.Android.Tests.TheHost;
 
 namespace Prideren.Android.Tests
 {
@@ -55,7 +56,7 @@ namespace Prideren.Android.Tests
 			var settings = new UserSettings ();
 			var listener = HostObject<UserSaveListener> ("com/prideren/listener/user/UserSaveListener");
 
-			JNIEnv.CallVoidMethod (saver.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (saver.Handle), "save", SaveSignature),
+			Callback (saver, "save", SaveSignature,
 				new JValue (context), new JValue (settings), new JValue (listener));
 
 			Assert.Same (context, saver.Context);

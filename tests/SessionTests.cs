@@ -3,22 +3,12 @@ using Android.Runtime;
 using Com.Prideren.Api;
 using Com.Prideren.Auth;
 using Xunit;
+using static Prideren.Android.Tests.TheHost;
 
 namespace Prideren.Android.Tests
 {
 	public class SessionTests
 	{
-		static IntPtr HostObject (string javaClass)
-		{
-			IntPtr cls = JNIEnv.FindClass (javaClass);
-			return JNIEnv.NewObject (cls, JNIEnv.GetMethodID (cls, "<init>", "()V"));
-		}
-
-		static T Wrap<T> (string javaClass) where T : class, IJavaObject
-		{
-			return Java.Lang.Object.GetObject<T> (HostObject (javaClass), JniHandleOwnership.TransferLocalRef);
-		}
-
 		class Consumer : Java.Lang.Object, IPriderenSessionConsumer
 		{
 			public IPriderenSession Session;
@@ -42,8 +32,8 @@ namespace Prideren.Android.Tests
 		{
 			JavaCalls.Clear ();
 			var context = new global::Android.App.Activity ();
-			var persister = Wrap<IPriderenSessionPersister> ("com/prideren/api/PreferenceSessionPersister");
-			var session = Wrap<IWritableSession> ("com/prideren/api/PriderenSessionImpl");
+			var persister = Host<IPriderenSessionPersister> ("com/prideren/api/PreferenceSessionPersister");
+			var session = Host<IWritableSession> ("com/prideren/api/PriderenSessionImpl");
 			Assert.IsType<PreferenceSessionPersister> (persister);
 			Assert.IsType<PriderenSessionImpl> (session);
 
@@ -66,7 +56,7 @@ namespace Prideren.Android.Tests
 
 			// The SDK hands the session to the app's consumer.
 			var consumer = new Consumer ();
-			JNIEnv.CallVoidMethod (consumer.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (consumer.Handle), "setSession", "(Lcom/prideren/api/PriderenSession;)V"), new JValue (session));
+			Callback (consumer, "setSession", "(Lcom/prideren/api/PriderenSession;)V", new JValue (session));
 			Assert.Same (session, consumer.Session);
 		}
 
@@ -74,8 +64,8 @@ namespace Prideren.Android.Tests
 		public void SessionFactoryIsMadeWithTheConfigAndCreatesFromCredentials ()
 		{
 			JavaCalls.Clear ();
-			var config = Wrap<Com.Prideren.Config.PriderenConfig> ("com/prideren/config/PriderenConfig");
-			var credentials = Wrap<IUserProviderCredentials> ("com/prideren/auth/DefaultUserProviderCredentials");
+			var config = Host<Com.Prideren.Config.PriderenConfig> ("com/prideren/config/PriderenConfig");
+			var credentials = Host<IUserProviderCredentials> ("com/prideren/auth/DefaultUserProviderCredentials");
 			var factory = new DefaultPriderenSessionFactory (config);
 			factory.Create ("key", "secret", credentials);
 
@@ -101,7 +91,7 @@ namespace Prideren.Android.Tests
 		class Persister : PreferenceSessionPersister
 		{
 			public global::Android.Content.ISharedPreferences Prefs;
-			public IUserProviderCredentials Loaded = Wrap<IUserProviderCredentials> ("com/prideren/auth/DefaultUserProviderCredentials");
+			public IUserProviderCredentials Loaded = Host<IUserProviderCredentials> ("com/prideren/auth/DefaultUserProviderCredentials");
 
 			protected override IUserProviderCredentials LoadUserProviderCredentials (global::Android.Content.ISharedPreferences prefs)
 			{
@@ -125,7 +115,7 @@ namespace Prideren.Android.Tests
 		public void SessionOfAnotherClassComesBackAsItsInvoker ()
 		{
 			JavaCalls.Clear ();
-			var session = Wrap<IPriderenSession> ("com/prideren/api/PriderenSession");
+			var session = Host<IPriderenSession> ("com/prideren/api/PriderenSession");
 			session.Clear (AuthProviderType.Twitter);
 			session.GetUserProviderCredentials (AuthProviderType.Facebook);
 
@@ -133,7 +123,7 @@ namespace Prideren.Android.Tests
 			Assert.Equal (AuthProviderType.Twitter.Handle, JavaCalls.Last ("clear").Args [0]);
 			Assert.Equal ("(Lcom/prideren/auth/AuthProviderType;)Lcom/prideren/auth/UserProviderCredentials;", JavaCalls.Last ("getUserProviderCredentials").Signature);
 			// A Java object that is no session is refused.
-			Assert.Throws<InvalidCastException> (() => Wrap<IPriderenSession> ("com/prideren/entity/User"));
+			Assert.Throws<InvalidCastException> (() => Host<IPriderenSession> ("com/prideren/entity/User"));
 		}
 	}
 }

@@ -6,27 +6,12 @@ using Com.Prideren.Entity;
 using Com.Prideren.Networks;
 using Com.Prideren.Share;
 using Xunit;
+using static Prideren.Android.Tests.TheHost;
 
 namespace Prideren.Android.Tests
 {
 	public class ShareTests
 	{
-		static IntPtr HostObject (string javaClass)
-		{
-			IntPtr cls = JNIEnv.FindClass (javaClass);
-			return JNIEnv.NewObject (cls, JNIEnv.GetMethodID (cls, "<init>", "()V"));
-		}
-
-		static T Host<T> (string javaClass) where T : class, IJavaObject
-		{
-			return Java.Lang.Object.GetObject<T> (HostObject (javaClass), JniHandleOwnership.DoNotTransfer);
-		}
-
-		static void CallFromHost (IJavaObject target, string method, string signature, params JValue[] args)
-		{
-			JNIEnv.CallVoidMethod (target.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (target.Handle), method, signature), args);
-		}
-
 		class NetworkListener : SocialNetworkShareListener
 		{
 			public Share Created;
@@ -47,9 +32,9 @@ namespace Prideren.Android.Tests
 			var activity = new global::Android.App.Activity ();
 			var error = Host<Java.Lang.Exception> ("java/lang/Exception");
 
-			CallFromHost (listener, "onCreate", "(Lcom/prideren/entity/Share;)V", new JValue (share));
-			CallFromHost (listener, "onNetworkError", "(Landroid/app/Activity;Lcom/prideren/networks/SocialNetwork;Ljava/lang/Exception;)V", new JValue (activity), new JValue (SocialNetwork.Twitter), new JValue (error));
-			CallFromHost (listener, "onCancel", "()V");
+			Callback (listener, "onCreate", "(Lcom/prideren/entity/Share;)V", new JValue (share));
+			Callback (listener, "onNetworkError", "(Landroid/app/Activity;Lcom/prideren/networks/SocialNetwork;Ljava/lang/Exception;)V", new JValue (activity), new JValue (SocialNetwork.Twitter), new JValue (error));
+			Callback (listener, "onCancel", "()V");
 
 			Assert.Same (share, listener.Created);
 			Assert.Equal (new object[] { activity, SocialNetwork.Twitter, error }, listener.NetworkError);
@@ -89,12 +74,12 @@ namespace Prideren.Android.Tests
 			Assert.Equal (new object[] { activity.Handle, action.Handle, location.Handle, "hello", listener.Handle }, call.Args);
 
 			var handler = new RecordingHandler ();
-			CallFromHost (handler, "handle", "(Landroid/app/Activity;Lcom/prideren/entity/PriderenAction;Landroid/location/Location;Ljava/lang/String;Lcom/prideren/networks/SocialNetworkListener;)V",
+			Callback (handler, "handle", "(Landroid/app/Activity;Lcom/prideren/entity/PriderenAction;Landroid/location/Location;Ljava/lang/String;Lcom/prideren/networks/SocialNetworkListener;)V",
 					new JValue (activity), new JValue (action), new JValue (location), new JValue (JNIEnv.NewString ("hello")), new JValue (listener));
 			Assert.Equal (new object[] { activity, action, location, "hello", listener }, handler.Handled);
 
 			var info = Host<IPropagationInfo> ("com/prideren/entity/PropagationInfo");
-			CallFromHost (handler, "handle", "(Landroid/app/Activity;Lcom/prideren/entity/PriderenAction;Ljava/lang/String;Lcom/prideren/entity/PropagationInfo;Lcom/prideren/networks/SocialNetworkListener;)V",
+			Callback (handler, "handle", "(Landroid/app/Activity;Lcom/prideren/entity/PriderenAction;Ljava/lang/String;Lcom/prideren/entity/PropagationInfo;Lcom/prideren/networks/SocialNetworkListener;)V",
 					new JValue (activity), new JValue (action), new JValue (JNIEnv.NewString ("hello")), new JValue (info), new JValue (listener));
 			Assert.Equal (new object[] { activity, action, "hello", info, listener }, handler.HandledWithInfo);
 		}
@@ -132,7 +117,7 @@ namespace Prideren.Android.Tests
 			Assert.Equal ("(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/listener/share/ShareAddListener;)V", call.Signature);
 			Assert.Equal (new object[] { activity.Handle, entity.Handle, listener.Handle }, call.Args);
 			var share = Host<Share> ("com/prideren/entity/Share");
-			CallFromHost (listener, "onCreate", "(Lcom/prideren/entity/Share;)V", new JValue (share));
+			Callback (listener, "onCreate", "(Lcom/prideren/entity/Share;)V", new JValue (share));
 			Assert.Same (share, listener.Created);
 		}
 
@@ -165,7 +150,7 @@ namespace Prideren.Android.Tests
 			Assert.True (answer);
 			Assert.Equal (new object[] { dialog, true, SocialNetwork.Twitter }, listener.Continued);
 
-			CallFromHost (listener, "onCancel", "(Landroid/app/Dialog;)V", new JValue (dialog));
+			Callback (listener, "onCancel", "(Landroid/app/Dialog;)V", new JValue (dialog));
 			Assert.Same (dialog, listener.Cancelled);
 			var cancel = JavaCalls.Last ("onCancel");
 			Assert.Equal ("com/prideren/api/action/share/SocialNetworkDialogListener", cancel.Class);

@@ -5,6 +5,7 @@ using Com.Prideren.Networks;
 using Com.Prideren.UI.Share;
 using com.prideren.ui.actionbar;
 using Xunit;
+using static Prideren.Android.Tests.TheHost;
 
 namespace Prideren.Android.Tests
 {
@@ -27,11 +28,6 @@ namespace Prideren.Android.Tests
 			public void OnSimpleShare (Com.Prideren.Api.Action.ShareType type) { Simple = type; }
 			public void OnCancel (global::Android.App.Dialog dialog) { }
 			public void OnShow (global::Android.App.Dialog dialog, Java.Lang.Object contentView) { }
-		}
-
-		static T Host<T> (string javaClass) where T : class, IJavaObject
-		{
-			return Java.Lang.Object.GetObject<T> (HostObject (javaClass), JniHandleOwnership.TransferLocalRef);
 		}
 
 		[Fact]

@@ -2,6 +2,7 @@ using System;
 using Android.Runtime;
 using Com.Prideren.UI.Share;
 using Xunit;
+using static Prideren.Android.Tests.TheHost;
 
 namespace Prideren.Android.Tests
 {
@@ -21,12 +22,6 @@ namespace Prideren.Android.Tests
 			{
 				Shares = jsonShares;
 			}
-		}
-
-		static IntPtr HostObject (string javaClass)
-		{
-			IntPtr cls = JNIEnv.FindClass (javaClass);
-			return JNIEnv.NewObject (cls, JNIEnv.GetMethodID (cls, "<init>", "()V"));
 		}
 
 		[Fact]

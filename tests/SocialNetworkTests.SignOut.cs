@@ -3,6 +3,7 @@ using Android.Runtime;
 using Com.Prideren.Auth;
 using Com.Prideren.Networks;
 using Xunit;
+using static Prideren.Android.Tests.TheHost;
 
 namespace Prideren.Android.Tests
 {
@@ -72,7 +73,7 @@ namespace Prideren.Android.Tests
 			var click = new Click ();
 			var view = new global::Android.Views.View (new global::Android.App.Activity ());
 
-			JNIEnv.CallVoidMethod (click.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (click.Handle), "onClick", "(Landroid/view/View;)V"), new JValue (view));
+			Callback (click, "onClick", "(Landroid/view/View;)V", new JValue (view));
 			Assert.Same (view, click.Clicked);
 		}
 	}

@@ -3,17 +3,12 @@ using Android.Runtime;
 using Com.Prideren.Api.Action;
 using Com.Prideren.Networks;
 using Xunit;
+using static Prideren.Android.Tests.TheHost;
 
 namespace Prideren.Android.Tests
 {
 	public class SocialNetworkTests
 	{
-		static IntPtr HostObject (string javaClass)
-		{
-			IntPtr cls = JNIEnv.FindClass (javaClass);
-			return JNIEnv.NewObject (cls, JNIEnv.GetMethodID (cls, "<init>", "()V"));
-		}
-
 		static void HostCall (IntPtr target, string method, string signature, params JValue[] args)
 		{
 			JNIEnv.CallVoidMethod (target, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (target), method, signature), args);

@@ -7,17 +7,12 @@ using Com.Prideren.Api;
 using Com.Prideren.Error;
 using Com.Prideren.Listener;
 using Xunit;
+using static Prideren.Android.Tests.TheHost;
 
 namespace Prideren.Android.Tests
 {
 	public class StartTests
 	{
-		static IntPtr HostObject (string javaClass)
-		{
-			IntPtr cls = JNIEnv.FindClass (javaClass);
-			return JNIEnv.NewObject (cls, JNIEnv.GetMethodID (cls, "<init>", "()V"));
-		}
-
 		static global::Com.Prideren.Prideren HostPrideren ()
 		{
 			return Java.Lang.Object.GetObject<global::Com.Prideren.Prideren> (HostObject ("com/prideren/Prideren"), JniHandleOwnership.TransferLocalRef);

@@ -4,6 +4,7 @@ using Com.Prideren.Api.Action.Comment;
 using Com.Prideren.Listener.Subscription;
 using Com.Prideren.Notifications;
 using Xunit;
+using static Prideren.Android.Tests.TheHost;
 
 namespace Prideren.Android.Tests
 {

@@ -4,6 +4,7 @@ using Com.Prideren.Api.Action.Comment;
 using Com.Prideren.Listener.Subscription;
 using Com.Prideren.Notifications;
 using Xunit;
+using static Prideren.Android.Tests.TheHost;
 
 namespace Prideren.Android.Tests
 {
@@ -41,18 +42,6 @@ namespace Prideren.Android.Tests
 			public override void OnError (Com.Prideren.Error.PriderenException error)
 			{
 			}
-		}
-
-		static T Host<T> (string javaClass) where T : class, IJavaObject
-		{
-			IntPtr cls = JNIEnv.FindClass (javaClass);
-			IntPtr handle = JNIEnv.NewObject (cls, JNIEnv.GetMethodID (cls, "<init>", "()V"));
-			return Java.Lang.Object.GetObject<T> (handle, JniHandleOwnership.TransferLocalRef);
-		}
-
-		static void Callback (IJavaObject target, string method, string signature, params JValue[] args)
-		{
-			JNIEnv.CallVoidMethod (target.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (target.Handle), method, signature), args);
 		}
 
 		[Fact]

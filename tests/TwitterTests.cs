@@ -3,17 +3,12 @@ using Android.Runtime;
 using Com.Prideren.Networks;
 using Com.Prideren.Networks.Twitter;
 using Xunit;
+using static Prideren.Android.Tests.TheHost;
 
 namespace Prideren.Android.Tests
 {
 	public class TwitterTests
 	{
-		static IntPtr HostObject (string javaClass)
-		{
-			IntPtr cls = JNIEnv.FindClass (javaClass);
-			return JNIEnv.NewObject (cls, JNIEnv.GetMethodID (cls, "<init>", "()V"));
-		}
-
 		class PostListener : global::Java.Lang.Object, ISocialNetworkPostListener
 		{
 			public SocialNetwork Network;
@@ -60,7 +55,7 @@ namespace Prideren.Android.Tests
 			Assert.Equal (listener.Handle, JavaCalls.Last ("post").Args [3]);
 
 			IntPtr response = HostObject ("org/json/JSONObject");
-			JNIEnv.CallVoidMethod (listener.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (listener.Handle), "onAfterPost", "(Landroid/app/Activity;Lcom/prideren/networks/SocialNetwork;Lorg/json/JSONObject;)V"),
+			Callback (listener, "onAfterPost", "(Landroid/app/Activity;Lcom/prideren/networks/SocialNetwork;Lorg/json/JSONObject;)V",
 					new JValue (activity), new JValue (SocialNetwork.Twitter), new JValue (response));
 			Assert.Same (SocialNetwork.Twitter, listener.Network);
 			Assert.Equal (response, listener.Response.Handle);

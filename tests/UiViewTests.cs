@@ -2,6 +2,7 @@ using System;
 using Android.Runtime;
 using Com.Prideren.UI.View;
 using Xunit;
+using static Prideren.Android.Tests.TheHost;
 
 namespace Prideren.Android.Tests
 {
@@ -26,12 +27,6 @@ namespace Prideren.Android.Tests
 				Background = color;
 				base.SetBackgroundColor (color);
 			}
-		}
-
-		static IntPtr HostObject (string javaClass)
-		{
-			IntPtr cls = JNIEnv.FindClass (javaClass);
-			return JNIEnv.NewObject (cls, JNIEnv.GetMethodID (cls, "<init>", "()V"));
 		}
 
 		[Fact]

@@ -2,17 +2,12 @@ using System;
 using Android.Runtime;
 using Com.Prideren.Api.Action.User;
 using Xunit;
+using static Prideren.Android.Tests.TheHost;
 
 namespace Prideren.Android.Tests
 {
 	public class UserTests
 	{
-		static T Host<T> (string javaClass) where T : class, IJavaObject
-		{
-			IntPtr cls = JNIEnv.FindClass (javaClass);
-			return Java.Lang.Object.GetObject<T> (JNIEnv.NewObject (cls, JNIEnv.GetMethodID (cls, "<init>", "()V")), JniHandleOwnership.DoNotTransfer);
-		}
-
 		[Fact]
 		public void UserSystemFromTheHostIsWrappedAndItsSettingsCallsReachJava ()
 		{
@@ -55,7 +50,7 @@ namespace Prideren.Android.Tests
 			Assert.Equal ("(Landroid/content/Context;Lcom/prideren/listener/user/UserGetListener;)V", call.Signature);
 			Assert.Equal (new object[] { activity.Handle, listener.Handle }, call.Args);
 			var user = Host<Com.Prideren.Entity.User> ("com/prideren/entity/User");
-			JNIEnv.CallVoidMethod (listener.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (listener.Handle), "onGet", "(Lcom/prideren/entity/User;)V"), new JValue (user));
+			Callback (listener, "onGet", "(Lcom/prideren/entity/User;)V", new JValue (user));
 			Assert.Same (user, listener.Got);
 		}
 	}

@@ -3,6 +3,7 @@ using Android.Runtime;
 using Com.Prideren.Api.Action.View;
 using Com.Prideren.Listener.View;
 using Xunit;
+using static Prideren.Android.Tests.TheHost;
 
 namespace Prideren.Android.Tests
 {
@@ -34,18 +35,6 @@ namespace Prideren.Android.Tests
 			public override void OnError (Com.Prideren.Error.PriderenException error)
 			{
 			}
-		}
-
-		static T Host<T> (string javaClass) where T : class, IJavaObject
-		{
-			IntPtr cls = JNIEnv.FindClass (javaClass);
-			IntPtr handle = JNIEnv.NewObject (cls, JNIEnv.GetMethodID (cls, "<init>", "()V"));
-			return Java.Lang.Object.GetObject<T> (handle, JniHandleOwnership.TransferLocalRef);
-		}
-
-		static void Callback (IJavaObject target, string method, string signature, params JValue[] args)
-		{
-			JNIEnv.CallVoidMethod (target.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (target.Handle), method, signature), args);
 		}
 
 		[Fact]
