@@ -8,11 +8,6 @@ namespace Prideren.Android.Tests
 {
 	public class ActionBarTests
 	{
-		static void HostCalls (IntPtr target, string method, string signature, params JValue[] args)
-		{
-			JNIEnv.CallVoidMethod (target, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (target), method, signature), args);
-		}
-
 		[Fact]
 		public void BarEventsGetTheHostsCallbacks ()
 		{
@@ -33,13 +28,13 @@ namespace Prideren.Android.Tests
 			IntPtr listener = (IntPtr) set.Args [0];
 			IntPtr like = HostObject ("com/prideren/entity/Like");
 			IntPtr error = HostObject ("java/lang/Exception");
-			HostCalls (listener, "onPostLike", "(Lcom/prideren/ui/actionbar/ActionBarView;Lcom/prideren/entity/Like;)V", new JValue (bar), new JValue (like));
-			HostCalls (listener, "onLoadFail", "(Ljava/lang/Exception;)V", new JValue (error));
+			Callback (listener, "onPostLike", "(Lcom/prideren/ui/actionbar/ActionBarView;Lcom/prideren/entity/Like;)V", new JValue (bar), new JValue (like));
+			Callback (listener, "onLoadFail", "(Ljava/lang/Exception;)V", new JValue (error));
 			IntPtr onClick = JNIEnv.GetMethodID (JNIEnv.GetObjectClass (listener), "onClick", "(Lcom/prideren/ui/actionbar/ActionBarView;Lcom/prideren/ui/actionbar/OnActionBarEventListener$ActionBarEvent;)Z");
 			bool likeHandled = JNIEnv.CallBooleanMethod (listener, onClick, new JValue (bar), new JValue (OnActionBarEventListenerActionBarEvent.Like));
 			bool shareHandled = JNIEnv.CallBooleanMethod (listener, onClick, new JValue (bar), new JValue (OnActionBarEventListenerActionBarEvent.Share));
 			IntPtr barListener = (IntPtr) JavaCalls.Last ("setActionBarListener").Args [0];
-			HostCalls (barListener, "onCreate", "(Lcom/prideren/ui/actionbar/ActionBarView;)V", new JValue (bar));
+			Callback (barListener, "onCreate", "(Lcom/prideren/ui/actionbar/ActionBarView;)V", new JValue (bar));
 
 			Assert.Same (bar, liked.P0);
 			Assert.Equal (like, liked.P1.Handle);
@@ -63,7 +58,7 @@ namespace Prideren.Android.Tests
 			Assert.Equal ("(Lcom/prideren/ui/actionbar/OnActionBarReloadListener;)V", call.Signature);
 			Assert.Equal (bar.Handle, call.Target);
 			IntPtr entity = HostObject ("com/prideren/entity/Entity");
-			HostCalls ((IntPtr) call.Args [0], "onReload", "(Lcom/prideren/entity/Entity;)V", new JValue (entity));
+			Callback ((IntPtr) call.Args [0], "onReload", "(Lcom/prideren/entity/Entity;)V", new JValue (entity));
 			Assert.Same (bar, sender);
 			Assert.Equal (entity, reloaded.P0.Handle);
 		}
@@ -74,7 +69,7 @@ namespace Prideren.Android.Tests
 			JavaCalls.Clear ();
 			var utils = new ActionBarUtilsImpl ();
 			var activity = new global::Android.App.Activity ();
-			var entity = Java.Lang.Object.GetObject<Com.Prideren.Entity.Entity> (HostObject ("com/prideren/entity/Entity"), JniHandleOwnership.DoNotTransfer);
+			var entity = Host<Com.Prideren.Entity.Entity> ("com/prideren/entity/Entity");
 			var options = new ActionBarOptions ();
 
 			var view = utils.ShowActionBar (activity, 0x7f030001, entity, options);
@@ -90,16 +85,16 @@ namespace Prideren.Android.Tests
 		public void LayoutAndButtonListenersGoToTheirJavaSetters ()
 		{
 			JavaCalls.Clear ();
-			var layout = Java.Lang.Object.GetObject<ActionBarLayoutView> (HostObject ("com/prideren/ui/actionbar/ActionBarLayoutView"), JniHandleOwnership.DoNotTransfer);
+			var layout = Host<ActionBarLayoutView> ("com/prideren/ui/actionbar/ActionBarLayoutView");
 			var button = new ActionBarButton (new global::Android.App.Activity ());
 			UpdateEventArgs updated = null;
 			ActionBarButtonEventArgs clicked = null;
 			layout.Update += (s, e) => updated = e;
 			button.Click += (s, e) => clicked = e;
 
-			var bar = Java.Lang.Object.GetObject<ActionBarView> (HostObject ("com/prideren/ui/actionbar/ActionBarView"), JniHandleOwnership.DoNotTransfer);
-			HostCalls ((IntPtr) JavaCalls.Last ("setOnActionBarEventListener").Args [0], "onUpdate", "(Lcom/prideren/ui/actionbar/ActionBarView;)V", new JValue (bar));
-			HostCalls ((IntPtr) JavaCalls.Last ("setListener").Args [0], "onClick", "(Lcom/prideren/ui/actionbar/ActionBarButton;)V", new JValue (button));
+			var bar = Host<ActionBarView> ("com/prideren/ui/actionbar/ActionBarView");
+			Callback ((IntPtr) JavaCalls.Last ("setOnActionBarEventListener").Args [0], "onUpdate", "(Lcom/prideren/ui/actionbar/ActionBarView;)V", new JValue (bar));
+			Callback ((IntPtr) JavaCalls.Last ("setListener").Args [0], "onClick", "(Lcom/prideren/ui/actionbar/ActionBarButton;)V", new JValue (button));
 
 			Assert.Equal ("com/prideren/ui/actionbar/ActionBarLayoutView", JavaCalls.Last ("setOnActionBarEventListener").Class);
 			Assert.Same (bar, updated.P0);

@@ -34,7 +34,7 @@ namespace Prideren.Android.Tests
 
 			var list = Host<Com.Prideren.Entity.ListResult> ("com/prideren/entity/ListResult");
 			var handed = (IntPtr) call.Args [5];
-			JNIEnv.CallVoidMethod (handed, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (handed), "onList", "(Lcom/prideren/entity/ListResult;)V"), new JValue (list));
+			Callback (handed, "onList", "(Lcom/prideren/entity/ListResult;)V", new JValue (list));
 			Assert.Same (list, listener.Actions);
 		}
 

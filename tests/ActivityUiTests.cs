@@ -44,7 +44,7 @@ namespace Prideren.Android.Tests
 			IntPtr listener = ListenerSetOn (screen);
 			IntPtr bundle = HostObject ("android/os/Bundle");
 
-			JNIEnv.CallVoidMethod (listener, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (listener), "onCreate", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/os/Bundle;)V"),
+			Callback (listener, "onCreate", "(Lcom/prideren/ui/PriderenUIActivity;Landroid/os/Bundle;)V",
 				new JValue (screen), new JValue (bundle));
 
 			Assert.Same (screen, sender);

@@ -12,8 +12,8 @@ namespace Prideren.Android.Tests
 		public void RequestSignerAndConsumerFactoryReachTheirJavaMethods ()
 		{
 			JavaCalls.Clear ();
-			var signer = global::Java.Lang.Object.GetObject<IOAuthRequestSigner> (HostObject ("com/prideren/oauth/OAuthRequestSigner"), JniHandleOwnership.DoNotTransfer);
-			var request = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (HostObject ("org/apache/http/client/methods/HttpGet"), JniHandleOwnership.DoNotTransfer);
+			var signer = Host<IOAuthRequestSigner> ("com/prideren/oauth/OAuthRequestSigner");
+			var request = Host<global::Java.Lang.Object> ("org/apache/http/client/methods/HttpGet");
 			var listener = new LoggingOauthSignListener ();
 
 			signer.Sign ("key", "secret", "token", "token-secret", request, listener);
@@ -22,7 +22,7 @@ namespace Prideren.Android.Tests
 			Assert.Equal ("(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Lorg/apache/http/client/methods/HttpUriRequest;Lcom/prideren/oauth/OAuthSignListener;)Lorg/apache/http/client/methods/HttpUriRequest;", sign.Signature);
 			Assert.Equal (new object [] { "key", "secret", "token", "token-secret", request.Handle, listener.Handle }, sign.Args);
 
-			var factory = global::Java.Lang.Object.GetObject<IOAuthConsumerFactory> (HostObject ("com/prideren/oauth/OAuthConsumerFactory"), JniHandleOwnership.DoNotTransfer);
+			var factory = Host<IOAuthConsumerFactory> ("com/prideren/oauth/OAuthConsumerFactory");
 			Assert.Null (factory.CreateConsumer ("key", "secret"));
 			var create = JavaCalls.Last ("createConsumer");
 			Assert.Equal ("(Ljava/lang/String;Ljava/lang/String;)Lcom/prideren/oauth/signpost/OAuthConsumer;", create.Signature);

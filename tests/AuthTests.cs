@@ -13,11 +13,6 @@ namespace Prideren.Android.Tests
 	{
 		const string FourStrings = "(Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V";
 
-		static void HostCall (IntPtr target, string method, string signature, params JValue[] args)
-		{
-			JNIEnv.CallVoidMethod (target, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (target), method, signature), args);
-		}
-
 		static JValue Str (string value)
 		{
 			return new JValue (JNIEnv.NewString (value));
@@ -40,7 +35,7 @@ namespace Prideren.Android.Tests
 			Assert.Equal ("(Lcom/prideren/auth/twitter/TwitterAuthListener;)V", set.Signature);
 			Assert.Equal (view.Handle, set.Target);
 
-			HostCall ((IntPtr) set.Args [0], "onAuthSuccess", FourStrings, Str ("token"), Str ("secret"), Str ("42"), Str ("jo"));
+			Callback ((IntPtr) set.Args [0], "onAuthSuccess", FourStrings, Str ("token"), Str ("secret"), Str ("42"), Str ("jo"));
 
 			Assert.Same (view, sender);
 			Assert.Equal (new [] { "token", "secret", "42", "jo" }, new [] { success.P0, success.P1, success.P2, success.P3 });
@@ -65,8 +60,8 @@ namespace Prideren.Android.Tests
 			IntPtr listener = (IntPtr) JavaCalls.Last ("setTwitterAuthListener").Args [0];
 			IntPtr hostError = HostObject ("com/prideren/error/PriderenException");
 
-			HostCall (listener, "onCancel", "()V");
-			HostCall (listener, "onError", "(Lcom/prideren/error/PriderenException;)V", new JValue (hostError));
+			Callback (listener, "onCancel", "()V");
+			Callback (listener, "onError", "(Lcom/prideren/error/PriderenException;)V", new JValue (hostError));
 			view.Cancel -= onCancel;
 			Assert.Single (JavaCalls.All, c => c.Method == "setTwitterAuthListener");
 			view.Error -= onError;
@@ -107,11 +102,11 @@ namespace Prideren.Android.Tests
 			var dialog = new global::Android.App.Dialog (new global::Android.App.Activity ());
 			var listener = new DialogListener (dialog);
 
-			HostCall (listener.Handle, "onAuthSuccess", "(Landroid/app/Dialog;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V",
+			Callback (listener.Handle, "onAuthSuccess", "(Landroid/app/Dialog;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;Ljava/lang/String;)V",
 					new JValue (dialog), Str ("t"), Str ("s"), Str ("1"), Str ("name"));
 			Assert.Equal (new [] { "t", "s", "1", "name" }, listener.Success);
 
-			HostCall (listener.Handle, "onAuthSuccess", FourStrings, Str ("t2"), Str ("s2"), Str ("2"), Str ("other"));
+			Callback (listener.Handle, "onAuthSuccess", FourStrings, Str ("t2"), Str ("s2"), Str ("2"), Str ("other"));
 			var javaForm = JavaCalls.Last ("onAuthSuccess");
 			Assert.Equal ("com/prideren/auth/twitter/TwitterAuthDialogListener", javaForm.Class);
 			Assert.Equal (FourStrings, javaForm.Signature);
@@ -149,7 +144,7 @@ namespace Prideren.Android.Tests
 			JavaCalls.Clear ();
 			IAuthProvider provider = new TwitterAuthProvider ();
 			var context = new global::Android.App.Activity ();
-			var info = global::Java.Lang.Object.GetObject<TwitterAuthProviderInfo> (HostObject ("com/prideren/auth/twitter/TwitterAuthProviderInfo"), JniHandleOwnership.DoNotTransfer);
+			var info = Host<TwitterAuthProviderInfo> ("com/prideren/auth/twitter/TwitterAuthProviderInfo");
 			var listener = new ProviderListener ();
 
 			provider.Authenticate (context, info, listener);
@@ -160,8 +155,8 @@ namespace Prideren.Android.Tests
 			Assert.Equal (new object [] { context.Handle, info.Handle, listener.Handle }, call.Args);
 
 			IntPtr response = HostObject ("com/prideren/auth/AuthProviderResponse");
-			HostCall (listener.Handle, "onAuthSuccess", "(Lcom/prideren/auth/AuthProviderResponse;)V", new JValue (response));
-			HostCall (listener.Handle, "onCancel", "()V");
+			Callback (listener.Handle, "onAuthSuccess", "(Lcom/prideren/auth/AuthProviderResponse;)V", new JValue (response));
+			Callback (listener.Handle, "onCancel", "()V");
 			Assert.Equal (response, listener.Response.Handle);
 			Assert.True (listener.Cancelled);
 		}
@@ -206,8 +201,8 @@ namespace Prideren.Android.Tests
 			var listener = new SignListener ();
 			IntPtr parameters = HostObject ("com/prideren/oauth/signpost/http/HttpParameters");
 
-			HostCall (listener.Handle, "onRequest", "(Lcom/prideren/oauth/signpost/http/HttpParameters;)V", new JValue (parameters));
-			HostCall (listener.Handle, "onSignature", "(Ljava/lang/String;)V", Str ("c2lnbmF0dXJl"));
+			Callback (listener.Handle, "onRequest", "(Lcom/prideren/oauth/signpost/http/HttpParameters;)V", new JValue (parameters));
+			Callback (listener.Handle, "onSignature", "(Ljava/lang/String;)V", Str ("c2lnbmF0dXJl"));
 
 			Assert.Equal (parameters, listener.Request.Handle);
 			Assert.Equal ("c2lnbmF0dXJl", listener.Signature);

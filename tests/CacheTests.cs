@@ -30,11 +30,6 @@ namespace Prideren.Android.Tests
 			public bool OnRemove (bool destroy) { Removed = true; Destroyed = destroy; return true; }
 		}
 
-		static void Call (IntPtr target, string name, string sig, params JValue[] args)
-		{
-			JNIEnv.CallVoidMethod (target, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (target), name, sig), args);
-		}
-
 		[Fact]
 		public void CacheCallsReachJavaAndItsEventsReachTheListener ()
 		{
@@ -62,10 +57,10 @@ namespace Prideren.Android.Tests
 			Assert.Equal ("(Ljava/lang/Comparable;)Lcom/prideren/cache/ICacheable;", JavaCalls.Last ("remove").Signature);
 
 			// The cache's Java side reports to the listener.
-			Call (events.Handle, "onPut", "(Lcom/prideren/cache/ICacheable;)V", new JValue (item));
-			Call (events.Handle, "onGet", "(Lcom/prideren/cache/ICacheable;)V", new JValue (item));
-			Call (events.Handle, "onReapStart", "()V");
-			Call (events.Handle, "onReapEnd", "(I)V", new JValue (3));
+			Callback (events.Handle, "onPut", "(Lcom/prideren/cache/ICacheable;)V", new JValue (item));
+			Callback (events.Handle, "onGet", "(Lcom/prideren/cache/ICacheable;)V", new JValue (item));
+			Callback (events.Handle, "onReapStart", "()V");
+			Callback (events.Handle, "onReapEnd", "(I)V", new JValue (3));
 			Assert.Same (item, events.Put);
 			Assert.Same (item, events.Got);
 			Assert.Equal (1, events.ReapStarts);
@@ -105,7 +100,7 @@ namespace Prideren.Android.Tests
 			Assert.Equal (42L, size);
 
 			// An item the host made is wrapped as its Invoker and called through Java.
-			var hosted = Java.Lang.Object.GetObject<ICacheable> (HostObject ("com/prideren/cache/ICacheable"), JniHandleOwnership.TransferLocalRef);
+			var hosted = Host<ICacheable> ("com/prideren/cache/ICacheable");
 			hosted.OnRemove (false);
 			Assert.Equal ("(Z)Z", JavaCalls.Last ("onRemove").Signature);
 			Assert.Equal (new object [] { false }, JavaCalls.Last ("onRemove").Args);

@@ -55,7 +55,7 @@ namespace Prideren.Android.Tests
 			JavaCalls.Clear ();
 			var context = new global::Android.App.Activity ();
 			var list = new CommentListView (context);
-			var entity = Java.Lang.Object.GetObject<Entity> (HostObject ("com/prideren/entity/Entity"), JniHandleOwnership.TransferLocalRef);
+			var entity = Host<Entity> ("com/prideren/entity/Entity");
 			var actions = new ListActions ();
 
 			list.Entity = entity;
@@ -78,8 +78,8 @@ namespace Prideren.Android.Tests
 			JavaCalls.Clear ();
 			var actions = new ListActions ();
 			var list = new CommentListView (new global::Android.App.Activity ());
-			var first = Java.Lang.Object.GetObject<Comment> (HostObject ("com/prideren/entity/Comment"), JniHandleOwnership.TransferLocalRef);
-			var second = Java.Lang.Object.GetObject<Comment> (HostObject ("com/prideren/entity/Comment"), JniHandleOwnership.TransferLocalRef);
+			var first = Host<Comment> ("com/prideren/entity/Comment");
+			var second = Host<Comment> ("com/prideren/entity/Comment");
 			IntPtr comments = JavaList<Comment>.ToLocalJniHandle (new List<Comment> { first, second });
 			IntPtr cls = JNIEnv.GetObjectClass (actions.Handle);
 
@@ -119,7 +119,7 @@ namespace Prideren.Android.Tests
 			var context = new global::Android.App.Activity ();
 			var list = new CommentListView (context);
 			list.GetCommentAddListener (true);
-			var added = Java.Lang.Object.GetObject<CommentAddButtonListener> (HostObject ("com/prideren/ui/comment/CommentAddButtonListener"), JniHandleOwnership.TransferLocalRef);
+			var added = Host<CommentAddButtonListener> ("com/prideren/ui/comment/CommentAddButtonListener");
 
 			new CommentEntryView (context, added);
 			var entryInit = JavaCalls.Last ("<init>");

@@ -14,11 +14,6 @@ namespace Prideren.Android.Tests
 {
 	public class FacebookTests
 	{
-		static void HostCall (IntPtr target, string method, string signature, params JValue[] args)
-		{
-			JNIEnv.CallVoidMethod (target, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (target), method, signature), args);
-		}
-
 		class AuthListener : global::Java.Lang.Object, IPriderenAuthListener
 		{
 			public Com.Prideren.Error.PriderenException Failure;
@@ -78,9 +73,9 @@ namespace Prideren.Android.Tests
 			Assert.Equal (new object [] { activity.Handle, deauth.Handle }, JavaCalls.Last ("unlink").Args);
 
 			IntPtr error = HostObject ("com/prideren/error/PriderenException");
-			HostCall (auth.Handle, "onAuthFail", "(Lcom/prideren/error/PriderenException;)V", new JValue (error));
-			HostCall (auth.Handle, "onCancel", "()V");
-			HostCall (deauth.Handle, "onSuccess", "()V");
+			Callback (auth.Handle, "onAuthFail", "(Lcom/prideren/error/PriderenException;)V", new JValue (error));
+			Callback (auth.Handle, "onCancel", "()V");
+			Callback (deauth.Handle, "onSuccess", "()V");
 			Assert.Equal (error, auth.Failure.Handle);
 			Assert.True (auth.Cancelled);
 			Assert.True (deauth.Done);
@@ -109,7 +104,7 @@ namespace Prideren.Android.Tests
 			JavaCalls.Clear ();
 			var poster = new DefaultFacebookWallPoster ();
 			var activity = new global::Android.App.Activity ();
-			var entity = global::Java.Lang.Object.GetObject<Com.Prideren.Entity.Entity> (HostObject ("com/prideren/entity/Entity"), JniHandleOwnership.DoNotTransfer);
+			var entity = Host<Com.Prideren.Entity.Entity> ("com/prideren/entity/Entity");
 			var callback = new FacebookPermissionCallback ();
 
 			poster.PostLike (activity, entity, null, null);
@@ -120,7 +115,7 @@ namespace Prideren.Android.Tests
 			Assert.Equal ("(Landroid/app/Activity;Ljava/lang/String;Lcom/prideren/networks/facebook/v2/FacebookPermissionCallback;)V", permissions.Signature);
 			Assert.Equal (callback.Handle, permissions.Args [2]);
 
-			var facade = global::Java.Lang.Object.GetObject<IFacebookFacade> (HostObject ("com/prideren/networks/facebook/FacebookFacade"), JniHandleOwnership.DoNotTransfer);
+			var facade = Host<IFacebookFacade> ("com/prideren/networks/facebook/FacebookFacade");
 			facade.Authenticate (activity, "app-id", new [] { "email" }, true, false, null);
 			var auth = JavaCalls.Last ("authenticate");
 			Assert.Equal ("(Landroid/app/Activity;Ljava/lang/String;[Ljava/lang/String;ZZLcom/prideren/listener/AuthProviderListener;)V", auth.Signature);

@@ -46,7 +46,7 @@ namespace Prideren.Android.Tests
 			var listener = Java.Lang.Object.GetObject<IImageLoadListener> (handle, JniHandleOwnership.DoNotTransfer);
 			var request = new ImageLoadRequest ();
 
-			var error = Java.Lang.Object.GetObject<Java.Lang.Exception> (HostObject ("java/lang/Exception"), JniHandleOwnership.DoNotTransfer);
+			var error = Host<Java.Lang.Exception> ("java/lang/Exception");
 			listener.OnImageLoadFail (request, error);
 
 			var call = JavaCalls.Last ("onImageLoadFail");

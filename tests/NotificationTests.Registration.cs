@@ -30,8 +30,8 @@ namespace Prideren.Android.Tests
 		{
 			JavaCalls.Clear ();
 			var system = new PriderenNotificationRegistrationSystem ();
-			var devices = Java.Lang.Object.GetObject<IDeviceRegistrationSystem> (HostObject ("com/prideren/api/DeviceRegistrationSystem"), JniHandleOwnership.DoNotTransfer);
-			var session = Java.Lang.Object.GetObject<IPriderenSession> (HostObject ("com/prideren/api/PriderenSession"), JniHandleOwnership.DoNotTransfer);
+			var devices = Host<IDeviceRegistrationSystem> ("com/prideren/api/DeviceRegistrationSystem");
+			var session = Host<IPriderenSession> ("com/prideren/api/PriderenSession");
 			IntPtr registration = HostObject ("com/prideren/entity/DeviceRegistration");
 			IntPtr error = HostObject ("com/prideren/error/PriderenException");
 			var context = new global::Android.App.Activity ();

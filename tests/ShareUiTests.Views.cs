@@ -44,7 +44,7 @@ namespace Prideren.Android.Tests
 			listener.PostShare += (s, e) => posted = e;
 			IntPtr implementor = (IntPtr) JavaCalls.Last ("setOnActionBarEventListener").Args [0];
 			var share = Host<Com.Prideren.Entity.Share> ("com/prideren/entity/Share");
-			JNIEnv.CallVoidMethod (implementor, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (implementor), "onPostShare", "(Lcom/prideren/ui/actionbar/ActionBarView;Lcom/prideren/entity/Share;)V"),
+			Callback (implementor, "onPostShare", "(Lcom/prideren/ui/actionbar/ActionBarView;Lcom/prideren/entity/Share;)V",
 				new JValue (bar), new JValue (share));
 
 			Assert.Equal (new object [] { activity.Handle, entity.Handle, Com.Prideren.Api.Action.ShareType.Email.Handle, null, null, bar.Handle }, init.Args);

@@ -28,7 +28,7 @@ namespace Prideren.Android.Tests
 		public void InterruptedFlowIsContinuedThroughTheJavaController ()
 		{
 			JavaCalls.Clear ();
-			var controller = Java.Lang.Object.GetObject<IDialogFlowController> (HostObject ("com/prideren/ui/share/DialogFlowController"), JniHandleOwnership.TransferLocalRef);
+			var controller = Host<IDialogFlowController> ("com/prideren/ui/share/DialogFlowController");
 
 			controller.OnContinue ("{\"text\":\"hi\"}");
 

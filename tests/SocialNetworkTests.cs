@@ -9,11 +9,6 @@ namespace Prideren.Android.Tests
 {
 	public class SocialNetworkTests
 	{
-		static void HostCall (IntPtr target, string method, string signature, params JValue[] args)
-		{
-			JNIEnv.CallVoidMethod (target, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (target), method, signature), args);
-		}
-
 		class Sharer : AbstractSocialNetworkSharer
 		{
 			public object[] Shared;
@@ -64,7 +59,7 @@ namespace Prideren.Android.Tests
 		{
 			JavaCalls.Clear ();
 			var activity = new global::Android.App.Activity ();
-			var entity = global::Java.Lang.Object.GetObject<Com.Prideren.Entity.Entity> (HostObject ("com/prideren/entity/Entity"), JniHandleOwnership.DoNotTransfer);
+			var entity = Host<Com.Prideren.Entity.Entity> ("com/prideren/entity/Entity");
 			var sharer = new Sharer ();
 			var listener = new PostListener ();
 
@@ -78,7 +73,7 @@ namespace Prideren.Android.Tests
 			IntPtr response = HostObject ("org/json/JSONObject");
 			bool go = JNIEnv.CallBooleanMethod (listener.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (listener.Handle), "onBeforePost", "(Landroid/app/Activity;Lcom/prideren/networks/SocialNetwork;Lcom/prideren/networks/PostData;)Z"),
 					new JValue (activity), new JValue (SocialNetwork.Twitter), new JValue (data));
-			HostCall (listener.Handle, "onAfterPost", "(Landroid/app/Activity;Lcom/prideren/networks/SocialNetwork;Lorg/json/JSONObject;)V",
+			Callback (listener.Handle, "onAfterPost", "(Landroid/app/Activity;Lcom/prideren/networks/SocialNetwork;Lorg/json/JSONObject;)V",
 					new JValue (activity), new JValue (SocialNetwork.Twitter), new JValue (response));
 
 			Assert.True (go);
@@ -97,7 +92,7 @@ namespace Prideren.Android.Tests
 			IntPtr cls = JNIEnv.GetObjectClass (sharer.Handle);
 
 			IntPtr network = JNIEnv.CallObjectMethod (sharer.Handle, JNIEnv.GetMethodID (cls, "getNetwork", "()Lcom/prideren/networks/SocialNetwork;"));
-			HostCall (sharer.Handle, "doShare", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/entity/PropagationInfo;Ljava/lang/String;Lcom/prideren/networks/SocialNetworkListener;Lcom/prideren/api/action/ActionType;)V",
+			Callback (sharer.Handle, "doShare", "(Landroid/app/Activity;Lcom/prideren/entity/Entity;Lcom/prideren/entity/PropagationInfo;Ljava/lang/String;Lcom/prideren/networks/SocialNetworkListener;Lcom/prideren/api/action/ActionType;)V",
 					new JValue (activity), new JValue (IntPtr.Zero), new JValue (IntPtr.Zero), new JValue (JNIEnv.NewString ("hi")), new JValue (listener), new JValue (ActionType.Like));
 
 			Assert.Equal (SocialNetwork.Twitter.Handle, network);

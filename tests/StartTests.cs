@@ -15,7 +15,7 @@ namespace Prideren.Android.Tests
 	{
 		static global::Com.Prideren.Prideren HostPrideren ()
 		{
-			return Java.Lang.Object.GetObject<global::Com.Prideren.Prideren> (HostObject ("com/prideren/Prideren"), JniHandleOwnership.TransferLocalRef);
+			return Host<global::Com.Prideren.Prideren> ("com/prideren/Prideren");
 		}
 
 		class AuthListener : Java.Lang.Object, IPriderenAuthListener

@@ -20,7 +20,12 @@ namespace Prideren.Android.Tests
 
 		public static void Callback (IJavaObject target, string method, string signature, params JValue[] args)
 		{
-			JNIEnv.CallVoidMethod (target.Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (target.Handle), method, signature), args);
+			Callback (target.Handle, method, signature, args);
+		}
+
+		public static void Callback (IntPtr target, string method, string signature, params JValue[] args)
+		{
+			JNIEnv.CallVoidMethod (target, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (target), method, signature), args);
 		}
 	}
 }

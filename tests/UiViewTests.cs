@@ -75,14 +75,14 @@ namespace Prideren.Android.Tests
 		public void ToggleEventGetsTheHostsCallback ()
 		{
 			JavaCalls.Clear ();
-			var cell = Java.Lang.Object.GetObject<ClickableSectionCell> (HostObject ("com/prideren/ui/view/ClickableSectionCell"), JniHandleOwnership.DoNotTransfer);
+			var cell = Host<ClickableSectionCell> ("com/prideren/ui/view/ClickableSectionCell");
 			bool? toggled = null;
 			cell.Toggle += (s, e) => toggled = e.P0;
 
 			var set = JavaCalls.Last ("setOnToggleListener");
 			Assert.Equal ("(Lcom/prideren/ui/view/ClickableSectionCell$OnToggleListener;)V", set.Signature);
 			IntPtr listener = (IntPtr) set.Args [0];
-			JNIEnv.CallVoidMethod (listener, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (listener), "onToggle", "(Z)V"), new JValue (true));
+			Callback (listener, "onToggle", "(Z)V", new JValue (true));
 
 			Assert.True (toggled);
 		}
