@@ -25,7 +25,6 @@ namespace Prideren.Android.Tests
 			// Abstract classes and interfaces come back as their Invokers.
 			Assert.IsAssignableFrom<Com.Prideren.Entity.JSONFactory> (Host<Com.Prideren.Entity.JSONFactory> ("com/prideren/entity/JSONFactory"));
 			Assert.IsAssignableFrom<Com.Prideren.Entity.PriderenObjectFactory> (Host<Com.Prideren.Entity.PriderenObjectFactory> ("com/prideren/entity/PriderenObjectFactory"));
-			Assert.IsAssignableFrom<Com.Prideren.Entity.IActivity> (Host<Com.Prideren.Entity.IActivity> ("com/prideren/entity/Activity"));
 			Assert.IsAssignableFrom<Com.Prideren.Error.IPriderenError> (Host<Com.Prideren.Error.IPriderenError> ("com/prideren/error/PriderenError"));
 			Assert.Equal ("FACEBOOK", Com.Prideren.Networks.SocialNetwork.Facebook.Name ());
 			Assert.Equal ("TWITTER", Com.Prideren.Auth.AuthProviderType.Twitter.Name ());

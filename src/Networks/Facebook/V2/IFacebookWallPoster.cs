@@ -135,9 +135,6 @@ namespace Com.Prideren.Networks.Twitter {
 	}
 }
 namespace Com.Prideren.Notifications {
-	// The com.prideren.notifications package binds these interfaces and their Invokers in
-	// src/Notifications; these copies stay out of the build.
-#if PRIDEREN_NOTIFICATION_COPIES
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.prideren.notifications']/interface[@name='C2DMCallback']"
 	[Register ("com/prideren/notifications/C2DMCallback", "", "Com.Prideren.Notifications.IC2DMCallbackInvoker")]
 	public interface IC2DMCallback : IJavaObject, IDisposable {
@@ -235,6 +232,9 @@ namespace Com.Prideren.Notifications {
 
 	}
 
+	// NotificationMessageData and NotificationRegistrationSystem build from src/Notifications
+	// (NotificationMessageData.cs, NotificationRegistrationSystem.cs); these copies stay out of the build.
+#if PRIDEREN_NOTIFICATION_COPIES
 	// Metadata.xml XPath interface reference: path="/api/package[@name='com.prideren.notifications']/interface[@name='NotificationMessageData']"
 	[Register ("com/prideren/notifications/NotificationMessageData", "", "Com.Prideren.Notifications.INotificationMessageDataInvoker")]
 	public interface INotificationMessageData : IJavaObject, IDisposable {
