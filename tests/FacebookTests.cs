@@ -18,6 +18,7 @@ namespace Prideren.Android.Tests
 		{
 			public Com.Prideren.Error.PriderenException Failure;
 			public bool Cancelled;
+			public Com.Prideren.Api.IPriderenSession Session;
 
 			public void OnAuthFail (Com.Prideren.Error.PriderenException p0)
 			{
@@ -26,6 +27,7 @@ namespace Prideren.Android.Tests
 
 			public void OnAuthSuccess (Com.Prideren.Api.IPriderenSession p0)
 			{
+				Session = p0;
 			}
 
 			public void OnCancel ()
@@ -79,6 +81,25 @@ namespace Prideren.Android.Tests
 			Assert.Equal (error, auth.Failure.Handle);
 			Assert.True (auth.Cancelled);
 			Assert.True (deauth.Done);
+		}
+
+		[Fact]
+		public void StaticLinkReachesJavaAndTheSdksAuthSuccessReachesTheAppsListener ()
+		{
+			JavaCalls.Clear ();
+			var activity = new global::Android.App.Activity ();
+			var auth = new AuthListener ();
+
+			FacebookUtils.Link (activity, auth);
+
+			var link = JavaCalls.Last ("link");
+			Assert.Equal ("com/prideren/networks/facebook/FacebookUtils", link.Class);
+			Assert.Equal ("(Landroid/app/Activity;Lcom/prideren/listener/PriderenAuthListener;)V", link.Signature);
+			Assert.Equal (new object [] { activity.Handle, auth.Handle }, link.Args);
+
+			IntPtr session = HostObject ("com/prideren/api/PriderenSession");
+			Callback ((IntPtr) link.Args [1], "onAuthSuccess", "(Lcom/prideren/api/PriderenSession;)V", new JValue (session));
+			Assert.Equal (session, auth.Session.Handle);
 		}
 
 		[Fact]
