@@ -28,6 +28,32 @@ namespace Com.Prideren.Api.Action.Comment {
 		{
 		}
 		private static IntPtr id_ctor_Lcom_prideren_provider_PriderenProvider_;
+		[Register (".ctor", "(Lcom/prideren/provider/PriderenProvider;)V", "")]
+		public unsafe PriderenCommentSystem (global::Com.Prideren.Provider.IPriderenProvider p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (PriderenCommentSystem)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Lcom/prideren/provider/PriderenProvider;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Lcom/prideren/provider/PriderenProvider;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Lcom_prideren_provider_PriderenProvider_ == IntPtr.Zero)
+					id_ctor_Lcom_prideren_provider_PriderenProvider_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/prideren/provider/PriderenProvider;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_prideren_provider_PriderenProvider_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_prideren_provider_PriderenProvider_, __args);
+			} finally {
+			}
+		}
 		private static Delegate cb_addComment_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Comment_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentListener_arrayLcom_prideren_networks_SocialNetwork_;
 		private static IntPtr id_addComment_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Comment_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentListener_arrayLcom_prideren_networks_SocialNetwork_;
 		private static Delegate GetAddComment_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Comment_Lcom_prideren_api_action_comment_CommentOptions_Lcom_prideren_listener_comment_CommentListener_arrayLcom_prideren_networks_SocialNetwork_Handler ()

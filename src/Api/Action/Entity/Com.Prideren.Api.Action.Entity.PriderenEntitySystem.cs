@@ -28,6 +28,34 @@ namespace Com.Prideren.Api.Action.Entity {
 		{
 		}
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.api.action.entity']/class[@name='PriderenEntitySystem']/constructor[@name='PriderenEntitySystem' and count(parameter)=1 and parameter[1][@type='com.prideren.provider.PriderenProvider']]"
+		[Register (".ctor", "(Lcom/prideren/provider/PriderenProvider;)V", "")]
+		public unsafe PriderenEntitySystem (global::Com.Prideren.Provider.IPriderenProvider p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (PriderenEntitySystem)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Lcom/prideren/provider/PriderenProvider;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Lcom/prideren/provider/PriderenProvider;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Lcom_prideren_provider_PriderenProvider_ == IntPtr.Zero)
+					id_ctor_Lcom_prideren_provider_PriderenProvider_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/prideren/provider/PriderenProvider;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_prideren_provider_PriderenProvider_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_prideren_provider_PriderenProvider_, __args);
+			} finally {
+			}
+		}
+
 		static Delegate cb_addEntity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_listener_entity_EntityListener_;
 #pragma warning disable 0169
 		static Delegate GetAddEntity_Lcom_prideren_api_PriderenSession_Lcom_prideren_entity_Entity_Lcom_prideren_listener_entity_EntityListener_Handler ()

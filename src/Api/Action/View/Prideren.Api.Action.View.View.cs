@@ -3,8 +3,6 @@ using Android.Runtime;
 
 namespace Com.Prideren.Api.Action.View {
 
-	// The Java class does not declare a public constructor, so we wrap it instead of sub-classing it.
-
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.prideren.api.action.view']/class[@name='ViewSystem']"
 	[global::Android.Runtime.Register ("com/prideren/api/action/view/ViewSystem", DoNotGenerateAcw=true)]
 	public abstract class ViewSystem : global::Java.Lang.Object {
@@ -21,8 +19,6 @@ namespace Com.Prideren.Api.Action.View {
 }
 
 namespace Com.Prideren.Api.Action.View {
-
-	// The Java class does not declare a public constructor, so we wrap it instead of sub-classing it.
 
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.prideren.api.action.view']/class[@name='ViewSystem.Consts']"
 	[global::Android.Runtime.Register ("com/prideren/api/action/view/ViewSystem", DoNotGenerateAcw=true)]
@@ -283,6 +279,34 @@ namespace Com.Prideren.Api.Action.View {
 
 		protected PriderenViewSystem (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
 		{
+		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.api.action.view']/class[@name='PriderenViewSystem']/constructor[@name='PriderenViewSystem' and count(parameter)=1 and parameter[1][@type='com.prideren.provider.PriderenProvider']]"
+		[Register (".ctor", "(Lcom/prideren/provider/PriderenProvider;)V", "")]
+		public unsafe PriderenViewSystem (global::Com.Prideren.Provider.IPriderenProvider p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				if (GetType () != typeof (PriderenViewSystem)) {
+					SetHandle (
+							JNIEnv.StartCreateInstance (GetType (), "(Lcom/prideren/provider/PriderenProvider;)V", __args),
+							JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Lcom/prideren/provider/PriderenProvider;)V", __args);
+					return;
+				}
+
+				if (id_ctor_Lcom_prideren_provider_PriderenProvider_ == IntPtr.Zero)
+					id_ctor_Lcom_prideren_provider_PriderenProvider_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Lcom/prideren/provider/PriderenProvider;)V");
+				SetHandle (
+						JNIEnv.StartCreateInstance (class_ref, id_ctor_Lcom_prideren_provider_PriderenProvider_, __args),
+						JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Lcom_prideren_provider_PriderenProvider_, __args);
+			} finally {
+			}
 		}
 
 		protected override IntPtr ThresholdClass {
