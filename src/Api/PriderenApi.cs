@@ -2803,6 +2803,21 @@ namespace Com.Prideren.Api {
 				}
 			}
 
+			[global::Android.Runtime.Register ("valueOf", "(Ljava/lang/String;)Lcom/prideren/api/PriderenApi$RequestType;", "")]
+			public static unsafe global::Com.Prideren.Api.PriderenApi.RequestType ValueOf (string p0)
+			{
+				if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
+					id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/prideren/api/PriderenApi$RequestType;");
+				IntPtr native_p0 = JNIEnv.NewString (p0);
+				try {
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_p0);
+					return global::Java.Lang.Object.GetObject<global::Com.Prideren.Api.PriderenApi.RequestType> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				} finally {
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
+
 		}
 	}
 }

@@ -107,6 +107,21 @@ namespace Com.Prideren.Launcher {
       } finally {
       }
     }
+
+    [Register ("valueOf", "(Ljava/lang/String;)Lcom/prideren/launcher/LaunchAction;", "")]
+    public static unsafe Com.Prideren.Launcher.LaunchAction ValueOf (string p0)
+    {
+      if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
+        id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/prideren/launcher/LaunchAction;");
+      IntPtr native_p0 = JNIEnv.NewString (p0);
+      try {
+        JValue* __args = stackalloc JValue [1];
+        __args [0] = new JValue (native_p0);
+        return Java.Lang.Object.GetObject<Com.Prideren.Launcher.LaunchAction> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+      } finally {
+        JNIEnv.DeleteLocalRef (native_p0);
+      }
+    }
   }
 
   [Register ("com/prideren/launcher/LaunchTask", DoNotGenerateAcw=true)]

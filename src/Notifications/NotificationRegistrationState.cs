@@ -672,6 +672,36 @@ namespace Com.Prideren.Notifications {
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.notifications']/class[@name='NotificationType']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("valueOf", "(Ljava/lang/String;)Lcom/prideren/notifications/NotificationType;", "")]
+		public static unsafe global::Com.Prideren.Notifications.NotificationType ValueOf (string p0)
+		{
+			if (id_valueOf_Ljava_lang_String_ == IntPtr.Zero)
+				id_valueOf_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Ljava/lang/String;)Lcom/prideren/notifications/NotificationType;");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				return global::Java.Lang.Object.GetObject<global::Com.Prideren.Notifications.NotificationType> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.notifications']/class[@name='NotificationType']/method[@name='valueOf' and count(parameter)=1 and parameter[1][@type='com.prideren.notifications.SubscriptionType']]"
+		[Register ("valueOf", "(Lcom/prideren/notifications/SubscriptionType;)Lcom/prideren/notifications/NotificationType;", "")]
+		public static unsafe global::Com.Prideren.Notifications.NotificationType ValueOf (global::Com.Prideren.Notifications.SubscriptionType p0)
+		{
+			if (id_valueOf_Lcom_prideren_notifications_SubscriptionType_ == IntPtr.Zero)
+				id_valueOf_Lcom_prideren_notifications_SubscriptionType_ = JNIEnv.GetStaticMethodID (class_ref, "valueOf", "(Lcom/prideren/notifications/SubscriptionType;)Lcom/prideren/notifications/NotificationType;");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+				return global::Java.Lang.Object.GetObject<global::Com.Prideren.Notifications.NotificationType> (JNIEnv.CallStaticObjectMethod (class_ref, id_valueOf_Lcom_prideren_notifications_SubscriptionType_, __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+			}
+		}
+
 		static IntPtr DEVELOPER_DIRECT_ENTITY_jfieldId;
 
 		// Metadata.xml XPath field reference: path="/api/package[@name='com.prideren.notifications']/class[@name='NotificationType']/field[@name='DEVELOPER_DIRECT_ENTITY']"
