@@ -625,6 +625,33 @@ public partial class PriderenObject : global::Java.Lang.Object, global::Java.IO.
 	/// Id slot named after a constructor that takes a java.lang.Long.
 	/// </summary>
 	static IntPtr id_ctor_Ljava_lang_Long_;
+	// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.entity']/class[@name='PriderenObject']/constructor[@name='PriderenObject' and count(parameter)=1 and parameter[1][@type='java.lang.Long']]"
+	[global::Android.Runtime.Register (".ctor", "(Ljava/lang/Long;)V", "")]
+	public unsafe PriderenObject (global::Java.Lang.Long p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+	{
+		if (Handle != IntPtr.Zero)
+			return;
+
+		try {
+			JValue* __args = stackalloc JValue [1];
+			__args [0] = new JValue (p0);
+			if (GetType () != typeof (PriderenObject)) {
+				SetHandle (
+						global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/Long;)V", __args),
+						JniHandleOwnership.TransferLocalRef);
+				global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Ljava/lang/Long;)V", __args);
+				return;
+			}
+
+			if (id_ctor_Ljava_lang_Long_ == IntPtr.Zero)
+				id_ctor_Ljava_lang_Long_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/lang/Long;)V");
+			SetHandle (
+					global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_lang_Long_, __args),
+					JniHandleOwnership.TransferLocalRef);
+			JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_lang_Long_, __args);
+		} finally {
+		}
+	}
 
 	static Delegate cb_getId;
 #pragma warning disable 0169

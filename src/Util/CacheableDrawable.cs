@@ -61,6 +61,59 @@ namespace Com.Prideren.Util {
 			}
 		}
 
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.util']/class[@name='CacheableDrawable']/constructor[@name='CacheableDrawable' and count(parameter)=3 and parameter[1][@type='android.content.res.Resources'] and parameter[2][@type='android.graphics.Bitmap'] and parameter[3][@type='java.lang.String']]"
+		[Register (".ctor", "(Landroid/content/res/Resources;Landroid/graphics/Bitmap;Ljava/lang/String;)V", "")]
+		public unsafe CacheableDrawable (global::Android.Content.Res.Resources p0, global::Android.Graphics.Bitmap p1, string p2) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_p2 = JNIEnv.NewString (p2);
+			try {
+				JValue* __args = stackalloc JValue [3];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				__args [2] = new JValue (native_p2);
+				if (GetType () != typeof (CacheableDrawable)) {
+					SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/res/Resources;Landroid/graphics/Bitmap;Ljava/lang/String;)V", __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/res/Resources;Landroid/graphics/Bitmap;Ljava/lang/String;)V", __args);
+					return;
+				}
+				if (id_ctor_Landroid_content_res_Resources_Landroid_graphics_Bitmap_Ljava_lang_String_ == IntPtr.Zero)
+					id_ctor_Landroid_content_res_Resources_Landroid_graphics_Bitmap_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/res/Resources;Landroid/graphics/Bitmap;Ljava/lang/String;)V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_res_Resources_Landroid_graphics_Bitmap_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_res_Resources_Landroid_graphics_Bitmap_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p2);
+			}
+		}
+
+		// Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.util']/class[@name='CacheableDrawable']/constructor[@name='CacheableDrawable' and count(parameter)=2 and parameter[1][@type='android.graphics.Bitmap'] and parameter[2][@type='java.lang.String']]"
+		[Register (".ctor", "(Landroid/graphics/Bitmap;Ljava/lang/String;)V", "")]
+		public unsafe CacheableDrawable (global::Android.Graphics.Bitmap p0, string p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		{
+			if (Handle != IntPtr.Zero)
+				return;
+
+			IntPtr native_p1 = JNIEnv.NewString (p1);
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (native_p1);
+				if (GetType () != typeof (CacheableDrawable)) {
+					SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Landroid/graphics/Bitmap;Ljava/lang/String;)V", __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, "(Landroid/graphics/Bitmap;Ljava/lang/String;)V", __args);
+					return;
+				}
+				if (id_ctor_Landroid_graphics_Bitmap_Ljava_lang_String_ == IntPtr.Zero)
+					id_ctor_Landroid_graphics_Bitmap_Ljava_lang_String_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/graphics/Bitmap;Ljava/lang/String;)V");
+				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_graphics_Bitmap_Ljava_lang_String_, __args), JniHandleOwnership.TransferLocalRef);
+				JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_graphics_Bitmap_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p1);
+			}
+		}
+
 		internal static IntPtr class_ref {
 			get {
 				return JNIEnv.FindClass ("com/prideren/util/CacheableDrawable", ref java_class_handle);

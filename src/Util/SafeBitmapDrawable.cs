@@ -79,7 +79,94 @@ namespace Com.Prideren.Util {
             }
         }
 
+        // Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.util']/class[@name='SafeBitmapDrawable']/constructor[@name='SafeBitmapDrawable' and count(parameter)=2 and parameter[1][@type='android.content.res.Resources'] and parameter[2][@type='android.graphics.Bitmap']]"
+        [Register (".ctor", "(Landroid/content/res/Resources;Landroid/graphics/Bitmap;)V", "")]
+        public unsafe SafeBitmapDrawable (global::Android.Content.Res.Resources p0, global::Android.Graphics.Bitmap p1) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+            if (Handle != IntPtr.Zero)
+                return;
+
+            try {
+                JValue* __args = stackalloc JValue [2];
+                __args [0] = new JValue (p0);
+                __args [1] = new JValue (p1);
+                if (GetType () != typeof (SafeBitmapDrawable)) {
+                    SetHandle (
+                        global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/content/res/Resources;Landroid/graphics/Bitmap;)V", __args),
+                        JniHandleOwnership.TransferLocalRef);
+                    global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/content/res/Resources;Landroid/graphics/Bitmap;)V", __args);
+                    return;
+                }
+
+                if (id_ctor_Landroid_content_res_Resources_Landroid_graphics_Bitmap_ == IntPtr.Zero)
+                    id_ctor_Landroid_content_res_Resources_Landroid_graphics_Bitmap_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/content/res/Resources;Landroid/graphics/Bitmap;)V");
+                SetHandle (
+                    global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_res_Resources_Landroid_graphics_Bitmap_, __args),
+                    JniHandleOwnership.TransferLocalRef);
+                JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_content_res_Resources_Landroid_graphics_Bitmap_, __args);
+            } finally {
+            }
+        }
+
+        // Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.util']/class[@name='SafeBitmapDrawable']/constructor[@name='SafeBitmapDrawable' and count(parameter)=1 and parameter[1][@type='android.graphics.Bitmap']]"
+        [Register (".ctor", "(Landroid/graphics/Bitmap;)V", "")]
+        public unsafe SafeBitmapDrawable (global::Android.Graphics.Bitmap p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+            if (Handle != IntPtr.Zero)
+                return;
+
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (p0);
+                if (GetType () != typeof (SafeBitmapDrawable)) {
+                    SetHandle (
+                        global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Landroid/graphics/Bitmap;)V", __args),
+                        JniHandleOwnership.TransferLocalRef);
+                    global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Landroid/graphics/Bitmap;)V", __args);
+                    return;
+                }
+
+                if (id_ctor_Landroid_graphics_Bitmap_ == IntPtr.Zero)
+                    id_ctor_Landroid_graphics_Bitmap_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Landroid/graphics/Bitmap;)V");
+                SetHandle (
+                    global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_graphics_Bitmap_, __args),
+                    JniHandleOwnership.TransferLocalRef);
+                JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Landroid_graphics_Bitmap_, __args);
+            } finally {
+            }
+        }
+
         static IntPtr id_ctor_Ljava_io_InputStream_;
+        // Metadata.xml XPath constructor reference: path="/api/package[@name='com.prideren.util']/class[@name='SafeBitmapDrawable']/constructor[@name='SafeBitmapDrawable' and count(parameter)=1 and parameter[1][@type='java.io.InputStream']]"
+        [Register (".ctor", "(Ljava/io/InputStream;)V", "")]
+        public unsafe SafeBitmapDrawable (global::System.IO.Stream p0) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+        {
+            if (Handle != IntPtr.Zero)
+                return;
+
+            IntPtr native_p0 = global::Android.Runtime.InputStreamAdapter.ToLocalJniHandle (p0);
+            try {
+                JValue* __args = stackalloc JValue [1];
+                __args [0] = new JValue (native_p0);
+                if (GetType () != typeof (SafeBitmapDrawable)) {
+                    SetHandle (
+                        global::Android.Runtime.JNIEnv.StartCreateInstance (GetType (), "(Ljava/io/InputStream;)V", __args),
+                        JniHandleOwnership.TransferLocalRef);
+                    global::Android.Runtime.JNIEnv.FinishCreateInstance (Handle, "(Ljava/io/InputStream;)V", __args);
+                    return;
+                }
+
+                if (id_ctor_Ljava_io_InputStream_ == IntPtr.Zero)
+                    id_ctor_Ljava_io_InputStream_ = JNIEnv.GetMethodID (class_ref, "<init>", "(Ljava/io/InputStream;)V");
+                SetHandle (
+                    global::Android.Runtime.JNIEnv.StartCreateInstance (class_ref, id_ctor_Ljava_io_InputStream_, __args),
+                    JniHandleOwnership.TransferLocalRef);
+                JNIEnv.FinishCreateInstance (Handle, class_ref, id_ctor_Ljava_io_InputStream_, __args);
+            } finally {
+                JNIEnv.DeleteLocalRef (native_p0);
+            }
+        }
+
         static Delegate cb_isRecycled;
         #pragma warning disable 0169
         static Delegate GetIsRecycledHandler ()

@@ -39,6 +39,17 @@ namespace Android.Content.PM
 	}
 }
 
+namespace Android.Content.Res
+{
+	[Register ("android/content/res/Resources", DoNotGenerateAcw = true)]
+	public partial class Resources : Java.Lang.Object
+	{
+		protected Resources (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
+
 namespace Android.App
 {
 	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
