@@ -304,6 +304,20 @@ namespace Com.Prideren.UI
 		}
 
 		static IntPtr id_onCreateOptionsMenu_Landroid_app_Activity_Landroid_view_Menu_;
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui']/class[@name='PriderenBaseView']/method[@name='onCreateOptionsMenu' and count(parameter)=2 and parameter[1][@type='android.app.Activity'] and parameter[2][@type='android.view.Menu']]"
+		[Register ("onCreateOptionsMenu", "(Landroid/app/Activity;Landroid/view/Menu;)Z", "")]
+		public unsafe bool OnCreateOptionsMenu (global::Android.App.Activity p0, global::Android.Views.IMenu p1)
+		{
+			if (id_onCreateOptionsMenu_Landroid_app_Activity_Landroid_view_Menu_ == IntPtr.Zero)
+				id_onCreateOptionsMenu_Landroid_app_Activity_Landroid_view_Menu_ = JNIEnv.GetMethodID (class_ref, "onCreateOptionsMenu", "(Landroid/app/Activity;Landroid/view/Menu;)Z");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				return JNIEnv.CallBooleanMethod (Handle, id_onCreateOptionsMenu_Landroid_app_Activity_Landroid_view_Menu_, __args);
+			} finally {
+			}
+		}
 
 		static Delegate cb_onSettingsMenuItemClick_Landroid_view_MenuItem_;
 #pragma warning disable 0169

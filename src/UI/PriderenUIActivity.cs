@@ -38,6 +38,7 @@ namespace Com.Prideren.UI
 		static IntPtr id_ctor;
 		static Delegate cb_getDialogs;
 		static IntPtr id_getDialogs;
+		static Delegate cb_onCreate_Landroid_os_Bundle_;
 		static IntPtr id_onCreate_Landroid_os_Bundle_;
 		static Delegate cb_onCreateSafe_Landroid_os_Bundle_;
 		static Delegate cb_onNewIntentSafe_Landroid_content_Intent_;
@@ -126,6 +127,38 @@ namespace Com.Prideren.UI
 					return JavaCollection<Android.App.Dialog>.FromJniHandle (JNIEnv.CallObjectMethod (Handle, id_getDialogs), JniHandleOwnership.TransferLocalRef);
 				else
 					return JavaCollection<Android.App.Dialog>.FromJniHandle (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getDialogs", "()Ljava/util/Collection;")), JniHandleOwnership.TransferLocalRef);
+			}
+		}
+
+		static Delegate GetOnCreate_Landroid_os_Bundle_Handler ()
+		{
+			if (cb_onCreate_Landroid_os_Bundle_ == null)
+				cb_onCreate_Landroid_os_Bundle_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnCreate_Landroid_os_Bundle_);
+			return cb_onCreate_Landroid_os_Bundle_;
+		}
+
+		static void n_OnCreate_Landroid_os_Bundle_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
+		{
+			PriderenUIActivity __this = Java.Lang.Object.GetObject<PriderenUIActivity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			Android.OS.Bundle p0 = Java.Lang.Object.GetObject<Android.OS.Bundle> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnCreate (p0);
+		}
+
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui']/class[@name='PriderenUIActivity']/method[@name='onCreate' and count(parameter)=1 and parameter[1][@type='android.os.Bundle']]"
+		[Register ("onCreate", "(Landroid/os/Bundle;)V", "GetOnCreate_Landroid_os_Bundle_Handler")]
+		protected override unsafe void OnCreate (global::Android.OS.Bundle p0)
+		{
+			if (id_onCreate_Landroid_os_Bundle_ == IntPtr.Zero)
+				id_onCreate_Landroid_os_Bundle_ = JNIEnv.GetMethodID (class_ref, "onCreate", "(Landroid/os/Bundle;)V");
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_onCreate_Landroid_os_Bundle_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "onCreate", "(Landroid/os/Bundle;)V"), __args);
+			} finally {
 			}
 		}
 

@@ -297,6 +297,22 @@ namespace Com.Prideren.UI.Util
 			}
 		}
 
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.util']/class[@name='Colors']/method[@name='parseColor' and count(parameter)=1 and parameter[1][@type='java.lang.String']]"
+		[Register ("parseColor", "(Ljava/lang/String;)I", "")]
+		public static unsafe int ParseColor (string p0)
+		{
+			if (id_parseColor_Ljava_lang_String_ == IntPtr.Zero)
+				id_parseColor_Ljava_lang_String_ = JNIEnv.GetStaticMethodID (class_ref, "parseColor", "(Ljava/lang/String;)I");
+			IntPtr native_p0 = JNIEnv.NewString (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+				return JNIEnv.CallStaticIntMethod (class_ref, id_parseColor_Ljava_lang_String_, __args);
+			} finally {
+				JNIEnv.DeleteLocalRef (native_p0);
+			}
+		}
+
 		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.ui.util']/class[@name='Colors']/method[@name='setColorHexCodes' and count(parameter)=1 and parameter[1][@type='java.util.Map']]"
 		[Register ("setColorHexCodes", "(Ljava/util/Map;)V", "GetSetColorHexCodes_Ljava_util_Map_Handler")]
 		public virtual unsafe void SetColorHexCodes (global::System.Collections.Generic.IDictionary<string, string> p0)

@@ -63,6 +63,26 @@ namespace Android.App
 		{
 			SetHandle (JNIEnv.StartCreateInstance (GetType (), "()V"), JniHandleOwnership.TransferLocalRef);
 		}
+
+		static Delegate cb_onCreate_Landroid_os_Bundle_;
+		static Delegate GetOnCreate_Landroid_os_Bundle_Handler ()
+		{
+			if (cb_onCreate_Landroid_os_Bundle_ == null)
+				cb_onCreate_Landroid_os_Bundle_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnCreate_Landroid_os_Bundle_);
+			return cb_onCreate_Landroid_os_Bundle_;
+		}
+
+		static void n_OnCreate_Landroid_os_Bundle_ (IntPtr jnienv, IntPtr native__this, IntPtr native_savedInstanceState)
+		{
+			GetObject<Activity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).OnCreate (GetObject<Android.OS.Bundle> (native_savedInstanceState, JniHandleOwnership.DoNotTransfer));
+		}
+
+		[Register ("onCreate", "(Landroid/os/Bundle;)V", "GetOnCreate_Landroid_os_Bundle_Handler")]
+		protected virtual void OnCreate (Android.OS.Bundle savedInstanceState)
+		{
+			var activity = JNIEnv.FindClass ("android/app/Activity");
+			JNIEnv.CallNonvirtualVoidMethod (Handle, activity, JNIEnv.GetMethodID (activity, "onCreate", "(Landroid/os/Bundle;)V"), new JValue (savedInstanceState));
+		}
 	}
 
 	[Register ("android/app/Dialog", DoNotGenerateAcw = true)]
