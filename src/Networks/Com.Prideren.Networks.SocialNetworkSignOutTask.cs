@@ -96,9 +96,25 @@ namespace Com.Prideren.Networks {
 		}
 
 		[Register ("doInBackground", "([Ljava/lang/Void;)Ljava/lang/Object;", "GetDoInBackground_arrayLjava_lang_Void_Handler")]
-		protected override Java.Lang.Object DoInBackground (params Java.Lang.Object[] p0)
+		protected override unsafe Java.Lang.Object DoInBackground (params Java.Lang.Object[] p0)
 		{
-			return base.DoInBackground (p0);
+			if (id_doInBackground_arrayLjava_lang_Void_ == IntPtr.Zero)
+				id_doInBackground_arrayLjava_lang_Void_ = JNIEnv.GetMethodID (class_ref, "doInBackground", "([Ljava/lang/Void;)Ljava/lang/Object;");
+			IntPtr native_p0 = JNIEnv.NewArray (p0);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (native_p0);
+
+				if (GetType () == ThresholdType)
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod (Handle, id_doInBackground_arrayLjava_lang_Void_, __args), JniHandleOwnership.TransferLocalRef);
+				else
+					return global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "doInBackground", "([Ljava/lang/Void;)Ljava/lang/Object;"), __args), JniHandleOwnership.TransferLocalRef);
+			} finally {
+				if (p0 != null) {
+					JNIEnv.CopyArray (native_p0, p0);
+					JNIEnv.DeleteLocalRef (native_p0);
+				}
+			}
 		}
 		public event EventHandler Cancel {
 			add {
