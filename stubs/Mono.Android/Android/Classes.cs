@@ -39,6 +39,17 @@ namespace Android.Content.PM
 	}
 }
 
+namespace Android.Content.Res
+{
+	[Register ("android/content/res/Resources", DoNotGenerateAcw = true)]
+	public partial class Resources : Java.Lang.Object
+	{
+		protected Resources (IntPtr javaReference, JniHandleOwnership transfer) : base (javaReference, transfer)
+		{
+		}
+	}
+}
+
 namespace Android.App
 {
 	[Register ("android/app/Activity", DoNotGenerateAcw = true)]
@@ -51,6 +62,26 @@ namespace Android.App
 		public Activity () : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
 			SetHandle (JNIEnv.StartCreateInstance (GetType (), "()V"), JniHandleOwnership.TransferLocalRef);
+		}
+
+		static Delegate cb_onCreate_Landroid_os_Bundle_;
+		static Delegate GetOnCreate_Landroid_os_Bundle_Handler ()
+		{
+			if (cb_onCreate_Landroid_os_Bundle_ == null)
+				cb_onCreate_Landroid_os_Bundle_ = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr>) n_OnCreate_Landroid_os_Bundle_);
+			return cb_onCreate_Landroid_os_Bundle_;
+		}
+
+		static void n_OnCreate_Landroid_os_Bundle_ (IntPtr jnienv, IntPtr native__this, IntPtr native_savedInstanceState)
+		{
+			GetObject<Activity> (jnienv, native__this, JniHandleOwnership.DoNotTransfer).OnCreate (GetObject<Android.OS.Bundle> (native_savedInstanceState, JniHandleOwnership.DoNotTransfer));
+		}
+
+		[Register ("onCreate", "(Landroid/os/Bundle;)V", "GetOnCreate_Landroid_os_Bundle_Handler")]
+		protected virtual void OnCreate (Android.OS.Bundle savedInstanceState)
+		{
+			var activity = JNIEnv.FindClass ("android/app/Activity");
+			JNIEnv.CallNonvirtualVoidMethod (Handle, activity, JNIEnv.GetMethodID (activity, "onCreate", "(Landroid/os/Bundle;)V"), new JValue (savedInstanceState));
 		}
 	}
 
