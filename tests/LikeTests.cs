@@ -219,13 +219,28 @@ namespace Prideren.Android.Tests
 			Assert.Same (button, listener.Clicked);
 		}
 
+		[Fact]
+		public void TheButtonsCheckedChangeReachesTheListenerHandedToMakeLikeButton ()
+		{
+			var activity = new global::Android.App.Activity ();
+			var button = Host<global::Android.Widget.CompoundButton> ("android/widget/CompoundButton");
+			var listener = new ButtonListener ();
+
+			new PriderenLikeUtils ().MakeLikeButton (activity, button, Host<Com.Prideren.Entity.Entity> ("com/prideren/entity/Entity"), listener);
+
+			Callback ((IntPtr) JavaCalls.Last ("makeLikeButton").Args [3], "onCheckedChanged", "(Landroid/widget/CompoundButton;Z)V", new JValue (button), new JValue (true));
+			Assert.Same (button, listener.Checked);
+			Assert.True (listener.IsChecked);
+		}
+
 		class ButtonListener : Java.Lang.Object, Com.Prideren.UI.Actionbutton.ILikeButtonListener
 		{
-			public global::Android.Widget.CompoundButton Clicked;
+			public global::Android.Widget.CompoundButton Clicked, Checked;
+			public bool IsChecked;
 
 			public void OnClick (global::Android.Widget.CompoundButton button) { Clicked = button; }
 			public void OnError (global::Android.Widget.CompoundButton button, Java.Lang.Exception error) {}
-			public void OnCheckedChanged (global::Android.Widget.CompoundButton button, bool isChecked) {}
+			public void OnCheckedChanged (global::Android.Widget.CompoundButton button, bool isChecked) { Checked = button; IsChecked = isChecked; }
 		}
 	}
 }

@@ -1,7 +1,7 @@
 /*
  * Wraps a Java object that implements the LikeButtonListener interface so .NET code can hold it as
- * ILikeButtonListener, and supplies the native entry points through which the like button's clicks
- * and errors reach a .NET listener.
+ * ILikeButtonListener, and supplies the native entry points through which the like button's clicks,
+ * checked changes and errors reach a .NET listener.
  */
 using System;
 
@@ -114,6 +114,39 @@ namespace Com.Prideren.UI.Actionbutton
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (p1);
 				JNIEnv.CallVoidMethod (Handle, id_onError_Landroid_widget_CompoundButton_Ljava_lang_Exception_, __args);
+			} finally {
+			}
+		}
+
+		static Delegate cb_onCheckedChanged_Landroid_widget_CompoundButton_Z;
+		#pragma warning disable 0169
+
+		static Delegate GetOnCheckedChanged_Landroid_widget_CompoundButton_ZHandler ()
+		{
+			if (cb_onCheckedChanged_Landroid_widget_CompoundButton_Z == null)
+				cb_onCheckedChanged_Landroid_widget_CompoundButton_Z = JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, bool>) n_OnCheckedChanged_Landroid_widget_CompoundButton_Z);
+			return cb_onCheckedChanged_Landroid_widget_CompoundButton_Z;
+		}
+
+		static void n_OnCheckedChanged_Landroid_widget_CompoundButton_Z (IntPtr jnienv, IntPtr native__this, IntPtr native_p0, bool p1)
+		{
+			global::Com.Prideren.UI.Actionbutton.ILikeButtonListener __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Actionbutton.ILikeButtonListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
+			global::Android.Widget.CompoundButton p0 = global::Java.Lang.Object.GetObject<global::Android.Widget.CompoundButton> (native_p0, JniHandleOwnership.DoNotTransfer);
+			__this.OnCheckedChanged (p0, p1);
+		}
+		#pragma warning restore 0169
+
+		IntPtr id_onCheckedChanged_Landroid_widget_CompoundButton_Z;
+		[Register ("onCheckedChanged", "(Landroid/widget/CompoundButton;Z)V", "GetOnCheckedChanged_Landroid_widget_CompoundButton_ZHandler")]
+		public unsafe void OnCheckedChanged (global::Android.Widget.CompoundButton p0, bool p1)
+		{
+			if (id_onCheckedChanged_Landroid_widget_CompoundButton_Z == IntPtr.Zero)
+				id_onCheckedChanged_Landroid_widget_CompoundButton_Z = JNIEnv.GetMethodID (class_ref, "onCheckedChanged", "(Landroid/widget/CompoundButton;Z)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_onCheckedChanged_Landroid_widget_CompoundButton_Z, __args);
 			} finally {
 			}
 		}

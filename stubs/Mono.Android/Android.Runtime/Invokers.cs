@@ -137,6 +137,17 @@ namespace Android.Widget
 		internal sealed class IOnCheckedChangeListenerInvoker : Java.Lang.Object, IOnCheckedChangeListener
 		{
 			public IOnCheckedChangeListenerInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+			static Delegate GetOnCheckedChanged_Landroid_widget_CompoundButton_ZHandler ()
+			{
+				return JNINativeWrapper.CreateDelegate ((Action<IntPtr, IntPtr, IntPtr, bool>) ((env, self, buttonView, isChecked) =>
+					Java.Lang.Object.GetObject<IOnCheckedChangeListener> (self, JniHandleOwnership.DoNotTransfer).OnCheckedChanged (Java.Lang.Object.GetObject<CompoundButton> (buttonView, JniHandleOwnership.DoNotTransfer), isChecked)));
+			}
+
+			public void OnCheckedChanged (CompoundButton buttonView, bool isChecked)
+			{
+				JNIEnv.CallVoidMethod (Handle, JNIEnv.GetMethodID (JNIEnv.GetObjectClass (Handle), "onCheckedChanged", "(Landroid/widget/CompoundButton;Z)V"), new JValue (buttonView), new JValue (isChecked));
+			}
 		}
 	}
 

@@ -194,6 +194,8 @@ namespace Android.Widget
 		[Register ("android/widget/CompoundButton$OnCheckedChangeListener", "", "Android.Widget.CompoundButton+IOnCheckedChangeListenerInvoker")]
 		public partial interface IOnCheckedChangeListener : IJavaObject
 		{
+			[Register ("onCheckedChanged", "(Landroid/widget/CompoundButton;Z)V", "GetOnCheckedChanged_Landroid_widget_CompoundButton_ZHandler:Android.Widget.CompoundButton/IOnCheckedChangeListenerInvoker, Mono.Android")]
+			void OnCheckedChanged (CompoundButton buttonView, bool isChecked);
 		}
 	}
 
