@@ -219,18 +219,27 @@ namespace Com.Prideren.Networks {
 		/// <summary>
 		/// Passes the factory to the Java object's setAuthProviderInfoFactory. The method ID is
 		/// looked up against class_ref once, and the single argument goes into a one-element JValue
-		/// array. The call is a virtual JNI call on Handle, so a Java override of the method would
-		/// run.
+		/// array. On this exact type the call is a virtual JNI call on Handle; a managed subclass
+		/// calls the Java base's own method, so its override is not reached again through Java.
 		/// </summary>
-		public unsafe void SetAuthProviderInfoFactory (global::Com.Prideren.Auth.IAuthProviderInfoFactory p0)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.networks']/class[@name='AbstractSocialNetworkSharer']/method[@name='setAuthProviderInfoFactory' and count(parameter)=1 and parameter[1][@type='com.prideren.auth.AuthProviderInfoFactory']]"
+		[Register ("setAuthProviderInfoFactory", "(Lcom/prideren/auth/AuthProviderInfoFactory;)V", "GetSetAuthProviderInfoFactory_Lcom_prideren_auth_AuthProviderInfoFactory_Handler")]
+		public virtual unsafe void SetAuthProviderInfoFactory (global::Com.Prideren.Auth.IAuthProviderInfoFactory p0)
 		{
 			if (id_setAuthProviderInfoFactory_Lcom_prideren_auth_AuthProviderInfoFactory_ == IntPtr.Zero)
 				id_setAuthProviderInfoFactory_Lcom_prideren_auth_AuthProviderInfoFactory_ = JNIEnv.GetMethodID (class_ref, "setAuthProviderInfoFactory", "(Lcom/prideren/auth/AuthProviderInfoFactory;)V");
-			// The argument array lives on the stack only until this method returns, which is long
-			// enough because CallVoidMethod uses it synchronously.
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod  (Handle, id_setAuthProviderInfoFactory_Lcom_prideren_auth_AuthProviderInfoFactory_, __args);
+			try {
+				// The argument array lives on the stack only until this method returns, which is long
+				// enough because CallVoidMethod uses it synchronously.
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setAuthProviderInfoFactory_Lcom_prideren_auth_AuthProviderInfoFactory_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAuthProviderInfoFactory", "(Lcom/prideren/auth/AuthProviderInfoFactory;)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate cb_setConfig_Lcom_prideren_config_PriderenConfig_;
@@ -259,13 +268,22 @@ namespace Com.Prideren.Networks {
 		/// Follows the SetAuthProviderInfoFactory pattern for the Java setConfig method, with its
 		/// own cached method ID, since each ID belongs to one name and signature.
 		/// </summary>
-		public unsafe void SetConfig (global::Com.Prideren.Config.PriderenConfig p0)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.networks']/class[@name='AbstractSocialNetworkSharer']/method[@name='setConfig' and count(parameter)=1 and parameter[1][@type='com.prideren.config.PriderenConfig']]"
+		[Register ("setConfig", "(Lcom/prideren/config/PriderenConfig;)V", "GetSetConfig_Lcom_prideren_config_PriderenConfig_Handler")]
+		public virtual unsafe void SetConfig (global::Com.Prideren.Config.PriderenConfig p0)
 		{
 			if (id_setConfig_Lcom_prideren_config_PriderenConfig_ == IntPtr.Zero)
 				id_setConfig_Lcom_prideren_config_PriderenConfig_ = JNIEnv.GetMethodID (class_ref, "setConfig", "(Lcom/prideren/config/PriderenConfig;)V");
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod  (Handle, id_setConfig_Lcom_prideren_config_PriderenConfig_, __args);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setConfig_Lcom_prideren_config_PriderenConfig_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setConfig", "(Lcom/prideren/config/PriderenConfig;)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate cb_setLogger_Lcom_prideren_log_PriderenLogger_;
@@ -294,13 +312,22 @@ namespace Com.Prideren.Networks {
 		/// Follows the same pattern for Java setLogger: cached ID, one stack-allocated argument,
 		/// then a void call on Handle.
 		/// </summary>
-		public unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
+		// Metadata.xml XPath method reference: path="/api/package[@name='com.prideren.networks']/class[@name='AbstractSocialNetworkSharer']/method[@name='setLogger' and count(parameter)=1 and parameter[1][@type='com.prideren.log.PriderenLogger']]"
+		[Register ("setLogger", "(Lcom/prideren/log/PriderenLogger;)V", "GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler")]
+		public virtual unsafe void SetLogger (global::Com.Prideren.Log.PriderenLogger p0)
 		{
 			if (id_setLogger_Lcom_prideren_log_PriderenLogger_ == IntPtr.Zero)
 				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
-			JValue* __args = stackalloc JValue [1];
-			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod  (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+			try {
+				JValue* __args = stackalloc JValue [1];
+				__args [0] = new JValue (p0);
+
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
+			} finally {
+			}
 		}
 
 		static Delegate cb_share_Landroid_app_Activity_Lcom_prideren_entity_Entity_Lcom_prideren_entity_PropagationInfo_Ljava_lang_String_ZLcom_prideren_api_action_ActionType_Lcom_prideren_networks_SocialNetworkListener_;
