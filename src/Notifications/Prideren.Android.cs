@@ -245,6 +245,31 @@ namespace Com.Prideren.Notifications {
 		}
 	}
 
+	// Metadata.xml XPath class reference: path="/api/package[@name='com.prideren.notifications']/class[@name='BaseNotificationMessageFactory']"
+	[global::Android.Runtime.Register ("com/prideren/notifications/BaseNotificationMessageFactory", DoNotGenerateAcw=true)]
+	internal partial class BaseNotificationMessageFactoryInvoker : global::Com.Prideren.Notifications.BaseNotificationMessageFactory {
+
+		public BaseNotificationMessageFactoryInvoker (IntPtr handle, JniHandleOwnership transfer) : base (handle, transfer) {}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (BaseNotificationMessageFactoryInvoker); }
+		}
+
+		static IntPtr id_fromJSON_Lorg_json_JSONObject_Ljava_lang_Object_;
+		protected override unsafe void FromJSON (global::Org.Json.JSONObject p0, global::Java.Lang.Object p1)
+		{
+			if (id_fromJSON_Lorg_json_JSONObject_Ljava_lang_Object_ == IntPtr.Zero)
+				id_fromJSON_Lorg_json_JSONObject_Ljava_lang_Object_ = JNIEnv.GetMethodID (class_ref, "fromJSON", "(Lorg/json/JSONObject;Ljava/lang/Object;)V");
+			try {
+				JValue* __args = stackalloc JValue [2];
+				__args [0] = new JValue (p0);
+				__args [1] = new JValue (p1);
+				JNIEnv.CallVoidMethod (Handle, id_fromJSON_Lorg_json_JSONObject_Ljava_lang_Object_, __args);
+			} finally {
+			}
+		}
+	}
+
 	// Metadata.xml XPath class reference: path="/api/package[@name='com.prideren.notifications']/class[@name='BaseNotificationMessageBuilder']"
 	[global::Android.Runtime.Register ("com/prideren/notifications/BaseNotificationMessageBuilder", DoNotGenerateAcw=true)]
 	[global::Java.Interop.JavaTypeParameters (new string[]{"M extends com.prideren.notifications.NotificationMessageData"})]
