@@ -49,6 +49,20 @@ namespace Prideren.Android.Tests
 			}
 		}
 
+		class CountingList : CommentListView
+		{
+			public int Entries;
+
+			public CountingList (global::Android.Content.Context context) : base (context) {}
+
+			public override void DoListComments (bool p0)
+			{
+				// A second entry is the call coming back through Java; stop there rather than overflow the stack.
+				if (++Entries == 1)
+					base.DoListComments (p0);
+			}
+		}
+
 		[Fact]
 		public void CommentListShowsTheEntitysCommentsThroughJava ()
 		{
@@ -144,6 +158,22 @@ namespace Prideren.Android.Tests
 			Callback (watcher, "onPostComment", "(Lcom/prideren/entity/Comment;)V", new JValue (comment));
 
 			Assert.Equal (comment, watcher.Posted.Handle);
+		}
+
+		[Fact]
+		public void ListSubclassOverrideCallingBaseReachesJavaOnce ()
+		{
+			JavaCalls.Clear ();
+			var list = new CountingList (new global::Android.App.Activity ());
+
+			Callback (list, "doListComments", "(Z)V", new JValue (true));
+
+			var listed = JavaCalls.All.Where (c => c.Method == "doListComments").ToArray ();
+			Assert.Equal (1, list.Entries);
+			Assert.Single (listed);
+			Assert.Equal ("com/prideren/ui/comment/CommentListView", listed [0].Class);
+			Assert.Equal (list.Handle, listed [0].Target);
+			Assert.Equal (true, listed [0].Args [0]);
 		}
 	}
 }

@@ -43,6 +43,11 @@ namespace Com.Prideren.UI.Comment
 				JValue* __args = stackalloc JValue [2];
 				__args [0] = new JValue (p0);
 				__args [1] = new JValue (native_p1);
+				if (GetType () != typeof (CommentEntryView)) {
+					SetHandle (JNIEnv.StartCreateInstance (GetType (), __id, __args), JniHandleOwnership.TransferLocalRef);
+					JNIEnv.FinishCreateInstance (Handle, __id, __args);
+					return;
+				}
 				if (id_ctor_Landroid_content_Context_Lcom_prideren_ui_comment_CommentAddButtonListener_ == IntPtr.Zero)
 					id_ctor_Landroid_content_Context_Lcom_prideren_ui_comment_CommentAddButtonListener_ = JNIEnv.GetMethodID (class_ref, "<init>", __id);
 				SetHandle (JNIEnv.StartCreateInstance (class_ref, id_ctor_Landroid_content_Context_Lcom_prideren_ui_comment_CommentAddButtonListener_, __args), JniHandleOwnership.TransferLocalRef);

@@ -76,7 +76,10 @@ namespace Com.Prideren.UI.Comment {
 					id_setCommentAdapter_Lcom_prideren_ui_comment_CommentAdapter_ = JNIEnv.GetMethodID (class_ref, "setCommentAdapter", "(Lcom/prideren/ui/comment/CommentAdapter;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
-				JNIEnv.CallVoidMethod (Handle, id_setCommentAdapter_Lcom_prideren_ui_comment_CommentAdapter_, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setCommentAdapter_Lcom_prideren_ui_comment_CommentAdapter_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCommentAdapter", "(Lcom/prideren/ui/comment/CommentAdapter;)V"), __args);
 			}
 		}
 
@@ -264,7 +267,10 @@ namespace Com.Prideren.UI.Comment {
 				IntPtr native_p0 = JNIEnv.NewString (value);
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (native_p0);
-				JNIEnv.CallVoidMethod  (Handle, id_setCustomHeaderText_Ljava_lang_String_, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setCustomHeaderText_Ljava_lang_String_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCustomHeaderText", "(Ljava/lang/String;)V"), __args);
 				JNIEnv.DeleteLocalRef (native_p0);
 			}
 		}
@@ -344,7 +350,10 @@ namespace Com.Prideren.UI.Comment {
 					id_setEntity_Lcom_prideren_entity_Entity_ = JNIEnv.GetMethodID (class_ref, "setEntity", "(Lcom/prideren/entity/Entity;)V");
 				JValue* __args = stackalloc JValue [1];
 				__args [0] = new JValue (value);
-				JNIEnv.CallVoidMethod (Handle, id_setEntity_Lcom_prideren_entity_Entity_, __args);
+				if (GetType () == ThresholdType)
+					JNIEnv.CallVoidMethod (Handle, id_setEntity_Lcom_prideren_entity_Entity_, __args);
+				else
+					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setEntity", "(Lcom/prideren/entity/Entity;)V"), __args);
 			}
 		}
 
@@ -603,7 +612,10 @@ namespace Com.Prideren.UI.Comment {
 				id_doListComments_Z = JNIEnv.GetMethodID (class_ref, "doListComments", "(Z)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (Handle, id_doListComments_Z, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_doListComments_Z, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "doListComments", "(Z)V"), __args);
 		}
 
 		private static Delegate GetDoListComments_ZHandler ()
@@ -681,7 +693,10 @@ namespace Com.Prideren.UI.Comment {
 				id_getCommentAddListener_Z = JNIEnv.GetMethodID (class_ref, "getCommentAddListener", "(Z)Lcom/prideren/ui/comment/CommentAddButtonListener;");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			return global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Comment.CommentAddButtonListener> (JNIEnv.CallObjectMethod  (Handle, id_getCommentAddListener_Z, __args), JniHandleOwnership.TransferLocalRef);
+			if (GetType () == ThresholdType)
+				return global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Comment.CommentAddButtonListener> (JNIEnv.CallObjectMethod (Handle, id_getCommentAddListener_Z, __args), JniHandleOwnership.TransferLocalRef);
+			else
+				return global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Comment.CommentAddButtonListener> (JNIEnv.CallNonvirtualObjectMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "getCommentAddListener", "(Z)Lcom/prideren/ui/comment/CommentAddButtonListener;"), __args), JniHandleOwnership.TransferLocalRef);
 		}
 
 		private static Delegate GetGetCommentAddListener_ZHandler ()
@@ -838,7 +853,10 @@ namespace Com.Prideren.UI.Comment {
 			IntPtr native_p0 = JavaList<global::Com.Prideren.Entity.Comment>.ToLocalJniHandle (p0);
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (native_p0);
-			JNIEnv.CallVoidMethod  (Handle, id_preLoadImages_Ljava_util_List_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_preLoadImages_Ljava_util_List_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "preLoadImages", "(Ljava/util/List;)V"), __args);
 			JNIEnv.DeleteLocalRef (native_p0);
 		}
 
@@ -892,7 +910,10 @@ namespace Com.Prideren.UI.Comment {
 				id_setAppUtils_Lcom_prideren_util_AppUtils_ = JNIEnv.GetMethodID (class_ref, "setAppUtils", "(Lcom/prideren/util/AppUtils;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (Handle, id_setAppUtils_Lcom_prideren_util_AppUtils_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setAppUtils_Lcom_prideren_util_AppUtils_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setAppUtils", "(Lcom/prideren/util/AppUtils;)V"), __args);
 		}
 
 		private static Delegate GetSetAppUtils_Lcom_prideren_util_AppUtils_Handler ()
@@ -919,7 +940,10 @@ namespace Com.Prideren.UI.Comment {
 				id_setCommentEntryField_Lcom_prideren_ui_comment_CommentEditField_ = JNIEnv.GetMethodID (class_ref, "setCommentEntryField", "(Lcom/prideren/ui/comment/CommentEditField;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (Handle, id_setCommentEntryField_Lcom_prideren_ui_comment_CommentEditField_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setCommentEntryField_Lcom_prideren_ui_comment_CommentEditField_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setCommentEntryField", "(Lcom/prideren/ui/comment/CommentEditField;)V"), __args);
 		}
 
 		private static Delegate GetSetCommentEntryField_Lcom_prideren_ui_comment_CommentEditField_Handler ()
@@ -946,7 +970,10 @@ namespace Com.Prideren.UI.Comment {
 				id_setConfig_Lcom_prideren_config_PriderenConfig_ = JNIEnv.GetMethodID (class_ref, "setConfig", "(Lcom/prideren/config/PriderenConfig;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (Handle, id_setConfig_Lcom_prideren_config_PriderenConfig_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setConfig_Lcom_prideren_config_PriderenConfig_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setConfig", "(Lcom/prideren/config/PriderenConfig;)V"), __args);
 		}
 
 		private static Delegate GetSetConfig_Lcom_prideren_config_PriderenConfig_Handler ()
@@ -973,7 +1000,10 @@ namespace Com.Prideren.UI.Comment {
 				id_setContent_Lcom_prideren_ui_view_LoadingListView_ = JNIEnv.GetMethodID (class_ref, "setContent", "(Lcom/prideren/ui/view/LoadingListView;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (Handle, id_setContent_Lcom_prideren_ui_view_LoadingListView_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setContent_Lcom_prideren_ui_view_LoadingListView_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setContent", "(Lcom/prideren/ui/view/LoadingListView;)V"), __args);
 		}
 
 		private static Delegate GetSetContent_Lcom_prideren_ui_view_LoadingListView_Handler ()
@@ -1000,7 +1030,10 @@ namespace Com.Prideren.UI.Comment {
 				id_setDefaultGrabLength_I = JNIEnv.GetMethodID (class_ref, "setDefaultGrabLength", "(I)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (Handle, id_setDefaultGrabLength_I, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setDefaultGrabLength_I, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDefaultGrabLength", "(I)V"), __args);
 		}
 
 		private static Delegate GetSetDefaultGrabLength_IHandler ()
@@ -1026,7 +1059,10 @@ namespace Com.Prideren.UI.Comment {
 				id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_ = JNIEnv.GetMethodID (class_ref, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (Handle, id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setDisplayUtils_Lcom_prideren_util_DisplayUtils_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDisplayUtils", "(Lcom/prideren/util/DisplayUtils;)V"), __args);
 		}
 
 		private static Delegate GetSetDisplayUtils_Lcom_prideren_util_DisplayUtils_Handler ()
@@ -1053,7 +1089,10 @@ namespace Com.Prideren.UI.Comment {
 				id_setDrawables_Lcom_prideren_util_Drawables_ = JNIEnv.GetMethodID (class_ref, "setDrawables", "(Lcom/prideren/util/Drawables;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (Handle, id_setDrawables_Lcom_prideren_util_Drawables_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setDrawables_Lcom_prideren_util_Drawables_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDrawables", "(Lcom/prideren/util/Drawables;)V"), __args);
 		}
 
 		private static Delegate GetSetDrawables_Lcom_prideren_util_Drawables_Handler ()
@@ -1098,7 +1137,10 @@ namespace Com.Prideren.UI.Comment {
 				id_setHeader_Lcom_prideren_ui_header_PriderenHeader_ = JNIEnv.GetMethodID (class_ref, "setHeader", "(Lcom/prideren/ui/header/PriderenHeader;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (Handle, id_setHeader_Lcom_prideren_ui_header_PriderenHeader_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setHeader_Lcom_prideren_ui_header_PriderenHeader_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setHeader", "(Lcom/prideren/ui/header/PriderenHeader;)V"), __args);
 		}
 
 		private static Delegate GetSetHeader_Lcom_prideren_ui_header_PriderenHeader_Handler ()
@@ -1125,7 +1167,10 @@ namespace Com.Prideren.UI.Comment {
 				id_setHeaderDisplayed_Z = JNIEnv.GetMethodID (class_ref, "setHeaderDisplayed", "(Z)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (Handle, id_setHeaderDisplayed_Z, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setHeaderDisplayed_Z, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setHeaderDisplayed", "(Z)V"), __args);
 		}
 
 		private static Delegate GetSetHeaderDisplayed_ZHandler ()
@@ -1177,7 +1222,10 @@ namespace Com.Prideren.UI.Comment {
 				id_setImageLoader_Lcom_prideren_ui_image_ImageLoader_ = JNIEnv.GetMethodID (class_ref, "setImageLoader", "(Lcom/prideren/ui/image/ImageLoader;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (Handle, id_setImageLoader_Lcom_prideren_ui_image_ImageLoader_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setImageLoader_Lcom_prideren_ui_image_ImageLoader_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setImageLoader", "(Lcom/prideren/ui/image/ImageLoader;)V"), __args);
 		}
 
 		private static Delegate GetSetImageLoader_Lcom_prideren_ui_image_ImageLoader_Handler ()
@@ -1204,7 +1252,10 @@ namespace Com.Prideren.UI.Comment {
 				id_setLoading_Z = JNIEnv.GetMethodID (class_ref, "setLoading", "(Z)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (Handle, id_setLoading_Z, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setLoading_Z, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLoading", "(Z)V"), __args);
 		}
 
 		private static Delegate GetSetLoading_ZHandler ()
@@ -1230,7 +1281,10 @@ namespace Com.Prideren.UI.Comment {
 				id_setLogger_Lcom_prideren_log_PriderenLogger_ = JNIEnv.GetMethodID (class_ref, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setLogger_Lcom_prideren_log_PriderenLogger_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setLogger", "(Lcom/prideren/log/PriderenLogger;)V"), __args);
 		}
 
 		private static Delegate GetSetLogger_Lcom_prideren_log_PriderenLogger_Handler ()
@@ -1257,7 +1311,10 @@ namespace Com.Prideren.UI.Comment {
 				id_setOnCommentViewActionListener_Lcom_prideren_ui_comment_OnCommentViewActionListener_ = JNIEnv.GetMethodID (class_ref, "setOnCommentViewActionListener", "(Lcom/prideren/ui/comment/OnCommentViewActionListener;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (Handle, id_setOnCommentViewActionListener_Lcom_prideren_ui_comment_OnCommentViewActionListener_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setOnCommentViewActionListener_Lcom_prideren_ui_comment_OnCommentViewActionListener_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setOnCommentViewActionListener", "(Lcom/prideren/ui/comment/OnCommentViewActionListener;)V"), __args);
 		}
 
 		private static Delegate GetSetOnCommentViewActionListener_Lcom_prideren_ui_comment_OnCommentViewActionListener_Handler ()
@@ -1284,7 +1341,10 @@ namespace Com.Prideren.UI.Comment {
 				id_setProgressDialogFactory_Lcom_prideren_ui_dialog_SimpleDialogFactory_ = JNIEnv.GetMethodID (class_ref, "setProgressDialogFactory", "(Lcom/prideren/ui/dialog/SimpleDialogFactory;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (Handle, id_setProgressDialogFactory_Lcom_prideren_ui_dialog_SimpleDialogFactory_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setProgressDialogFactory_Lcom_prideren_ui_dialog_SimpleDialogFactory_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setProgressDialogFactory", "(Lcom/prideren/ui/dialog/SimpleDialogFactory;)V"), __args);
 		}
 
 		private static Delegate GetSetProgressDialogFactory_Lcom_prideren_ui_dialog_SimpleDialogFactory_Handler ()
@@ -1311,7 +1371,10 @@ namespace Com.Prideren.UI.Comment {
 				id_setSliderFactory_Lcom_prideren_ui_slider_ActionBarSliderFactory_ = JNIEnv.GetMethodID (class_ref, "setSliderFactory", "(Lcom/prideren/ui/slider/ActionBarSliderFactory;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (Handle, id_setSliderFactory_Lcom_prideren_ui_slider_ActionBarSliderFactory_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setSliderFactory_Lcom_prideren_ui_slider_ActionBarSliderFactory_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSliderFactory", "(Lcom/prideren/ui/slider/ActionBarSliderFactory;)V"), __args);
 		}
 
 		private static Delegate GetSetSliderFactory_Lcom_prideren_ui_slider_ActionBarSliderFactory_Handler ()
@@ -1356,7 +1419,10 @@ namespace Com.Prideren.UI.Comment {
 				id_setSubscriptionUtils_Lcom_prideren_api_action_comment_SubscriptionUtilsProxy_ = JNIEnv.GetMethodID (class_ref, "setSubscriptionUtils", "(Lcom/prideren/api/action/comment/SubscriptionUtilsProxy;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (Handle, id_setSubscriptionUtils_Lcom_prideren_api_action_comment_SubscriptionUtilsProxy_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setSubscriptionUtils_Lcom_prideren_api_action_comment_SubscriptionUtilsProxy_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setSubscriptionUtils", "(Lcom/prideren/api/action/comment/SubscriptionUtilsProxy;)V"), __args);
 		}
 
 		private static Delegate GetSetSubscriptionUtils_Lcom_prideren_api_action_comment_SubscriptionUtilsProxy_Handler ()
@@ -1383,7 +1449,10 @@ namespace Com.Prideren.UI.Comment {
 				id_setUserUtils_Lcom_prideren_api_action_user_UserUtilsProxy_ = JNIEnv.GetMethodID (class_ref, "setUserUtils", "(Lcom/prideren/api/action/user/UserUtilsProxy;)V");
 			JValue* __args = stackalloc JValue [1];
 			__args [0] = new JValue (p0);
-			JNIEnv.CallVoidMethod (Handle, id_setUserUtils_Lcom_prideren_api_action_user_UserUtilsProxy_, __args);
+			if (GetType () == ThresholdType)
+				JNIEnv.CallVoidMethod (Handle, id_setUserUtils_Lcom_prideren_api_action_user_UserUtilsProxy_, __args);
+			else
+				JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setUserUtils", "(Lcom/prideren/api/action/user/UserUtilsProxy;)V"), __args);
 		}
 
 		private static Delegate GetSetUserUtils_Lcom_prideren_api_action_user_UserUtilsProxy_Handler ()
