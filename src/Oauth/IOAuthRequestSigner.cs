@@ -203,14 +203,17 @@ namespace Com.Prideren.Oauth {
 			IntPtr native_p1 = JNIEnv.NewString (p1);
 			IntPtr native_p2 = JNIEnv.NewString (p2);
 			IntPtr native_p3 = JNIEnv.NewString (p3);
-			global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_sign_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lorg_apache_http_client_methods_HttpUriRequest_Lcom_prideren_oauth_OAuthSignListener_, new JValue (native_p0), new JValue (native_p1), new JValue (native_p2), new JValue (native_p3), new JValue (p4), new JValue (p5)), JniHandleOwnership.TransferLocalRef);
-			// Deleted after the call returns, because Java reads the strings during it. Skipping
-			// this would leave four local references alive after every call.
-			JNIEnv.DeleteLocalRef (native_p0);
-			JNIEnv.DeleteLocalRef (native_p1);
-			JNIEnv.DeleteLocalRef (native_p2);
-			JNIEnv.DeleteLocalRef (native_p3);
-			return __ret;
+			try {
+				global::Java.Lang.Object __ret = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (JNIEnv.CallObjectMethod  (((global::Java.Lang.Object) this).Handle, id_sign_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Ljava_lang_String_Lorg_apache_http_client_methods_HttpUriRequest_Lcom_prideren_oauth_OAuthSignListener_, new JValue (native_p0), new JValue (native_p1), new JValue (native_p2), new JValue (native_p3), new JValue (p4), new JValue (p5)), JniHandleOwnership.TransferLocalRef);
+				return __ret;
+			} finally {
+				// Deleted after the call returns or throws, because Java reads the strings during it. Skipping
+				// this would leave four local references alive after every call.
+				JNIEnv.DeleteLocalRef (native_p0);
+				JNIEnv.DeleteLocalRef (native_p1);
+				JNIEnv.DeleteLocalRef (native_p2);
+				JNIEnv.DeleteLocalRef (native_p3);
+			}
 		}
 
 #pragma warning disable 0414, 1591
