@@ -185,18 +185,21 @@ namespace Com.Prideren.Tools {
 				// The value becomes a local JNI reference that this setter owns and must release
 				// after the Java call returns.
 				IntPtr native_value = JNIEnv.ToLocalJniHandle (value);
-				// One stack slot is enough because setImageLoader takes a single object argument.
-				// The array lives only for the duration of this call.
-				JValue* __args = stackalloc JValue [1];
-				__args [0] = new JValue (native_value);
-				if (GetType () == ThresholdType)
-					JNIEnv.CallVoidMethod (Handle, id_setImageLoader_Lcom_prideren_ui_image_ImageLoader_, __args);
-				else
-					JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setImageLoader", "(Lcom/prideren/ui/image/ImageLoader;)V"), __args);
-				// Releases the local reference created for the argument. Local references are a
-				// limited JNI resource, so each one made for a call is dropped once the call is
-				// done.
-				JNIEnv.DeleteLocalRef (native_value);
+				try {
+					// One stack slot is enough because setImageLoader takes a single object argument.
+					// The array lives only for the duration of this call.
+					JValue* __args = stackalloc JValue [1];
+					__args [0] = new JValue (native_value);
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setImageLoader_Lcom_prideren_ui_image_ImageLoader_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setImageLoader", "(Lcom/prideren/ui/image/ImageLoader;)V"), __args);
+				} finally {
+					// Releases the local reference created for the argument. Local references are a
+					// limited JNI resource, so each one made for a call is dropped once the call is
+					// done.
+					JNIEnv.DeleteLocalRef (native_value);
+				}
 			}
 		}
 
