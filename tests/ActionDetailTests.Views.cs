@@ -18,6 +18,22 @@ namespace Prideren.Android.Tests
 			public void OnError (Com.Prideren.Error.PriderenException error) { Error = error; }
 		}
 
+		class CountingContent : ActionDetailContentView
+		{
+			public int Entries;
+
+			public CountingContent (global::Android.Content.Context context) : base (context) {}
+
+			public override Com.Prideren.UI.Util.DateUtils DateUtils {
+				get { return base.DateUtils; }
+				set {
+					// A second entry is the call coming back through Java; stop there rather than overflow the stack.
+					if (++Entries == 1)
+						base.DateUtils = value;
+				}
+			}
+		}
+
 		[Fact]
 		public void ActionDetailViewGetsTheActionThroughJava ()
 		{
@@ -53,6 +69,22 @@ namespace Prideren.Android.Tests
 			Assert.Same (view, watcher.Created);
 			Assert.Same (view, watcher.Rendered);
 			Assert.Same (error, watcher.Error);
+		}
+
+		[Fact]
+		public void ContentSubclassSetterCallingBaseReachesJavaOnce ()
+		{
+			JavaCalls.Clear ();
+			var content = new CountingContent (new global::Android.App.Activity ());
+			var dates = HostObject<Com.Prideren.UI.Util.DateUtils> ("com/prideren/ui/util/DateUtils");
+
+			content.DateUtils = dates;
+
+			var set = JavaCalls.All.Single (c => c.Method == "setDateUtils");
+			Assert.Equal (1, content.Entries);
+			Assert.Equal ("com/prideren/ui/action/ActionDetailContentView", set.Class);
+			Assert.Equal (content.Handle, set.Target);
+			Assert.Equal (dates.Handle, set.Args [0]);
 		}
 	}
 }

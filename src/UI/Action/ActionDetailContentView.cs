@@ -183,8 +183,11 @@ namespace Com.Prideren.UI.Action
 					// JValue carries the JNI handle of the managed wrapper, so Java receives the
 					// same underlying object.
 					__args [0] = new JValue (value);
-					// The setter always dispatches virtually and has no threshold check.
-					JNIEnv.CallVoidMethod (Handle, id_setDateUtils_Lcom_prideren_ui_util_DateUtils_, __args);
+					// Same virtual or non-virtual choice as the getter.
+					if (GetType () == ThresholdType)
+						JNIEnv.CallVoidMethod (Handle, id_setDateUtils_Lcom_prideren_ui_util_DateUtils_, __args);
+					else
+						JNIEnv.CallNonvirtualVoidMethod (Handle, ThresholdClass, JNIEnv.GetMethodID (ThresholdClass, "setDateUtils", "(Lcom/prideren/ui/util/DateUtils;)V"), __args);
 				} finally {
 				}
 			}
