@@ -80,9 +80,8 @@ namespace Com.Prideren.Net {
 		{
 			// Each element is converted with `as`, so an element that is not an AsyncHttpRequest
 			// becomes null rather than throwing. For example, [request, otherObject] reaches the
-			// typed overload as [request, null]. Its result is then cast back to the Java object
-			// type.
-			return (global::Java.Lang.Object) DoInBackground (Array.ConvertAll (p0, item => item as global::Com.Prideren.Net.AsyncHttpRequest));
+			// typed overload as [request, null].
+			return DoInBackground (Array.ConvertAll (p0, item => item as global::Com.Prideren.Net.AsyncHttpRequest));
 		}
 
 		static Delegate cb_doInBackground_arrayLcom_prideren_net_AsyncHttpRequest_;
