@@ -112,7 +112,7 @@ namespace Com.Prideren.Util {
                 id_initEntityLoader = JNIEnv.GetMethodID (class_ref, "initEntityLoader", "()Lcom/prideren/ui/PriderenEntityLoader;");
             try {
 
-                // The Java method returns a loader class reference, which GetObject exposes
+                // The Java method returns a reference to a loader object, which GetObject exposes
                 // through the loader interface. TransferLocalRef gives the wrapper ownership of
                 // the returned reference. Managed subclasses take the nonvirtual path so that
                 // calling base does not recurse.
