@@ -139,9 +139,8 @@ namespace Com.Prideren.UI.Slider
 		static IntPtr id_getPeekFromMaximize;
 		static IntPtr id_setPeekFromMaximize_Landroid_view_animation_TranslateAnimation_;
 		/// <summary>
-		/// Caches for the four callbacks that only run from Java into managed code: setup with a
-		/// slider item and view, movement notification, default animation settings, and the display
-		/// helper.
+		/// Caches for the four methods that are not property accessors: setup with a slider item and
+		/// view, movement notification, default animation settings, and the display helper.
 		/// </summary>
 		static Delegate cb_init_Lcom_prideren_ui_slider_ActionBarSliderItem_Lcom_prideren_ui_slider_ActionBarSliderView_;
 		static IntPtr id_init_Lcom_prideren_ui_slider_ActionBarSliderItem_Lcom_prideren_ui_slider_ActionBarSliderView_;
