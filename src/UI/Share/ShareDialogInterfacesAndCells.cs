@@ -53,8 +53,7 @@ namespace Com.Prideren.UI.Share {
 		static Delegate cb_onSimpleShare_Lcom_prideren_api_action_ShareType_;
 		IntPtr id_onSimpleShare_Lcom_prideren_api_action_ShareType_;
 		/// <summary>
-		/// These two callbacks serve methods inherited from IPriderenDialogListener, so their n_
-		/// targets cast __this to that interface before calling.
+		/// These two callbacks serve methods inherited from IPriderenDialogListener.
 		/// </summary>
 		static Delegate cb_onCancel_Landroid_app_Dialog_;
 		IntPtr id_onCancel_Landroid_app_Dialog_;
@@ -203,7 +202,7 @@ namespace Com.Prideren.UI.Share {
 		{
 			global::Com.Prideren.UI.Share.IShareDialogListener __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Share.IShareDialogListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.App.Dialog p0 = global::Java.Lang.Object.GetObject<global::Android.App.Dialog> (native_p0, JniHandleOwnership.DoNotTransfer);
-			((global::Com.Prideren.UI.Dialog.IPriderenDialogListener) __this).OnCancel (p0);
+			__this.OnCancel (p0);
 		}
 
 		static Delegate GetOnShow_Landroid_app_Dialog_Landroid_view_View_Handler ()
@@ -222,7 +221,7 @@ namespace Com.Prideren.UI.Share {
 			global::Com.Prideren.UI.Share.IShareDialogListener __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.UI.Share.IShareDialogListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Android.App.Dialog p0 = global::Java.Lang.Object.GetObject<global::Android.App.Dialog> (native_p0, JniHandleOwnership.DoNotTransfer);
 			global::Java.Lang.Object p1 = global::Java.Lang.Object.GetObject<global::Java.Lang.Object> (native_p1, JniHandleOwnership.DoNotTransfer);
-			((global::Com.Prideren.UI.Dialog.IPriderenDialogListener) __this).OnShow (p0, p1);
+			__this.OnShow (p0, p1);
 		}
 		/// <summary>
 		/// Although declared last, this static field is initialized with the type, before any
