@@ -266,8 +266,7 @@ namespace Com.Prideren.UI.Image {
 		static bool n_IsLoading_Ljava_lang_String_(IntPtr jnienv, IntPtr native__this, IntPtr native_p0) {
 			ImageLoader loader = Java.Lang.Object.GetObject<ImageLoader>(jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			string url = JNIEnv.GetString(native_p0, JniHandleOwnership.DoNotTransfer);
-			bool loading = loader.IsLoading(url);
-			return loading;
+			return loader.IsLoading(url);
 		}
 
 		static Delegate GetLoadImage_Lcom_prideren_ui_image_ImageLoadRequest_Lcom_prideren_ui_image_ImageLoadListener_Handler() {
