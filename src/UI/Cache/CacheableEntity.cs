@@ -325,7 +325,7 @@ namespace Com.Prideren.UI.Cache {
 
 		bool global::Com.Prideren.Cache.ICacheable.OnPut (Java.Lang.Object p0)
 		{
-			return OnPut (((object)p0).ToString()); 
+			return OnPut (p0.ToString()); 
 		}
 
 		[Register ("onPut", "(Ljava/lang/String;)Z", "GetOnPut_Ljava_lang_String_Handler")]
