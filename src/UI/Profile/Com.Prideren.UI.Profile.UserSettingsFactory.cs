@@ -280,8 +280,7 @@ namespace Com.Prideren.UI.Profile {
 
 		/// <summary>
 		/// The binding base compares ThresholdType with GetType() to choose between virtual and
-		/// nonvirtual Java calls, as MakeImage in the share cells below does, and it uses this
-		/// class for the nonvirtual case.
+		/// nonvirtual Java calls, and it uses this class for the nonvirtual case.
 		/// </summary>
 		protected override IntPtr ThresholdClass {
 			get { return class_ref; }
