@@ -25,8 +25,8 @@ namespace Com.Prideren.UI.Error {
 		}
 
 		/// <summary>
-		/// Lets callers tell a plain DialogErrorHandler from a managed subclass when choosing how
-		/// to call into Java.
+		/// The Java class whose own methods a managed subclass reaches through the nonvirtual
+		/// calls below; ThresholdType is what tells it from a plain DialogErrorHandler.
 		/// </summary>
 		protected override IntPtr ThresholdClass {
 			get { return class_ref; }
