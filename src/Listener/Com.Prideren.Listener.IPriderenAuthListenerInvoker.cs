@@ -175,15 +175,11 @@ namespace Com.Prideren.Listener
 			return cb_onError_Lcom_prideren_error_PriderenException_;
 		}
 
-		/// <summary>
-		/// OnError is reached through the base listener interface, which is why the call is made
-		/// through an IPriderenListener cast.
-		/// </summary>
 		static void n_OnError_Lcom_prideren_error_PriderenException_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			global::Com.Prideren.Listener.IPriderenAuthListener __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.IPriderenAuthListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Prideren.Error.PriderenException p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Error.PriderenException> (native_p0, JniHandleOwnership.DoNotTransfer);
-			((global::Com.Prideren.Listener.IPriderenListener) __this).OnError (p0);
+			__this.OnError (p0);
 		}
 
 		public unsafe void OnError (global::Com.Prideren.Error.PriderenException p0)

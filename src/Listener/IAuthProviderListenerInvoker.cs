@@ -168,10 +168,8 @@ namespace Com.Prideren.Listener {
 		private static void n_OnError_Lcom_prideren_error_PriderenException_ (IntPtr jnienv, IntPtr native__this, IntPtr native_p0)
 		{
 			var __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.IAuthProviderListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
-			// OnError is called through IPriderenListener, the interface the cast names, rather
-			// than through IAuthProviderListener.
 			var p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Error.PriderenException> (native_p0, JniHandleOwnership.DoNotTransfer);
-			((global::Com.Prideren.Listener.IPriderenListener) __this).OnError (p0);
+			__this.OnError (p0);
 		}
 
 		public unsafe void OnError (global::Com.Prideren.Error.PriderenException p0)

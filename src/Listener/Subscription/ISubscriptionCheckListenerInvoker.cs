@@ -115,7 +115,7 @@ namespace Com.Prideren.Listener.Subscription
 		{
 			global::Com.Prideren.Listener.Subscription.ISubscriptionCheckListener __this = global::Java.Lang.Object.GetObject<global::Com.Prideren.Listener.Subscription.ISubscriptionCheckListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			global::Com.Prideren.Error.PriderenException p0 = global::Java.Lang.Object.GetObject<global::Com.Prideren.Error.PriderenException> (native_p0, JniHandleOwnership.DoNotTransfer);
-			((global::Com.Prideren.Listener.IPriderenListener) __this).OnError (p0);
+			__this.OnError (p0);
 		}
 #pragma warning restore 0169
 
