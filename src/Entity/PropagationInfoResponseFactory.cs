@@ -1,7 +1,7 @@
 /*
  * Binds a Java JSON factory for PropagationInfoResponse, derived from JSONFactory, and lets Java
- * reach managed overrides of its conversion methods. All the members shown handle calls coming in
- * from Java. When Java calls fromJSON, instantiateObject, setLogger or toJSON, the runtime invokes
+ * reach managed overrides of its conversion methods. Each managed member calls its Java method.
+ * When Java calls fromJSON, instantiateObject, setLogger or toJSON, the runtime invokes
  * a delegate that the matching Get...Handler builds once and caches. The n_ method then wraps each
  * raw JNI argument and forwards it to the managed method with the same role. The class handle and
  * constructor ID are static and shared across instances.

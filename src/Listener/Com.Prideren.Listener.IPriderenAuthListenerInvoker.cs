@@ -2,10 +2,10 @@
  * Wraps a Java object that implements the SDK's sign-in listener, so managed code can hold it as
  * IPriderenAuthListener. It also routes Java calls of onAuthFail, onAuthSuccess, onCancel and
  * onError into the managed listener. Construction checks the handle against the Java interface,
- * then keeps a global reference to the object's own class, which the OnCancel method-ID lookup and
- * the ThresholdClass override both use. Each callback has a static delegate built on first
+ * then keeps a global reference to the object's own class, which the method-ID lookups and the
+ * ThresholdClass override both use. Each callback has a static delegate built on first
  * request; the n_ method behind it turns raw JNI handles back into managed objects and calls the
- * interface member. OnCancel goes the other way, calling from managed code into Java.
+ * interface member. The interface members go the other way, calling from managed code into Java.
  */
 using System;
 using Android.Runtime;

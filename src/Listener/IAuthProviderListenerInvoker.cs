@@ -5,7 +5,7 @@
  * class serves for method-ID lookups and as ThresholdClass, and Dispose releases it. For each
  * callback, a lazily built static delegate wraps a static n_ method. Java calls that method with
  * raw handles, and it turns them into managed objects before calling the matching interface member
- * on the managed peer. OnCancel goes the other way, calling onCancel on the Java object.
+ * on the managed peer. The interface members go the other way, calling the Java object's methods.
  */
 using System;
 using Android.Runtime;

@@ -1,7 +1,7 @@
 /*
  * Concrete subclass of the abstract sharer that wraps an existing Java object from its handle, so
- * such objects can be used from C# without a managed subclass; it answers Network by calling Java
- * getNetwork over JNI.
+ * such objects can be used from C# without a managed subclass; it answers Network and DoShare by
+ * calling Java getNetwork and doShare over JNI.
  */
 using System;
 using System.Runtime.CompilerServices;

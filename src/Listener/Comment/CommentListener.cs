@@ -4,7 +4,7 @@
  * static class_ref and id_ctor caches keep the class and constructor lookups to one each.
  * ThresholdClass and ThresholdType tell the runtime which Java class and managed type this level
  * of the hierarchy stands for. CommentListenerInvoker wraps Java objects that have no managed
- * subclass and forwards OnDelete to them.
+ * subclass and forwards the callbacks to them.
  */
 using System;
 using Android.Runtime;

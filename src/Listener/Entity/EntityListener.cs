@@ -2,8 +2,8 @@
  * Binds the Java base class for entity listeners as an abstract managed class derived from
  * AbstractPriderenListener, so that the add, get and list listeners can derive from it. Its
  * constructor attaches to an existing Java peer or creates one, choosing the Java type from the
- * actual managed subclass. EntityListenerInvoker wraps plain Java instances and forwards OnDelete
- * to them with a virtual call, resolving the method ID once.
+ * actual managed subclass. EntityListenerInvoker wraps plain Java instances and forwards the
+ * callbacks to them with virtual calls, resolving each method ID once.
  */
 using System;
 using Android.Runtime;

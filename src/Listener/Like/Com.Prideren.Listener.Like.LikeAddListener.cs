@@ -3,9 +3,9 @@
  * sharing it to a connected social network. It binds a Java class of the same name, which extends
  * the like listener and implements the network and network-post listener interfaces. The
  * constructor creates the matching Java object. The static n_ methods take Java calls of
- * onBeforePost, onAfterPost and onNetworkError, turn the raw handles into managed objects and call
- * the managed overrides; onBeforePost also returns its bool result to Java. OnDelete goes the
- * other way and calls the Java implementation.
+ * onBeforePost, onAfterPost, onCancel and onNetworkError, turn the raw handles into managed
+ * objects and call the managed overrides; onBeforePost also returns its bool result to Java.
+ * OnDelete goes the other way and calls the Java implementation.
  */
 using System;
 using Android.Runtime;

@@ -1,12 +1,13 @@
 /*
  * Routes calls from the Java side into a managed object that implements ITwitterUtilsProxy, so a
  * Java caller can drive linking, credentials, token reads, state checks, posting and image
- * preparation. Each Java method has three parts: a static delegate cache, a handler getter that
+ * preparation. Each callback has three parts: a static delegate cache, a handler getter that
  * fills that cache on first use, and a static n_ callback. The n_ callback turns raw JNI handles
  * into managed objects and strings, calls the matching interface member on the managed peer of the
  * Java "this", and converts any return value back into a JNI handle. The invoker class also wraps
  * a plain Java object of the bound type, checking its class on construction and holding a global
- * reference to that class until it is disposed.
+ * reference to that class until it is disposed; its interface members call that object's Java
+ * methods.
  */
 using System;
 using System.Collections.Generic;

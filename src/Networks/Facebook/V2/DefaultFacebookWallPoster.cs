@@ -3,7 +3,7 @@
  * derives from it. Java-to-managed calls enter through static n_ methods: each one turns the raw
  * JNI handles for the receiver and arguments into managed wrappers and calls the matching instance
  * member. Each n_ method is wrapped in a delegate that is built lazily by its Get…Handler method
- * and cached in a static cb_ field. Managed-to-Java calls (FacebookAppId, NewFacebookSessionStore)
+ * and cached in a static cb_ field. Managed-to-Java calls, from FacebookAppId to SetLogger,
  * look up a method ID once, then pick virtual or nonvirtual dispatch by comparing GetType() with
  * ThresholdType. All cached handles, method IDs and delegates are static, so every instance shares
  * them, and each one is filled on first use.
