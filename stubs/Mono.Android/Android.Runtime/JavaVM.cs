@@ -204,10 +204,8 @@ namespace Android.Runtime
 			List<Type> list;
 			lock (Gate)
 				registered.TryGetValue (name, out list);
-			if (list == null) {
-				var t = Java.Interop.TypeManager.Lookup (name);
-				return t;
-			}
+			if (list == null)
+				return Java.Interop.TypeManager.Lookup (name);
 			var candidates = list.Where (t => !IsInvoker (t)).ToList ();
 			if (candidates.Count == 0)
 				candidates = list;
