@@ -629,7 +629,7 @@ namespace Android.Runtime
 				return Default (ret);
 			}
 			if (name == "toString" && args.Length == 0)
-				return New ("java/lang/String", o.Value is string s ? s : o.Class.Name.Replace ('/', '.') + "@" + ((long) HandleOf (o)).ToString ("x"));
+				return New ("java/lang/String", o.Value is string s ? s : o.Class.Name.Replace ('/', '.') + "@" + HandleOf (o).ToString ("x"));
 			return Default (ret);
 		}
 
