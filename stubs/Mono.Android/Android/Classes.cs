@@ -212,9 +212,9 @@ namespace Android.Locations
 		{
 		}
 
-		public Location (string value) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public Location (string provider) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/String;)V", new JValue (JNIEnv.NewString (value))), JniHandleOwnership.TransferLocalRef);
+			SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/String;)V", new JValue (JNIEnv.NewString (provider))), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 }
@@ -513,9 +513,9 @@ namespace Org.Apache.Http.Client.Methods
 		{
 		}
 
-		public HttpGet (string value) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public HttpGet (string uri) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/String;)V", new JValue (JNIEnv.NewString (value))), JniHandleOwnership.TransferLocalRef);
+			SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/String;)V", new JValue (JNIEnv.NewString (uri))), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 
@@ -526,9 +526,9 @@ namespace Org.Apache.Http.Client.Methods
 		{
 		}
 
-		public HttpPost (string value) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
+		public HttpPost (string uri) : base (IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
 		{
-			SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/String;)V", new JValue (JNIEnv.NewString (value))), JniHandleOwnership.TransferLocalRef);
+			SetHandle (JNIEnv.StartCreateInstance (GetType (), "(Ljava/lang/String;)V", new JValue (JNIEnv.NewString (uri))), JniHandleOwnership.TransferLocalRef);
 		}
 	}
 }
