@@ -42,7 +42,7 @@ namespace Prideren.Android.Tests
 			tweet.ShareLocation = true;
 			var listener = new PostListener ();
 
-			twitter.Tweet (activity, tweet, (ISocialNetworkListener) null);
+			twitter.Tweet (activity, tweet, null);
 			twitter.Post (activity, "statuses/update.json", null, listener);
 
 			var call = JavaCalls.Last ("tweet");
