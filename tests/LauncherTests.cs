@@ -157,10 +157,10 @@ namespace Prideren.Android.Tests
 		public void HostLauncherAndListenerAreCalledThroughTheirInvokers ()
 		{
 			JavaCalls.Clear ();
-			IntPtr lcls = JNIEnv.FindClass ("com/prideren/launcher/Launcher");
-			IntPtr handle = JNIEnv.NewObject (lcls, JNIEnv.GetMethodID (lcls, "<init>", "()V"));
-			IntPtr ncls = JNIEnv.FindClass ("com/prideren/launcher/LaunchListener");
-			IntPtr listenerHandle = JNIEnv.NewObject (ncls, JNIEnv.GetMethodID (ncls, "<init>", "()V"));
+			IntPtr launcherClass = JNIEnv.FindClass ("com/prideren/launcher/Launcher");
+			IntPtr handle = JNIEnv.NewObject (launcherClass, JNIEnv.GetMethodID (launcherClass, "<init>", "()V"));
+			IntPtr listenerClass = JNIEnv.FindClass ("com/prideren/launcher/LaunchListener");
+			IntPtr listenerHandle = JNIEnv.NewObject (listenerClass, JNIEnv.GetMethodID (listenerClass, "<init>", "()V"));
 			var launcher = Java.Lang.Object.GetObject<ILauncher> (handle, JniHandleOwnership.DoNotTransfer);
 			var listener = Java.Lang.Object.GetObject<ILaunchListener> (listenerHandle, JniHandleOwnership.DoNotTransfer);
 			var activity = new Activity ();

@@ -22,9 +22,9 @@ namespace Prideren.Android.Tests
 			slider.Maximize ();
 			IntPtr cls = JNIEnv.GetObjectClass (slider.Handle);
 			IntPtr listener = JNIEnv.GetObjectField (slider.Handle, JNIEnv.GetFieldID (cls, "onActionBarSliderMoveListener", "Lcom/prideren/ui/slider/OnActionBarSliderMoveListener;"));
-			IntPtr lcls = JNIEnv.GetObjectClass (listener);
-			JNIEnv.CallVoidMethod (listener, JNIEnv.GetMethodID (lcls, "onOpen", "(Lcom/prideren/ui/slider/ActionBarSliderView;)V"), new JValue (slider));
-			JNIEnv.CallVoidMethod (listener, JNIEnv.GetMethodID (lcls, "onClose", "(Lcom/prideren/ui/slider/ActionBarSliderView;)V"), new JValue (slider));
+			IntPtr listenerClass = JNIEnv.GetObjectClass (listener);
+			JNIEnv.CallVoidMethod (listener, JNIEnv.GetMethodID (listenerClass, "onOpen", "(Lcom/prideren/ui/slider/ActionBarSliderView;)V"), new JValue (slider));
+			JNIEnv.CallVoidMethod (listener, JNIEnv.GetMethodID (listenerClass, "onClose", "(Lcom/prideren/ui/slider/ActionBarSliderView;)V"), new JValue (slider));
 			JNIEnv.SetField (slider.Handle, JNIEnv.GetFieldID (cls, "displayState", "Lcom/prideren/ui/slider/ActionBarSliderView$DisplayState;"), ActionBarSliderView.DisplayState.Maximize.Handle);
 
 			Assert.Equal (new [] { "peek", "maximize" }, JavaCalls.All.Where (c => c.Target == slider.Handle && c.Signature == "()V").Select (c => c.Method));
