@@ -75,7 +75,7 @@ namespace Prideren.Android.Tests
 			Assert.Same (listener.Shown, listener.Cancelled);
 		}
 
-		class ToastingErrorHandler : Com.Prideren.UI.Error.DialogErrorHandler
+		class RecordingErrorHandler : Com.Prideren.UI.Error.DialogErrorHandler
 		{
 			public global::Android.Content.Context Context;
 			public Java.Lang.Exception Error;
@@ -122,7 +122,7 @@ namespace Prideren.Android.Tests
 		public void HostErrorsReachTheAppsErrorHandler ()
 		{
 			JavaCalls.Clear ();
-			var handler = new ToastingErrorHandler ();
+			var handler = new RecordingErrorHandler ();
 			var context = new global::Android.App.Activity ();
 			IntPtr error = HostObject ("java/lang/Exception");
 
