@@ -89,9 +89,9 @@ namespace Prideren.Android.Tests
 			Assert.Equal ("(Lcom/prideren/api/PriderenSession;Lcom/prideren/entity/Entity;Landroid/location/Location;Lcom/prideren/listener/view/ViewListener;)V", call.Signature);
 			Assert.Equal (new object[] { null, entity.Handle, location.Handle, listener.Handle }, call.Args);
 
-			var proxy = Host<IViewSystem> ("com/prideren/api/action/view/ViewSystem");
-			proxy.GetView (null, 3L, listener);
-			Assert.Equal (proxy.Handle, JavaCalls.Last ("getView").Target);
+			var viewSystem = Host<IViewSystem> ("com/prideren/api/action/view/ViewSystem");
+			viewSystem.GetView (null, 3L, listener);
+			Assert.Equal (viewSystem.Handle, JavaCalls.Last ("getView").Target);
 			Assert.Equal (new object[] { null, 3L, listener.Handle }, JavaCalls.Last ("getView").Args);
 		}
 	}
