@@ -238,7 +238,7 @@ namespace Com.Prideren.UI.Comment {
 		{
 			IOnCommentViewActionListener __this = global::Java.Lang.Object.GetObject<IOnCommentViewActionListener> (jnienv, native__this, JniHandleOwnership.DoNotTransfer);
 			Com.Prideren.Error.PriderenException p0 = global::Java.Lang.Object.GetObject<Com.Prideren.Error.PriderenException> (native_p0, JniHandleOwnership.DoNotTransfer);
-			((global::Com.Prideren.Listener.IPriderenListener) __this).OnError (p0);
+			__this.OnError (p0);
 		}
 #pragma warning restore 0169
 
