@@ -2,7 +2,7 @@
  * Binds the Java interface com.prideren.api.PriderenResponse to C#: what a request to the server
  * answers with (PriderenEntityResponse, PriderenAuthResponse), handed to a
  * PriderenActionListener's onResult. A Java object of it is wrapped as IPriderenResponseInvoker
- * (Api/Prideren.Android.cs).
+ * (Api/IPriderenSessionInvoker.cs).
  */
 using System;
 using Android.Runtime;
