@@ -63,6 +63,18 @@ namespace Prideren.Android.Tests
 			}
 		}
 
+		class UpdatingEntry : CommentEntryView
+		{
+			public int Updates;
+
+			public UpdatingEntry (global::Android.Content.Context context, CommentAddButtonListener added) : base (context, added) {}
+
+			public override void Update ()
+			{
+				Updates++;
+			}
+		}
+
 		[Fact]
 		public void CommentListShowsTheEntitysCommentsThroughJava ()
 		{
@@ -146,6 +158,18 @@ namespace Prideren.Android.Tests
 			Assert.Equal (new object [] { context.Handle, added.Handle }, entryInit.Args);
 			Assert.Equal ("com/prideren/ui/comment/CommentEntrySliderItem", sliderInit.Class);
 			Assert.Equal (added.Handle, sliderInit.Args [0]);
+		}
+
+		[Fact]
+		public void EntryViewSubclassGetsItsOwnJavaObjectSoJavaReachesItsOverride ()
+		{
+			JavaCalls.Clear ();
+			var added = Host<CommentAddButtonListener> ("com/prideren/ui/comment/CommentAddButtonListener");
+			var entry = new UpdatingEntry (new global::Android.App.Activity (), added);
+
+			Callback (entry, "update", "()V");
+
+			Assert.Equal (1, entry.Updates);
 		}
 
 		[Fact]
